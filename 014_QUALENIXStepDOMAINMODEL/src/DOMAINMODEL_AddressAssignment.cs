@@ -189,9 +189,9 @@ public class Domainmodel_AddressAssignment : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The value is wrapped without ownership, and unlike the other accessors there is no
-    // pending-exception check after this native call.
+    // The value is wrapped without ownership.
     var ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AddressAssignment_getAttrSwigExplicitDomainmodel_AddressAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AddressAssignment_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

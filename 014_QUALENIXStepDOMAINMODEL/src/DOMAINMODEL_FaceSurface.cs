@@ -99,10 +99,10 @@ public class Domainmodel_FaceSurface : Domainmodel_TopologicalRepresentationItem
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The value wrapper does not own the returned memory. Unlike the other accessors, this one
-    // skips the pending-exception check, so a native error raised here is not rethrown at this
-    // point.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FaceSurface_getAttrSwigExplicitDomainmodel_FaceSurface(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FaceSurface_getAttr(swigCPtr, attrName), false);
+    // The value wrapper does not own the returned memory.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FaceSurface_getAttrSwigExplicitDomainmodel_FaceSurface(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FaceSurface_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

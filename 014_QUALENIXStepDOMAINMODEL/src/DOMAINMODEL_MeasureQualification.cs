@@ -133,9 +133,9 @@ public class Domainmodel_MeasureQualification : Domainmodel_OdDOMAINMODELInstanc
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The returned value wrapper does not own native memory. No pending-exception check is made
-    // after this call.
+    // The returned value wrapper does not own native memory.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MeasureQualification_getAttrSwigExplicitDomainmodel_MeasureQualification(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MeasureQualification_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

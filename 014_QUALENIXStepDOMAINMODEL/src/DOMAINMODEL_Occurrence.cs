@@ -214,9 +214,9 @@ public class Domainmodel_Occurrence : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // No pending native exception is checked after this call, so a native error here surfaces only
-    // at the next checked call.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Occurrence_getAttrSwigExplicitDomainmodel_Occurrence(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Occurrence_getAttr(swigCPtr, attrName)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Occurrence_getAttrSwigExplicitDomainmodel_Occurrence(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Occurrence_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -245,10 +245,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
         }
 
         public override OdRxValue getAttr(string attrName) {
-            // Unlike the other accessors, this one has no pending-exception check, so a native
-            // error raised here is not rethrown at this point. The returned value is wrapped
-            // without ownership.
+            // The returned value is wrapped without ownership.
             OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Activity_getAttrSwigExplicitDomainmodel_Activity(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Activity_getAttr(swigCPtr, attrName)), false);
+             if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 

@@ -218,11 +218,11 @@ public class Domainmodel_ActivityAssignment : Domainmodel_OdDOMAINMODELInstance 
   }
 
   /// <summary>
-  /// Attribute values come back wrapped with false. This accessor does not check for a pending
-  /// native error before returning.
+  /// Attribute values come back wrapped with false.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActivityAssignment_getAttrSwigExplicitDomainmodel_ActivityAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActivityAssignment_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -213,11 +213,11 @@ public class Domainmodel_ActivityMethod : Domainmodel_OdDOMAINMODELInstance {
   }
 
   /// <summary>
-  /// The result wrapper does not own the native value, and no pending exception check follows,
-  /// unlike putAttr and testAttr.
+  /// The result wrapper does not own the native value.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActivityMethod_getAttrSwigExplicitDomainmodel_ActivityMethod(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActivityMethod_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

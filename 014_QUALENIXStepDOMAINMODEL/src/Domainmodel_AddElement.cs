@@ -119,6 +119,7 @@ public class Domainmodel_AddElement : Domainmodel_DeltaChangeActivity {
     // The returned value wraps native memory with ownership false, so disposing it does not free
     // the native value.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AddElement_getAttrSwigExplicitDomainmodel_AddElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AddElement_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -189,9 +189,9 @@ public class Domainmodel_AlternativeSolutionRelationship : Domainmodel_OdDOMAINM
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike getInstanceType, this override does not check for a pending exception after the
-    // native call.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AlternativeSolutionRelationship_getAttrSwigExplicitDomainmodel_AlternativeSolutionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AlternativeSolutionRelationship_getAttr(swigCPtr, attrName)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AlternativeSolutionRelationship_getAttrSwigExplicitDomainmodel_AlternativeSolutionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AlternativeSolutionRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -207,10 +207,11 @@ public class Domainmodel_Analysis : Domainmodel_OdDOMAINMODELInstance {
   }
 
   /// <summary>
-  /// The returned value is non-owning, and no pending native exception is checked here.
+  /// The returned value is non-owning.
   /// </summary>
   public override OdRxValue getAttr(string attrName) {
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Analysis_getAttrSwigExplicitDomainmodel_Analysis(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Analysis_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

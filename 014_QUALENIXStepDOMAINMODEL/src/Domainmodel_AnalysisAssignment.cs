@@ -257,9 +257,10 @@ namespace QUALENIX.Step.DOMAINMODEL
     /// <para>look for documentation in C++ or other WRAPPERS</para>
     /// </summary>
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-      // This method returns without checking for a pending native exception, unlike the other
-      // attribute accessors. The same recursion guard is used.
-      return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisAssignment_getAttrSwigExplicitDomainmodel_AnalysisAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisAssignment_getAttr(swigCPtr, attrName)), false);
+      // The same recursion guard is used.
+      QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisAssignment_getAttrSwigExplicitDomainmodel_AnalysisAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisAssignment_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
 
     /// <summary>

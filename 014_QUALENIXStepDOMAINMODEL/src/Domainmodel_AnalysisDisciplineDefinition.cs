@@ -251,11 +251,12 @@ namespace QUALENIX.Step.DOMAINMODEL
 
 		public override Rx.OdRxValue getAttr(string attrName)
 		{
-			// The value is wrapped without ownership, and unlike the other overrides no pending
-			// native exception is checked here.
-			return new Rx.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)
+			// The value is wrapped without ownership.
+			Rx.OdRxValue ret = new Rx.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)
 				? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisDisciplineDefinition_getAttrSwigExplicitDomainmodel_AnalysisDisciplineDefinition(swigCPtr, attrName)
 				: DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisDisciplineDefinition_getAttr(swigCPtr, attrName), false);
+			if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+			return ret;
 		}
 
 		public override Dai.OdDAI_Entity getInstanceType()

@@ -179,6 +179,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
             QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret;
             if (this.SwigDerivedClassHasMethod("getAttr", Domainmodel_AnalysisModel.swigMethodTypes17)) ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisModel_getAttrSwigExplicitDomainmodel_AnalysisModel(this.swigCPtr, attrName), false);
             else ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisModel_getAttr(this.swigCPtr, attrName), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 

@@ -192,9 +192,10 @@ public class Domainmodel_AnalysisVersion : Domainmodel_OdDOMAINMODELInstance {
 
 
   public override OdRxValue getAttr(string attrName) {
-    // The value is wrapped without ownership, and unlike most calls no pending native error is
-    // checked afterwards.
-    return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisVersion_getAttrSwigExplicitDomainmodel_AnalysisVersion(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisVersion_getAttr(swigCPtr, attrName), false);
+    // The value is wrapped without ownership.
+    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisVersion_getAttrSwigExplicitDomainmodel_AnalysisVersion(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisVersion_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -171,9 +171,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
     }
 
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(System.String attrName) {
-      // Unlike the other overrides, this path has no pending-exception check, and the returned
-      // value is wrapped as not owned.
-      return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnnotatedModelItemAssociation_getAttrSwigExplicitDomainmodel_AnnotatedModelItemAssociation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnnotatedModelItemAssociation_getAttr(swigCPtr, attrName)), false);
+      // The returned value is wrapped as not owned.
+      QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnnotatedModelItemAssociation_getAttrSwigExplicitDomainmodel_AnnotatedModelItemAssociation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnnotatedModelItemAssociation_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
 
     public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

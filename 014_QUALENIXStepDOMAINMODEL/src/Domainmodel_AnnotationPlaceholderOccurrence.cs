@@ -209,6 +209,7 @@ public class Domainmodel_AnnotationPlaceholderOccurrence : Domainmodel_Annotatio
 
   public override OdRxValue getAttr(string attrName) {
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnnotationPlaceholderOccurrence_getAttrSwigExplicitDomainmodel_AnnotationPlaceholderOccurrence(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnnotationPlaceholderOccurrence_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

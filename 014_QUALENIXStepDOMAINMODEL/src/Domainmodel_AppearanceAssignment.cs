@@ -195,15 +195,16 @@ namespace QUALENIX.Step.DOMAINMODEL {
         }
 
         /// <summary>
-        /// The value wrapper is not owned, and no pending-exception check follows. A native failure
-        /// while reading stays pending until some later checked call surfaces it.
+        /// The value wrapper is not owned.
         /// </summary>
         public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-            return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(
+            QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(
                 (SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ?
                     DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AppearanceAssignment_getAttrSwigExplicitDomainmodel_AppearanceAssignment(swigCPtr, attrName) :
                     DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AppearanceAssignment_getAttr(swigCPtr, attrName),
                 false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
         }
 
         public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -132,9 +132,9 @@ public class Domainmodel_ApplicationDomain : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The attribute value wrapper does not own its native value. Unlike the other methods here, it
-    // skips the pending-exception check, so a native error is not rethrown at this point.
+    // The attribute value wrapper does not own its native value.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ApplicationDomain_getAttrSwigExplicitDomainmodel_ApplicationDomain(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ApplicationDomain_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

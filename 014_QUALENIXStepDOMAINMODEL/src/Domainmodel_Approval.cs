@@ -203,9 +203,10 @@ public class Domainmodel_Approval : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The value is wrapped without ownership, and no pending native exception is checked after the
-    // call.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Approval_getAttrSwigExplicitDomainmodel_Approval(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Approval_getAttr(swigCPtr, attrName)), false);
+    // The value is wrapped without ownership.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Approval_getAttrSwigExplicitDomainmodel_Approval(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Approval_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -163,6 +163,7 @@ public class Domainmodel_ApprovalAssignment : Domainmodel_OdDOMAINMODELInstance 
 
   public override OdRxValue getAttr(string attrName) {
     OdRxValue ret = new OdRxValue( SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ApprovalAssignment_getAttrSwigExplicitDomainmodel_ApprovalAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ApprovalAssignment_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

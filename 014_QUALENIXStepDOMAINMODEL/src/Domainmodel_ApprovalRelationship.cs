@@ -171,8 +171,9 @@ public class Domainmodel_ApprovalRelationship : Domainmodel_OdDOMAINMODELInstanc
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Not owned, and no pending-exception check follows, unlike most getters in this class.
+    // Not owned.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ApprovalRelationship_getAttrSwigExplicitDomainmodel_ApprovalRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ApprovalRelationship_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

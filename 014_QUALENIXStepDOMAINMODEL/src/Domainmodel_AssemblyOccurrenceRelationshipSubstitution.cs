@@ -157,9 +157,9 @@ public class Domainmodel_AssemblyOccurrenceRelationshipSubstitution : Domainmode
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // getAttr does not check for a pending native exception before returning. The returned value
-    // wrapper does not own its native memory.
+    // The returned value wrapper does not own its native memory.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(((!SwigDerivedClassHasMethod("getAttr", swigMethodTypes17))? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssemblyOccurrenceRelationshipSubstitution_getAttr(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssemblyOccurrenceRelationshipSubstitution_getAttrSwigExplicitDomainmodel_AssemblyOccurrenceRelationshipSubstitution(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -511,9 +511,9 @@ public class Domainmodel_AssemblyViewRelationshipSubstitution : Domainmodel_OdDO
 
   public override OdRxValue getAttr(string attrName) {
     // As with isA, a subclass override makes the base call go to the explicit entry point, which
-    // skips the director and avoids infinite recursion. No pending-exception check follows this
-    // call.
+    // skips the director and avoids infinite recursion.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssemblyViewRelationshipSubstitution_getAttrSwigExplicitDomainmodel_AssemblyViewRelationshipSubstitution(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssemblyViewRelationshipSubstitution_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

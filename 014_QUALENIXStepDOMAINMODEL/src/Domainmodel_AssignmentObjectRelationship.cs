@@ -160,6 +160,7 @@ public class Domainmodel_AssignmentObjectRelationship : Domainmodel_OdDOMAINMODE
   public override OdRxValue getAttr(string attrName) {
     // The returned value wrapper is marked as not owned.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssignmentObjectRelationship_getAttrSwigExplicitDomainmodel_AssignmentObjectRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssignmentObjectRelationship_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

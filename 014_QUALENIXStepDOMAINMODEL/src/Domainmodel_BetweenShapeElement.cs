@@ -146,9 +146,9 @@ public class Domainmodel_BetweenShapeElement : Domainmodel_ContinuousShapeElemen
 
   static  readonly Type[] swigMethodTypes17 = new Type[] { typeof(string) };
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // No pending-exception check follows here. The result wraps the native value without
-    // ownership.
+    // The result wraps the native value without ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BetweenShapeElement_getAttrSwigExplicitDomainmodel_BetweenShapeElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BetweenShapeElement_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

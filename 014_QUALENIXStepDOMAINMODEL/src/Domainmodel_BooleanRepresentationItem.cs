@@ -108,6 +108,7 @@ public class Domainmodel_BooleanRepresentationItem : Domainmodel_RepresentationI
     // The returned value is wrapped without ownership (false), so the native side keeps
     // responsibility for it.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BooleanRepresentationItem_getAttrSwigExplicitDomainmodel_BooleanRepresentationItem(swigCPtr, attrName)  : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BooleanRepresentationItem_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

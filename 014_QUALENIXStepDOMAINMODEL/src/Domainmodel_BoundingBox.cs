@@ -185,7 +185,9 @@ public class Domainmodel_BoundingBox : Domainmodel_ShapeDependentProperty {
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // Uses the same override dispatch as isA. The result is wrapped with cMemoryOwn false.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BoundingBox_getAttrSwigExplicitDomainmodel_BoundingBox(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BoundingBox_getAttr(swigCPtr, attrName)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BoundingBox_getAttrSwigExplicitDomainmodel_BoundingBox(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BoundingBox_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

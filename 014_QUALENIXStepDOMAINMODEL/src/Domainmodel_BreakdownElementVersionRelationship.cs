@@ -171,9 +171,10 @@ SwigDelegateDomainmodel_BreakdownElementVersionRelationship_0 swigDelegate0;Swig
   }
 
   public override TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other members, getAttr does not check for a pending native exception after the
-    // call. The returned value is wrapped without ownership.
-    return new TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementVersionRelationship_getAttrSwigExplicitDomainmodel_BreakdownElementVersionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementVersionRelationship_getAttr(swigCPtr, attrName), false);
+    // The returned value is wrapped without ownership.
+    TD_RootIntegrated.OdRxValue ret = new TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementVersionRelationship_getAttrSwigExplicitDomainmodel_BreakdownElementVersionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementVersionRelationship_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override SdaiSwig.OdDAI_Entity getInstanceType() {

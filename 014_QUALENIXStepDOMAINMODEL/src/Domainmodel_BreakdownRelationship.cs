@@ -205,7 +205,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
     /// The returned value wrapper does not own its native value.
     /// </summary>
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-      return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownRelationship_getAttrSwigExplicitDomainmodel_BreakdownRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownRelationship_getAttr(swigCPtr, attrName)), false);
+      QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownRelationship_getAttrSwigExplicitDomainmodel_BreakdownRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownRelationship_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
 
     public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -201,9 +201,9 @@ global::System.IntPtr cPtr = DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownVer
 
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     {
-// The value wrapper does not own its native memory, and no pending-exception check follows the
-// call.
+// The value wrapper does not own its native memory.
 global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue rv = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownVersion_getAttrSwigExplicitDomainmodel_BreakdownVersion(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownVersion_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return rv;
 }
  }

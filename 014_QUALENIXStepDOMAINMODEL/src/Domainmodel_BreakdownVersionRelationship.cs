@@ -190,9 +190,8 @@ public class Domainmodel_BreakdownVersionRelationship : Domainmodel_OdDOMAINMODE
     }
 
     public override OdRxValue getAttr(string attrName) {
-      // Returns a non-owning wrapper and skips the pending-exception check, so a native error
-      // raised here shows up at the next checked call.
       OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownVersionRelationship_getAttrSwigExplicitDomainmodel_BreakdownVersionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownVersionRelationship_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

@@ -156,6 +156,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 			// The returned OdRxValue wrapper is built with false, so it does not own the native
 			// value it wraps.
 			global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Callout_getAttrSwigExplicitDomainmodel_Callout(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Callout_getAttr(swigCPtr, attrName), false);
+			if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 

@@ -129,7 +129,9 @@ public class Domainmodel_CartesianPoint : Domainmodel_Point {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CartesianPoint_getAttrSwigExplicitDomainmodel_CartesianPoint(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CartesianPoint_getAttr(swigCPtr, attrName)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CartesianPoint_getAttrSwigExplicitDomainmodel_CartesianPoint(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CartesianPoint_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

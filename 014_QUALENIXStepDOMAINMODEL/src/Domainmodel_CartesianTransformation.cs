@@ -179,6 +179,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
             // call from re-entering the override. The returned value is wrapped with ownership
             // false, so disposing it never frees native memory.
             QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17))? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CartesianTransformation_getAttrSwigExplicitDomainmodel_CartesianTransformation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CartesianTransformation_getAttr(swigCPtr, attrName)), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
         

@@ -154,9 +154,10 @@ public class Domainmodel_Certification : Domainmodel_OdDOMAINMODELInstance {
 //----------------------------------------------------------------------
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The value returned by native code is wrapped without ownership and without a pending
-    // exception check, unlike putAttr and testAttr.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Certification_getAttrSwigExplicitDomainmodel_Certification(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Certification_getAttr(swigCPtr, attrName), false);
+    // The value returned by native code is wrapped without ownership.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Certification_getAttrSwigExplicitDomainmodel_Certification(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Certification_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

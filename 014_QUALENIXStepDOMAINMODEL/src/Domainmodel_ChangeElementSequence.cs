@@ -189,9 +189,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
       private object locker = new object();
 
       public override OdRxValue getAttr(string attrName) {
-        // The value is wrapped with ownership false. Unlike the other attribute methods, this one
-        // does not check for a pending native error.
+        // The value is wrapped with ownership false.
         OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ChangeElementSequence_getAttrSwigExplicitDomainmodel_ChangeElementSequence(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ChangeElementSequence_getAttr(swigCPtr, attrName), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 

@@ -179,9 +179,9 @@ public class Domainmodel_ClippingOperator : Domainmodel_DetailedGeometricModelIt
 
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The returned value does not own its native memory, and no pending exception is checked after
-    // this call.
+    // The returned value does not own its native memory.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ClippingOperator_getAttrSwigExplicitDomainmodel_ClippingOperator(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ClippingOperator_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -174,9 +174,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
         }
 
         public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-            // The returned value wrapper does not own its native storage. Unlike most methods
-            // here, no pending-exception check follows this call.
+            // The returned value wrapper does not own its native storage.
             QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CompositeAssemblySequenceDefinition_getAttrSwigExplicitDomainmodel_CompositeAssemblySequenceDefinition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CompositeAssemblySequenceDefinition_getAttr(swigCPtr, attrName)), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 

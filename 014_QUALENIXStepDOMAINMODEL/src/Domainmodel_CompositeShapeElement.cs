@@ -118,8 +118,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
         public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
             // A subclass override of getAttr routes to the explicit native entry point, which
             // avoids re-entering the managed override. The returned value wrapper does not own its
-            // native memory, and no pending native exception is checked here.
+            // native memory.
             QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CompositeShapeElement_getAttrSwigExplicitDomainmodel_CompositeShapeElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CompositeShapeElement_getAttr(swigCPtr, attrName), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 

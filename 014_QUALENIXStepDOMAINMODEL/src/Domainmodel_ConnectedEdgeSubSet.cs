@@ -129,10 +129,11 @@ public class Domainmodel_ConnectedEdgeSubSet : Domainmodel_ConnectedEdgeSet {
 
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other wrappers here, this one does not check for a pending native exception
-    // before returning. The result is wrapped with ownership false, so disposing the OdRxValue
-    // does not free the native value.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConnectedEdgeSubSet_getAttrSwigExplicitDomainmodel_ConnectedEdgeSubSet(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConnectedEdgeSubSet_getAttr(swigCPtr, attrName)), false);
+    // The result is wrapped with ownership false, so disposing the OdRxValue does not free the
+    // native value.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConnectedEdgeSubSet_getAttrSwigExplicitDomainmodel_ConnectedEdgeSubSet(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConnectedEdgeSubSet_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
     QUALENIX.Sdai.sdai.OdDAI_Entity ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Sdai.sdai.OdDAI_Entity>((SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConnectedEdgeSubSet_getInstanceTypeSwigExplicitDomainmodel_ConnectedEdgeSubSet(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConnectedEdgeSubSet_getInstanceType(swigCPtr)), false, true);

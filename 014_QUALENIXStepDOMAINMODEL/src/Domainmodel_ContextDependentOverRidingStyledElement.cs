@@ -148,9 +148,8 @@ public class Domainmodel_ContextDependentOverRidingStyledElement : Domainmodel_O
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Unlike most members here, getAttr and contextDefinition do not check for a pending native
-    // exception, so a native failure inside them is not rethrown at this point.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ContextDependentOverRidingStyledElement_getAttrSwigExplicitDomainmodel_ContextDependentOverRidingStyledElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ContextDependentOverRidingStyledElement_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

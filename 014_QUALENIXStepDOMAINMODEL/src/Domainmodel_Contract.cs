@@ -196,11 +196,11 @@ public class Domainmodel_Contract : Domainmodel_OdDOMAINMODELInstance {
   }
 
   /// <summary>
-  /// The returned value wrapper does not own its native value. Unlike the other overrides, this
-  /// method does not check for a pending native exception.
+  /// The returned value wrapper does not own its native value.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Contract_getAttrSwigExplicitDomainmodel_Contract(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Contract_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -154,9 +154,9 @@ public class Domainmodel_ContractAssignment : Domainmodel_OdDOMAINMODELInstance 
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Unlike the other overrides, no pending native exception is checked here, so a native failure
-    // is not rethrown at this point. The result wraps the native value without ownership.
+    // The result wraps the native value without ownership.
     OdRxValue ret = new OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ContractAssignment_getAttrSwigExplicitDomainmodel_ContractAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ContractAssignment_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -181,11 +181,12 @@ public class Domainmodel_CrossSectionalAlternativePartShapeElement : Domainmodel
   }
 
   /// <summary>
-  /// The returned value wraps native memory without owning it. Unlike the other calls, no
-  /// pending-exception check follows this one.
+  /// The returned value wraps native memory without owning it.
   /// </summary>
   public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    return new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CrossSectionalAlternativePartShapeElement_getAttrSwigExplicitDomainmodel_CrossSectionalAlternativePartShapeElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CrossSectionalAlternativePartShapeElement_getAttr(swigCPtr, attrName), false);}
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CrossSectionalAlternativePartShapeElement_getAttrSwigExplicitDomainmodel_CrossSectionalAlternativePartShapeElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CrossSectionalAlternativePartShapeElement_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;}
 
   public override global::QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
         global::QUALENIX.Sdai.sdai.OdDAI_Entity ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_Entity>(SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CrossSectionalAlternativePartShapeElement_getInstanceTypeSwigExplicitDomainmodel_CrossSectionalAlternativePartShapeElement(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CrossSectionalAlternativePartShapeElement_getInstanceType(swigCPtr), false, true);

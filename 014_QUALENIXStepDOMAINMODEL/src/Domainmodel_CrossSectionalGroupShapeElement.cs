@@ -189,6 +189,7 @@ public class Domainmodel_CrossSectionalGroupShapeElement : Domainmodel_CrossSect
     // result wraps the native value with ownership false, so disposing it never frees the native
     // value.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CrossSectionalGroupShapeElement_getAttrSwigExplicitDomainmodel_CrossSectionalGroupShapeElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CrossSectionalGroupShapeElement_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -120,6 +120,7 @@ public class Domainmodel_Curve11 : Domainmodel_DetailedGeometricModelItem {
     // override through the director. The returned value wraps native memory without owning it
     // (false), so this wrapper never frees it.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Curve11_getAttrSwigExplicitDomainmodel_Curve11(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Curve11_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

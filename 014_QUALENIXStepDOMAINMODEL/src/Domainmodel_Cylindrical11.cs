@@ -99,9 +99,9 @@ public class Domainmodel_Cylindrical11 : Domainmodel_DetailedGeometricModelItem 
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The returned value is wrapped without ownership. Unlike most calls here, no pending native
-    // error is checked.
+    // The returned value is wrapped without ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Cylindrical11_getAttrSwigExplicitDomainmodel_Cylindrical11(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Cylindrical11_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -134,8 +134,8 @@ public class Domainmodel_DataEnvironment : Domainmodel_OdDOMAINMODELInstance {
 
   public override OdRxValue getAttr(string attrName) {
     // The returned value is wrapped without ownership, so disposing it never frees native memory.
-    // Unlike the other wrappers, this method does not check for a pending native exception.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DataEnvironment_getAttrSwigExplicitDomainmodel_DataEnvironment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DataEnvironment_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -128,6 +128,7 @@ public class Domainmodel_Datum : Domainmodel_ShapeElement {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The returned value is wrapped without ownership, so it is not freed by this wrapper.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Datum_getAttrSwigExplicitDomainmodel_Datum(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Datum_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

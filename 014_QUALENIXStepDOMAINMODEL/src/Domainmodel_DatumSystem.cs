@@ -170,7 +170,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
         public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
             // The same dispatch rule as the other overrides applies. Per the summary, the value
             // wraps a cached native instance, so it must be copied before it is modified.
-            return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DatumSystem_getAttrSwigExplicitDomainmodel_DatumSystem(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DatumSystem_getAttr(swigCPtr, attrName)), false);
+            QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DatumSystem_getAttrSwigExplicitDomainmodel_DatumSystem(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DatumSystem_getAttr(swigCPtr, attrName)), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
         }
 
         ///<summary>

@@ -185,12 +185,12 @@ public class Domainmodel_DeleteElement : Domainmodel_DeltaChangeActivity {
   }
 
   /// <summary>
-  /// The returned value wraps native memory without owning it, and this method does not check for a
-  /// pending native error. An overriding subclass reaches the base native implementation through
-  /// the explicit entry.
+  /// The returned value wraps native memory without owning it. An overriding subclass reaches the
+  /// base native implementation through the explicit entry.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DeleteElement_getAttrSwigExplicitDomainmodel_DeleteElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DeleteElement_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -199,9 +199,9 @@ public class Domainmodel_DeltaChange : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The returned value is not owned by the wrapper, and no pending-error check follows the
-    // native call.
+    // The returned value is not owned by the wrapper.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DeltaChange_getAttrSwigExplicitDomainmodel_DeltaChange(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DeltaChange_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

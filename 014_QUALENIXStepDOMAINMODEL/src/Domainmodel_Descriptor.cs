@@ -152,9 +152,10 @@ public class Domainmodel_Descriptor : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The returned value wrapper does not own its native memory, and unlike the other accessors
-    // this one does not check for a pending native exception.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Descriptor_getAttrSwigExplicitDomainmodel_Descriptor(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Descriptor_getAttr(swigCPtr, attrName)), false);
+    // The returned value wrapper does not own its native memory.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Descriptor_getAttrSwigExplicitDomainmodel_Descriptor(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Descriptor_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

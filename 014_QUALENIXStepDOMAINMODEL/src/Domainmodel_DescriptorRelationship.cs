@@ -220,11 +220,12 @@ public class Domainmodel_DescriptorRelationship : Domainmodel_OdDOMAINMODELInsta
   }
 
   /// <summary>
-  /// The returned value is not owned (false), and no pending exception is checked here, unlike the
-  /// neighbouring overrides.
+  /// The returned value is not owned (false).
   /// </summary>
   public override OdRxValue getAttr(string attrName) {
-    return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DescriptorRelationship_getAttrSwigExplicitDomainmodel_DescriptorRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DescriptorRelationship_getAttr(swigCPtr, attrName), false);
+    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DescriptorRelationship_getAttrSwigExplicitDomainmodel_DescriptorRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DescriptorRelationship_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

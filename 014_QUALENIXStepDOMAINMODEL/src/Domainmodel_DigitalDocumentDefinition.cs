@@ -119,6 +119,7 @@ public class Domainmodel_DigitalDocumentDefinition : Domainmodel_DocumentDefinit
   public override OdRxValue getAttr(string attrName) {
     // The result does not own its native value, so it depends on the lifetime of this entity.
     OdRxValue ret = new OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DigitalDocumentDefinition_getAttrSwigExplicitDomainmodel_DigitalDocumentDefinition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DigitalDocumentDefinition_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -119,6 +119,7 @@ public class Domainmodel_DimensionalSize : Domainmodel_GeometricDimension {
     // The returned native value is wrapped with ownership false, so disposing this wrapper does
     // not free the native value.
     OdRxValue ret = new OdRxValue((!SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DimensionalSize_getAttr(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DimensionalSize_getAttrSwigExplicitDomainmodel_DimensionalSize(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -127,9 +127,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
       // Same routing as isA: an overriding subclass reaches the native base implementation, not
-      // the virtual dispatch. Unlike the other wrappers, this one never checks for a pending
-      // native exception.
-      return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Direction_getAttrSwigExplicitDomainmodel_Direction(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Direction_getAttr(swigCPtr, attrName)), false);
+      // the virtual dispatch.
+      QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Direction_getAttrSwigExplicitDomainmodel_Direction(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Direction_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
 
     public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -228,9 +228,9 @@ mgr.GetCurrentTransaction();
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The value wrapper is non-owning. No pending-exception check follows this call, unlike
-    // putAttr and testAttr.
+    // The value wrapper is non-owning.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Document_getAttrSwigExplicitDomainmodel_Document(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Document_getAttr(swigCPtr, attrName)), false);
+if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -193,6 +193,7 @@ public class Domainmodel_DocumentDefinitionRelationship : Domainmodel_OdDOMAINMO
   public override OdRxValue getAttr(string attrName) {
     // The returned value wrapper is not owning (false).
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DocumentDefinitionRelationship_getAttrSwigExplicitDomainmodel_DocumentDefinitionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DocumentDefinitionRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

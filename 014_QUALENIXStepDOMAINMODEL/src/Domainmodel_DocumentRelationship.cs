@@ -216,10 +216,12 @@ public class Domainmodel_DocumentRelationship : Domainmodel_OdDOMAINMODELInstanc
   }
 
   /// <summary>
-  /// The value is wrapped without ownership, and no pending-exception check follows this call.
+  /// The value is wrapped without ownership.
   /// </summary>
   public override OdRxValue getAttr(string attrName) {
-    return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DocumentRelationship_getAttrSwigExplicitDomainmodel_DocumentRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DocumentRelationship_getAttr(swigCPtr, attrName), false);
+    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DocumentRelationship_getAttrSwigExplicitDomainmodel_DocumentRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DocumentRelationship_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -670,9 +670,10 @@ public class Domainmodel_Edge : Domainmodel_TopologicalRepresentationItem {
   /// <para>Returns the value of the specified attribute.</para>
   /// </returns>
   public override OdRxValue getAttr(string attrName) {
-    // getAttr is the only wrapper here that does not check for a pending exception after the
-    // native call. The result is wrapped with ownership false.
-    return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Edge_getAttrSwigExplicitDomainmodel_Edge(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Edge_getAttr(swigCPtr, attrName), false);
+    // The result is wrapped with ownership false.
+    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Edge_getAttrSwigExplicitDomainmodel_Edge(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Edge_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   /// <summary>

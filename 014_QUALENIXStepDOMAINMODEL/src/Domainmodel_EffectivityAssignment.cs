@@ -199,8 +199,9 @@ public class Domainmodel_EffectivityAssignment : Domainmodel_OdDOMAINMODELInstan
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The value wrapper is created without ownership, and no pending exception is checked here.
+    // The value wrapper is created without ownership.
     OdRxValue ret =  new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EffectivityAssignment_getAttrSwigExplicitDomainmodel_EffectivityAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EffectivityAssignment_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

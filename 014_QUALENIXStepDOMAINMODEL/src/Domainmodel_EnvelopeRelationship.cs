@@ -219,9 +219,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
     }
 
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-      // The returned value does not own its native memory. No pending native error is checked
-      // after this call.
+      // The returned value does not own its native memory.
       QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EnvelopeRelationship_getAttrSwigExplicitDomainmodel_EnvelopeRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EnvelopeRelationship_getAttr(swigCPtr, attrName), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

@@ -218,6 +218,7 @@ public class Domainmodel_EvaluatedRequirement : Domainmodel_OdDOMAINMODELInstanc
 
   public override OdRxValue getAttr(string attrName) {
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EvaluatedRequirement_getAttrSwigExplicitDomainmodel_EvaluatedRequirement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EvaluatedRequirement_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

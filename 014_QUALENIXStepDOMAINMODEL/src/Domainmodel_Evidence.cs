@@ -547,10 +547,9 @@ public class Domainmodel_Evidence : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Uses the same explicit and virtual split. No pending-exception check follows, unlike putAttr
-    // and testAttr, so a native error raised while reading the attribute is not thrown at this
-    // point.
+    // Uses the same explicit and virtual split.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Evidence_getAttrSwigExplicitDomainmodel_Evidence(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Evidence_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -194,6 +194,7 @@ public class Domainmodel_ExchangeContext : Domainmodel_OdDOMAINMODELInstance {
     // Uses the explicit native variant only when getAttr is overridden, so the base call cannot
     // loop back into managed code. The returned value is wrapped without ownership.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExchangeContext_getAttrSwigExplicitDomainmodel_ExchangeContext(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExchangeContext_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -190,11 +190,11 @@ public class Domainmodel_ExternalItem : Domainmodel_OdDOMAINMODELInstance {
   }
 
   /// <summary>
-  /// The value wrapper does not own the returned native value. Unlike the other members, this one
-  /// has no pending-exception check.
+  /// The value wrapper does not own the returned native value.
   /// </summary>
   public override OdRxValue getAttr(string attrName) {
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExternalItem_getAttrSwigExplicitDomainmodel_ExternalItem(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExternalItem_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -208,9 +208,9 @@ public class Domainmodel_File : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // No pending-exception check follows this call, unlike testAttr and putAttr. A native failure
-    // recorded here surfaces on the next checked call.
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_File_getAttrSwigExplicitDomainmodel_File(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_File_getAttr(swigCPtr, attrName)), false);
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_File_getAttrSwigExplicitDomainmodel_File(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_File_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

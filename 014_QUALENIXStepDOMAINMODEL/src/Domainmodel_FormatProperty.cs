@@ -277,9 +277,10 @@ public class Domainmodel_FormatProperty : Domainmodel_OdDOMAINMODELInstance { pr
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Returns a non-owning value wrapper. Unlike the other members, it does not check for a
-    // pending native exception.
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FormatProperty_getAttrSwigExplicitDomainmodel_FormatProperty(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FormatProperty_getAttr(swigCPtr, attrName)), false);
+    // Returns a non-owning value wrapper.
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FormatProperty_getAttrSwigExplicitDomainmodel_FormatProperty(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FormatProperty_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

@@ -151,9 +151,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
     }
 
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-      // The value wrapper does not take ownership. Unlike the other calls in this class, this
-      // method does not check for a pending native exception.
+      // The value wrapper does not take ownership.
       QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FrozenAssignment_getAttrSwigExplicitDomainmodel_FrozenAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FrozenAssignment_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

@@ -164,9 +164,9 @@ QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(thi
 QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();  }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-      // The returned value wraps native memory without owning it. This path has no
-      // pending-exception check, unlike its neighbours.
+      // The returned value wraps native memory without owning it.
       QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeneralDatumReference_getAttrSwigExplicitDomainmodel_GeneralDatumReference(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeneralDatumReference_getAttr(swigCPtr, attrName), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
   }
 

@@ -141,6 +141,7 @@ MemoryManager.GetMemoryManager().GetCurrentTransaction();  }
 
 	public override OdRxValue getAttr(string attrName) {
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeneralGeometricRepresentationRelationship_getAttrSwigExplicitDomainmodel_GeneralGeometricRepresentationRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeneralGeometricRepresentationRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

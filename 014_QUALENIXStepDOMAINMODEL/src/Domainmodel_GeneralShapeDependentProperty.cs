@@ -123,9 +123,8 @@ public class Domainmodel_GeneralShapeDependentProperty : Domainmodel_ShapeDepend
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Unlike the other members, this does not check for a pending native exception after the call.
-    // A failure raised during the native getAttr is therefore not thrown here.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeneralShapeDependentProperty_getAttrSwigExplicitDomainmodel_GeneralShapeDependentProperty(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeneralShapeDependentProperty_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -177,10 +177,10 @@ public class Domainmodel_GeometricCoordinateSpace : QUALENIX.Step.DOMAINMODEL.Do
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The returned value wraps native memory without taking ownership (false); the
-    // explicit/virtual choice follows the same rule as isA, and no pending native exception is
-    // checked here.
+    // The returned value wraps native memory without taking ownership (false); the explicit/virtual
+    // choice follows the same rule as isA.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricCoordinateSpace_getAttrSwigExplicitDomainmodel_GeometricCoordinateSpace(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricCoordinateSpace_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

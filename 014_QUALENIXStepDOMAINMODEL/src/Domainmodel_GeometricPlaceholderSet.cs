@@ -157,6 +157,7 @@ public class Domainmodel_GeometricPlaceholderSet : Domainmodel_DetailedGeometric
     // The explicit or plain native getAttr is chosen by the same override test, so a base call
     // from a derived getAttr does not reach the director again.
     OdRxValue tmp = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricPlaceholderSet_getAttrSwigExplicitDomainmodel_GeometricPlaceholderSet(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricPlaceholderSet_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return tmp;
   }
 

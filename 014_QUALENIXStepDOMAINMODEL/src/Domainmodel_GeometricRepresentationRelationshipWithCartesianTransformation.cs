@@ -585,9 +585,7 @@ public class Domainmodel_GeometricRepresentationRelationshipWithCartesianTransfo
   }
 
   public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other accessors, getAttr does not check SWIGPendingException here, so a native
-    // error raised during this call is not rethrown by this method.
-    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricRepresentationRelationshipWithCartesianTransformation_getAttrSwigExplicitDomainmodel_GeometricRepresentationRelationshipWithCartesianTransformation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricRepresentationRelationshipWithCartesianTransformation_getAttr(swigCPtr, attrName)), false);    return ret;
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricRepresentationRelationshipWithCartesianTransformation_getAttrSwigExplicitDomainmodel_GeometricRepresentationRelationshipWithCartesianTransformation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricRepresentationRelationshipWithCartesianTransformation_getAttr(swigCPtr, attrName)), false);      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();    return ret;
   }
 
   public override bool putAttr(string explicitAttrName, global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue val) {

@@ -116,7 +116,9 @@ public class Domainmodel_GeometricRepresentationRelationshipWithPlacementTransfo
 
   public override OdRxValue getAttr(string attrName) {
     // The returned value is wrapped without ownership.
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricRepresentationRelationshipWithPlacementTransformation_getAttrSwigExplicitDomainmodel_GeometricRepresentationRelationshipWithPlacementTransformation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricRepresentationRelationshipWithPlacementTransformation_getAttr(swigCPtr, attrName)), false);
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricRepresentationRelationshipWithPlacementTransformation_getAttrSwigExplicitDomainmodel_GeometricRepresentationRelationshipWithPlacementTransformation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricRepresentationRelationshipWithPlacementTransformation_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

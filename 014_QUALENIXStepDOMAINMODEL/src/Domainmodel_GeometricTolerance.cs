@@ -255,6 +255,7 @@ public class Domainmodel_GeometricTolerance : QUALENIX.Step.DOMAINMODEL.Domainmo
     // The explicit-versus-virtual choice is the same as in isA. The returned value is wrapped with
     // the ownership flag false.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricTolerance_getAttrSwigExplicitDomainmodel_GeometricTolerance(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricTolerance_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

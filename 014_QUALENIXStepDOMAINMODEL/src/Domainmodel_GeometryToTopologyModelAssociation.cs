@@ -164,9 +164,9 @@ public class Domainmodel_GeometryToTopologyModelAssociation : Domainmodel_Repres
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // No pending exception check follows here. The value wrapper is non-owning and wraps whatever
-    // pointer comes back.
+    // The value wrapper is non-owning and wraps whatever pointer comes back.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometryToTopologyModelAssociation_getAttrSwigExplicitDomainmodel_GeometryToTopologyModelAssociation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometryToTopologyModelAssociation_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -191,7 +191,7 @@ public class Domainmodel_HarnessNode : Domainmodel_PartShapeElement {
     mgr.GetCurrentTransaction();
   }
 
-  public override Kernel.OdRxValue getAttr(string attrName) { return new Kernel.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_HarnessNode_getAttrSwigExplicitDomainmodel_HarnessNode(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_HarnessNode_getAttr(swigCPtr, attrName), false);}
+  public override Kernel.OdRxValue getAttr(string attrName) { Kernel.OdRxValue ret = new Kernel.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_HarnessNode_getAttrSwigExplicitDomainmodel_HarnessNode(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_HarnessNode_getAttr(swigCPtr, attrName), false); if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve(); return ret;}
 
   public override SDAI.OdDAI_Entity getInstanceType() { SDAI.OdDAI_Entity ret = Kernel.Helpers.GetRXObject<SDAI.OdDAI_Entity>(SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_HarnessNode_getInstanceTypeSwigExplicitDomainmodel_HarnessNode(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_HarnessNode_getInstanceType(swigCPtr), false, true); if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve(); return ret;}
 

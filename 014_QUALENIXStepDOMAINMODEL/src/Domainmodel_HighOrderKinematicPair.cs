@@ -291,6 +291,7 @@ public class Domainmodel_HighOrderKinematicPair : Domainmodel_KinematicPair {
     // Chooses between the explicit and virtual native entries the same way as isA. The result is
     // wrapped without ownership.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_HighOrderKinematicPair_getAttrSwigExplicitDomainmodel_HighOrderKinematicPair(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_HighOrderKinematicPair_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

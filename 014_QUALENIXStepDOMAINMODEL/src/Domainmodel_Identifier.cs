@@ -188,6 +188,7 @@ public Domainmodel_Identifier() : this(DOMAINMODEL_GlobalsPINVOKE.new_Domainmode
 public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     /// @param attrName input parameter of type OdString
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Identifier_getAttrSwigExplicitDomainmodel_Identifier(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Identifier_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -195,6 +195,7 @@ public class Domainmodel_InZone : QUALENIX.Step.DOMAINMODEL.Domainmodel_OdDOMAIN
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The returned value wrapper does not own the native value.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InZone_getAttrSwigExplicitDomainmodel_InZone(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InZone_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

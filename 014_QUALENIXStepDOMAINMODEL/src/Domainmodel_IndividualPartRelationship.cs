@@ -164,9 +164,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
     }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The value is wrapped without ownership, and no pending native exception is checked here,
-    // unlike getInstanceType and putAttr.
+    // The value is wrapped without ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17))?DOMAINMODEL_GlobalsPINVOKE.Domainmodel_IndividualPartRelationship_getAttrSwigExplicitDomainmodel_IndividualPartRelationship(swigCPtr, attrName):DOMAINMODEL_GlobalsPINVOKE.Domainmodel_IndividualPartRelationship_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

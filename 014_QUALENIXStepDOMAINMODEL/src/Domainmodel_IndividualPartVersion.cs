@@ -176,6 +176,7 @@ public class Domainmodel_IndividualPartVersion : Domainmodel_OdDOMAINMODELInstan
     // The explicit entry point is used when getAttr is overridden, as in isA. The returned value
     // wrapper does not own its native value.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_IndividualPartVersion_getAttrSwigExplicitDomainmodel_IndividualPartVersion(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_IndividualPartVersion_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

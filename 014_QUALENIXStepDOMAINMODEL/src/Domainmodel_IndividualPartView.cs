@@ -240,6 +240,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
     // The override check uses swigMethodTypes17, so only an override of getAttr(string) selects
     // the explicit native entry. The result wrapper does not own the native value.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_IndividualPartView_getAttrSwigExplicitDomainmodel_IndividualPartView(swigCPtr, attrName)  : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_IndividualPartView_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -197,6 +197,7 @@ public class Domainmodel_InformationRight : Domainmodel_OdDOMAINMODELInstance {
     // An overriding derived class gets the explicit native base implementation, which avoids
     // recursion through the director. The value wrapper does not own the returned native value.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InformationRight_getAttrSwigExplicitDomainmodel_InformationRight(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InformationRight_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -203,9 +203,9 @@ public class Domainmodel_InformationUsageRight : Domainmodel_OdDOMAINMODELInstan
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The returned value is wrapped without ownership and, unlike most calls here, is not followed
-    // by a pending-exception check.
+    // The returned value is wrapped without ownership.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InformationUsageRight_getAttrSwigExplicitDomainmodel_InformationUsageRight(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InformationUsageRight_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -304,10 +304,11 @@ public class Domainmodel_InformationUsageRightRelationship : Domainmodel_OdDOMAI
   }
 
   /// <summary>
-  /// Returns a non-owning value wrapper. No pending native exception is checked on this path.
+  /// Returns a non-owning value wrapper.
   /// </summary>
   public override OdRxValue getAttr(string attrName) {
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InformationUsageRightRelationship_getAttrSwigExplicitDomainmodel_InformationUsageRightRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InformationUsageRightRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -191,9 +191,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
       }
 
       public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-        // Uses the same override routing as isA. The returned value is wrapped without ownership,
-        // and no pending-exception check follows this call.
+        // Uses the same override routing as isA. The returned value is wrapped without ownership.
         global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceConnection_getAttrSwigExplicitDomainmodel_InterfaceConnection(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceConnection_getAttr(swigCPtr, attrName)), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 

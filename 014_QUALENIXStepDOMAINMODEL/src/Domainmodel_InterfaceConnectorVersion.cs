@@ -163,9 +163,9 @@ public class Domainmodel_InterfaceConnectorVersion : Domainmodel_OdDOMAINMODELIn
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(String attrName) {
-    // Uses the same explicit dispatch rule. The returned value is wrapped without ownership, and
-    // no pending native exception is checked here, unlike the other accessors.
+    // Uses the same explicit dispatch rule. The returned value is wrapped without ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceConnectorVersion_getAttrSwigExplicitDomainmodel_InterfaceConnectorVersion(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceConnectorVersion_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -199,6 +199,7 @@ public class Domainmodel_InterfaceDefinitionConnection : Domainmodel_OdDOMAINMOD
   public override OdRxValue getAttr(string attrName) {
     // The attribute value wrapper is built without ownership, so the native side keeps the memory.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)?DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceDefinitionConnection_getAttrSwigExplicitDomainmodel_InterfaceDefinitionConnection(swigCPtr, attrName):DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceDefinitionConnection_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

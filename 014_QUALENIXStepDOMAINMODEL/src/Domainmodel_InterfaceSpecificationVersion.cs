@@ -197,9 +197,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
         }
         
         public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-          // The value is wrapped without ownership, and no pending native exception is checked
-          // for.
-          return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceSpecificationVersion_getAttrSwigExplicitDomainmodel_InterfaceSpecificationVersion(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceSpecificationVersion_getAttr(swigCPtr, attrName)), false);
+          // The value is wrapped without ownership.
+          QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceSpecificationVersion_getAttrSwigExplicitDomainmodel_InterfaceSpecificationVersion(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceSpecificationVersion_getAttr(swigCPtr, attrName)), false);
+          if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+          return ret;
         }
         
         public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -146,6 +146,7 @@ public class Domainmodel_InterpolatedConfigurationSegment : Domainmodel_OdDOMAIN
   /// </summary>
   public override OdRxValue getAttr(string attrName) {
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterpolatedConfigurationSegment_getAttrSwigExplicitDomainmodel_InterpolatedConfigurationSegment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterpolatedConfigurationSegment_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -158,6 +158,7 @@ public class Domainmodel_InterpolatedConfigurationSequence : Domainmodel_Detaile
     // The value wrapper is created with ownership false, so it does not free the native value it
     // wraps.
     global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterpolatedConfigurationSequence_getAttrSwigExplicitDomainmodel_InterpolatedConfigurationSequence(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterpolatedConfigurationSequence_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -168,9 +168,9 @@ MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Dispatch follows the isA pattern. Unlike most methods here, no pending native exception is
-    // checked after the call, so a native error is not raised at this point.
+    // Dispatch follows the isA pattern.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_KinematicLink_getAttrSwigExplicitDomainmodel_KinematicLink(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_KinematicLink_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

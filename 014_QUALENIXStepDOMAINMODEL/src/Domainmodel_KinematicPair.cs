@@ -174,6 +174,7 @@ public class Domainmodel_KinematicPair : Domainmodel_DetailedGeometricModelItem 
     // Uses the explicit native call when getAttr is overridden, for the same reason as isA. The
     // result is wrapped with ownership false, so this wrapper never frees the native value.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_KinematicPair_getAttrSwigExplicitDomainmodel_KinematicPair(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_KinematicPair_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -189,9 +189,10 @@ public class Domainmodel_KinematicPairValue : Domainmodel_DetailedGeometricModel
   }
 
   public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The value is wrapped without ownership, and there is no pending-exception check after the
-    // call.
-    return new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_KinematicPairValue_getAttrSwigExplicitDomainmodel_KinematicPairValue(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_KinematicPairValue_getAttr(swigCPtr, attrName)), false);  }
+    // The value is wrapped without ownership.
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_KinematicPairValue_getAttrSwigExplicitDomainmodel_KinematicPairValue(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_KinematicPairValue_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;  }
 
   public override global::QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
     global::QUALENIX.Sdai.sdai.OdDAI_Entity ret = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Sdai.sdai.OdDAI_Entity>((SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_KinematicPairValue_getInstanceTypeSwigExplicitDomainmodel_KinematicPairValue(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_KinematicPairValue_getInstanceType(swigCPtr)), false, true);

@@ -206,6 +206,7 @@ public class Domainmodel_KinematicPairWithMotionCoupling : Domainmodel_DetailedG
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
         global::System.IntPtr cPtr = (SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_KinematicPairWithMotionCoupling_getAttrSwigExplicitDomainmodel_KinematicPairWithMotionCoupling(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_KinematicPairWithMotionCoupling_getAttr(swigCPtr, attrName));
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(cPtr, false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -182,6 +182,7 @@ public class Domainmodel_KinematicPathDefinedByNodes : Domainmodel_DetailedGeome
       ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_KinematicPathDefinedByNodes_getAttrSwigExplicitDomainmodel_KinematicPathDefinedByNodes(swigCPtr, attrName)
       : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_KinematicPathDefinedByNodes_getAttr(swigCPtr, attrName)
       , false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

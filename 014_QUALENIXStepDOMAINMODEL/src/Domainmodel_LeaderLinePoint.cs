@@ -150,6 +150,7 @@ public class Domainmodel_LeaderLinePoint : Domainmodel_CartesianPoint {
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LeaderLinePoint_getAttrSwigExplicitDomainmodel_LeaderLinePoint(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LeaderLinePoint_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -163,9 +163,8 @@ namespace QUALENIX.Step.DOMAINMODEL {
         }
 
         public override OdRxValue getAttr(string attrName) {
-            // Unlike the other wrappers in this class, this call does not check for a pending
-            // native exception before returning.
             OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LeaderLinePointWithSurface_getAttrSwigExplicitDomainmodel_LeaderLinePointWithSurface(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LeaderLinePointWithSurface_getAttr(swigCPtr, attrName), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 

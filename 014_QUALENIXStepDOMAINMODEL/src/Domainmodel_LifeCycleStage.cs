@@ -132,6 +132,7 @@ public class Domainmodel_LifeCycleStage : Domainmodel_OdDOMAINMODELInstance {
   public override OdRxValue getAttr(string attrName) {
     // The value is wrapped with the ownership flag set to false.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LifeCycleStage_getAttrSwigExplicitDomainmodel_LifeCycleStage(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LifeCycleStage_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -183,9 +183,10 @@ public class Domainmodel_LimitsAndFits : Domainmodel_ValueWithUnit {
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The OdRxValue wraps the returned pointer with ownership false, so disposing the wrapper does
-    // not free native memory, and no pending native exception is checked here unlike the other
-    // calls.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LimitsAndFits_getAttrSwigExplicitDomainmodel_LimitsAndFits(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LimitsAndFits_getAttr(swigCPtr, attrName)), false);
+    // not free native memory.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LimitsAndFits_getAttrSwigExplicitDomainmodel_LimitsAndFits(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LimitsAndFits_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -124,9 +124,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
         }
 
         public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-            // Unlike the other accessors, getAttr performs no pending-exception check after the
-            // native call. The returned value wrapper does not own the native value.
-            return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LineProfileTolerance_getAttrSwigExplicitDomainmodel_LineProfileTolerance(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LineProfileTolerance_getAttr(swigCPtr, attrName), false);
+            // The returned value wrapper does not own the native value.
+            QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LineProfileTolerance_getAttrSwigExplicitDomainmodel_LineProfileTolerance(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LineProfileTolerance_getAttr(swigCPtr, attrName), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
         }
 
         public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -186,9 +186,9 @@ public class Domainmodel_LinearDistance : Domainmodel_DimensionalLocation {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // This is the only attribute accessor here with no pending-exception check. An error raised
-    // natively during getAttr is not rethrown at this point.
-    return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LinearDistance_getAttrSwigExplicitDomainmodel_LinearDistance(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LinearDistance_getAttr(swigCPtr, attrName), false);
+    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LinearDistance_getAttrSwigExplicitDomainmodel_LinearDistance(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LinearDistance_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

@@ -144,9 +144,9 @@ public class Domainmodel_LinkMotionAlongPath : Domainmodel_GeometricRepresentati
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The value is wrapped without ownership and no pending-exception check follows. A native
-    // failure in getAttr is therefore not surfaced here.
+    // The value is wrapped without ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LinkMotionAlongPath_getAttrSwigExplicitDomainmodel_LinkMotionAlongPath(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LinkMotionAlongPath_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

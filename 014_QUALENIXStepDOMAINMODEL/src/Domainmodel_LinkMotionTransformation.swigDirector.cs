@@ -120,6 +120,7 @@ public class Domainmodel_LinkMotionTransformation : Domainmodel_OdDOMAINMODELIns
     // The value wrapper is built without ownership, so the returned OdRxValue does not free the
     // native value on disposal.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LinkMotionTransformation_getAttrSwigExplicitDomainmodel_LinkMotionTransformation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LinkMotionTransformation_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -128,9 +128,10 @@ public class Domainmodel_LocalizedString : Domainmodel_OdDOMAINMODELInstance {
 	}
 
 	public override OdRxValue getAttr(String attrName) {
-		// The value wrapper is created with ownership false, and this path does not check for a
-		// pending exception.
-		return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LocalizedString_getAttrSwigExplicitDomainmodel_LocalizedString(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LocalizedString_getAttr(swigCPtr, attrName), false);
+		// The value wrapper is created with ownership false.
+		OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LocalizedString_getAttrSwigExplicitDomainmodel_LocalizedString(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LocalizedString_getAttr(swigCPtr, attrName), false);
+		if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+		return ret;
 	}
 
 	public override OdDAI_Entity getInstanceType() {

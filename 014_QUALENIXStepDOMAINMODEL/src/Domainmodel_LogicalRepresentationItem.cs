@@ -96,10 +96,10 @@ public class Domainmodel_LogicalRepresentationItem : Domainmodel_RepresentationI
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other wrappers, getAttr has no pending-exception check, so a native error raised
-    // during this call is left pending rather than thrown here. The result wraps the returned
-    // pointer with ownership false, so this wrapper never frees the native value.
+    // The result wraps the returned pointer with ownership false, so this wrapper never frees the
+    // native value.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LogicalRepresentationItem_getAttrSwigExplicitDomainmodel_LogicalRepresentationItem(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LogicalRepresentationItem_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

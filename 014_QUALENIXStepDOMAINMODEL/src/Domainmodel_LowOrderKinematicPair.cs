@@ -252,9 +252,9 @@ public class Domainmodel_LowOrderKinematicPair : Domainmodel_KinematicPair {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // getAttr wraps the returned value without taking ownership and, unlike the other members,
-    // does not check for a pending native exception.
+    // getAttr wraps the returned value without taking ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LowOrderKinematicPair_getAttrSwigExplicitDomainmodel_LowOrderKinematicPair(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LowOrderKinematicPair_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -129,7 +129,9 @@ public class Domainmodel_MakeFromRelationship : Domainmodel_PartViewRelationship
   }
 
   public override OdRxValue getAttr(string attrName) {
-      return new OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MakeFromRelationship_getAttrSwigExplicitDomainmodel_MakeFromRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MakeFromRelationship_getAttr(swigCPtr, attrName)), false);
+      OdRxValue ret = new OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MakeFromRelationship_getAttrSwigExplicitDomainmodel_MakeFromRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MakeFromRelationship_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

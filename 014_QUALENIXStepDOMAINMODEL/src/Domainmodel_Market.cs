@@ -175,6 +175,7 @@ public class Domainmodel_Market : Domainmodel_OdDOMAINMODELInstance {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The same override check as isA. The returned value wrapper is created without ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Market_getAttrSwigExplicitDomainmodel_Market(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Market_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

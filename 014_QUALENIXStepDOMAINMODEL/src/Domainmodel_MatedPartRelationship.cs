@@ -200,8 +200,9 @@ public Domainmodel_MatedPartRelationship(IntPtr cPtr, bool cMemoryOwn) : base(DO
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The returned value is wrapped without ownership, so disposing it leaves the native value
-    // alone. This method, unlike its neighbours, does not check for a pending native exception.
+    // alone.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue( SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MatedPartRelationship_getAttrSwigExplicitDomainmodel_MatedPartRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MatedPartRelationship_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -154,6 +154,7 @@ public class Domainmodel_MaterialPropertyDefinition : Domainmodel_PropertyDefini
     // As with isA, an override in a derived class forces the explicit native variant to avoid
     // re-entering the managed override. The value wrapper is created without ownership.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MaterialPropertyDefinition_getAttrSwigExplicitDomainmodel_MaterialPropertyDefinition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MaterialPropertyDefinition_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -149,10 +149,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
     }
 
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-      // Unlike the other attribute accessors, this does not check SWIGPendingException, so a
-      // native error raised here is not rethrown at this point. The returned OdRxValue is wrapped
-      // with ownership false.
-      return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MaterialPropertyValue_getAttrSwigExplicitDomainmodel_MaterialPropertyValue(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MaterialPropertyValue_getAttr(swigCPtr, attrName)), false);
+      // The returned OdRxValue is wrapped with ownership false.
+      QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MaterialPropertyValue_getAttrSwigExplicitDomainmodel_MaterialPropertyValue(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MaterialPropertyValue_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
 
     public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -256,7 +256,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
       // The returned value wrapper does not own the native value (ownership false).
-      return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MeasuredCharacteristic_getAttrSwigExplicitDomainmodel_MeasuredCharacteristic(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MeasuredCharacteristic_getAttr(swigCPtr, attrName)), false);
+      QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MeasuredCharacteristic_getAttrSwigExplicitDomainmodel_MeasuredCharacteristic(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MeasuredCharacteristic_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
 
     public override global::QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

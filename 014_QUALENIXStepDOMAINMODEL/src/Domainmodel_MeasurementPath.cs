@@ -176,11 +176,11 @@ public class Domainmodel_MeasurementPath : Domainmodel_OdDOMAINMODELInstance {
   }
 
   /// <summary>
-  /// Same explicit-versus-virtual dispatch as isA. The result is wrapped with cMemoryOwn false, and
-  /// no pending-exception check follows this call.
+  /// Same explicit-versus-virtual dispatch as isA. The result is wrapped with cMemoryOwn false.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MeasurementPath_getAttrSwigExplicitDomainmodel_MeasurementPath(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MeasurementPath_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -166,6 +166,7 @@ public class Domainmodel_MechanismState : Domainmodel_GeometricRepresentation {
   /// </summary>
   public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MechanismState_getAttrSwigExplicitDomainmodel_MechanismState(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MechanismState_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -179,9 +179,9 @@ public class Domainmodel_Message : Domainmodel_OdDOMAINMODELInstance {
         }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The value wrapper does not own the native value, and no pending-exception check runs after
-    // this call.
+    // The value wrapper does not own the native value.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Message_getAttrSwigExplicitDomainmodel_Message(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Message_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

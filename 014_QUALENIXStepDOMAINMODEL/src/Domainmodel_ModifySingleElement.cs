@@ -158,10 +158,8 @@ namespace QUALENIX.Step.DOMAINMODEL {
         }
 
         public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-          // This path skips the pending-exception check that the other attribute accessors make,
-          // so a native error raised here is not thrown until the next wrapper call that checks
-          // for one.
           QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ModifySingleElement_getAttrSwigExplicitDomainmodel_ModifySingleElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ModifySingleElement_getAttr(swigCPtr, attrName), false);
+          if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
           return ret;
         }
 

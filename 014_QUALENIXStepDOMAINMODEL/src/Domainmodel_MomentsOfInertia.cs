@@ -141,9 +141,10 @@ public class Domainmodel_MomentsOfInertia : Domainmodel_ShapeDependentProperty {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName)  {
-    // The returned value wraps native memory without owning it, and no pending-error check follows
-    // this call.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MomentsOfInertia_getAttrSwigExplicitDomainmodel_MomentsOfInertia(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MomentsOfInertia_getAttr(swigCPtr, attrName), false);
+    // The returned value wraps native memory without owning it.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MomentsOfInertia_getAttrSwigExplicitDomainmodel_MomentsOfInertia(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MomentsOfInertia_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -149,10 +149,10 @@ public class Domainmodel_NamedSize : Domainmodel_RectangularSize {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other accessors, this path does not check for a pending native exception, so a
-    // native error raised here is not thrown at this point. The value wrapper does not own its
-    // native storage.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_NamedSize_getAttrSwigExplicitDomainmodel_NamedSize(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_NamedSize_getAttr(swigCPtr, attrName)), false);
+    // The value wrapper does not own its native storage.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_NamedSize_getAttrSwigExplicitDomainmodel_NamedSize(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_NamedSize_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override global::QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -160,6 +160,7 @@ public class Domainmodel_NextInstanceForward : Domainmodel_ExternalEntityInstanc
   public override OdRxValue getAttr(string attrName) {
     // The value wrapper does not own the returned native value.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_NextInstanceForward_getAttrSwigExplicitDomainmodel_NextInstanceForward(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_NextInstanceForward_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

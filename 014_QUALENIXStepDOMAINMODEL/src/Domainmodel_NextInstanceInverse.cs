@@ -155,9 +155,8 @@ public class Domainmodel_NextInstanceInverse : Domainmodel_ExternalEntityInstanc
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // No pending-exception check is made here, unlike the other accessors, so a native error
-    // raised during getAttr is not rethrown at this point.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_NextInstanceInverse_getAttrSwigExplicitDomainmodel_NextInstanceInverse(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_NextInstanceInverse_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

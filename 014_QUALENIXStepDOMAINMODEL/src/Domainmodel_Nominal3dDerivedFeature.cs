@@ -154,9 +154,10 @@ public class Domainmodel_Nominal3dDerivedFeature : Domainmodel_Nominal3dFeature 
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName)  {
-    // The value wrapper does not own the returned native value. No pending-exception check follows
-    // this call.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Nominal3dDerivedFeature_getAttrSwigExplicitDomainmodel_Nominal3dDerivedFeature(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Nominal3dDerivedFeature_getAttr(swigCPtr, attrName), false);
+    // The value wrapper does not own the returned native value.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Nominal3dDerivedFeature_getAttrSwigExplicitDomainmodel_Nominal3dDerivedFeature(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Nominal3dDerivedFeature_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -122,9 +122,9 @@ public class Domainmodel_NotEqualsCondition : Domainmodel_Condition {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other wrappers here, getAttr does not check for a pending native exception after
-    // the call. The returned value is wrapped without taking ownership.
+    // The returned value is wrapped without taking ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue( (SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_NotEqualsCondition_getAttrSwigExplicitDomainmodel_NotEqualsCondition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_NotEqualsCondition_getAttr(swigCPtr, attrName), false); 
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

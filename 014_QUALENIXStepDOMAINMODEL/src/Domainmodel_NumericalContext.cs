@@ -153,6 +153,7 @@ public class Domainmodel_NumericalContext : Domainmodel_OdDOMAINMODELInstance {
     // The returned value wrapper does not own the native memory, so it must not be used after the
     // native result it points to is gone.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_NumericalContext_getAttrSwigExplicitDomainmodel_NumericalContext(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_NumericalContext_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -196,8 +196,9 @@ public class Domainmodel_Observation : Domainmodel_OdDOMAINMODELInstance {
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The value is wrapped without ownership, so the caller must not keep it beyond the lifetime
-    // of this instance. There is also no pending-exception check here.
+    // of this instance.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Observation_getAttrSwigExplicitDomainmodel_Observation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Observation_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -147,9 +147,9 @@ public class Domainmodel_ObservationConsequence : Domainmodel_OdDOMAINMODELInsta
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Overridden getAttr is reached through the explicit native entry to avoid recursion. Unlike
-    // the other calls, this one does no pending-error check after the native call.
+    // Overridden getAttr is reached through the explicit native entry to avoid recursion.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ObservationConsequence_getAttrSwigExplicitDomainmodel_ObservationConsequence(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ObservationConsequence_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

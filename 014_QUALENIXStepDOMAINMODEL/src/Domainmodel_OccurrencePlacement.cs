@@ -143,6 +143,7 @@ public class Domainmodel_OccurrencePlacement : Domainmodel_OdDOMAINMODELInstance
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The value wrapper is created without ownership (false).
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OccurrencePlacement_getAttrSwigExplicitDomainmodel_OccurrencePlacement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OccurrencePlacement_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -151,9 +151,8 @@ public class Domainmodel_OccurrenceShapeElement : Domainmodel_ShapeElement {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Unlike the other wrappers, this one does not check for a pending native exception after the
-    // call, so an error raised here is only seen by the next call that does check.
     OdRxValue prop = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OccurrenceShapeElement_getAttrSwigExplicitDomainmodel_OccurrenceShapeElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OccurrenceShapeElement_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return prop;
   }
 

@@ -127,9 +127,9 @@ public class Domainmodel_OneOfCondition : Domainmodel_Condition {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The result wraps the native value without taking ownership (false), and unlike the other
-    // calls here no pending native exception is checked afterwards.
+    // The result wraps the native value without taking ownership (false).
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxValue) new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OneOfCondition_getAttrSwigExplicitDomainmodel_OneOfCondition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OneOfCondition_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -124,9 +124,9 @@ public class Domainmodel_OrCondition : Domainmodel_Condition {
 
     public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
       // The returned value is wrapped with ownership false, so disposing the OdRxValue does not
-      // free the native value. Unlike the other calls here, this one does not check for a pending
-      // native exception.
+      // free the native value.
       global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OrCondition_getAttrSwigExplicitDomainmodel_OrCondition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OrCondition_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

@@ -169,7 +169,9 @@ public class Domainmodel_Organization : Domainmodel_OdDOMAINMODELInstance {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // Same explicit-versus-virtual choice as isA. The returned value wrapper does not own the
     // native memory.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Organization_getAttrSwigExplicitDomainmodel_Organization(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Organization_getAttr(swigCPtr, attrName)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Organization_getAttrSwigExplicitDomainmodel_Organization(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Organization_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

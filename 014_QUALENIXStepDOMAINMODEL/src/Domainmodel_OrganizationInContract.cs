@@ -286,9 +286,10 @@ public class Domainmodel_OrganizationInContract :  Domainmodel_OdDOMAINMODELInst
 	/// <para>The returned type OdRxObject represents meta type of attr name</para>
 	/// </remarks>
 	public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-		// This wrapper does not check for a pending exception, so a native failure is not raised
-		// here. The result is a non-owning OdRxValue.
-		return new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OrganizationInContract_getAttrSwigExplicitDomainmodel_OrganizationInContract(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OrganizationInContract_getAttr(swigCPtr, attrName), false);
+		// The result is a non-owning OdRxValue.
+		global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OrganizationInContract_getAttrSwigExplicitDomainmodel_OrganizationInContract(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OrganizationInContract_getAttr(swigCPtr, attrName), false);
+		if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+		return ret;
 	}
 
 	/// <summary>Represents the type of the owning instance.</summary>

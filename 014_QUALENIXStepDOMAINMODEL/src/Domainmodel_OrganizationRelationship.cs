@@ -184,9 +184,11 @@ public class Domainmodel_OrganizationRelationship : Domainmodel_OdDOMAINMODELIns
   } 
 
   public override OdRxValue getAttr(string attrName) {
-    // The returned value does not own its native memory and no pending-exception check follows.
-    // What the value refers to is decided on the native side.
-    return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OrganizationRelationship_getAttrSwigExplicitDomainmodel_OrganizationRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OrganizationRelationship_getAttr(swigCPtr, attrName), false);
+    // The returned value does not own its native memory. What the value refers to is decided on the
+    // native side.
+    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OrganizationRelationship_getAttrSwigExplicitDomainmodel_OrganizationRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OrganizationRelationship_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -91,9 +91,9 @@ public class Domainmodel_OverRidingStyledElement : Domainmodel_StyledElement {[S
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other calls here, no pending-exception check follows this one, so a native error
-    // stays pending until a later checked call. The OdRxValue is wrapped without ownership.
+    // The OdRxValue is wrapped without ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OverRidingStyledElement_getAttrSwigExplicitDomainmodel_OverRidingStyledElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OverRidingStyledElement_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

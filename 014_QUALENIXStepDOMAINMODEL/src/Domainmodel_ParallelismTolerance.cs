@@ -100,9 +100,8 @@ public class Domainmodel_ParallelismTolerance : Domainmodel_GeometricTolerance {
   /// Reads an attribute by its name. The value wraps native memory without taking ownership of it.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // This call has no pending-exception check, unlike its neighbours, so an error raised inside
-    // it is not rethrown at this point.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ParallelismTolerance_getAttrSwigExplicitDomainmodel_ParallelismTolerance(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ParallelismTolerance_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

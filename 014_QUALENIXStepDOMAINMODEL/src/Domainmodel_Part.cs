@@ -166,9 +166,9 @@ public class Domainmodel_Part : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The value is wrapped as non-owning and no pending native error is checked here, so a native
-    // failure during getAttr is not raised as a managed exception at this point.
+    // The value is wrapped as non-owning.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Part_getAttrSwigExplicitDomainmodel_Part(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Part_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -137,6 +137,7 @@ public partial class Domainmodel_PartFeatureFitRelationship {
   public override OdRxValue getAttr(string attrName) {
     // Wrapped without ownership, so the returned value remains owned on the native side.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartFeatureFitRelationship_getAttrSwigExplicitDomainmodel_PartFeatureFitRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartFeatureFitRelationship_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

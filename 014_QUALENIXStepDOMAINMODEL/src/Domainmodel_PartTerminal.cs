@@ -193,9 +193,9 @@ public class Domainmodel_PartTerminal : Domainmodel_PartContactFeature {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The result wraps the native value without taking ownership. No pending-exception check
-    // follows, so a native error raised here is not thrown from this method.
+    // The result wraps the native value without taking ownership.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartTerminal_getAttrSwigExplicitDomainmodel_PartTerminal(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartTerminal_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

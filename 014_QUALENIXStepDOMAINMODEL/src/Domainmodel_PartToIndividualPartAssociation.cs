@@ -241,9 +241,9 @@ public class Domainmodel_PartToIndividualPartAssociation : Domainmodel_OdDOMAINM
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other accessors, this one does not check for a pending native exception after the
-    // call. The value wrapper is created with ownership false.
+    // The value wrapper is created with ownership false.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartToIndividualPartAssociation_getAttrSwigExplicitDomainmodel_PartToIndividualPartAssociation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartToIndividualPartAssociation_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -199,6 +199,7 @@ public class Domainmodel_PartVersionRelationship : Domainmodel_OdDOMAINMODELInst
     // Wrapped with ownership false, so the value belongs to native and must not outlive it.
     global::System.IntPtr cPtr = SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartVersionRelationship_getAttrSwigExplicitDomainmodel_PartVersionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartVersionRelationship_getAttr(swigCPtr, attrName);
     OdRxValue ret = new OdRxValue(cPtr, false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -208,11 +208,13 @@ public class Domainmodel_PartVersionToIndividualPartVersionAssociation : Domainm
   }
 
   /// <summary>
-  /// Like the other overrides, this picks the explicit native call when a subclass overrides it. It
-  /// skips the pending exception check, and the returned value is not owned.
+  /// Like the other overrides, this picks the explicit native call when a subclass overrides it.
+  /// The returned value is not owned.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartVersionToIndividualPartVersionAssociation_getAttrSwigExplicitDomainmodel_PartVersionToIndividualPartVersionAssociation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartVersionToIndividualPartVersionAssociation_getAttr(swigCPtr, attrName)), false); 
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartVersionToIndividualPartVersionAssociation_getAttrSwigExplicitDomainmodel_PartVersionToIndividualPartVersionAssociation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartVersionToIndividualPartVersionAssociation_getAttr(swigCPtr, attrName)), false); 
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -118,6 +118,7 @@ public class Domainmodel_PercentageLaminateTable : Domainmodel_ZoneStructuralMak
     // The attribute value is wrapped without ownership. Its lifetime follows the native side, not
     // this OdRxValue.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PercentageLaminateTable_getAttrSwigExplicitDomainmodel_PercentageLaminateTable(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PercentageLaminateTable_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

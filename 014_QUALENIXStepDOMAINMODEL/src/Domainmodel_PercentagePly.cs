@@ -137,9 +137,9 @@ public class Domainmodel_PercentagePly : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The explicit/virtual choice here is keyed by swigMethodTypes17. Unlike the other calls, no
-    // pending-exception check follows.
+    // The explicit/virtual choice here is keyed by swigMethodTypes17.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PercentagePly_getAttrSwigExplicitDomainmodel_PercentagePly(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PercentagePly_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -207,6 +207,7 @@ public class Domainmodel_Person : Domainmodel_OdDOMAINMODELInstance {
   override public QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The same override dispatch as isA applies. The value wrapper is non-owning.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Person_getAttrSwigExplicitDomainmodel_Person(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Person_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

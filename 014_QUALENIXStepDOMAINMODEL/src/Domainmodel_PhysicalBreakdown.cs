@@ -92,11 +92,11 @@ public class Domainmodel_PhysicalBreakdown : Domainmodel_Breakdown {
   }
 
   /// <summary>
-  /// Unlike the other overrides, this method never checks for a pending native exception. The
-  /// returned value wrapper does not own the native memory.
+  /// The returned value wrapper does not own the native memory.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PhysicalBreakdown_getAttrSwigExplicitDomainmodel_PhysicalBreakdown(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PhysicalBreakdown_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -98,9 +98,10 @@ public class Domainmodel_PhysicalDocumentDefinition : Domainmodel_DocumentDefini
   }
 
   public override OdRxValue getAttr(string attrName) {
-      // The returned value wrapper does not own its native memory. Unlike most other wrappers
-      // here, this method has no pending-exception check after the native call.
-      return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PhysicalDocumentDefinition_getAttrSwigExplicitDomainmodel_PhysicalDocumentDefinition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PhysicalDocumentDefinition_getAttr(swigCPtr, attrName), false);
+      // The returned value wrapper does not own its native memory.
+      OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PhysicalDocumentDefinition_getAttrSwigExplicitDomainmodel_PhysicalDocumentDefinition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PhysicalDocumentDefinition_getAttr(swigCPtr, attrName), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

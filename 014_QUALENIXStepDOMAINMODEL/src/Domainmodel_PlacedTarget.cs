@@ -150,9 +150,8 @@ public class Domainmodel_PlacedTarget : Domainmodel_DatumTarget {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // This is the only attribute accessor here with no pending-exception check, so a native error
-    // in getAttr is not rethrown at this point.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlacedTarget_getAttrSwigExplicitDomainmodel_PlacedTarget(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlacedTarget_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

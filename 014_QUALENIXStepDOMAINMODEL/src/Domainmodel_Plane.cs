@@ -143,6 +143,7 @@ public class Domainmodel_Plane : Domainmodel_Surface {
     global::System.IntPtr cPtr = SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Plane_getAttrSwigExplicitDomainmodel_Plane(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Plane_getAttr(swigCPtr, attrName);
     // The returned value wrapper is non-owning.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(cPtr, false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

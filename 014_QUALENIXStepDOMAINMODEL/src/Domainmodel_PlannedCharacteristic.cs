@@ -140,6 +140,7 @@ public class Domainmodel_PlannedCharacteristic : Domainmodel_OdDOMAINMODELInstan
     // When a derived class overrides getAttr, the explicit call reaches the native implementation
     // instead of looping back through the director into the override.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlannedCharacteristic_getAttrSwigExplicitDomainmodel_PlannedCharacteristic(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlannedCharacteristic_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

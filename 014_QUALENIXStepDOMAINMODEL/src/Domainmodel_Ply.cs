@@ -204,6 +204,7 @@ public class Domainmodel_Ply : Domainmodel_ConstituentPart {
   public override OdRxValue getAttr(string attrName) {
     // Attribute access goes through the override check first, the same way as isA and queryX.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Ply_getAttrSwigExplicitDomainmodel_Ply(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Ply_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

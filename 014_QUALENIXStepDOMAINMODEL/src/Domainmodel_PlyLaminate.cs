@@ -150,7 +150,9 @@ public class Domainmodel_PlyLaminate : Domainmodel_ConstituentPart {
     // The returned value is wrapped with ownership false, so disposing it does not free the native
     // value. As in the other overrides, the explicit native call stops a base call from
     // re-entering the managed override.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlyLaminate_getAttrSwigExplicitDomainmodel_PlyLaminate(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlyLaminate_getAttr(swigCPtr, attrName), false);  }
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlyLaminate_getAttrSwigExplicitDomainmodel_PlyLaminate(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlyLaminate_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;  }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {
     global::System.IntPtr cPtr = SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlyLaminate_getInstanceTypeSwigExplicitDomainmodel_PlyLaminate(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlyLaminate_getInstanceType(swigCPtr);

@@ -104,9 +104,10 @@ public class Domainmodel_PlyLaminateSequenceDefinition : Domainmodel_Constituent
   }
 
   public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The result is wrapped as non-owning. Unlike most members here, no pending-exception check
-    // follows, so a native failure during getAttr is not rethrown at this point.
-    return new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlyLaminateSequenceDefinition_getAttrSwigExplicitDomainmodel_PlyLaminateSequenceDefinition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlyLaminateSequenceDefinition_getAttr(swigCPtr, attrName)), false);
+    // The result is wrapped as non-owning.
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlyLaminateSequenceDefinition_getAttrSwigExplicitDomainmodel_PlyLaminateSequenceDefinition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlyLaminateSequenceDefinition_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override global::QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

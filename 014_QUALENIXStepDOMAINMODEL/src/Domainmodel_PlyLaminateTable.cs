@@ -95,9 +95,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
     }
 
     public override OdRxValue getAttr(string attrName) {
-      // The value wraps native memory without owning it; unlike most calls here, no pending
-      // exception is checked after it.
+      // The value wraps native memory without owning it.
       OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlyLaminateTable_getAttrSwigExplicitDomainmodel_PlyLaminateTable(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlyLaminateTable_getAttr(swigCPtr, attrName), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

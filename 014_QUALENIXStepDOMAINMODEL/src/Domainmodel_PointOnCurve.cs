@@ -132,9 +132,10 @@ public class Domainmodel_PointOnCurve : Domainmodel_Point {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The returned value wraps the native result with false, and no pending native error is
-    // checked here.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointOnCurve_getAttrSwigExplicitDomainmodel_PointOnCurve(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointOnCurve_getAttr(swigCPtr, attrName)), false);
+    // The returned value wraps the native result with false.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointOnCurve_getAttrSwigExplicitDomainmodel_PointOnCurve(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointOnCurve_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

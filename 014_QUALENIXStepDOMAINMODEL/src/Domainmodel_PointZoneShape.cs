@@ -143,6 +143,7 @@ public class Domainmodel_PointZoneShape : Domainmodel_ZoneStructuralMakeupShapeR
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The value wrapper is created without ownership of the native value.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointZoneShape_getAttrSwigExplicitDomainmodel_PointZoneShape(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointZoneShape_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

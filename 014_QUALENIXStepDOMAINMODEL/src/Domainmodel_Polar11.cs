@@ -134,6 +134,7 @@ public class Domainmodel_Polar11 : Domainmodel_DetailedGeometricModelItem {
 
   public override OdRxValue getAttr(string attrName) {
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Polar11_getAttrSwigExplicitDomainmodel_Polar11(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Polar11_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

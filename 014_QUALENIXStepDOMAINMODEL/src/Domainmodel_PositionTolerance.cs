@@ -179,9 +179,10 @@ namespace QUALENIX.Step.DOMAINMODEL
 
 		public override OdRxValue getAttr(string attrName)
 		{
-			// Unlike the other accessors, this one does not check for a pending native exception,
-			// and the returned value is not owned.
-			return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PositionTolerance_getAttrSwigExplicitDomainmodel_PositionTolerance(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PositionTolerance_getAttr(swigCPtr, attrName), false);
+			// The returned value is not owned.
+			OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PositionTolerance_getAttrSwigExplicitDomainmodel_PositionTolerance(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PositionTolerance_getAttr(swigCPtr, attrName), false);
+			if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+			return ret;
 		}
 
 		public override OdDAI_Entity getInstanceType()

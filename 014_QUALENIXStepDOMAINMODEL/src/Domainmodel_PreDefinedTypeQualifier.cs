@@ -184,9 +184,10 @@ public class Domainmodel_PreDefinedTypeQualifier : Domainmodel_OdDOMAINMODELInst
   // ------------------
 
   public override OdRxValue getAttr(string attrName) {
-    // Unlike the other overrides, this method does not check for a pending native exception before
-    // wrapping the result. The returned value is built with ownership false.
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PreDefinedTypeQualifier_getAttrSwigExplicitDomainmodel_PreDefinedTypeQualifier(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PreDefinedTypeQualifier_getAttr(swigCPtr, attrName)), false);
+    // The returned value is built with ownership false.
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PreDefinedTypeQualifier_getAttrSwigExplicitDomainmodel_PreDefinedTypeQualifier(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PreDefinedTypeQualifier_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

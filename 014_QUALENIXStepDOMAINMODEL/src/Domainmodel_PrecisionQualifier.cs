@@ -200,9 +200,9 @@ public class Domainmodel_PrecisionQualifier : Domainmodel_OdDOMAINMODELInstance 
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The returned value is wrapped without taking ownership, because the second argument is
-    // false. Unlike the other wrappers here, this method does not check for a pending native
-    // exception.
+    // false.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PrecisionQualifier_getAttrSwigExplicitDomainmodel_PrecisionQualifier(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PrecisionQualifier_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

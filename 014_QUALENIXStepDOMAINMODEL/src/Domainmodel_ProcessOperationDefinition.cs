@@ -188,10 +188,9 @@ public class Domainmodel_ProcessOperationDefinition : Domainmodel_OdDOMAINMODELI
   }
 
   public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other calls, this one does not check for a pending native exception, so a native
-    // error set here is raised only by the next call that checks. The value is wrapped without
-    // ownership (false).
+    // The value is wrapped without ownership (false).
     global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationDefinition_getAttrSwigExplicitDomainmodel_ProcessOperationDefinition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationDefinition_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

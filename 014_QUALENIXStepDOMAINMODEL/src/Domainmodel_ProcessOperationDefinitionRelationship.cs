@@ -173,7 +173,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
     /// native memory.
     /// </summary>
     public override OdRxValue getAttr(string attrName) {
-      return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationDefinitionRelationship_getAttrSwigExplicitDomainmodel_ProcessOperationDefinitionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationDefinitionRelationship_getAttr(swigCPtr, attrName), false);
+      OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationDefinitionRelationship_getAttrSwigExplicitDomainmodel_ProcessOperationDefinitionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationDefinitionRelationship_getAttr(swigCPtr, attrName), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
 
     public override OdDAI_Entity getInstanceType() {

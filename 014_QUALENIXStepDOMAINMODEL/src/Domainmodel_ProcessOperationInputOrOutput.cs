@@ -177,9 +177,8 @@ public class Domainmodel_ProcessOperationInputOrOutput : Domainmodel_OdDOMAINMOD
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // getAttr picks the explicit or plain native call the same way, but unlike the other overrides
-    // it does not check for a pending native exception before returning.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationInputOrOutput_getAttrSwigExplicitDomainmodel_ProcessOperationInputOrOutput(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationInputOrOutput_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -176,8 +176,10 @@ public class Domainmodel_ProcessOperationOccurrence : Domainmodel_OdDOMAINMODELI
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The explicit entry is taken when getAttr is overridden, to avoid recursion through the
-    // director. The value is wrapped with ownership false, and no pending-exception check follows.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationOccurrence_getAttrSwigExplicitDomainmodel_ProcessOperationOccurrence(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationOccurrence_getAttr(swigCPtr, attrName), false);
+    // director. The value is wrapped with ownership false.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationOccurrence_getAttrSwigExplicitDomainmodel_ProcessOperationOccurrence(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationOccurrence_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -219,6 +219,7 @@ public override OdRxObject queryX(OdRxClass protocolClass) {
 	{
 	    // The result wrapper is created without ownership of the native value.
 	    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationResourceAssignment_getAttrSwigExplicitDomainmodel_ProcessOperationResourceAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationResourceAssignment_getAttr(swigCPtr, attrName), false);
+	  if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 	  return ret;
 	}
 

@@ -169,9 +169,9 @@ public class Domainmodel_ProcessPlan : Domainmodel_OdDOMAINMODELInstance {
 
 
   public override OdRxValue getAttr(string attrName) {
-    // The value wrapper does not own the native value, and no pending-exception check follows this
-    // call.
+    // The value wrapper does not own the native value.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessPlan_getAttrSwigExplicitDomainmodel_ProcessPlan(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessPlan_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -161,9 +161,9 @@ public class Domainmodel_ProcessPlanRelationship : Domainmodel_OdDOMAINMODELInst
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The returned value wrapper is not owned. It does not check the pending-exception slot,
-    // unlike the neighbouring calls.
+    // The returned value wrapper is not owned.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessPlanRelationship_getAttrSwigExplicitDomainmodel_ProcessPlanRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessPlanRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

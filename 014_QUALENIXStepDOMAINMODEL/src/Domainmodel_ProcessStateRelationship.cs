@@ -96,9 +96,9 @@ public class Domainmodel_ProcessStateRelationship : Domainmodel_PartViewRelation
 
   public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // getAttr uses the same choice between entry points to avoid re-entering a managed override.
-    // The returned value is wrapped with ownership false. This method, unlike its neighbours, does
-    // not check for a pending native exception after the call.
+    // The returned value is wrapped with ownership false.
     global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessStateRelationship_getAttrSwigExplicitDomainmodel_ProcessStateRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessStateRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

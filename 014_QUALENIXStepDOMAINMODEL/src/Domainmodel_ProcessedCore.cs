@@ -173,6 +173,7 @@ public class Domainmodel_ProcessedCore : QUALENIX.Step.DOMAINMODEL.Domainmodel_C
     // overrides getAttr, so base calls from that override reach the native implementation
     // directly. The returned value wrapper does not own its native memory.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessedCore_getAttrSwigExplicitDomainmodel_ProcessedCore(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessedCore_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -188,7 +188,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
         // Uses the explicit native entry point when a subclass overrides getAttr, for the same
         // reason as isA. The returned value is wrapped with ownership false, so the native side
         // keeps the memory.
-        return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductClassRelationship_getAttrSwigExplicitDomainmodel_ProductClassRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductClassRelationship_getAttr(swigCPtr, attrName)), false);
+        QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductClassRelationship_getAttrSwigExplicitDomainmodel_ProductClassRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductClassRelationship_getAttr(swigCPtr, attrName)), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
       }
 
       public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

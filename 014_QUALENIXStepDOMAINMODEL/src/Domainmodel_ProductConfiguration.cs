@@ -228,9 +228,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
         }
 
         public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-            // The returned value wrapper is created without ownership, and no pending native
-            // exception is checked here, unlike the other overridable calls.
+            // The returned value wrapper is created without ownership.
             QUALENIX.Kernel.TD_RootIntegrated.OdRxValue infoValue = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductConfiguration_getAttrSwigExplicitDomainmodel_ProductConfiguration(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductConfiguration_getAttr(swigCPtr, attrName), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return infoValue;
         }
 

@@ -192,8 +192,9 @@ public class Domainmodel_ProductConfigurationRelationship : Domainmodel_OdDOMAIN
 
   public override OdRxValue getAttr(string attrName) {
     // Uses the same override routing as isA. The returned OdRxValue is wrapped without ownership
-    // (false), and unlike the other members this call never checks for a pending native exception.
+    // (false).
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductConfigurationRelationship_getAttrSwigExplicitDomainmodel_ProductConfigurationRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductConfigurationRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

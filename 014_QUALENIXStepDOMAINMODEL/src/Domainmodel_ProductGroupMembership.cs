@@ -162,6 +162,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
         // side does not call back into managed code. The returned OdRxValue wrapper is created
         // with ownership false, so disposing it never frees the native value.
         OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductGroupMembership_getAttrSwigExplicitDomainmodel_ProductGroupMembership(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductGroupMembership_getAttr(swigCPtr, attrName), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 

@@ -165,9 +165,9 @@ public class Domainmodel_ProductGroupRelationship : Domainmodel_OdDOMAINMODELIns
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // getAttr neither takes ownership of the returned value nor checks for a pending native
-    // exception, unlike the other accessors.
-    return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductGroupRelationship_getAttrSwigExplicitDomainmodel_ProductGroupRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductGroupRelationship_getAttr(swigCPtr, attrName), false);
+    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductGroupRelationship_getAttrSwigExplicitDomainmodel_ProductGroupRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductGroupRelationship_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

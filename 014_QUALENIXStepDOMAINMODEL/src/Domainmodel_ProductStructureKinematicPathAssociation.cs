@@ -198,7 +198,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
             // re-entering the override through the director. The returned OdRxValue wrapper is
             // built with false, so by the SWIG convention of the cMemoryOwn flag it does not free
             // the native value.
-            return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductStructureKinematicPathAssociation_getAttrSwigExplicitDomainmodel_ProductStructureKinematicPathAssociation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductStructureKinematicPathAssociation_getAttr(swigCPtr, attrName)), false);
+            QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductStructureKinematicPathAssociation_getAttrSwigExplicitDomainmodel_ProductStructureKinematicPathAssociation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductStructureKinematicPathAssociation_getAttr(swigCPtr, attrName)), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
         }
 
         public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

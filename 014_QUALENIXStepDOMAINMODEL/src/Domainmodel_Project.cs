@@ -218,11 +218,9 @@ public class Domainmodel_Project : Domainmodel_OdDOMAINMODELInstance {
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
-  /// <summary>
-  /// Unlike the other overrides, getAttr does not check for a pending exception here.
-  /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Project_getAttrSwigExplicitDomainmodel_Project(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Project_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -209,6 +209,7 @@ public class Domainmodel_ProjectAssignment : Domainmodel_OdDOMAINMODELInstance {
     // getAttr uses the same explicit-or-normal dispatch as isA. The value wrapper is created
     // without ownership.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProjectAssignment_getAttrSwigExplicitDomainmodel_ProjectAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProjectAssignment_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

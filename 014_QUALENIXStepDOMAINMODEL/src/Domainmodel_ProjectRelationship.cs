@@ -210,9 +210,9 @@ namespace QUALENIX.Step.DOMAINMODEL
       }
 
       public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-          // Unlike the neighbouring methods, this one does not check for a pending native
-          // exception, so an error raised during getAttr is only noticed on the next checked call.
-          return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProjectRelationship_getAttrSwigExplicitDomainmodel_ProjectRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProjectRelationship_getAttr(swigCPtr, attrName), false);
+          QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProjectRelationship_getAttrSwigExplicitDomainmodel_ProjectRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProjectRelationship_getAttr(swigCPtr, attrName), false);
+          if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+          return ret;
       }
 
       public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() { {

@@ -143,9 +143,8 @@ public class Domainmodel_ProjectedZoneDefinition : Domainmodel_ToleranceZoneDefi
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Unlike the other members, getAttr does not check for a pending native exception, so a native
-    // failure here is not turned into a managed exception at this point.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProjectedZoneDefinition_getAttrSwigExplicitDomainmodel_ProjectedZoneDefinition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProjectedZoneDefinition_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

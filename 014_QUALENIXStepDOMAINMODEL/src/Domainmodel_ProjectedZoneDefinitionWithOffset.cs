@@ -132,9 +132,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
     }
 
     public override OdRxValue getAttr(string attrName) {
-      // Unlike the other wrappers, this one does not check for a pending native exception, so a
-      // native error raised here surfaces only at the next checked call.
-      return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProjectedZoneDefinitionWithOffset_getAttrSwigExplicitDomainmodel_ProjectedZoneDefinitionWithOffset(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProjectedZoneDefinitionWithOffset_getAttr(swigCPtr, attrName)), false);
+      OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProjectedZoneDefinitionWithOffset_getAttrSwigExplicitDomainmodel_ProjectedZoneDefinitionWithOffset(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProjectedZoneDefinitionWithOffset_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
 
     public override OdDAI_Entity getInstanceType() {

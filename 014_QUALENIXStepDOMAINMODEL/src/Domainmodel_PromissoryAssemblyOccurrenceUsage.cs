@@ -94,6 +94,7 @@ public class Domainmodel_PromissoryAssemblyOccurrenceUsage : Domainmodel_Assembl
       // The explicit or virtual native getAttr is chosen the same way as in isA. The returned
       // pointer is wrapped in a new OdRxValue.
       QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PromissoryAssemblyOccurrenceUsage_getAttrSwigExplicitDomainmodel_PromissoryAssemblyOccurrenceUsage(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PromissoryAssemblyOccurrenceUsage_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
   

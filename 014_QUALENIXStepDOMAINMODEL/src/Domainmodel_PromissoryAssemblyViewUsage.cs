@@ -101,9 +101,10 @@ public class Domainmodel_PromissoryAssemblyViewUsage : Domainmodel_AssemblyViewR
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The native value is wrapped without taking ownership. Unlike the other entry points, no
-    // pending-exception check follows this call.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PromissoryAssemblyViewUsage_getAttrSwigExplicitDomainmodel_PromissoryAssemblyViewUsage(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PromissoryAssemblyViewUsage_getAttr(swigCPtr, attrName)), false);
+    // The native value is wrapped without taking ownership.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PromissoryAssemblyViewUsage_getAttrSwigExplicitDomainmodel_PromissoryAssemblyViewUsage(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PromissoryAssemblyViewUsage_getAttr(swigCPtr, attrName)), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

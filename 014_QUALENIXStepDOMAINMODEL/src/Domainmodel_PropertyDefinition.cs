@@ -232,9 +232,10 @@ public class Domainmodel_PropertyDefinition : Domainmodel_OdDOMAINMODELInstance 
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The returned OdRxValue does not own its native value, and no pending-exception check follows
-    // the call.
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyDefinition_getAttrSwigExplicitDomainmodel_PropertyDefinition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyDefinition_getAttr(swigCPtr, attrName)), false);
+    // The returned OdRxValue does not own its native value.
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyDefinition_getAttrSwigExplicitDomainmodel_PropertyDefinition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyDefinition_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

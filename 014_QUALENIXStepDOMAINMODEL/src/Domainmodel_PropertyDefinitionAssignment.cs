@@ -207,10 +207,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
         }
 
         public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-            // The value wrapper is not owned, and no pending error check follows. Dispatch works
-            // as in isA: an override in a derived class makes the call use the explicit base entry
-            // point.
+            // The value wrapper is not owned. Dispatch works as in isA: an override in a derived
+            // class makes the call use the explicit base entry point.
             QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyDefinitionAssignment_getAttrSwigExplicitDomainmodel_PropertyDefinitionAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyDefinitionAssignment_getAttr(swigCPtr, attrName)), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 

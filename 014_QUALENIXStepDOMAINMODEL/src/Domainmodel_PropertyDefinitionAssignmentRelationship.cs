@@ -155,9 +155,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
 		}
 
 		public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-			// getAttr has no pending-exception check, unlike the other overrides. The returned
-			// value is wrapped without taking ownership.
+			// The returned value is wrapped without taking ownership.
 			QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyDefinitionAssignmentRelationship_getAttrSwigExplicitDomainmodel_PropertyDefinitionAssignmentRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyDefinitionAssignmentRelationship_getAttr(swigCPtr, attrName)), false);
+			if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 

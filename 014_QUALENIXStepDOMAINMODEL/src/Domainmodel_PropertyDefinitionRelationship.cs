@@ -175,9 +175,9 @@ public class Domainmodel_PropertyDefinitionRelationship : Domainmodel_OdDOMAINMO
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // getAttr takes the explicit native path when overridden, for the same recursion reason. The
-    // value is wrapped without ownership (false), and no pending native exception is checked here,
-    // unlike the other accessors.
+    // value is wrapped without ownership (false).
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyDefinitionRelationship_getAttrSwigExplicitDomainmodel_PropertyDefinitionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyDefinitionRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

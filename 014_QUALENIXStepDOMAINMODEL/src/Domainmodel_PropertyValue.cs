@@ -194,6 +194,7 @@ public class Domainmodel_PropertyValue : Domainmodel_OdDOMAINMODELInstance {
     // The returned value is wrapped without ownership. The explicit variant is chosen when a
     // subclass overrides getAttr(string), as in isA.
     global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyValue_getAttrSwigExplicitDomainmodel_PropertyValue(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyValue_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -184,10 +184,11 @@ public class Domainmodel_PropertyValueRelationship : Domainmodel_OdDOMAINMODELIn
 
   /// <summary>
   /// This uses the same explicit versus virtual split. The returned value is wrapped without
-  /// ownership, and unlike the other accessors no pending native exception is checked here.
+  /// ownership.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyValueRelationship_getAttrSwigExplicitDomainmodel_PropertyValueRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyValueRelationship_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

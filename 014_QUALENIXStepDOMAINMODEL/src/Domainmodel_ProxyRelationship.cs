@@ -190,8 +190,10 @@ public class Domainmodel_ProxyRelationship : Domainmodel_OdDOMAINMODELInstance {
 
   public override OdRxValue getAttr(string attrName) {
     // Dispatches to the explicit native version when getAttr is overridden. The value wrapper does
-    // not own its native memory, and no pending exception is checked.
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProxyRelationship_getAttrSwigExplicitDomainmodel_ProxyRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProxyRelationship_getAttr(swigCPtr, attrName)), false);
+    // not own its native memory.
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProxyRelationship_getAttrSwigExplicitDomainmodel_ProxyRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProxyRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

@@ -117,9 +117,10 @@ public class Domainmodel_QualitativeUncertainty : Domainmodel_UncertaintyQualifi
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The returned value is wrapped without ownership. Unlike most wrappers here, this method does
-    // not check for a pending native exception.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_QualitativeUncertainty_getAttrSwigExplicitDomainmodel_QualitativeUncertainty(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_QualitativeUncertainty_getAttr(swigCPtr, attrName)), false);
+    // The returned value is wrapped without ownership.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_QualitativeUncertainty_getAttrSwigExplicitDomainmodel_QualitativeUncertainty(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_QualitativeUncertainty_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -135,8 +135,10 @@ public class Domainmodel_RadialSize : QUALENIX.Step.DOMAINMODEL.Domainmodel_Dime
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The returned value wrapper does not take ownership of the native value (second argument
-    // false), and unlike the other members no pending native exception is checked here.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RadialSize_getAttrSwigExplicitDomainmodel_RadialSize(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RadialSize_getAttr(swigCPtr, attrName), false);
+    // false).
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RadialSize_getAttrSwigExplicitDomainmodel_RadialSize(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RadialSize_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() { 

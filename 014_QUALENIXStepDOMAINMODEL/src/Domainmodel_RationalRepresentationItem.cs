@@ -178,9 +178,9 @@ public class Domainmodel_RationalRepresentationItem : Domainmodel_Representation
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The returned value is wrapped directly with false rather than through GetRXObject. Unlike
-    // its neighbours, this method does not check for a pending native exception.
+    // The returned value is wrapped directly with false rather than through GetRXObject.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RationalRepresentationItem_getAttrSwigExplicitDomainmodel_RationalRepresentationItem(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RationalRepresentationItem_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

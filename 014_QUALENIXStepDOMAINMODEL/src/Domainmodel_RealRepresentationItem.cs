@@ -194,9 +194,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
 		}
 
 		public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-			// Wraps the native value without taking ownership, and skips the pending-exception
-			// check the other accessors make.
-			return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RealRepresentationItem_getAttrSwigExplicitDomainmodel_RealRepresentationItem(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RealRepresentationItem_getAttr(swigCPtr, attrName)), false);
+			// Wraps the native value without taking ownership.
+			QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RealRepresentationItem_getAttrSwigExplicitDomainmodel_RealRepresentationItem(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RealRepresentationItem_getAttr(swigCPtr, attrName)), false);
+			if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+			return ret;
 		}
 
 		public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -159,6 +159,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 		  // Same explicit-versus-virtual choice as the other overridable members. The result is
 		  // wrapped with ownership false, so this wrapper does not delete the native value.
 		  QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RectangularSize_getAttrSwigExplicitDomainmodel_RectangularSize(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RectangularSize_getAttr(swigCPtr, attrName), false);
+		  if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 		  return ret;
 		}
 

@@ -174,9 +174,10 @@ public class Domainmodel_ReinforcementOrientationBasis : Domainmodel_Representat
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // This is the only attribute wrapper here that does not check for a pending native exception
-    // after the call. The returned value wrapper is created with ownership false.
-    return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ReinforcementOrientationBasis_getAttrSwigExplicitDomainmodel_ReinforcementOrientationBasis(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ReinforcementOrientationBasis_getAttr(swigCPtr, attrName), false);
+    // The returned value wrapper is created with ownership false.
+    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ReinforcementOrientationBasis_getAttrSwigExplicitDomainmodel_ReinforcementOrientationBasis(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ReinforcementOrientationBasis_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

@@ -255,11 +255,12 @@ public class Domainmodel_Representation : Domainmodel_OdDOMAINMODELInstance {
   }
 
   /// <summary>
-  /// The value is wrapped with ownership false. Unlike its siblings, this method does not check for
-  /// a pending native error.
+  /// The value is wrapped with ownership false.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Representation_getAttrSwigExplicitDomainmodel_Representation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Representation_getAttr(swigCPtr, attrName)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Representation_getAttrSwigExplicitDomainmodel_Representation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Representation_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -188,9 +188,9 @@ namespace QUALENIX.Step.DOMAINMODEL
 
         public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName)
         {
-            // The value is wrapped without ownership, and no pending-exception check follows the
-            // call.
+            // The value is wrapped without ownership.
             QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RepresentationContext_getAttrSwigExplicitDomainmodel_RepresentationContext(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RepresentationContext_getAttr(swigCPtr, attrName)), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 

@@ -165,11 +165,11 @@ public class Domainmodel_Requirement : Domainmodel_OdDOMAINMODELInstance {
   }
 
   /// <summary>
-  /// The value is wrapped without ownership, and no pending native exception is checked after the
-  /// call.
+  /// The value is wrapped without ownership.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Requirement_getAttrSwigExplicitDomainmodel_Requirement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Requirement_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

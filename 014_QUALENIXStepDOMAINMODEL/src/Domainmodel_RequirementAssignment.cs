@@ -186,9 +186,9 @@ public class Domainmodel_RequirementAssignment : Domainmodel_OdDOMAINMODELInstan
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The value wrapper is not owned (false). This call does not check for a pending native
-    // exception, so native errors are not rethrown here.
+    // The value wrapper is not owned (false).
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementAssignment_getAttrSwigExplicitDomainmodel_RequirementAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementAssignment_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -122,9 +122,9 @@ public class Domainmodel_RequirementDecompositionRelationship : Domainmodel_Requ
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // Uses the explicit entry point when getAttr is overridden, so that base.getAttr from an
     // override does not loop back through the director. The returned value is wrapped without
-    // taking ownership. Unlike the other wrappers here, this one does not consult the
-    // pending-exception flag.
+    // taking ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementDecompositionRelationship_getAttrSwigExplicitDomainmodel_RequirementDecompositionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementDecompositionRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

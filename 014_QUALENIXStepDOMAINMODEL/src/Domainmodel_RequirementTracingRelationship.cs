@@ -97,6 +97,7 @@ public class Domainmodel_RequirementTracingRelationship : Domainmodel_Requiremen
     // The returned value wrapper does not own the native value (second argument false). The
     // explicit or plain native call is chosen as in isA.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementTracingRelationship_getAttrSwigExplicitDomainmodel_RequirementTracingRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementTracingRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

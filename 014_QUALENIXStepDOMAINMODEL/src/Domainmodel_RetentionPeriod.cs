@@ -192,9 +192,9 @@ public class Domainmodel_RetentionPeriod : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The returned OdRxValue is wrapped without ownership, and no pending-exception check follows.
-    // A native failure here therefore does not surface as a managed exception.
+    // The returned OdRxValue is wrapped without ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RetentionPeriod_getAttrSwigExplicitDomainmodel_RetentionPeriod(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RetentionPeriod_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -274,7 +274,9 @@ public void setRotationAngle(double RotationAngle) {
  /// memory.
  /// </summary>
  public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RotationAboutDirection_getAttrSwigExplicitDomainmodel_RotationAboutDirection(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RotationAboutDirection_getAttr(swigCPtr, attrName)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RotationAboutDirection_getAttrSwigExplicitDomainmodel_RotationAboutDirection(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RotationAboutDirection_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
    /// <summary>

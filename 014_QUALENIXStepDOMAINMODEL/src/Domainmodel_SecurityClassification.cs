@@ -176,8 +176,9 @@ public class Domainmodel_SecurityClassification : Domainmodel_OdDOMAINMODELInsta
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(String attrName) {
-    // The value is wrapped without ownership, and no pending-exception check follows this call.
+    // The value is wrapped without ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SecurityClassification_getAttrSwigExplicitDomainmodel_SecurityClassification(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SecurityClassification_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

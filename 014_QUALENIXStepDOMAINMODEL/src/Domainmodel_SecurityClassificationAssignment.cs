@@ -232,9 +232,8 @@ public Domainmodel_SecurityClassificationAssignmentSelect AssignedTo()
 
 public override OdRxValue getAttr(string attrName)
       {
-        // There is no pending-exception check here, unlike in the sibling accessors. A native
-        // failure therefore surfaces only on the next call that does check.
         OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SecurityClassificationAssignment_getAttrSwigExplicitDomainmodel_SecurityClassificationAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SecurityClassificationAssignment_getAttr(swigCPtr, attrName)), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 

@@ -105,9 +105,9 @@ public class Domainmodel_SequenceRepresentationItem : Domainmodel_CompoundRepres
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The returned value does not own its native storage, and no pending native error is checked
-    // here, unlike getInstanceType and putAttr.
+    // The returned value does not own its native storage.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SequenceRepresentationItem_getAttrSwigExplicitDomainmodel_SequenceRepresentationItem(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SequenceRepresentationItem_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

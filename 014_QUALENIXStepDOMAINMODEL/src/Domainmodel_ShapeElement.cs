@@ -135,9 +135,8 @@ public class Domainmodel_ShapeElement : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The value is wrapped without ownership, and no pending-exception check follows the native
-    // call.
-    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeElement_getAttrSwigExplicitDomainmodel_ShapeElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeElement_getAttr(swigCPtr, attrName), false);return ret;
+    // The value is wrapped without ownership.
+    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeElement_getAttrSwigExplicitDomainmodel_ShapeElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeElement_getAttr(swigCPtr, attrName), false);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

@@ -207,9 +207,10 @@ public class Domainmodel_ShapeElementRelationship : Domainmodel_OdDOMAINMODELIns
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The returned value is wrapped without ownership, and unlike the other overrides no pending
-    // native error is checked after this call.
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeElementRelationship_getAttrSwigExplicitDomainmodel_ShapeElementRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeElementRelationship_getAttr(swigCPtr, attrName), false);
+    // The returned value is wrapped without ownership.
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeElementRelationship_getAttrSwigExplicitDomainmodel_ShapeElementRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeElementRelationship_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

@@ -234,10 +234,12 @@ namespace QUALENIX.Step.DOMAINMODEL {
   }
 
   /// <summary>
-  /// The returned value is wrapped as non-owning, and no pending-exception check follows.
+  /// The returned value is wrapped as non-owning.
   /// </summary>
   public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    return new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeFeatureDefinition_getAttrSwigExplicitDomainmodel_ShapeFeatureDefinition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeFeatureDefinition_getAttr(swigCPtr, attrName)), false);
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeFeatureDefinition_getAttrSwigExplicitDomainmodel_ShapeFeatureDefinition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeFeatureDefinition_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override global::QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -166,9 +166,9 @@ public class Domainmodel_ShapeFeatureDefinitionElementRelationship : Domainmodel
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Unlike the other overrides, getAttr does not check SWIGPendingException. A native error
-    // raised here is therefore not turned into a managed exception at this point.
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeFeatureDefinitionElementRelationship_getAttrSwigExplicitDomainmodel_ShapeFeatureDefinitionElementRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeFeatureDefinitionElementRelationship_getAttr(swigCPtr, attrName)), false);
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeFeatureDefinitionElementRelationship_getAttrSwigExplicitDomainmodel_ShapeFeatureDefinitionElementRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeFeatureDefinitionElementRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -137,9 +137,9 @@ namespace QUALENIX.Step.DOMAINMODEL
     }
 
     public override OdRxValue getAttr(string attrName) {
-      // Unlike the other calls here, this one does not check for a pending native exception after
-      // returning.
-      return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SmearedMaterial_getAttrSwigExplicitDomainmodel_SmearedMaterial(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SmearedMaterial_getAttr(swigCPtr, attrName)), false);
+      OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SmearedMaterial_getAttrSwigExplicitDomainmodel_SmearedMaterial(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SmearedMaterial_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
 
     public override OdDAI_Entity getInstanceType() {

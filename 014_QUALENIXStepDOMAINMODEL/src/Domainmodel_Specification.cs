@@ -224,9 +224,8 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
       // OdRxValue is wrapped with ownership false, so this wrapper never frees the native value.
-      // Unlike the other accessors, no pending native exception is checked here, so a native error
-      // stays pending until a later call checks for it.
       QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Specification_getAttrSwigExplicitDomainmodel_Specification(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Specification_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

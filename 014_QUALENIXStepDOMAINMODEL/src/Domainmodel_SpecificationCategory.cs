@@ -155,9 +155,9 @@ public class Domainmodel_SpecificationCategory : Domainmodel_OdDOMAINMODELInstan
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // No pending-exception check follows this call, so a native failure is not surfaced here. The
-    // value is wrapped without ownership.
+    // The value is wrapped without ownership.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationCategory_getAttrSwigExplicitDomainmodel_SpecificationCategory(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationCategory_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -153,6 +153,7 @@ public class Domainmodel_SpecificationConditionAssignment : Domainmodel_OdDOMAIN
 
   public override OdRxValue getAttr(string attrName) {
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationConditionAssignment_getAttrSwigExplicitDomainmodel_SpecificationConditionAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationConditionAssignment_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

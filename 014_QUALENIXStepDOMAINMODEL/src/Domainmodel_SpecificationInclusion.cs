@@ -162,9 +162,9 @@ public class Domainmodel_SpecificationInclusion : Domainmodel_OdDOMAINMODELInsta
 
   /// <summary>
   /// The result is wrapped without ownership, so disposing the returned value never frees native
-  /// memory. No pending-exception check follows this call.
+  /// memory.
   /// </summary>
-  public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) { QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationInclusion_getAttrSwigExplicitDomainmodel_SpecificationInclusion(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationInclusion_getAttr(swigCPtr, attrName), false); return ret; }
+  public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) { QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationInclusion_getAttrSwigExplicitDomainmodel_SpecificationInclusion(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationInclusion_getAttr(swigCPtr, attrName), false); if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve(); return ret; }
 
   /// <summary>
   /// The returned entity wrapper does not own native memory, so its lifetime stays with the native

@@ -136,9 +136,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     private object locker = new object();
     public override OdRxValue getAttr(string attrName) {
-      // This method, unlike the others, does not check for a pending native exception. The native
-      // value is wrapped with the ownership flag set to false.
+      // The native value is wrapped with the ownership flag set to false.
       OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StandardUncertainty_getAttrSwigExplicitDomainmodel_StandardUncertainty(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StandardUncertainty_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

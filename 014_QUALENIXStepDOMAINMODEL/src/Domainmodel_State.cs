@@ -176,9 +176,10 @@ public class Domainmodel_State : Domainmodel_OdDOMAINMODELInstance {
   private static System.Type[] swigMethodTypes17 = new System.Type[] { typeof(string) };
   public delegate global::System.IntPtr SwigDelegateDomainmodel_State_17(string attrName);
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The returned value wrapper does not own its native memory, and unlike most calls here no
-    // pending-exception check follows.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue( SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_State_getAttrSwigExplicitDomainmodel_State(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_State_getAttr(swigCPtr, attrName), false);
+    // The returned value wrapper does not own its native memory.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue( SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_State_getAttrSwigExplicitDomainmodel_State(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_State_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -194,8 +194,9 @@ public class Domainmodel_StateAssignment : Domainmodel_OdDOMAINMODELInstance {
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(String attrName) {
     // The explicit variant is chosen when a subclass overrides getAttr, so the base call reaches
-    // native code directly. No pending-exception check follows here, unlike the sibling accessors.
+    // native code directly.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateAssignment_getAttrSwigExplicitDomainmodel_StateAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateAssignment_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

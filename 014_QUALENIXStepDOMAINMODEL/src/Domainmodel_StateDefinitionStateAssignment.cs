@@ -209,9 +209,10 @@ public class Domainmodel_StateDefinitionStateAssignment : Domainmodel_OdDOMAINMO
 
 
   public override OdRxValue getAttr(string attrName) {
-    // No pending-exception check follows, unlike the other accessors, and the returned value is
-    // not owned.
-    return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateDefinitionStateAssignment_getAttrSwigExplicitDomainmodel_StateDefinitionStateAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateDefinitionStateAssignment_getAttr(swigCPtr, attrName), false);
+    // The returned value is not owned.
+    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateDefinitionStateAssignment_getAttrSwigExplicitDomainmodel_StateDefinitionStateAssignment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateDefinitionStateAssignment_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
 

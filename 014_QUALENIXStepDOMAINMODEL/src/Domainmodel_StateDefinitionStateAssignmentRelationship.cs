@@ -239,6 +239,7 @@ public class Domainmodel_StateDefinitionStateAssignmentRelationship : Domainmode
     // virtual native entries by the same rule, which keeps a subclass's base call from recursing
     // through the director.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateDefinitionStateAssignmentRelationship_getAttrSwigExplicitDomainmodel_StateDefinitionStateAssignmentRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateDefinitionStateAssignmentRelationship_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -92,7 +92,7 @@ public class Domainmodel_StateTransition : Domainmodel_StateRelationship {
   /// Same explicit-or-virtual dispatch as isA, so an override of getAttr does not call itself
   /// through native code. The result is wrapped directly in a new OdRxValue.
   /// </summary>
-  public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) { return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateTransition_getAttrSwigExplicitDomainmodel_StateTransition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateTransition_getAttr(swigCPtr, attrName)), false); }
+  public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) { QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateTransition_getAttrSwigExplicitDomainmodel_StateTransition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateTransition_getAttr(swigCPtr, attrName)), false); if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve(); return ret; }
 
   /// <summary>
   /// Same explicit-or-virtual dispatch as isA.

@@ -148,9 +148,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
     }
 
     public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-      // Unlike the other accessors, getAttr does not check for a pending native exception, and the
-      // value is wrapped without ownership.
+      // The value is wrapped without ownership.
       global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StringValue_getAttrSwigExplicitDomainmodel_StringValue(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StringValue_getAttr(swigCPtr, attrName), false); 
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

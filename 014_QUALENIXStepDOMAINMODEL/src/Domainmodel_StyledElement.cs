@@ -143,6 +143,7 @@ using QUALENIX.Sdai.sdai;
     // The returned value is wrapped without ownership, so it does not free the native value it
     // refers to.
     OdRxValue ret = new OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StyledElement_getAttrSwigExplicitDomainmodel_StyledElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StyledElement_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

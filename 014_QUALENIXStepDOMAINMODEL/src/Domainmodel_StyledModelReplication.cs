@@ -171,9 +171,9 @@ public class Domainmodel_StyledModelReplication : Domainmodel_RepresentationItem
   }
 
   public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other overrides, this method never checks for a pending exception after the
-    // native call.
-    return new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StyledModelReplication_getAttrSwigExplicitDomainmodel_StyledModelReplication(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StyledModelReplication_getAttr(swigCPtr, attrName), false);
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StyledModelReplication_getAttrSwigExplicitDomainmodel_StyledModelReplication(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StyledModelReplication_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override global::QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -155,6 +155,7 @@ public class Domainmodel_SubEdge : Domainmodel_Edge {
     // The returned pointer is wrapped without ownership (false), so disposing this value does not
     // free the native storage.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SubEdge_getAttrSwigExplicitDomainmodel_SubEdge(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SubEdge_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

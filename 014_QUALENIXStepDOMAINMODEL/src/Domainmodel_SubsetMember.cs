@@ -147,9 +147,9 @@ public class Domainmodel_SubsetMember : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // This method has no pending-exception check, unlike its siblings, and the returned value is
-    // wrapped without ownership.
+    // The returned value is wrapped without ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SubsetMember_getAttrSwigExplicitDomainmodel_SubsetMember(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SubsetMember_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

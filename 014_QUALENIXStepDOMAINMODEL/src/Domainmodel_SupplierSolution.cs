@@ -126,6 +126,7 @@ public class Domainmodel_SupplierSolution : Domainmodel_AlternativeSolution
 
 	public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SupplierSolution_getAttrSwigExplicitDomainmodel_SupplierSolution(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SupplierSolution_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 	return ret;
   }
 

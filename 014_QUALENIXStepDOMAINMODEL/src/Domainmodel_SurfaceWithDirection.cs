@@ -155,6 +155,7 @@ public class Domainmodel_SurfaceWithDirection : Domainmodel_OdDOMAINMODELInstanc
     // The value wrapper is built with cMemoryOwn false. The explicit variant is chosen for an
     // overriding subclass, as in isA.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SurfaceWithDirection_getAttrSwigExplicitDomainmodel_SurfaceWithDirection(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SurfaceWithDirection_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -129,9 +129,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
         
         public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
             // The result is wrapped without taking ownership (false), so disposing the OdRxValue
-            // never frees the native value. Unlike the other calls, this one does not check for a
-            // pending native exception after returning.
+            // never frees the native value.
             QUALENIX.Kernel.TD_RootIntegrated.OdRxValue tmpReturn = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TargetArea_getAttrSwigExplicitDomainmodel_TargetArea(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TargetArea_getAttr(swigCPtr, attrName)), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return tmpReturn;
         }
         

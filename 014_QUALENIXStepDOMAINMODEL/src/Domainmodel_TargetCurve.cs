@@ -140,9 +140,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
         }
 
         public override OdRxValue getAttr(string attrName) {
-            // The attribute value is wrapped without ownership. Unlike the other wrappers here,
-            // this one never checks for a pending native exception.
+            // The attribute value is wrapped without ownership.
             OdRxValue result = new OdRxValue((!SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TargetCurve_getAttr(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TargetCurve_getAttrSwigExplicitDomainmodel_TargetCurve(swigCPtr, attrName), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 
             return result;
         }

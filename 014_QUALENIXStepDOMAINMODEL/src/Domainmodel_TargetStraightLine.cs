@@ -114,10 +114,9 @@ lock(this) {
   public OdDAIObjectId getTargetLength() { OdDAIObjectId ret = new OdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TargetStraightLine_getTargetLength(swigCPtr), false); if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve(); return ret; }
   public void setTargetLength(OdDAIObjectId TargetLength) {DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TargetStraightLine_setTargetLength(swigCPtr, OdDAIObjectId.getCPtr(TargetLength)); if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();}
   /// <summary>
-  /// Unlike the other wrappers, this one does not check for a pending native exception after the
-  /// call. The returned value is wrapped without taking ownership.
+  /// The returned value is wrapped without taking ownership.
   /// </summary>
-  public override OdRxValue getAttr(string attrName) { return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TargetStraightLine_getAttrSwigExplicitDomainmodel_TargetStraightLine(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TargetStraightLine_getAttr(swigCPtr, attrName), false); }
+  public override OdRxValue getAttr(string attrName) { OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TargetStraightLine_getAttrSwigExplicitDomainmodel_TargetStraightLine(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TargetStraightLine_getAttr(swigCPtr, attrName), false); if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve(); return ret; }
   public override OdDAI_Entity getInstanceType() { OdDAI_Entity ret = Helpers.GetRXObject<OdDAI_Entity>((SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TargetStraightLine_getInstanceTypeSwigExplicitDomainmodel_TargetStraightLine(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TargetStraightLine_getInstanceType(swigCPtr)), false, true); if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve(); return ret; }
   /// <summary>
   /// The explicit entry point is chosen only when a derived class overrides putAttr(string,

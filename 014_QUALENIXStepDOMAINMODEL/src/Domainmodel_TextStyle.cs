@@ -188,8 +188,9 @@ throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 
   public override OdRxValue getAttr(string attrName)  {
     // The value wrapper is built with false, so disposing it does not free the native value.
-    // Unlike the other calls, no pending-exception check follows this one.
-    return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TextStyle_getAttrSwigExplicitDomainmodel_TextStyle(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TextStyle_getAttr(swigCPtr, attrName), false);
+    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TextStyle_getAttrSwigExplicitDomainmodel_TextStyle(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TextStyle_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
     }
   public override OdDAI_Entity getInstanceType()  {
     OdDAI_Entity ret = Helpers.GetRXObject<OdDAI_Entity>(SwigDerivedClassHasMethod("getInstanceType", swigMethodTypes16) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TextStyle_getInstanceTypeSwigExplicitDomainmodel_TextStyle(swigCPtr) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TextStyle_getInstanceType(swigCPtr), false, true);

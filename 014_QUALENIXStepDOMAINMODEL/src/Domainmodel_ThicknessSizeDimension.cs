@@ -131,10 +131,10 @@ public class Domainmodel_ThicknessSizeDimension : Domainmodel_OdDOMAINMODELInsta
   }
 
   public override OdRxValue getAttr(String attrName) {
-    // Unlike the other members here, this one does not check SWIGPendingException after the native
-    // call, so a pending native error surfaces at the next call that checks. The returned value is
-    // wrapped with ownership false.
-    return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ThicknessSizeDimension_getAttrSwigExplicitDomainmodel_ThicknessSizeDimension(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ThicknessSizeDimension_getAttr(swigCPtr, attrName), false);
+    // The returned value is wrapped with ownership false.
+    OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ThicknessSizeDimension_getAttrSwigExplicitDomainmodel_ThicknessSizeDimension(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ThicknessSizeDimension_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

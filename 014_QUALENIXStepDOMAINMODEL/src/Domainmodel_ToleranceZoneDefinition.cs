@@ -146,6 +146,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
     // The explicit native getAttr is chosen only when a subclass overrides getAttr with a string
     // parameter; the returned value is wrapped without taking ownership of native memory.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ToleranceZoneDefinition_getAttrSwigExplicitDomainmodel_ToleranceZoneDefinition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ToleranceZoneDefinition_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

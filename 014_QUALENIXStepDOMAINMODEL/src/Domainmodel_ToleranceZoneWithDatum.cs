@@ -100,10 +100,9 @@ public class Domainmodel_ToleranceZoneWithDatum : Domainmodel_DirectedOrOriented
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // This is the only accessor that does not check for a pending native exception after the call,
-    // so a native failure here is not raised at this point. The value is also wrapped without
-    // ownership.
+    // The value is also wrapped without ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((  SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ToleranceZoneWithDatum_getAttrSwigExplicitDomainmodel_ToleranceZoneWithDatum(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ToleranceZoneWithDatum_getAttr(swigCPtr, attrName) ), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

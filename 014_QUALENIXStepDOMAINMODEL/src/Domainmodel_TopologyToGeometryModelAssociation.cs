@@ -181,6 +181,7 @@ public class Domainmodel_TopologyToGeometryModelAssociation : Domainmodel_Repres
     // The explicit entry is used when getAttr is overridden, which keeps base.getAttr from
     // re-entering the override. The returned value is wrapped without ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TopologyToGeometryModelAssociation_getAttrSwigExplicitDomainmodel_TopologyToGeometryModelAssociation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TopologyToGeometryModelAssociation_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

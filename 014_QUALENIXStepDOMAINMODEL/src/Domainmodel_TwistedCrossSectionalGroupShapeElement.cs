@@ -112,9 +112,8 @@ namespace QUALENIX.Step.DOMAINMODEL {
     }
 
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-      // Unlike the other wrappers, this one never checks for a pending native exception after the
-      // call. Any error recorded here is left for a later call to rethrow.
       QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TwistedCrossSectionalGroupShapeElement_getAttrSwigExplicitDomainmodel_TwistedCrossSectionalGroupShapeElement(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TwistedCrossSectionalGroupShapeElement_getAttr(swigCPtr, attrName)), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

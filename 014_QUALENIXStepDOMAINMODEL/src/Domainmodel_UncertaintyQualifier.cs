@@ -139,6 +139,7 @@ public class Domainmodel_UncertaintyQualifier : Domainmodel_OdDOMAINMODELInstanc
   public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The value comes back as a non-owning OdRxValue wrapper.
     global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UncertaintyQualifier_getAttrSwigExplicitDomainmodel_UncertaintyQualifier(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UncertaintyQualifier_getAttr(swigCPtr, attrName))), false); 
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

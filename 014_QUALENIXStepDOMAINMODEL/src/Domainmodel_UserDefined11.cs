@@ -145,9 +145,10 @@ public class Domainmodel_UserDefined11 : Domainmodel_RepresentationItem {
     }
 
   public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The returned value is wrapped with the owning flag set to false. Unlike the other wrappers,
-    // this one does not check for a pending exception.
-    return new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UserDefined11_getAttrSwigExplicitDomainmodel_UserDefined11(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UserDefined11_getAttr(swigCPtr, attrName), false);
+    // The returned value is wrapped with the owning flag set to false.
+    global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UserDefined11_getAttrSwigExplicitDomainmodel_UserDefined11(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UserDefined11_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override global::QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

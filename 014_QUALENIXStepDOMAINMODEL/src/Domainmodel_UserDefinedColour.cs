@@ -170,6 +170,7 @@ public class Domainmodel_UserDefinedColour : Domainmodel_Colour {
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UserDefinedColour_getAttrSwigExplicitDomainmodel_UserDefinedColour(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_UserDefinedColour_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -167,7 +167,9 @@ public class Domainmodel_Validation : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public override OdRxValue getAttr(String attrName) {
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Validation_getAttrSwigExplicitDomainmodel_Validation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Validation_getAttr(swigCPtr, attrName)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Validation_getAttrSwigExplicitDomainmodel_Validation(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Validation_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

@@ -185,10 +185,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
         }
 
         public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-          // This method has no pending-exception check, unlike the other overrides. A native error
-          // recorded during getAttr is only raised by the next wrapper call that checks for one.
           // The returned value is wrapped without ownership.
           global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ValueLimit_getAttrSwigExplicitDomainmodel_ValueLimit(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ValueLimit_getAttr(swigCPtr, attrName)), false);
+          if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
           return ret;
         }
 

@@ -136,9 +136,9 @@ public class Domainmodel_ValueList : Domainmodel_PropertyValue {
   
   public
  override OdRxValue getAttr(string attrName)  {
-    // The returned value does not own its native memory. Unlike the other wrappers, no pending
-    // native exception is checked here.
+    // The returned value does not own its native memory.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ValueList_getAttrSwigExplicitDomainmodel_ValueList(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ValueList_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

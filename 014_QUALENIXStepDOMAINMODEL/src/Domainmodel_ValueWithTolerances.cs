@@ -134,9 +134,9 @@ MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Unlike the other wrappers, this method does not check for a pending native exception, so an
-    // error raised during getAttr only surfaces on the next call that checks.
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ValueWithTolerances_getAttrSwigExplicitDomainmodel_ValueWithTolerances(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ValueWithTolerances_getAttr(swigCPtr, attrName), false);
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ValueWithTolerances_getAttrSwigExplicitDomainmodel_ValueWithTolerances(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ValueWithTolerances_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

@@ -208,6 +208,7 @@ public partial class Domainmodel_Verification : Domainmodel_OdDOMAINMODELInstanc
     // Overridden getAttr goes through the explicit native entry to avoid recursion. The result
     // wrapper does not own the native value.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Verification_getAttrSwigExplicitDomainmodel_Verification(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Verification_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

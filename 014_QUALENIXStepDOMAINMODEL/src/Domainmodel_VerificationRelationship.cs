@@ -264,9 +264,9 @@ public class Domainmodel_VerificationRelationship : Domainmodel_OdDOMAINMODELIns
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The explicit entry point is chosen when a subclass overrides getAttr, so base calls from an
     // override do not loop back through the director. The returned value wraps native memory with
-    // ownership false, so disposing it never frees the native value. Unlike most calls here, no
-    // pending native exception is checked after this one.
+    // ownership false, so disposing it never frees the native value.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_VerificationRelationship_getAttrSwigExplicitDomainmodel_VerificationRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_VerificationRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -123,9 +123,10 @@ public class Domainmodel_VersionBranchEffectivity : Domainmodel_Effectivity {
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The value is wrapped without ownership (false), so disposing the returned OdRxValue does not
-    // free native memory. Unlike the other calls, this one does not check for a pending native
-    // exception.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_VersionBranchEffectivity_getAttrSwigExplicitDomainmodel_VersionBranchEffectivity(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_VersionBranchEffectivity_getAttr(swigCPtr, attrName), false);
+    // free native memory.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_VersionBranchEffectivity_getAttrSwigExplicitDomainmodel_VersionBranchEffectivity(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_VersionBranchEffectivity_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -197,11 +197,12 @@ public class Domainmodel_ViewContext : Domainmodel_OdDOMAINMODELInstance {
   }
   
   /// <summary>
-  /// Unlike the other overrides, this one does not check for a pending native exception, and the
-  /// returned value is wrapped without ownership.
+  /// The returned value is wrapped without ownership.
   /// </summary>
   public override OdRxValue getAttr(string attrName) {
-      return new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ViewContext_getAttrSwigExplicitDomainmodel_ViewContext(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ViewContext_getAttr(swigCPtr, attrName), false);
+      OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ViewContext_getAttrSwigExplicitDomainmodel_ViewContext(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ViewContext_getAttr(swigCPtr, attrName), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
   }
   
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

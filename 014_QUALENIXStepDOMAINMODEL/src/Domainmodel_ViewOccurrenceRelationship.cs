@@ -197,9 +197,8 @@ using QUALENIX.Sdai.sdai;
       }
       
       public override OdRxValue getAttr(string attrName) {
-        // getAttr also skips the pending exception check, so a native error here surfaces only at
-        // the next call that checks.
         OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ViewOccurrenceRelationship_getAttrSwigExplicitDomainmodel_ViewOccurrenceRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ViewOccurrenceRelationship_getAttr(swigCPtr, attrName)), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
       

@@ -140,6 +140,7 @@ public class Domainmodel_WireOccurrenceIdentification : Domainmodel_OccurrenceTr
     // The returned value wraps native memory without taking ownership, so it must not be used
     // after the owning entity is gone.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WireOccurrenceIdentification_getAttrSwigExplicitDomainmodel_WireOccurrenceIdentification(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WireOccurrenceIdentification_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -126,6 +126,7 @@ public class Domainmodel_WirePartIdentification : Domainmodel_PartTransportFeatu
     // The explicit or virtual native getAttr is chosen the same way as in the other overridable
     // members, so base.getAttr() from a subclass does not recurse.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WirePartIdentification_getAttrSwigExplicitDomainmodel_WirePartIdentification(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WirePartIdentification_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -226,7 +226,9 @@ namespace QUALENIX.Step.DOMAINMODEL
       public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
         // The explicit entry point is chosen when a subclass overrides getAttr, so that
         // base.getAttr from the override does not re-enter itself through the director.
-        return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WorkOrder_getAttrSwigExplicitDomainmodel_WorkOrder(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WorkOrder_getAttr(swigCPtr, attrName)), false);
+        QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WorkOrder_getAttrSwigExplicitDomainmodel_WorkOrder(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WorkOrder_getAttr(swigCPtr, attrName)), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
       }
 
       public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

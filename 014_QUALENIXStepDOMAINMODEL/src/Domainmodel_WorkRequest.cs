@@ -283,6 +283,7 @@ public class Domainmodel_WorkRequest : Domainmodel_OdDOMAINMODELInstance {
   /// </summary>
   public override OdRxValue getAttr(string attrName) {
     OdRxValue ret = new OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WorkRequest_getAttrSwigExplicitDomainmodel_WorkRequest(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WorkRequest_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

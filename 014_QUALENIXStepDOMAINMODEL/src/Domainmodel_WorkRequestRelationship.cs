@@ -191,6 +191,7 @@ public class Domainmodel_WorkRequestRelationship : Domainmodel_OdDOMAINMODELInst
     // Uses the same explicit-versus-virtual choice for getAttr. The native value is wrapped with
     // ownership false, so disposing the returned OdRxValue does not free the native value.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WorkRequestRelationship_getAttrSwigExplicitDomainmodel_WorkRequestRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WorkRequestRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

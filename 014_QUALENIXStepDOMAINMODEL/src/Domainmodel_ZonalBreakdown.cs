@@ -81,10 +81,9 @@ public class Domainmodel_ZonalBreakdown : Domainmodel_Breakdown {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Uses the same explicit-versus-virtual split as isA. The result is wrapped without ownership,
-    // and unlike the other wrappers there is no pending-exception check here, so a native error
-    // raised during this call is not turned into an exception at this point.
+    // Uses the same explicit-versus-virtual split as isA. The result is wrapped without ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ZonalBreakdown_getAttrSwigExplicitDomainmodel_ZonalBreakdown(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ZonalBreakdown_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

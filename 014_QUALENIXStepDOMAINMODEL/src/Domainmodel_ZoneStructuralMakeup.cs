@@ -135,6 +135,7 @@ namespace QUALENIX.Step.DOMAINMODEL
             // anti-recursion reason. The result is wrapped with ownership false, so this wrapper
             // never frees the native value.
             QUALENIX.Kernel.TD_RootIntegrated.OdRxValue retValue = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ZoneStructuralMakeup_getAttrSwigExplicitDomainmodel_ZoneStructuralMakeup(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ZoneStructuralMakeup_getAttr(swigCPtr, attrName)), false); 
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return retValue;
         }
 

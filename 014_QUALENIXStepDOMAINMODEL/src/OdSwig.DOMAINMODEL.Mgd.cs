@@ -160,11 +160,11 @@ public class Domainmodel_PointAndVector : Domainmodel_DetailedGeometricModelItem
   }
 
   /// <summary>
-  /// The returned value is wrapped without ownership and no pending-exception check follows the
-  /// native call.
+  /// The returned value is wrapped without ownership.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     global::System.IntPtr ret = SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointAndVector_getAttrSwigExplicitDomainmodel_PointAndVector(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PointAndVector_getAttr(swigCPtr, attrName);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(ret, false);
   }
 

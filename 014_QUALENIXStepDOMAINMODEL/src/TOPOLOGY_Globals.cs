@@ -160,9 +160,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
     }
 
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-        // Wraps the returned value without taking ownership of it. Unlike the sibling calls, no
-        // pending-exception check follows here.
-        return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CurvedDistance_getAttrSwigExplicitDomainmodel_CurvedDistance(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CurvedDistance_getAttr(swigCPtr, attrName), false);
+        // Wraps the returned value without taking ownership of it.
+        QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CurvedDistance_getAttrSwigExplicitDomainmodel_CurvedDistance(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CurvedDistance_getAttr(swigCPtr, attrName), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
     }
 
     public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -166,9 +166,10 @@ public class Domainmodel_ConfiguredAssemblyEffectivity : Domainmodel_OdDOMAINMOD
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The returned OdRxValue does not own its native value. Unlike the other wrappers, this one
-    // does no pending-exception check after the native call.
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConfiguredAssemblyEffectivity_getAttrSwigExplicitDomainmodel_ConfiguredAssemblyEffectivity(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConfiguredAssemblyEffectivity_getAttr(swigCPtr, attrName)), false);
+    // The returned OdRxValue does not own its native value.
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConfiguredAssemblyEffectivity_getAttrSwigExplicitDomainmodel_ConfiguredAssemblyEffectivity(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConfiguredAssemblyEffectivity_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

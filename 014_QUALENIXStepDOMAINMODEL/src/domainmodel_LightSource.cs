@@ -159,9 +159,10 @@ new public static OdRxClass desc() {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Unlike the other wrappers, this does not check for a pending native exception after the
-    // call. The result is wrapped with ownership false.
-    return new OdRxValue(!SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LightSource_getAttr(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LightSource_getAttrSwigExplicitDomainmodel_LightSource(swigCPtr, attrName), false);
+    // The result is wrapped with ownership false.
+    OdRxValue ret = new OdRxValue(!SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LightSource_getAttr(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LightSource_getAttrSwigExplicitDomainmodel_LightSource(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

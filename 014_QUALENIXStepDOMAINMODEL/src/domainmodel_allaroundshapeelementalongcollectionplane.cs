@@ -171,12 +171,9 @@ public class Domainmodel_AllAroundShapeElementAlongCollectionPlane : Domainmodel
     mm.GetCurrentTransaction();
   }
 
-  /// <summary>
-  /// Unlike the other members, this performs no pending-exception check after the native call. A
-  /// native error raised here is not rethrown by this method.
-  /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AllAroundShapeElementAlongCollectionPlane_getAttrSwigExplicitDomainmodel_AllAroundShapeElementAlongCollectionPlane(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AllAroundShapeElementAlongCollectionPlane_getAttr(swigCPtr, attrName), false);
+	if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

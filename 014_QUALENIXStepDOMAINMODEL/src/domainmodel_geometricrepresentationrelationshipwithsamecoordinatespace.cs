@@ -128,6 +128,7 @@ public class Domainmodel_GeometricRepresentationRelationshipWithSameCoordinateSp
     // The returned value is wrapped with ownership false, so this wrapper never frees the native
     // value; the same explicit entry point is used when getAttr is overridden.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricRepresentationRelationshipWithSameCoordinateSpace_getAttrSwigExplicitDomainmodel_GeometricRepresentationRelationshipWithSameCoordinateSpace(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricRepresentationRelationshipWithSameCoordinateSpace_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

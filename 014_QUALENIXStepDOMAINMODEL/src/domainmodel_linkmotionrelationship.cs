@@ -194,9 +194,8 @@ public class Domainmodel_LinkMotionRelationship : Domainmodel_OdDOMAINMODELInsta
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // getAttr also skips the pending-exception check, so a native error raised here is not
-    // rethrown from this call.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LinkMotionRelationship_getAttrSwigExplicitDomainmodel_LinkMotionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LinkMotionRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

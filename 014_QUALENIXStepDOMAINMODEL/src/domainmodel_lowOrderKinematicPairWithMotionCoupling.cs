@@ -289,7 +289,9 @@ public class Domainmodel_LowOrderKinematicPairWithMotionCoupling : Domainmodel_K
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // This reads an attribute by name, choosing the native entry point the same way as isA so that
     // a base call from an override does not re-enter it.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LowOrderKinematicPairWithMotionCoupling_getAttrSwigExplicitDomainmodel_LowOrderKinematicPairWithMotionCoupling(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LowOrderKinematicPairWithMotionCoupling_getAttr(swigCPtr, attrName), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LowOrderKinematicPairWithMotionCoupling_getAttrSwigExplicitDomainmodel_LowOrderKinematicPairWithMotionCoupling(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LowOrderKinematicPairWithMotionCoupling_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

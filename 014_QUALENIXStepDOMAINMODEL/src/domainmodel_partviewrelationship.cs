@@ -206,10 +206,11 @@ public class Domainmodel_PartViewRelationship : Domainmodel_OdDOMAINMODELInstanc
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The same explicit-or-virtual choice as in isA. This method never checks for a pending native
-    // error, unlike the other attribute accessors.
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ?
+    // The same explicit-or-virtual choice as in isA.
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ?
       DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartViewRelationship_getAttrSwigExplicitDomainmodel_PartViewRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartViewRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

@@ -167,9 +167,10 @@ public class Domainmodel_ThreeDGeometrySet : Domainmodel_ConstituentShapeReprese
   public delegate nint SwigDelegateDomainmodel_ThreeDGeometrySet_28 ();
 
   public override OdRxValue getAttr(string attrName) {
-    // The value wrapper does not own its native memory, and no pending native exception is checked
-    // after this call.
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ThreeDGeometrySet_getAttrSwigExplicitDomainmodel_ThreeDGeometrySet(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ThreeDGeometrySet_getAttr(swigCPtr, attrName)), false);
+    // The value wrapper does not own its native memory.
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ThreeDGeometrySet_getAttrSwigExplicitDomainmodel_ThreeDGeometrySet(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ThreeDGeometrySet_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_Entity getInstanceType() {

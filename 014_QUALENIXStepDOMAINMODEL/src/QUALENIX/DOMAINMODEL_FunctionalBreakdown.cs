@@ -72,8 +72,9 @@ public class Domainmodel_FunctionalBreakdown : Domainmodel_Breakdown {
 
   public override Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The value wrapper is built with ownership false, so disposing it does not free native
-    // memory. Unlike its neighbours, this method does not check for a pending native exception.
+    // memory.
     Kernel.TD_RootIntegrated.OdRxValue ret = new Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FunctionalBreakdown_getAttrSwigExplicitDomainmodel_FunctionalBreakdown(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FunctionalBreakdown_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

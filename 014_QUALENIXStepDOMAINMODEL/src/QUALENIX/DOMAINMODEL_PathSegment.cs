@@ -128,9 +128,10 @@ public class Domainmodel_PathSegment : QUALENIX.Step.DOMAINMODEL.Domainmodel_OdD
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // No pending-exception check follows this call, unlike the other accessors, so a native error
-    // here does not come back as a .NET exception. The value wrapper does not own native memory.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PathSegment_getAttrSwigExplicitDomainmodel_PathSegment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PathSegment_getAttr(swigCPtr, attrName), false);
+    // The value wrapper does not own native memory.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PathSegment_getAttrSwigExplicitDomainmodel_PathSegment(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PathSegment_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

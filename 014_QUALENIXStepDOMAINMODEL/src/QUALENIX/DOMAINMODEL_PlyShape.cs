@@ -123,6 +123,7 @@ public class Domainmodel_PlyShape : Domainmodel_OdDOMAINMODELInstance {
 
   public override OdRxValue getAttr(string attrName) {
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlyShape_getAttrSwigExplicitDomainmodel_PlyShape(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PlyShape_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -200,10 +200,10 @@ namespace QUALENIX
 
                 public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName)
                 {
-                    // No pending-exception check follows here, unlike the sibling accessors, so a
-                    // native error raised during getAttr is not turned into a managed exception at
-                    // this point. The result is wrapped without taking ownership.
-                    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementRealization_getAttrSwigExplicitDomainmodel_BreakdownElementRealization(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementRealization_getAttr(swigCPtr, attrName), false);
+                    // The result is wrapped without taking ownership.
+                    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementRealization_getAttrSwigExplicitDomainmodel_BreakdownElementRealization(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementRealization_getAttr(swigCPtr, attrName), false);
+                    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+                    return ret;
                 }
 
                 public override Sdai.sdai.OdDAI_Entity getInstanceType()

@@ -146,9 +146,9 @@ public class Domainmodel_CollectionDefinition : Domainmodel_PartView {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The value wrapper does not own the native result. Unlike the other calls, this one is not
-    // followed by a pending-exception check.
+    // The value wrapper does not own the native result.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CollectionDefinition_getAttrSwigExplicitDomainmodel_CollectionDefinition(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CollectionDefinition_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -194,9 +194,8 @@ public Domainmodel_EventRelationship(IntPtr cPtr, bool cMemoryOwn) : base(DOMAIN
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // The value wrapper is non-owning and has no pending-exception check, unlike most calls in
-    // this class.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EventRelationship_getAttrSwigExplicitDomainmodel_EventRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EventRelationship_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

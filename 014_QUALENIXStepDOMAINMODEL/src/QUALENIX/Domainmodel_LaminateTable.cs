@@ -232,9 +232,9 @@ namespace QUALENIX {
         public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(
             string attrName
         ) {
-          // Unlike the other accessors, getAttr does not check for a pending native error after
-          // the call, so a native failure here is not raised as a managed exception at this point.
-          return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LaminateTable_getAttrSwigExplicitDomainmodel_LaminateTable(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LaminateTable_getAttr(swigCPtr, attrName)), false);
+          QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LaminateTable_getAttrSwigExplicitDomainmodel_LaminateTable(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LaminateTable_getAttr(swigCPtr, attrName)), false);
+          if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+          return ret;
         }
 
         public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType(

@@ -130,9 +130,9 @@ public class Domainmodel_Path : Domainmodel_TopologicalRepresentationItem {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Unlike the other overrides, this does not check for a pending native exception, so a native
-    // error surfaces only on a later wrapped call.
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Path_getAttrSwigExplicitDomainmodel_Path(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Path_getAttr(swigCPtr, attrName)), false);
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Path_getAttrSwigExplicitDomainmodel_Path(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Path_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

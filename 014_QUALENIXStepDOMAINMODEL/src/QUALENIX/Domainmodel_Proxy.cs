@@ -127,9 +127,10 @@ public Domainmodel_ProxyItemSelect Individual() {
   }
 
   public override Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The returned value wrapper does not own the native result. Unlike the other wrappers, this
-    // one has no pending-error check.
-    return new Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Proxy_getAttrSwigExplicitDomainmodel_Proxy(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Proxy_getAttr(swigCPtr, attrName), false);
+    // The returned value wrapper does not own the native result.
+    Kernel.TD_RootIntegrated.OdRxValue ret = new Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Proxy_getAttrSwigExplicitDomainmodel_Proxy(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Proxy_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -194,11 +194,11 @@ namespace QUALENIX {
               global::QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     }
           /// <summary>
-          /// The attribute value is wrapped without ownership and no pending exception is checked
-          /// afterwards, so native errors raised here surface on the next checked call.
+          /// The attribute value is wrapped without ownership.
           /// </summary>
           public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
           global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue( ((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementView_getAttrSwigExplicitDomainmodel_RequirementView(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementView_getAttr(swigCPtr, attrName)), false);
+          if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
           return ret;
         }
 

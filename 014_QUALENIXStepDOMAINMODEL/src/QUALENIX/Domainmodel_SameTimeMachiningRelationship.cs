@@ -251,10 +251,10 @@ public class Domainmodel_SameTimeMachiningRelationship : Domainmodel_OccurrenceR
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Same dispatch rule as isA. Unlike the other wrappers, no pending native exception is checked
-    // after this call. The result is wrapped with ownership false, so disposing it does not free
-    // the native value.
+    // Same dispatch rule as isA. The result is wrapped with ownership false, so disposing it does
+    // not free the native value.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SameTimeMachiningRelationship_getAttrSwigExplicitDomainmodel_SameTimeMachiningRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SameTimeMachiningRelationship_getAttr(swigCPtr, attrName), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

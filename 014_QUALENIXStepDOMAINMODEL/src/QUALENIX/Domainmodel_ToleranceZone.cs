@@ -134,8 +134,9 @@ public class Domainmodel_ToleranceZone : Domainmodel_ShapeElement {
 
   public override OdRxValue getAttr(string attrName) {
     // The returned OdRxValue is wrapped with ownership false, so disposing it does not free the
-    // native value. Unlike most calls here, no pending native exception is checked afterwards.
+    // native value.
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ToleranceZone_getAttrSwigExplicitDomainmodel_ToleranceZone(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ToleranceZone_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -179,6 +179,7 @@ public class Domainmodel_WiringHarnessAssemblyDesign : Domainmodel_AssemblyDefin
     // The returned value wrapper does not own its native memory. The overridden or explicit
     // dispatch is chosen the same way as in isA.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WiringHarnessAssemblyDesign_getAttrSwigExplicitDomainmodel_WiringHarnessAssemblyDesign(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WiringHarnessAssemblyDesign_getAttr(swigCPtr, attrName), false); 
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

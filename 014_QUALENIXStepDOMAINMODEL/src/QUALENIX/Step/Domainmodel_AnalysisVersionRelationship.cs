@@ -241,7 +241,9 @@ namespace QUALENIX.Step
       /// not free the native value.
       /// </summary>
       public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-        return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisVersionRelationship_getAttrSwigExplicitDomainmodel_AnalysisVersionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisVersionRelationship_getAttr(swigCPtr, attrName), false);
+        QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisVersionRelationship_getAttrSwigExplicitDomainmodel_AnalysisVersionRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisVersionRelationship_getAttr(swigCPtr, attrName), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
       }
 
       public override QUALENIX.Sdai.sdai.OdDAI_Entity getInstanceType() {

@@ -123,6 +123,7 @@ public class Domainmodel_CollectedPartRelationship : Domainmodel_ViewOccurrenceR
   public override OdRxValue getAttr(string attrName) {
     // The returned value wrapper does not own its native memory (false).
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CollectedPartRelationship_getAttrSwigExplicitDomainmodel_CollectedPartRelationship(swigCPtr, attrName) : DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CollectedPartRelationship_getAttr(swigCPtr, attrName)), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
