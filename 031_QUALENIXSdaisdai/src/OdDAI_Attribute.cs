@@ -173,8 +173,10 @@ namespace QUALENIX.Sdai.sdai
         {
             // The explicit path is taken only when a subclass overrides getAttr, to keep the
             // native call from re-entering the managed override. The returned value wraps without
-            // taking ownership, and no pending native exception is checked here.
-            return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_Attribute_getAttrSwigExplicitOdDAI_Attribute(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_Attribute_getAttr(swigCPtr, attrName), false);
+            // taking ownership.
+            QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_Attribute_getAttrSwigExplicitOdDAI_Attribute(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_Attribute_getAttr(swigCPtr, attrName), false);
+            if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
         }
         
         public virtual OdDAI_AttributeType getAttributeType()

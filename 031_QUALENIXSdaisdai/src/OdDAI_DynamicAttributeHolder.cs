@@ -88,16 +88,19 @@ public class OdDAI_DynamicAttributeHolder : IDisposable {
     // The result wrapper is built with ownership false, so this wrapper does not delete the
     // returned native value.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(sdai_GlobalsPINVOKE.OdDAI_DynamicAttributeHolder_getAttr__SWIG_0(swigCPtr, OdDAI_AttributeKey.getCPtr(attrKey), OdDAI_AttributeKeyCollection.getCPtr(attributeCollection)), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName, OdDAI_AttributeKeyCollection attributeCollection, bool inverse) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(sdai_GlobalsPINVOKE.OdDAI_DynamicAttributeHolder_getAttr__SWIG_1(swigCPtr, attrName, OdDAI_AttributeKeyCollection.getCPtr(attributeCollection), inverse), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(OdDAI_Attribute attr, OdDAI_AttributeKeyCollection attributeCollection, bool inverse) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(sdai_GlobalsPINVOKE.OdDAI_DynamicAttributeHolder_getAttr__SWIG_2(swigCPtr, OdDAI_Attribute.getCPtr(attr), OdDAI_AttributeKeyCollection.getCPtr(attributeCollection), inverse), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -169,7 +169,9 @@ public static OdDAI_Entity createObject(OdDAI_Schema owningSchema, string entity
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // Same dispatch rule as isA. The returned value wrapper is created with ownership false.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_Entity_getAttrSwigExplicitOdDAI_Entity(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_Entity_getAttr(swigCPtr, attrName)), false);  }
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_Entity_getAttrSwigExplicitOdDAI_Entity(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_Entity_getAttr(swigCPtr, attrName)), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;  }
 
   public OdArray_OdDAI_ExplicitAttribute__p_OdObjectsAllocator referenceAttributes() {
     OdArray_OdDAI_ExplicitAttribute__p_OdObjectsAllocator ret = new OdArray_OdDAI_ExplicitAttribute__p_OdObjectsAllocator(sdai_GlobalsPINVOKE.OdDAI_Entity_referenceAttributes(swigCPtr), false);if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();

@@ -104,10 +104,9 @@ namespace QUALENIX.Sdai.sdai {
     }
 
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-      // Same explicit-versus-virtual split to avoid recursion through the director. Unlike the
-      // other wrappers, no pending native exception is checked here, so a native error in getAttr
-      // is not rethrown from this method.
+      // Same explicit-versus-virtual split to avoid recursion through the director.
       QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes19)?sdai_GlobalsPINVOKE.OdDAI_ErrorEvent_getAttrSwigExplicitOdDAI_ErrorEvent(swigCPtr, attrName):sdai_GlobalsPINVOKE.OdDAI_ErrorEvent_getAttr(swigCPtr, attrName)), false);
+      if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

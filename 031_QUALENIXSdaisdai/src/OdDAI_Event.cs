@@ -81,9 +81,8 @@ public class OdDAI_Event : OdDAI_SessionInstance {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Unlike the other calls, no pending native exception is checked here. A failure inside
-    // getAttr therefore comes back as a value rather than as a thrown exception.
     OdRxValue ret = new OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_Event_getAttrSwigExplicitOdDAI_Event(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_Event_getAttr(swigCPtr, attrName), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

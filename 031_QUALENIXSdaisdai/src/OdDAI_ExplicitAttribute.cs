@@ -134,8 +134,9 @@ namespace QUALENIX.Sdai.sdai {
 
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
       // The returned value is wrapped without ownership, so disposing it leaves the native value
-      // alone. This method never checks for a pending native exception after the call.
+      // alone.
       QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_ExplicitAttribute_getAttrSwigExplicitOdDAI_ExplicitAttribute(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_ExplicitAttribute_getAttr(swigCPtr, attrName)), false);
+      if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

@@ -231,9 +231,10 @@ public class OdDAI_FileDescription : OdDAI_ApplicationInstance {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other members, this one does not check for a pending native exception before
-    // returning. The returned value is wrapped without taking ownership.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? sdai_GlobalsPINVOKE.OdDAI_FileDescription_getAttrSwigExplicitOdDAI_FileDescription(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_FileDescription_getAttr(swigCPtr, attrName), false);
+    // The returned value is wrapped without taking ownership.
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? sdai_GlobalsPINVOKE.OdDAI_FileDescription_getAttrSwigExplicitOdDAI_FileDescription(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_FileDescription_getAttr(swigCPtr, attrName), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override void unsetAttr(string explicitAttrName) {

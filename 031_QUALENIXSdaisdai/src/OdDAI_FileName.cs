@@ -186,8 +186,8 @@ public class OdDAI_FileName : OdDAI_ApplicationInstance {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // There is no pending-exception check after this call, unlike the other members.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17)) ? sdai_GlobalsPINVOKE.OdDAI_FileName_getAttrSwigExplicitOdDAI_FileName(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_FileName_getAttr(swigCPtr, attrName)), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

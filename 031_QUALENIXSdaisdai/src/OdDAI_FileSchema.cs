@@ -150,9 +150,8 @@ protected override void Dispose(bool disposing) {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other wrappers, getAttr does not check for a pending native exception, so an
-    // error raised on the native side stays pending until the next wrapper call that checks.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? sdai_GlobalsPINVOKE.OdDAI_FileSchema_getAttrSwigExplicitOdDAI_FileSchema(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_FileSchema_getAttr(swigCPtr, attrName), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -91,7 +91,9 @@ public class OdDAI_GlobalRule : OdDAI_DictionaryInstance {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // Overridden getAttr uses the explicit native base to avoid re-entering the director. The
     // returned value wrapper does not own the native memory.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_GlobalRule_getAttrSwigExplicitOdDAI_GlobalRule(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_GlobalRule_getAttr(swigCPtr, attrName), false);}
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_GlobalRule_getAttrSwigExplicitOdDAI_GlobalRule(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_GlobalRule_getAttr(swigCPtr, attrName), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;}
 
   public OdDAI_Logical validate(OdDAI_Model model, OdDAI_ListOfOdAnsiString aggr) {
     // The logical result is a fresh native value owned by the wrapper. aggr is passed as a native

@@ -176,9 +176,10 @@ namespace QUALENIX.Sdai.sdai {
         }
 
         public override OdRxValue getAttr(string attrName) {
-            // Unlike the other members, this one does not check for a pending native exception
-            // after the call. The returned OdRxValue does not own the native value.
-            return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_InverseAttribute_getAttrSwigExplicitOdDAI_InverseAttribute(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_InverseAttribute_getAttr(swigCPtr, attrName)), false);
+            // The returned OdRxValue does not own the native value.
+            OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_InverseAttribute_getAttrSwigExplicitOdDAI_InverseAttribute(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_InverseAttribute_getAttr(swigCPtr, attrName)), false);
+            if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
         }
 
         public override OdDAI_AttributeType getAttributeType() {

@@ -131,9 +131,9 @@ public class OdDAI_Model : OdDAI_SessionInstance {
   }
 
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // getAttr picks the explicit or virtual native entry the same way. Unlike the other wrappers,
-    // it does not check for a pending native exception after the call.
+    // getAttr picks the explicit or virtual native entry the same way.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes19)) ? sdai_GlobalsPINVOKE.OdDAI_Model_getAttrSwigExplicitOdDAI_Model(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_Model_getAttr(swigCPtr, attrName), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

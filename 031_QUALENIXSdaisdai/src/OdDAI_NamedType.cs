@@ -123,9 +123,9 @@ public class OdDAI_NamedType : OdDAI_DictionaryInstance {
   }
 
   public override TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Same split as isA, choosing the explicit entry point when getAttr is overridden. There is no
-    // pending-exception check here, unlike the other wrappers.
+    // Same split as isA, choosing the explicit entry point when getAttr is overridden.
     TD_RootIntegrated.OdRxValue ret = new TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes19)) ? sdai_GlobalsPINVOKE.OdDAI_NamedType_getAttrSwigExplicitOdDAI_NamedType(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_NamedType_getAttr(swigCPtr, attrName), false);
+      if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -127,9 +127,9 @@ public class OdDAI_OdDAIObjectSDAI : QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawa
   }
 
   public virtual QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // The returned value wraps the native result without taking ownership (flag false). Unlike its
-    // neighbours, this call does not check for a pending native exception before returning.
+    // The returned value wraps the native result without taking ownership (flag false).
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(sdai_GlobalsPINVOKE.OdDAI_OdDAIObjectSDAI_getAttr(swigCPtr, attrName), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -125,11 +125,11 @@ public class OdDAI_OdSDAIInstance : OdDAI_OdDAIObjectSDAI {
   }
 
   /// <summary>
-  /// Unlike the other wrappers, this one does not check for a pending native exception after the
-  /// call. The value is wrapped with ownership false, so this wrapper never frees the native value.
+  /// The value is wrapped with ownership false, so this wrapper never frees the native value.
   /// </summary>
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_OdSDAIInstance_getAttrSwigExplicitOdDAI_OdSDAIInstance(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_OdSDAIInstance_getAttr(swigCPtr, attrName)), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -73,6 +73,7 @@ public class OdDAI_RedeclaredAttribute : IDisposable {
   public QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr() {
     // Wrapped without ownership, so disposing the result leaves the native value alive.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(sdai_GlobalsPINVOKE.OdDAI_RedeclaredAttribute_getAttr(swigCPtr), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

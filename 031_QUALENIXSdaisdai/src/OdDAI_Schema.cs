@@ -142,7 +142,9 @@ public class OdDAI_Schema : QUALENIX.Sdai.sdai.OdDAI_DictionaryInstance {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // Same director rule as isA. The returned value is wrapped without taking ownership of the
     // native memory.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_Schema_getAttrSwigExplicitOdDAI_Schema(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_Schema_getAttr(swigCPtr, attrName)), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_Schema_getAttrSwigExplicitOdDAI_Schema(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_Schema_getAttr(swigCPtr, attrName)), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public QUALENIX.Sdai.sdai.OdDAI_Logical validateGlobalRule(QUALENIX.Sdai.sdai.OdDAI_Model model, string ruleName, QUALENIX.Sdai.sdai.OdDAI_ListOfOdAnsiString aggr) {

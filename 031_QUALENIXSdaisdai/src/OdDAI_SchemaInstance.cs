@@ -201,9 +201,10 @@ public class OdDAI_SchemaInstance : OdDAI_SessionInstance {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    // Same split as isA. Unlike the other wrappers, no pending native exception is checked here,
-    // so an error raised inside the call is not rethrown at this point.
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_SchemaInstance_getAttrSwigExplicitOdDAI_SchemaInstance(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_SchemaInstance_getAttr(swigCPtr, attrName)), false);
+    // Same split as isA.
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_SchemaInstance_getAttrSwigExplicitOdDAI_SchemaInstance(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_SchemaInstance_getAttr(swigCPtr, attrName)), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   /// @brief Validates WHERE RULE with name ruleName (local rules of schemas referenced via USE are also taken into account) for specified arguments; actual parameters of the rule must be passed via aggregate aggr of OdAnsiString

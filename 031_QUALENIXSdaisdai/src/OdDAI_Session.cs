@@ -205,10 +205,10 @@ public class OdDAI_Session : OdDAI_SessionInstance {
   }
 
     public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // Unlike the other methods, this one never checks for a pending native exception. It always
-    // wraps the returned pointer without ownership, even when that pointer is zero.
+    // It always wraps the returned pointer without ownership, even when that pointer is zero.
     global::System.IntPtr cPtr = (SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_Session_getAttrSwigExplicitOdDAI_Session(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_Session_getAttr(swigCPtr, attrName));
     global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(cPtr, false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

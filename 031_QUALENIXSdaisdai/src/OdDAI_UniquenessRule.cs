@@ -78,11 +78,11 @@ public class OdDAI_UniquenessRule : OdDAI_DictionaryInstance {
   }
 
     /// <summary>
-    /// Ownership is false, so the returned value shares native memory the rule controls; unlike the
-    /// other members, no pending exception is checked here.
+    /// Ownership is false, so the returned value shares native memory the rule controls.
     /// </summary>
     public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
         QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_UniquenessRule_getAttrSwigExplicitOdDAI_UniquenessRule(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_UniquenessRule_getAttr(swigCPtr, attrName), false);
+      if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

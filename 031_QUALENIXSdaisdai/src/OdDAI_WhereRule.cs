@@ -142,7 +142,9 @@ public class OdDAI_WhereRule : OdDAI_DictionaryInstance {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
     // The getAttr override follows the same explicit-call rule. The returned OdRxValue wrapper is
     // built with ownership false, so disposing it never frees the native value.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_WhereRule_getAttrSwigExplicitOdDAI_WhereRule(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_WhereRule_getAttr(swigCPtr, attrName), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_WhereRule_getAttrSwigExplicitOdDAI_WhereRule(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_WhereRule_getAttr(swigCPtr, attrName), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   /// <summary>

@@ -224,6 +224,7 @@ public class OdDAI_ApplicationInstance : OdDAI_OdDAIObjectSDAI {
   public override OdRxValue getAttr(string attrName)
   {
     OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes17) ? sdai_GlobalsPINVOKE.OdDAI_ApplicationInstance_getAttrSwigExplicitOdDAI_ApplicationInstance(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_ApplicationInstance_getAttr(swigCPtr, attrName)), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -113,7 +113,9 @@ public class OdDAI_DerivedAttribute : OdDAI_Attribute {
   }
 
   public override OdRxValue getAttr(string attrName) {
-    return new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_DerivedAttribute_getAttrSwigExplicitOdDAI_DerivedAttribute(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_DerivedAttribute_getAttr(swigCPtr, attrName)), false);
+    OdRxValue ret = new OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes19) ? sdai_GlobalsPINVOKE.OdDAI_DerivedAttribute_getAttrSwigExplicitOdDAI_DerivedAttribute(swigCPtr, attrName) : sdai_GlobalsPINVOKE.OdDAI_DerivedAttribute_getAttr(swigCPtr, attrName)), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public override OdDAI_AttributeType getAttributeType() {
