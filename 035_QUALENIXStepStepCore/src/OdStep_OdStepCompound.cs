@@ -109,9 +109,9 @@ public partial class OdStep_OdStepCompound : QUALENIX.Sdai.sdai.OdDAI_OdCompound
   }
 
   public virtual QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttr(string attrName) {
-    // getAttr does not check for a pending native exception, unlike the other calls here; the
-    // returned value is wrapped without ownership.
+    // The returned value is wrapped without ownership.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue((SwigDerivedClassHasMethod("getAttr", swigMethodTypes12)) ? StepCore_GlobalsPINVOKE.OdStep_OdStepCompound_getAttrSwigExplicitOdStep_OdStepCompound(swigCPtr, attrName) : StepCore_GlobalsPINVOKE.OdStep_OdStepCompound_getAttr(swigCPtr, attrName), false);
+    if (StepCore_GlobalsPINVOKE.SWIGPendingException.Pending) throw StepCore_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
