@@ -135,9 +135,10 @@ public class Domainmodel_AddressAssignment : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The set is wrapped without ownership and there is no pending-exception check, so it views
-    // storage held by this instance. It must not outlive this instance.
+    // The set is wrapped without ownership, so it views storage held by this instance. It must not
+    // outlive this instance.
     var ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AddressAssignment_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -105,9 +105,10 @@ public class Domainmodel_ApprovingPersonOrganization : Domainmodel_OdDOMAINMODEL
   }
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The set is wrapped without ownership and without a pending-exception check. It stays valid
-    // only while this instance does.
-    return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ApprovingPersonOrganization_classifiedAs(swigCPtr), false);
+    // The set is wrapped without ownership. It stays valid only while this instance does.
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ApprovingPersonOrganization_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_OrganizationOrPersonInOrganizationSelect Approver() {

@@ -185,10 +185,12 @@ public class Domainmodel_DateAndPersonAssignment : Domainmodel_OdDOMAINMODELInst
 
   /// <summary>
   /// Wrapper created with ownership false. The set stays owned by the native record and must not be
-  /// used after this record is released. No pending-exception check follows this call.
+  /// used after this record is released.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DateAndPersonAssignment_classifiedAs(swigCPtr), false);
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DateAndPersonAssignment_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
     /// <summary>

@@ -144,9 +144,9 @@ public class Domainmodel_IndividualPartViewRelationship : Domainmodel_OdDOMAINMO
   }
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The returned set is wrapped without ownership and no pending-exception check runs after this
-    // call.
+    // The returned set is wrapped without ownership.
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_IndividualPartViewRelationship_classifiedAs(swigCPtr), false); 
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

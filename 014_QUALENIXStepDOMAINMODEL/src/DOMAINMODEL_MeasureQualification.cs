@@ -100,9 +100,9 @@ public class Domainmodel_MeasureQualification : Domainmodel_OdDOMAINMODELInstanc
   }
 
   public new OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // Non-owning wrapper. Its native storage belongs to this instance and must not outlive it. No
-    // pending-exception check follows this call.
+    // Non-owning wrapper. Its native storage belongs to this instance and must not outlive it.
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MeasureQualification_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

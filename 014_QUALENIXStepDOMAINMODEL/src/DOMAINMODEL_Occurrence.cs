@@ -164,10 +164,10 @@ public class Domainmodel_Occurrence : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The set is wrapped without ownership and no pending native exception is checked, unlike the
-    // getter above. The wrapper must not outlive this occurrence's native object. sameAs behaves
-    // the same way.
+    // The set is wrapped without ownership. The wrapper must not outlive this occurrence's native
+    // object. sameAs behaves the same way.
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Occurrence_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -135,7 +135,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
         public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
           // The returned set wrapper does not own its native storage, so disposing it leaves the
           // record's data in place. modifiers and notes follow the same rule.
-          return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricDimension_classifiedAs(swigCPtr), false);
+          QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricDimension_classifiedAs(swigCPtr), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+          return ret;
         }
 
         public QUALENIX.Sdai.sdai.OdDAI_Boolean getAuxiliary() {

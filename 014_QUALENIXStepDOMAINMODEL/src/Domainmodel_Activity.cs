@@ -147,9 +147,11 @@ namespace QUALENIX.Step.DOMAINMODEL {
         }
 
         public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-            // This returns a non-owning view into native storage, and it skips the
-            // pending-exception check. The view must not outlive this activity.
-            return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Activity_classifiedAs(swigCPtr), false);
+            // This returns a non-owning view into native storage. The view must not outlive this
+            // activity.
+            OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Activity_classifiedAs(swigCPtr), false);
+             if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
         }
 
         public Domainmodel_ClassSelect ActivityType() {

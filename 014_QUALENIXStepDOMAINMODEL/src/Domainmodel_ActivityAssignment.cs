@@ -160,11 +160,11 @@ public class Domainmodel_ActivityAssignment : Domainmodel_OdDOMAINMODELInstance 
   }
 
   /// <summary>
-  /// The set is wrapped with false, so it does not own the native set. Unlike the other accessors,
-  /// this one does not check for a pending native error.
+  /// The set is wrapped with false, so it does not own the native set.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActivityAssignment_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -158,11 +158,11 @@ public class Domainmodel_ActivityMethod : Domainmodel_OdDOMAINMODELInstance {
   }
 
   /// <summary>
-  /// Unlike the select getters, this wrapper does not own the returned set, and no pending native
-  /// exception is checked here.
+  /// Unlike the select getters, this wrapper does not own the returned set.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActivityMethod_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -123,7 +123,9 @@ public class Domainmodel_ActivityMethodRelationship : Domainmodel_OdDOMAINMODELI
   /// The returned set wrapper does not own its native memory, so it must not outlive this instance.
   /// </summary>
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActivityMethodRelationship_classifiedAs(swigCPtr), false);
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActivityMethodRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect RelationType() {

@@ -139,9 +139,10 @@ public class Domainmodel_AlternativeSolutionRelationship : Domainmodel_OdDOMAINM
   }
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // Unlike the other accessors, this method does not check for a pending exception. The result
-    // is wrapped with ownership false, so this wrapper never frees the set.
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AlternativeSolutionRelationship_classifiedAs(swigCPtr), false);
+    // The result is wrapped with ownership false, so this wrapper never frees the set.
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AlternativeSolutionRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect RelationType() {

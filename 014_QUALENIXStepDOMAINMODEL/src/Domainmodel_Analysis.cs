@@ -165,12 +165,12 @@ public class Domainmodel_Analysis : Domainmodel_OdDOMAINMODELInstance {
   }
 
   /// <summary>
-  /// The set is wrapped as non-owning, so disposing it leaves the native data in place. Unlike the
-  /// get-style methods, this accessor does not check for a pending native exception. sameAs and
+  /// The set is wrapped as non-owning, so disposing it leaves the native data in place. sameAs and
   /// versions behave the same way.
   /// </summary>
   new public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Analysis_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -192,9 +192,8 @@ namespace QUALENIX.Step.DOMAINMODEL
         /// <para>look for documentation in C++ or other WRAPPERS</para>
         /// </summary>
         public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-          // This call has no pending-exception check. A native error raised here surfaces at the
-          // next checked call on this thread.
           QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisAssignment_classifiedAs(swigCPtr), false);
+          if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
           return ret;
         }
 

@@ -168,9 +168,10 @@ namespace QUALENIX.Step.DOMAINMODEL
 		public Dai.OdDAI_SetOfOdDAIObjectId classifiedAs()
 		{
 			// The returned set does not own its native memory (false), so it is valid only while
-			// this instance keeps it. This getter does not check for pending native exceptions,
-			// unlike getClassifiedAs.
-			return new Dai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisDisciplineDefinition_classifiedAs(swigCPtr), false);
+			// this instance keeps it.
+			Dai.OdDAI_SetOfOdDAIObjectId ret = new Dai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisDisciplineDefinition_classifiedAs(swigCPtr), false);
+			if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+			return ret;
 		}
 
 		public void getAdditionalContexts(Dai.OdDAIObjectIds AdditionalContexts)

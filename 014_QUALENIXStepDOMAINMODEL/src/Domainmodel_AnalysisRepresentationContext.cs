@@ -120,8 +120,10 @@ public class Domainmodel_AnalysisRepresentationContext : global::QUALENIX.Step.D
 
   public global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     // The set wrapper does not own its native memory, so it is valid only while this instance is
-    // alive. No pending-exception check follows this call, unlike the fill-in variant.
-    return new global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisRepresentationContext_classifiedAs(swigCPtr), false);
+    // alive.
+    global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisRepresentationContext_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public void getSameAs(global::QUALENIX.Sdai.sdai.OdDAIObjectIds SameAs) {

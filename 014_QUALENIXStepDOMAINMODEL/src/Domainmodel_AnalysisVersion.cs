@@ -144,8 +144,10 @@ public class Domainmodel_AnalysisVersion : Domainmodel_OdDOMAINMODELInstance {
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     // The set wrapper does not own its memory (false): it refers to storage inside this instance
-    // and must not be used after this instance is disposed. No pending-error check is made here.
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisVersion_classifiedAs(swigCPtr), false);
+    // and must not be used after this instance is disposed.
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AnalysisVersion_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public void getSameAs(QUALENIX.Sdai.sdai.OdDAIObjectIds SameAs) {

@@ -111,11 +111,11 @@ public class Domainmodel_Approval : Domainmodel_OdDOMAINMODELInstance {
   }
 
   /// <summary>
-  /// The set is wrapped without ownership, so it does not free the record's storage. Unlike
-  /// getClassifiedAs, no pending native exception is checked here.
+  /// The set is wrapped without ownership, so it does not free the record's storage.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Approval_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

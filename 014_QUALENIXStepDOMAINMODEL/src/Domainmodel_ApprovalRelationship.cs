@@ -118,9 +118,9 @@ public class Domainmodel_ApprovalRelationship : Domainmodel_OdDOMAINMODELInstanc
   }
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // Not owned, as with description: the set stays tied to the native instance, and no
-    // pending-exception check is made.
+    // Not owned, as with description: the set stays tied to the native instance.
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ApprovalRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -108,11 +108,11 @@ public class Domainmodel_AssemblyOccurrenceRelationshipSubstitution : Domainmode
   }
 
   /// <summary>
-  /// Unlike the other accessors, this one does not check for a pending native exception. The
-  /// returned set does not own its memory, so it is valid only while this instance is alive.
+  /// The returned set does not own its memory, so it is valid only while this instance is alive.
   /// </summary>
   public new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssemblyOccurrenceRelationshipSubstitution_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -105,9 +105,9 @@ public class Domainmodel_AssemblyViewRelationshipSubstitution : Domainmodel_OdDO
   }
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // No pending-exception check follows this call, so a native error raised here surfaces at the
-    // next call that checks for one.
-    return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssemblyViewRelationshipSubstitution_classifiedAs(swigCPtr), false);
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssemblyViewRelationshipSubstitution_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public OdDAIObjectId getRelating() {

@@ -120,6 +120,7 @@ public class Domainmodel_AssignmentObjectRelationship : Domainmodel_OdDOMAINMODE
     // The wrapper does not own the set it returns, so disposing it leaves the native aggregate in
     // place.
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_AssignmentObjectRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -166,11 +166,11 @@ public class Domainmodel_Breakdown : Domainmodel_OdDOMAINMODELInstance {
 
   /// <summary>
   /// The returned set does not own its native memory, so it stays valid only while this entity's
-  /// native object exists. Unlike the getter above, this method does not check for a pending native
-  /// exception. sameAs and versions behave the same way.
+  /// native object exists. sameAs and versions behave the same way.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Breakdown_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

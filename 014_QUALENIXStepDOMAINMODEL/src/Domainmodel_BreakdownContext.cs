@@ -133,8 +133,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
         public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
           // Returns a non-owning view of the native set. It is valid only while this entity stays
-          // alive, and no pending-exception check runs after the call.
-          return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownContext_classifiedAs(swigCPtr), false);
+          // alive.
+          QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownContext_classifiedAs(swigCPtr), false);
+          if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+          return ret;
         }
 
         public QUALENIX.Sdai.sdai.OdDAIObjectId getBreakdownContext() {

@@ -184,9 +184,9 @@ public Domainmodel_DescriptorSelect Description() {
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     // The wrapper does not own the set, which belongs to the native instance, so it must not be
-    // used after this instance is disposed. There is no pending-exception check here, unlike the
-    // fill variant. sameAs and versions behave the same way.
+    // used after this instance is disposed. sameAs and versions behave the same way.
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElement_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -144,6 +144,7 @@ public class Domainmodel_BreakdownElementRelationship : Domainmodel_OdDOMAINMODE
     // The wrapper is created as non-owning, so disposing it does not free the set that belongs to
     // this instance. It must not be used after the instance is disposed.
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -105,9 +105,10 @@ public class Domainmodel_BreakdownElementVersion : Domainmodel_OdDOMAINMODELInst
   }
 
   public Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // Returns a non-owning view of the native set. It is valid only while this entity is, and
-    // unlike the get* fillers it checks for no pending exception.
-    return new Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementVersion_classifiedAs(swigCPtr), false);
+    // Returns a non-owning view of the native set. It is valid only while this entity is.
+    Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementVersion_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public void getSameAs(Sdai.sdai.OdDAIObjectIds SameAs) {

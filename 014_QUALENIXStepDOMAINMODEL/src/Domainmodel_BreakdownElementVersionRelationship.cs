@@ -122,9 +122,10 @@ SwigDelegateDomainmodel_BreakdownElementVersionRelationship_0 swigDelegate0;Swig
   }
 
   public SdaiSwig.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // This wrapper does not own the native set, so disposing it does not free the set. This method
-    // does not check for pending native exceptions.
-    return new SdaiSwig.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementVersionRelationship_classifiedAs(swigCPtr), false);
+    // This wrapper does not own the native set, so disposing it does not free the set.
+    SdaiSwig.OdDAI_SetOfOdDAIObjectId ret = new SdaiSwig.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementVersionRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect RelationType() {

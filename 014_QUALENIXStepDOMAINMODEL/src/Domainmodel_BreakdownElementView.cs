@@ -154,8 +154,9 @@ public class Domainmodel_BreakdownElementView : Domainmodel_OdDOMAINMODELInstanc
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     // The set is wrapped with ownership false. The returned wrapper must not be used after the
-    // native entity it came from is gone. No pending-exception check follows this call.
+    // native entity it came from is gone.
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementView_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -146,6 +146,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
       // The returned set is not owned by the wrapper; its native storage stays with this instance
       // and must not be used after the instance is gone.
       QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownRelationship_classifiedAs(swigCPtr), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

@@ -152,9 +152,9 @@ global::System.IntPtr cPtr = DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownVer
     {
 global::System.IntPtr cPtr = DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownVersion_classifiedAs(swigCPtr);
       // Wraps without ownership, so the set belongs to the native instance and must not be used
-      // after that instance is gone. Unlike the other getters, no pending native exception is
-      // checked here.
+      // after that instance is gone.
       QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(cPtr, false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
 }
  }

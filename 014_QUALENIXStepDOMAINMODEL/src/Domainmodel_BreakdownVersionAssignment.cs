@@ -173,9 +173,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
 		public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
 			// This wrapper does not own the returned set, so the set's lifetime is tied to the
-			// native entity. Unlike the other accessors, it does not check for a pending native
-			// exception.
+			// native entity.
 			QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownVersionAssignment_classifiedAs(swigCPtr), false);
+			if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 

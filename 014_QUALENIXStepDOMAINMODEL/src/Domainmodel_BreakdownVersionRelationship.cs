@@ -137,9 +137,10 @@ public class Domainmodel_BreakdownVersionRelationship : Domainmodel_OdDOMAINMODE
     }
 
     public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-      // Returns a non-owning view of the native set without a pending-exception check. The set
-      // belongs to this instance and must not be used after this instance is disposed.
+      // Returns a non-owning view of the native set. The set belongs to this instance and must not
+      // be used after this instance is disposed.
       OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownVersionRelationship_classifiedAs(swigCPtr), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

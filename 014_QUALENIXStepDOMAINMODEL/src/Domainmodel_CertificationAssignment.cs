@@ -111,7 +111,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
 		public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
 			// Returns a view that does not take ownership. Its lifetime is tied to this record, so
 			// it must not be used after the record is disposed.
-			return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CertificationAssignment_classifiedAs(swigCPtr), false);
+			QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_CertificationAssignment_classifiedAs(swigCPtr), false);
+			if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+			return ret;
 		}
 
 		public Domainmodel_ClassSelect Role() {

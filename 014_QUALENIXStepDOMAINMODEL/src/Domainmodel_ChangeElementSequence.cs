@@ -111,8 +111,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
       public OdDAI_SetOfOdDAIObjectId classifiedAs() {
         // The result is wrapped without ownership (false), so the set is not freed when the
-        // wrapper is disposed. No pending native error is checked after this call.
+        // wrapper is disposed.
         OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ChangeElementSequence_classifiedAs(swigCPtr), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 

@@ -144,11 +144,12 @@ public class Domainmodel_ClassificationRelationship : Domainmodel_OdDOMAINMODELI
   }
 
   /// <summary>
-  /// Wraps the native set without ownership and without checking for a pending exception, so the
-  /// set lives only as long as this instance.
+  /// Wraps the native set without ownership, so the set lives only as long as this instance.
   /// </summary>
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-	return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ClassificationRelationship_classifiedAs(swigCPtr), false);
+	OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ClassificationRelationship_classifiedAs(swigCPtr), false);
+	if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+	return ret;
   }
 
   public Domainmodel_ClassSelect RelationType() {

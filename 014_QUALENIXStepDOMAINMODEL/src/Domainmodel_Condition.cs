@@ -176,11 +176,12 @@ return ret;
   }
 
   /// <summary>
-  /// The wrapper is created without ownership, so the native set stays owned by the record. Nothing
-  /// checks for a pending exception here, unlike getClassifiedAs.
+  /// The wrapper is created without ownership, so the native set stays owned by the record.
   /// </summary>
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_classifiedAs(swigCPtr), false);
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Condition_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect ConditionType() {

@@ -148,6 +148,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
             // The returned set is marked as not owned, so disposing it leaves the native data of
             // this object in place.
             QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConditionAssignment_classifiedAs(swigCPtr), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 

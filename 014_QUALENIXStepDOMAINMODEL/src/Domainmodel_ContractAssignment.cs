@@ -108,9 +108,10 @@ public class Domainmodel_ContractAssignment : Domainmodel_OdDOMAINMODELInstance 
   }
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The set is wrapped without ownership and no pending exception is checked, so a native error
-    // here is not rethrown.
-    return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ContractAssignment_classifiedAs(swigCPtr), false);
+    // The set is wrapped without ownership.
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ContractAssignment_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect Role() {

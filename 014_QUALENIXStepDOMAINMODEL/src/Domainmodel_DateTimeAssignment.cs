@@ -84,7 +84,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
       new public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
         // The set wrapper is created without ownership, so disposing it does not free the native
         // storage it wraps. It stays valid only as long as this entity does.
-        QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DateTimeAssignment_classifiedAs(swigCPtr), false);return ret;
+        QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DateTimeAssignment_classifiedAs(swigCPtr), false);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();return ret;
       }
 
       public Domainmodel_ClassSelect Role() {

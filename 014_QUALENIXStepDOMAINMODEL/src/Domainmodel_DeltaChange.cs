@@ -158,8 +158,9 @@ public class Domainmodel_DeltaChange : Domainmodel_OdDOMAINMODELInstance {
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
     // The wrapper does not own the returned set (ownership false), so disposing it leaves the
-    // native data in place. No pending-error check follows, unlike the other getters.
+    // native data in place.
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DeltaChange_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

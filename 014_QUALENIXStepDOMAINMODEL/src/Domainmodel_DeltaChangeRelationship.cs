@@ -145,9 +145,11 @@ namespace QUALENIX.Step.DOMAINMODEL {
         }
 
         public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-            // The returned set is not owned and has no pending-exception check. It depends on this
-            // instance staying alive and must not be used after this object is disposed.
-            return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DeltaChangeRelationship_classifiedAs(swigCPtr), false);
+            // The returned set is not owned. It depends on this instance staying alive and must not
+            // be used after this object is disposed.
+            QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DeltaChangeRelationship_classifiedAs(swigCPtr), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
         }
 
         public Domainmodel_ClassSelect RelationType() {

@@ -106,11 +106,13 @@ public class Domainmodel_Descriptor : Domainmodel_OdDOMAINMODELInstance {
   }
 
   /// <summary>
-  /// Returns a non-owning view of the native set with no pending-exception check. The view is valid
-  /// only while this entity is alive and must not be disposed as if it owned the data.
+  /// Returns a non-owning view of the native set. The view is valid only while this entity is alive
+  /// and must not be disposed as if it owned the data.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Descriptor_classifiedAs(swigCPtr), false);
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Descriptor_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   /// <summary>

@@ -168,11 +168,13 @@ public class Domainmodel_DescriptorRelationship : Domainmodel_OdDOMAINMODELInsta
   }
 
   /// <summary>
-  /// Returned without ownership (false) and without a pending-exception check. The set refers to
-  /// native storage that this entity still holds.
+  /// Returned without ownership (false). The set refers to native storage that this entity still
+  /// holds.
   /// </summary>
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DescriptorRelationship_classifiedAs(swigCPtr), false);
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DescriptorRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect RelationType() {

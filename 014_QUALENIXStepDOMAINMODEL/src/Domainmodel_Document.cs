@@ -161,8 +161,9 @@ if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_G
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
     // The wrapper does not own this set (second argument false). It must not outlive this
-    // document. Unlike the get* variants, no pending-exception check follows this call.
+    // document.
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Document_classifiedAs(swigCPtr), false);
+if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 return ret;
   }
 

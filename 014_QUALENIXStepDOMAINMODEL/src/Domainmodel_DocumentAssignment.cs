@@ -172,10 +172,11 @@ public class Domainmodel_DocumentAssignment : QUALENIX.Step.DOMAINMODEL.Domainmo
   }
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // Unlike getClassifiedAs, this wraps the native set without ownership and does not check for a
-    // pending exception. The set belongs to this instance and must not be used after the instance
-    // is disposed.
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DocumentAssignment_classifiedAs(swigCPtr), false);
+    // Unlike getClassifiedAs, this wraps the native set without ownership. The set belongs to this
+    // instance and must not be used after the instance is disposed.
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DocumentAssignment_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public QUALENIX.Step.DOMAINMODEL.Domainmodel_ClassSelect Role() {

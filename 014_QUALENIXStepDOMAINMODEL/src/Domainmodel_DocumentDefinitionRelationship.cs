@@ -143,6 +143,7 @@ public class Domainmodel_DocumentDefinitionRelationship : Domainmodel_OdDOMAINMO
     // The set is borrowed (false). It refers to storage inside this instance and should not
     // outlive it.
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DocumentDefinitionRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -159,11 +159,12 @@ public class Domainmodel_DocumentRelationship : Domainmodel_OdDOMAINMODELInstanc
   }
 
   /// <summary>
-  /// The set is wrapped without ownership, so disposing it does not free native memory. Unlike the
-  /// other accessors, no pending-exception check follows this call.
+  /// The set is wrapped without ownership, so disposing it does not free native memory.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DocumentRelationship_classifiedAs(swigCPtr), false);
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_DocumentRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect RelationType() {

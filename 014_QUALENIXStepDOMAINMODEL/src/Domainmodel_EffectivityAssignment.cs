@@ -143,9 +143,9 @@ public class Domainmodel_EffectivityAssignment : Domainmodel_OdDOMAINMODELInstan
   }
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The set is wrapped without ownership, so it is not freed by this wrapper. Unlike the other
-    // accessors, this one does not check for a pending native exception.
+    // The set is wrapped without ownership, so it is not freed by this wrapper.
     OdDAI_SetOfOdDAIObjectId ret =  new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EffectivityAssignment_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -191,8 +191,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
     /// this instance and must not be used after this instance is disposed.
     /// </summary>
     public Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-      // No pending-exception check is made after this call, unlike in the other accessors.
-      return new Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EffectivityRelationship_classifiedAs(swigCPtr), false);
+      Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EffectivityRelationship_classifiedAs(swigCPtr), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
 
     public Domainmodel_ClassSelect RelationType() {

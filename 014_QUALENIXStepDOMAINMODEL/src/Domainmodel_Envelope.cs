@@ -136,8 +136,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
       // The returned set is not owned, so its lifetime is tied to this envelope's native object.
-      // This call performs no pending-exception check.
-      return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Envelope_classifiedAs(swigCPtr), false);
+      QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Envelope_classifiedAs(swigCPtr), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
 
     public Domainmodel_MultiLingualStringSelect Acknowledge() {

@@ -160,10 +160,11 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     /// <summary>
     /// The returned set does not own its native memory, so it must not be used after this
-    /// instance's native object is deleted. No pending native error is checked here.
+    /// instance's native object is deleted.
     /// </summary>
     public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
       QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EnvelopeRelationship_classifiedAs(swigCPtr), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

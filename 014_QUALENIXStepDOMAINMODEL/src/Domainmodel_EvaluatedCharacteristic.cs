@@ -266,7 +266,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
         public new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
             // The returned set does not own its native memory, so disposing it does not free the
             // underlying aggregate.
-            return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EvaluatedCharacteristic_classifiedAs(swigCPtr), false);
+            QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EvaluatedCharacteristic_classifiedAs(swigCPtr), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
         }
         
         /// <summary>

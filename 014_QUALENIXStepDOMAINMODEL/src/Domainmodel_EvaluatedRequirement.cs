@@ -119,7 +119,9 @@ public class Domainmodel_EvaluatedRequirement : Domainmodel_OdDOMAINMODELInstanc
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
     // Returns a non-owning wrapper, unlike getClassifiedAs, which fills a collection supplied by
     // the caller.
-    return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EvaluatedRequirement_classifiedAs(swigCPtr), false);
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EvaluatedRequirement_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   /// <summary>

@@ -105,9 +105,10 @@ public class Domainmodel_Event : QUALENIX.Step.DOMAINMODEL.Domainmodel_OdDOMAINM
   }
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The set is wrapped as non-owning, so it stays valid only while this record lives; unlike the
-    // other accessors this one does not check for a pending native error.
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Event_classifiedAs(swigCPtr), false);
+    // The set is wrapped as non-owning, so it stays valid only while this record lives.
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Event_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect EventType() {

@@ -514,8 +514,9 @@ public class Domainmodel_Evidence : Domainmodel_OdDOMAINMODELInstance {
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     // The set is wrapped with ownership false, so it is not freed by this wrapper and must not be
-    // used after this object is disposed. There is no pending-exception check after this call.
+    // used after this object is disposed.
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Evidence_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -148,8 +148,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
     public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
       // Returns a non-owning view of the native set, which remains valid only while this instance
-      // is alive. No pending native exception is checked here.
+      // is alive.
       QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ExternalUnit_classifiedAs(swigCPtr), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;    }
 
     public Domainmodel_ProxyItemSelect Definition() {

@@ -116,11 +116,12 @@ public class Domainmodel_File : Domainmodel_OdDOMAINMODELInstance {
   }
 
   /// <summary>
-  /// The returned set wraps native memory without owning it. This method, along with fileLocations
-  /// and locations, skips the pending-exception check that the other getters perform.
+  /// The returned set wraps native memory without owning it.
   /// </summary>
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_File_classifiedAs(swigCPtr), false);
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_File_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect FileType() {

@@ -164,10 +164,12 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
         /// <summary>
         /// The wrapper does not own the returned set (false), so its lifetime follows this
-        /// instance. No pending-exception check follows this call.
+        /// instance.
         /// </summary>
         public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-            return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FileRelationship_classifiedAs(swigCPtr), false);
+            QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FileRelationship_classifiedAs(swigCPtr), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
         }
 
         public Domainmodel_ClassSelect RelationType() {

@@ -128,7 +128,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
         public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
             // The set is wrapped without ownership, so it stays owned by this entity and must not
             // be used after the entity is disposed.
-            return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FunctionalBreakdownElementViewAssociation_classifiedAs(swigCPtr), false);
+            QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FunctionalBreakdownElementViewAssociation_classifiedAs(swigCPtr), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
         }
 
         public Domainmodel_ClassSelect Role() {

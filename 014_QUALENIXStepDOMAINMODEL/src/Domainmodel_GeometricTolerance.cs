@@ -112,6 +112,7 @@ public class Domainmodel_GeometricTolerance : QUALENIX.Step.DOMAINMODEL.Domainmo
     // Returns a set wrapper created with the ownership flag false, unlike the select getters,
     // which pass true.
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_GeometricTolerance_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -167,9 +167,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
   }
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // This wrapper does not own the set it returns, and it performs no pending-error check, unlike
-    // the surrounding accessors.
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_IndividualAssemblyRelationship_classifiedAs(swigCPtr), false);
+    // This wrapper does not own the set it returns.
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_IndividualAssemblyRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public QUALENIX.Sdai.sdai.OdDAIObjectId getRelating() {

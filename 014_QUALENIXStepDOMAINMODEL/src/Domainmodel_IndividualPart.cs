@@ -172,9 +172,10 @@ public class Domainmodel_IndividualPart : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The wrapper does not own the returned set and no pending-exception check follows. The set
-    // belongs to this instance and becomes invalid once the instance is released.
+    // The wrapper does not own the returned set. The set belongs to this instance and becomes
+    // invalid once the instance is released.
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_IndividualPart_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

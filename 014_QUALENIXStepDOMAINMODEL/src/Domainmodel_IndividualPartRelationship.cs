@@ -113,11 +113,11 @@ namespace QUALENIX.Step.DOMAINMODEL {
   }
 
   /// <summary>
-  /// This accessor returns a non-owning view of the native set, and no pending native exception is
-  /// checked afterwards, unlike the accessors around it.
+  /// This accessor returns a non-owning view of the native set.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_IndividualPartRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

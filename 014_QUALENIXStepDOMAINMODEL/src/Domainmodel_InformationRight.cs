@@ -149,6 +149,7 @@ public class Domainmodel_InformationRight : Domainmodel_OdDOMAINMODELInstance {
   /// </summary>
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InformationRight_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -159,6 +159,7 @@ public class Domainmodel_InformationUsageRight : Domainmodel_OdDOMAINMODELInstan
     // The set is wrapped without ownership, so it stays valid only while this native record lives
     // and must not be used after Dispose.
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InformationUsageRight_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

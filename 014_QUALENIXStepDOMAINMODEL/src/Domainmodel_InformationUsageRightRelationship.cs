@@ -241,10 +241,11 @@ public class Domainmodel_InformationUsageRightRelationship : Domainmodel_OdDOMAI
 
   /// <summary>
   /// Non-owning view of the classification set. The same lifetime rule applies as for
-  /// description(), and no pending exception is checked.
+  /// description().
   /// </summary>
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InformationUsageRightRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
      return ret;
   }
 

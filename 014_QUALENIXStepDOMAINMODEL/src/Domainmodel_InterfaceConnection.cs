@@ -132,9 +132,9 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
       public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
         // The set is wrapped without ownership, so it refers to storage held by the native
-        // instance and must not outlive it. No pending-exception check is made here, unlike the
-        // other accessors.
+        // instance and must not outlive it.
         global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceConnection_classifiedAs(swigCPtr), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 

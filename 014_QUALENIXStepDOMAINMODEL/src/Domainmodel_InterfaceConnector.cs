@@ -114,9 +114,9 @@ public class Domainmodel_InterfaceConnector : Domainmodel_OdDOMAINMODELInstance 
   }
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The set is wrapped as non-owning, so disposing it does not free native memory. Unlike the
-    // other calls, no pending native exception is checked here.
+    // The set is wrapped as non-owning, so disposing it does not free native memory.
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceConnector_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -148,10 +148,9 @@ public class Domainmodel_InterfaceConnectorDefinition : Domainmodel_OdDOMAINMODE
   }
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The wrapper is created with ownership false, so it does not release the native set. No
-    // pending-exception check follows this call, so a native error here surfaces only at a later
-    // check.
+    // The wrapper is created with ownership false, so it does not release the native set.
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceConnectorDefinition_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -110,9 +110,10 @@ public class Domainmodel_InterfaceConnectorVersion : Domainmodel_OdDOMAINMODELIn
   }
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // Wraps the native set without ownership, so the set lives only as long as this instance. No
-    // pending-exception check is made here.
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceConnectorVersion_classifiedAs(swigCPtr), false);
+    // Wraps the native set without ownership, so the set lives only as long as this instance.
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceConnectorVersion_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public void getSameAs(QUALENIX.Sdai.sdai.OdDAIObjectIds SameAs) {

@@ -148,6 +148,7 @@ public class Domainmodel_InterfaceDefinitionConnection : Domainmodel_OdDOMAINMOD
     // The wrapper does not own the returned set and never frees it. It views storage owned by the
     // entity, so it must not be used after the entity is gone.
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceDefinitionConnection_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

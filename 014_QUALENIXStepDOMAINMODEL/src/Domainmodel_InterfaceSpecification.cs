@@ -112,10 +112,11 @@ public class Domainmodel_InterfaceSpecification : Domainmodel_OdDOMAINMODELInsta
 
   /// <summary>
   /// Returns a non-owning view of the native set, which is only valid while this instance stays
-  /// alive. Unlike the fill-style getter, no pending native error is checked here.
+  /// alive.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceSpecification_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -143,11 +143,12 @@ namespace QUALENIX.Step.DOMAINMODEL {
         
         /// <summary>
         /// This returns a non-owning view of the set stored in the instance. It must not outlive
-        /// the instance, and unlike the get* variants it does not check for a pending native
-        /// exception. sameAs and views behave the same way.
+        /// the instance. sameAs and views behave the same way.
         /// </summary>
         public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-          return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceSpecificationVersion_classifiedAs(swigCPtr), false);
+          QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_InterfaceSpecificationVersion_classifiedAs(swigCPtr), false);
+          if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+          return ret;
         }
         
         public void getSameAs(QUALENIX.Sdai.sdai.OdDAIObjectIds SameAs) {

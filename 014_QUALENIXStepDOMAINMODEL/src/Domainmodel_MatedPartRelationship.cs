@@ -111,9 +111,9 @@ public Domainmodel_MatedPartRelationship(IntPtr cPtr, bool cMemoryOwn) : base(DO
   }
 
   public  QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The set is wrapped without ownership: disposing it does not free native memory. This call
-    // does not check for a pending native exception.
+    // The set is wrapped without ownership: disposing it does not free native memory.
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MatedPartRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -193,6 +193,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
     // The set is borrowed (ownership false), so disposing the returned wrapper leaves the native
     // set in place.
     global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_MeasuredCharacteristic_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
         

@@ -113,9 +113,11 @@ public class Domainmodel_Message : Domainmodel_OdDOMAINMODELInstance {
   }
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The returned set is not owned by this wrapper, so it must not outlive the message it was
-    // read from; unlike the getter above, no pending-exception check follows.
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Message_classifiedAs(swigCPtr), false);
+    // The returned set is not owned by this wrapper, so it must not outlive the message it was read
+    // from.
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Message_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public void getContains(QUALENIX.Sdai.sdai.OdArray_OdDAI_Select_OdObjectsAllocator Contains) {

@@ -175,7 +175,9 @@ public class Domainmodel_ModelPropertyAssignment : Domainmodel_OdDOMAINMODELInst
   public  QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() { 
     // Wraps the set with false as the ownership argument, so disposing the returned wrapper does
     // not free the set.
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ModelPropertyAssignment_classifiedAs(swigCPtr), false);
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ModelPropertyAssignment_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public  Domainmodel_ClassSelect Role() { 

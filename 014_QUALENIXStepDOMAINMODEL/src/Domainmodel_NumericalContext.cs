@@ -104,6 +104,7 @@ public class Domainmodel_NumericalContext : Domainmodel_OdDOMAINMODELInstance {
     // The set is not owned by the wrapper, so it is only valid while this entity's native object
     // is alive.
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_NumericalContext_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -148,6 +148,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
       // The wrapper is built with ownership false, so disposing it never frees the native set. The
       // set belongs to this entity.
       QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ObservationAssignment_classifiedAs(swigCPtr), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

@@ -135,7 +135,9 @@ public class Domainmodel_Organization : Domainmodel_OdDOMAINMODELInstance {
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     // Returns a non-owning view over the native set. Disposing it frees nothing, and it must not
     // outlive this organization.
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Organization_classifiedAs(swigCPtr), false);
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Organization_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public void getOrganizationTypes(QUALENIX.Sdai.sdai.OdArray_OdDAI_Select_OdObjectsAllocator OrganizationTypes) {

@@ -144,7 +144,9 @@ public class Domainmodel_OrganizationInContract :  Domainmodel_OdDOMAINMODELInst
 	}
 
 	public global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-		return new global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OrganizationInContract_classifiedAs(swigCPtr), false);
+		global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OrganizationInContract_classifiedAs(swigCPtr), false);
+		if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+		return ret;
 	}
 
 	/// <summary>

@@ -113,9 +113,10 @@ public class Domainmodel_OrganizationOrPersonInOrganizationAssignment : Domainmo
   }
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // No pending-exception check here either. The returned set is wrapped with ownership false, so
-    // it is a view into native memory owned by this instance and must not outlive it.
+    // The returned set is wrapped with ownership false, so it is a view into native memory owned by
+    // this instance and must not outlive it.
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_OrganizationOrPersonInOrganizationAssignment_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -113,12 +113,12 @@ public class Domainmodel_Part : Domainmodel_OdDOMAINMODELInstance {
   }
 
   /// <summary>
-  /// Unlike getClassifiedAs, this wraps the native set without taking ownership and does not check
-  /// for a pending native error. The returned set is only valid while this part is alive.
-  /// partTypes, sameAs and versions behave the same way.
+  /// Unlike getClassifiedAs, this wraps the native set without taking ownership. The returned set
+  /// is only valid while this part is alive. partTypes, sameAs and versions behave the same way.
   /// </summary>
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Part_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

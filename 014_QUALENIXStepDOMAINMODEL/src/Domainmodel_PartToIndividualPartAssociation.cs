@@ -181,11 +181,11 @@ public class Domainmodel_PartToIndividualPartAssociation : Domainmodel_OdDOMAINM
   }
 
   /// <summary>
-  /// Returns a wrapper with ownership false, so disposing it leaves the native set alone. This
-  /// accessor does not check for a pending native exception.
+  /// Returns a wrapper with ownership false, so disposing it leaves the native set alone.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartToIndividualPartAssociation_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

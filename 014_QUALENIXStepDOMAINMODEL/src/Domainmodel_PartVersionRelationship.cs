@@ -148,6 +148,7 @@ public class Domainmodel_PartVersionRelationship : Domainmodel_OdDOMAINMODELInst
     // Wraps with ownership false, so the returned set's native memory stays with this instance and
     // must not outlive it.
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartVersionRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

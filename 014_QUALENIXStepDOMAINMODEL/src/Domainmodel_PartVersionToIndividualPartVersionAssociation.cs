@@ -150,11 +150,12 @@ public class Domainmodel_PartVersionToIndividualPartVersionAssociation : Domainm
 
   /// <summary>
   /// The returned set is not owned, so disposing it never frees the native storage. It must not be
-  /// used after this instance is disposed. This is the only accessor that skips the pending
-  /// exception check.
+  /// used after this instance is disposed.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartVersionToIndividualPartVersionAssociation_classifiedAs(swigCPtr), false);
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartVersionToIndividualPartVersionAssociation_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect Role() {

@@ -142,11 +142,11 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
         /// <summary>
         /// Returns a non-owning wrapper over the set, so disposing the wrapper never frees the
-        /// native set. This call makes no check for a pending exception; additionalContexts,
-        /// auxiliaryGeometry and sameAs are the same.
+        /// native set. AdditionalContexts, auxiliaryGeometry and sameAs are the same.
         /// </summary>
         public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
             QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartView_classifiedAs(swigCPtr), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 

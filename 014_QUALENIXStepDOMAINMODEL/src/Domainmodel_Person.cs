@@ -107,6 +107,7 @@ public class Domainmodel_Person : Domainmodel_OdDOMAINMODELInstance {
     // Non-owning wrapper: disposing it does not free the native set. Treat it as valid only while
     // this person is.
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(cPtr, false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -148,9 +148,11 @@ public class Domainmodel_PersonInOrganization : Domainmodel_OdDOMAINMODELInstanc
   }
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // Returns a non-owning view of the native set. It has no pending-exception check, unlike
-    // getClassifiedAs, and it must not outlive this instance. sameAs below behaves the same way.
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PersonInOrganization_classifiedAs(swigCPtr), false);
+    // Returns a non-owning view of the native set. It must not outlive this instance. sameAs below
+    // behaves the same way.
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PersonInOrganization_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public QUALENIX.Sdai.sdai.OdDAIObjectId getAssociatedOrganization() {

@@ -178,9 +178,10 @@ public class Domainmodel_PersonInOrganizationRelationship : Domainmodel_OdDOMAIN
   }
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // Returned without ownership and without a pending-exception check, so the set stays owned by
-    // the native entity and must not outlive it.
+    // Returned without ownership, so the set stays owned by the native entity and must not outlive
+    // it.
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PersonInOrganizationRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -159,9 +159,11 @@ public class Domainmodel_ProcessOperationDefinition : Domainmodel_OdDOMAINMODELI
   }
 
   public global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The returned set is not owned (false) and has no pending-exception check; it stays valid
-    // only while this record's native data does.
-    return new global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationDefinition_classifiedAs(swigCPtr), false);
+    // The returned set is not owned (false); it stays valid only while this record's native data
+    // does.
+    global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationDefinition_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect ProcessType() {

@@ -120,9 +120,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
     }
 
     public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-      // Unlike the other getters, this wrapper does not own the native set and there is no
-      // pending-error check after the call.
-      return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationDefinitionRelationship_classifiedAs(swigCPtr), false);
+      // Unlike the other getters, this wrapper does not own the native set.
+      OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationDefinitionRelationship_classifiedAs(swigCPtr), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
 
     public Domainmodel_ClassSelect RelationType() {

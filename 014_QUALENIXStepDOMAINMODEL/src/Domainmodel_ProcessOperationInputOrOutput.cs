@@ -105,9 +105,10 @@ public class Domainmodel_ProcessOperationInputOrOutput : Domainmodel_OdDOMAINMOD
   }
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The set wrapper does not own its native pointer, so it must not outlive this instance. No
-    // pending-exception check follows this call.
-    return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationInputOrOutput_classifiedAs(swigCPtr), false);
+    // The set wrapper does not own its native pointer, so it must not outlive this instance.
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationInputOrOutput_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect Role() {

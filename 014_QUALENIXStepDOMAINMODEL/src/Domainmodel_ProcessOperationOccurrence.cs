@@ -116,9 +116,11 @@ public class Domainmodel_ProcessOperationOccurrence : Domainmodel_OdDOMAINMODELI
   }
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // Unlike the other accessors, this call has no pending-exception check. The returned set is
-    // wrapped without ownership, so disposing it leaves the native set in place.
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationOccurrence_classifiedAs(swigCPtr), false);
+    // The returned set is wrapped without ownership, so disposing it leaves the native set in
+    // place.
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationOccurrence_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public QUALENIX.Sdai.sdai.OdDAIObjectId getDefinedIn() {

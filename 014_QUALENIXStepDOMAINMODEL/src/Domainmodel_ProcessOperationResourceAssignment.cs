@@ -130,9 +130,9 @@ public override OdRxObject queryX(OdRxClass protocolClass) {
 	
 	public OdDAI_SetOfOdDAIObjectId classifiedAs()
 	{
-	    // The returned set is wrapped without ownership and reflects the instance's own data. No
-	    // pending-error check follows this call.
+	    // The returned set is wrapped without ownership and reflects the instance's own data.
 	    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProcessOperationResourceAssignment_classifiedAs(swigCPtr), false);
+	  if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 	  return ret;
 }
 

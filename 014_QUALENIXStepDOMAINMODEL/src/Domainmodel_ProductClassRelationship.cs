@@ -134,9 +134,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
       }
 
       public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-        // Wraps the set without ownership, so the native side keeps the memory. No pending native
-        // error is checked on this path.
-        return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductClassRelationship_classifiedAs(swigCPtr), false);
+        // Wraps the set without ownership, so the native side keeps the memory.
+        QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductClassRelationship_classifiedAs(swigCPtr), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
       }
 
       public Domainmodel_ClassSelect RelationType() {

@@ -154,10 +154,11 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
         /// <summary>
         /// Returns a view of the native set without ownership, valid only while this entity is
-        /// alive. Unlike the fill-style getter, no pending native exception is checked.
+        /// alive.
         /// </summary>
         public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
             System.IntPtr cPtr = DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductConfiguration_classifiedAs(swigCPtr);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(cPtr, false);
         }
 

@@ -137,11 +137,11 @@ public class Domainmodel_ProductConfigurationRelationship : Domainmodel_OdDOMAIN
   }
 
   /// <summary>
-  /// The set is wrapped without ownership, so it is only valid while this instance lives. No
-  /// pending-exception check follows this call.
+  /// The set is wrapped without ownership, so it is only valid while this instance lives.
   /// </summary>
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductConfigurationRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -135,11 +135,12 @@ public class Domainmodel_ProductDesignAssociation : Domainmodel_OdDOMAINMODELIns
   }
 
   /// <summary>
-  /// Unlike the other accessors, this one does not check for a pending native exception. The
-  /// returned set does not own its memory and depends on this record staying alive.
+  /// The returned set does not own its memory and depends on this record staying alive.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductDesignAssociation_classifiedAs(swigCPtr), false);
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductDesignAssociation_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public QUALENIX.Sdai.sdai.OdDAIObjectId getAssociatedConfiguration() {

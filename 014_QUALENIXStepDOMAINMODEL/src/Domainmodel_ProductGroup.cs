@@ -152,6 +152,7 @@ public class Domainmodel_ProductGroup : QUALENIX.Step.DOMAINMODEL.Domainmodel_Od
     // The set is wrapped without ownership, so disposing the wrapper does not free it. It belongs
     // to this instance and must not be used after this instance's native object is freed.
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductGroup_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -109,11 +109,13 @@ public class Domainmodel_ProductGroupRelationship : Domainmodel_OdDOMAINMODELIns
   }
 
   /// <summary>
-  /// The returned set is not owned by the wrapper and does not check for a pending exception. The
-  /// native instance must outlive any use of the set.
+  /// The returned set is not owned by the wrapper. The native instance must outlive any use of the
+  /// set.
   /// </summary>
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductGroupRelationship_classifiedAs(swigCPtr), false);
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductGroupRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect RelationType() {

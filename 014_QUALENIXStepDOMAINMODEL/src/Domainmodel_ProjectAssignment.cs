@@ -161,6 +161,7 @@ public class Domainmodel_ProjectAssignment : Domainmodel_OdDOMAINMODELInstance {
     // This wrapper is created with ownership false, so the set stays with the native instance and
     // must not be used after this object is disposed.
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProjectAssignment_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

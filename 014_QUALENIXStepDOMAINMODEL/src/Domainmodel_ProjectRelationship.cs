@@ -160,7 +160,9 @@ namespace QUALENIX.Step.DOMAINMODEL
       public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
         // Like description(), this is a non-owning view that is valid only while this object
         // lives.
-        return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProjectRelationship_classifiedAs(swigCPtr), false);
+        QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProjectRelationship_classifiedAs(swigCPtr), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
       }
  
       public Domainmodel_ClassSelect RelationType() {

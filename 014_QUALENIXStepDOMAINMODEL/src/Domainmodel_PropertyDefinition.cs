@@ -159,9 +159,10 @@ public class Domainmodel_PropertyDefinition : Domainmodel_OdDOMAINMODELInstance 
   }
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // This wrapper does not own the set it returns, and no pending-exception check follows the
-    // call, unlike getClassifiedAs.
-    return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyDefinition_classifiedAs(swigCPtr), false);
+    // This wrapper does not own the set it returns.
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyDefinition_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect PropertyType() {

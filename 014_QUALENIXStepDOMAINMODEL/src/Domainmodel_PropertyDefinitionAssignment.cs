@@ -149,11 +149,11 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
         /// <summary>
         /// The set wrapper is created with ownership false, so disposing it does not free the
-        /// native set. Unlike the other getters, this call does not check for a pending native
-        /// error.
+        /// native set.
         /// </summary>
         public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
             QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyDefinitionAssignment_classifiedAs(swigCPtr), false);
+            if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 

@@ -105,9 +105,10 @@ namespace QUALENIX.Step.DOMAINMODEL {
 		}
 
 		public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-			// This call wraps the native set without taking ownership and has no pending-exception
-			// check. The set's lifetime is therefore bound to this entity.
+			// This call wraps the native set without taking ownership. The set's lifetime is therefore bound
+			// to this entity.
 			QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyDefinitionAssignmentRelationship_classifiedAs(swigCPtr), false);
+			if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 

@@ -145,6 +145,7 @@ public class Domainmodel_PropertyValue : Domainmodel_OdDOMAINMODELInstance {
     // The set is wrapped without ownership, so disposing it does not free the native set. It stays
     // valid only while this instance's native object exists.
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyValue_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -147,6 +147,7 @@ public class Domainmodel_PropertyValueAssignment : Domainmodel_OdDOMAINMODELInst
     // Created with the ownership flag false. The returned set refers to data held by this entity,
     // so this entity must outlive the set wrapper. The same applies to assignedPropertyValues.
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PropertyValueAssignment_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

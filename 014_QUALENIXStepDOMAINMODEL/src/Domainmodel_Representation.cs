@@ -189,11 +189,11 @@ public class Domainmodel_Representation : Domainmodel_OdDOMAINMODELInstance {
 
   /// <summary>
   /// The set is wrapped with ownership false, so the wrapper never frees it. Its lifetime therefore
-  /// depends on the native owner, not on this wrapper. Unlike most calls here, no pending native
-  /// error is checked afterwards.
+  /// depends on the native owner, not on this wrapper.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Representation_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

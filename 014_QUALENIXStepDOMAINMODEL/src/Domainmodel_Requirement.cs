@@ -110,11 +110,11 @@ public class Domainmodel_Requirement : Domainmodel_OdDOMAINMODELInstance {
   }
 
   /// <summary>
-  /// Unlike getClassifiedAs, this does not check for a pending native exception. The returned set
-  /// is not owned (false), so disposing it never frees the native set.
+  /// The returned set is not owned (false), so disposing it never frees the native set.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Requirement_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

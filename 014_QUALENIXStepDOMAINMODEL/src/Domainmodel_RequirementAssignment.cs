@@ -134,11 +134,11 @@ public class Domainmodel_RequirementAssignment : Domainmodel_OdDOMAINMODELInstan
 
   /// <summary>
   /// The returned set is not owned (false) and stays tied to this record. It must not be used after
-  /// this record is disposed. Unlike most members, this call does not check for a pending native
-  /// exception.
+  /// this record is disposed.
   /// </summary>
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementAssignment_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -209,12 +209,13 @@ public class Domainmodel_RequirementSatisfactionAssertion : Domainmodel_OdDOMAIN
 
   /// <summary>
   /// The returned set is wrapped with ownership false. Disposing it does not delete the native set,
-  /// which remains part of this instance. No pending-exception check follows this call.
+  /// which remains part of this instance.
   /// </summary>
   public global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     // open node 1 [CgenFuncCallDirectDirect]
     
     global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId tmp_ret = new global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RequirementSatisfactionAssertion_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return tmp_ret;
 
     // close node 1

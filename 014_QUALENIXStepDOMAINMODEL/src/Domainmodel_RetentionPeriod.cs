@@ -128,10 +128,11 @@ public class Domainmodel_RetentionPeriod : Domainmodel_OdDOMAINMODELInstance {
 
   /// <summary>
   /// The wrapper is created without ownership, so it refers to storage held by this entity. It must
-  /// not be used after the entity is disposed. No pending-exception check follows this call.
+  /// not be used after the entity is disposed.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_RetentionPeriod_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -160,14 +160,15 @@ public void getClassifiedAs(OdDAIObjectIds ClassifiedAs)
       }
 
 /// <summary>
-/// The set wrapper does not own its native memory (cMemoryOwn is false), and there is no
-/// pending-exception check. The set must not be used after this instance is disposed.
+/// The set wrapper does not own its native memory (cMemoryOwn is false). The set must not be used
+/// after this instance is disposed.
 /// </summary>
 public OdDAI_SetOfOdDAIObjectId classifiedAs()
       {
-        // The set wrapper does not own its native memory (cMemoryOwn is false), and there is no
-        // pending-exception check. The set must not be used after this instance is disposed.
+        // The set wrapper does not own its native memory (cMemoryOwn is false). The set must not be
+        // used after this instance is disposed.
         OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SecurityClassificationAssignment_classifiedAs(swigCPtr), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
 

@@ -106,9 +106,9 @@ public class Domainmodel_ShapeDependentProperty : Domainmodel_OdDOMAINMODELInsta
   }
 
   public global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The returned set is not owned, so it stays valid only while this entity does. Unlike the
-    // other accessors, this one does not check for a pending native exception.
+    // The returned set is not owned, so it stays valid only while this entity does.
     global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeDependentProperty_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -101,8 +101,7 @@ public class Domainmodel_ShapeElement : Domainmodel_OdDOMAINMODELInstance {
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
     // The set is wrapped with ownership false, so disposing it does not free the native set.
-    // Unlike the other accessors, this one makes no pending-exception check.
-    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeElement_classifiedAs(swigCPtr), false);return ret;
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeElement_classifiedAs(swigCPtr), false);if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();return ret;
   }
 
   public Domainmodel_ShapedElementSelect ElementOf() {

@@ -146,9 +146,11 @@ public class Domainmodel_ShapeElementRelationship : Domainmodel_OdDOMAINMODELIns
   }
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The wrapper does not own the set, and no pending native error is checked. The set stays tied
-    // to this instance and should not be used after it is disposed.
-    return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeElementRelationship_classifiedAs(swigCPtr), false);
+    // The wrapper does not own the set. The set stays tied to this instance and should not be used
+    // after it is disposed.
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeElementRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect RelationType() {

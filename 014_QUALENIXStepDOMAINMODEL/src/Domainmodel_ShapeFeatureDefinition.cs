@@ -178,10 +178,11 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
   /// <summary>
   /// The set is wrapped as non-owning, so it stays valid only while this instance keeps it alive.
-  /// Unlike the other accessors, this one does not check for a pending native exception.
   /// </summary>
   public global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    return new global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeFeatureDefinition_classifiedAs(swigCPtr), false);
+    global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ShapeFeatureDefinition_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   /// <summary>

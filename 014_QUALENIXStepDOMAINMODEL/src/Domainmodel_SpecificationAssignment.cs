@@ -125,11 +125,11 @@ public class Domainmodel_SpecificationAssignment : Domainmodel_OdDOMAINMODELInst
   }
 
   /// <summary>
-  /// The returned set wrapper does not own its native data, and this method does not check for a
-  /// pending native exception.
+  /// The returned set wrapper does not own its native data.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationAssignment_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

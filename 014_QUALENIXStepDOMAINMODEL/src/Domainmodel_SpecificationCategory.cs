@@ -114,10 +114,11 @@ public class Domainmodel_SpecificationCategory : Domainmodel_OdDOMAINMODELInstan
 
   /// <summary>
   /// The returned set wrapper does not own its native storage and must not outlive this instance.
-  /// No pending-exception check follows this call.
   /// </summary>
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationCategory_classifiedAs(swigCPtr), false);
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationCategory_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   /// <summary>

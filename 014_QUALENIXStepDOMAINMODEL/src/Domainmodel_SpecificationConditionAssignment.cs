@@ -113,6 +113,7 @@ public class Domainmodel_SpecificationConditionAssignment : Domainmodel_OdDOMAIN
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationConditionAssignment_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

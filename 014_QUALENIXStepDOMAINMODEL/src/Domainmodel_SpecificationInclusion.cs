@@ -133,10 +133,10 @@ public class Domainmodel_SpecificationInclusion : Domainmodel_OdDOMAINMODELInsta
   }
 
   /// <summary>
-  /// The returned set does not own native memory and no pending-exception check follows, so the set
-  /// is only valid while this instance lives.
+  /// The returned set does not own native memory, so the set is only valid while this instance
+  /// lives.
   /// </summary>
-  public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() { QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationInclusion_classifiedAs(swigCPtr), false); return ret; }
+  public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() { QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationInclusion_classifiedAs(swigCPtr), false); if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve(); return ret; }
 
   /// <summary>
   /// The condition comes back as an owning select wrapper.

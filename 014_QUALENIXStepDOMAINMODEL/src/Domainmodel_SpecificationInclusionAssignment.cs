@@ -90,9 +90,8 @@ public class Domainmodel_SpecificationInclusionAssignment : Domainmodel_OdDOMAIN
   }
 
   public global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // This result does not own the native set and has no pending-exception check, so it stays
-    // valid only while this entity lives.
-    global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationInclusionAssignment_classifiedAs(swigCPtr), false);     return ret;
+    // This result does not own the native set, so it stays valid only while this entity lives.
+    global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new global::QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SpecificationInclusionAssignment_classifiedAs(swigCPtr), false);    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();     return ret;
   }
 
   public global::QUALENIX.Sdai.sdai.OdDAIObjectId getAssignedInclusion() {

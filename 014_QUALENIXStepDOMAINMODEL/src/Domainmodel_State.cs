@@ -98,8 +98,10 @@ public class Domainmodel_State : Domainmodel_OdDOMAINMODELInstance {
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     // The set wrapper does not own its native memory, so it stays valid only while this instance
-    // does; no pending-exception check is made here.
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_State_classifiedAs(swigCPtr), false);
+    // does.
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_State_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public void getSameAs(QUALENIX.Sdai.sdai.OdDAIObjectIds SameAs) {

@@ -139,9 +139,9 @@ public class Domainmodel_StateDefinition : Domainmodel_OdDOMAINMODELInstance {
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
     // The set wrapper is built with ownership false, so it does not release the native set, which
-    // stays tied to this record. Unlike the other accessors, this one does not check for a pending
-    // native exception. sameAs behaves the same way.
+    // stays tied to this record. sameAs behaves the same way.
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateDefinition_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

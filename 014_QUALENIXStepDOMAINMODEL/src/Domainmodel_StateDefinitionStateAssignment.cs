@@ -154,9 +154,10 @@ public class Domainmodel_StateDefinitionStateAssignment : Domainmodel_OdDOMAINMO
   }
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // This wrapper does not own the returned set, so it must not outlive this instance, and no
-    // pending-exception check is made here.
-    return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateDefinitionStateAssignment_classifiedAs(swigCPtr), false);
+    // This wrapper does not own the returned set, so it must not outlive this instance.
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_StateDefinitionStateAssignment_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect Role() {

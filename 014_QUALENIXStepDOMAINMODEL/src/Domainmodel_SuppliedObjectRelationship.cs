@@ -113,11 +113,11 @@ public class Domainmodel_SuppliedObjectRelationship : Domainmodel_OdDOMAINMODELI
   }
 
   /// <summary>
-  /// Unlike the other accessors, this one does not check for a pending native exception. The
-  /// returned set is non-owning, with false, so it must not outlive this instance.
+  /// The returned set is non-owning, with false, so it must not outlive this instance.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_SuppliedObjectRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

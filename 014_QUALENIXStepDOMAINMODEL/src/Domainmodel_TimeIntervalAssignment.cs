@@ -119,6 +119,7 @@ public class Domainmodel_TimeIntervalAssignment : Domainmodel_OdDOMAINMODELInsta
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_TimeIntervalAssignment_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -144,10 +144,10 @@ public partial class Domainmodel_Verification : Domainmodel_OdDOMAINMODELInstanc
 
   /// <summary>
   /// The returned set is wrapped without ownership, so disposing it leaves the native set in place.
-  /// Unlike getClassifiedAs, no pending native error is checked here.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_Verification_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -143,9 +143,9 @@ using QUALENIX.Sdai.sdai;
       }
       
       public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-        // Non-owning view of the native set. It must not outlive this entity. Unlike the other
-        // accessors, it does not check for a pending exception.
+        // Non-owning view of the native set. It must not outlive this entity.
         OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ViewOccurrenceRelationship_classifiedAs(swigCPtr), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
       

@@ -165,7 +165,9 @@ namespace QUALENIX.Step.DOMAINMODEL
       public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
         // The set is wrapped without ownership, so it refers to storage held by the native
         // instance and must not be used after the instance is released.
-        return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WorkOrder_classifiedAs(swigCPtr), false);
+        QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WorkOrder_classifiedAs(swigCPtr), false);
+        if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
       }
 
       public void getInResponseTo(QUALENIX.Sdai.sdai.OdDAIObjectIds InResponseTo) {

@@ -106,11 +106,11 @@ public class Domainmodel_WorkOrderAssignment : Domainmodel_OdDOMAINMODELInstance
   }
 
   /// <summary>
-  /// Non-owning view over the native set. It must not outlive this object, and unlike the other
-  /// getters it skips the pending-exception check.
+  /// Non-owning view over the native set. It must not outlive this object.
   /// </summary>
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WorkOrderAssignment_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

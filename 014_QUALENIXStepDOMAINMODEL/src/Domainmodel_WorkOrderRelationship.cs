@@ -138,9 +138,10 @@ public class Domainmodel_WorkOrderRelationship : Domainmodel_OdDOMAINMODELInstan
   }
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The set is wrapped without ownership and is not checked for a pending exception. It refers
-    // to storage held by the native entity, so it must not outlive this instance.
+    // The set is wrapped without ownership. It refers to storage held by the native entity, so it
+    // must not outlive this instance.
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WorkOrderRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -195,6 +195,7 @@ public class Domainmodel_WorkRequest : Domainmodel_OdDOMAINMODELInstance {
   /// </summary>
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WorkRequest_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -112,9 +112,10 @@ namespace QUALENIX.Step.DOMAINMODEL
     }
 
     public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-      // This wrapper does not own the set it refers to. Its lifetime follows this record, and no
-      // pending native error is checked here.
-      return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WorkRequestAssignment_classifiedAs(swigCPtr), false);
+      // This wrapper does not own the set it refers to. Its lifetime follows this record.
+      QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WorkRequestAssignment_classifiedAs(swigCPtr), false);
+      if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
 
     public Domainmodel_ClassSelect Role() {

@@ -124,7 +124,9 @@ public class Domainmodel_WorkRequestRelationship : Domainmodel_OdDOMAINMODELInst
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
     // Wrapped with ownership false: the set stays owned by the native entity, and disposing this
     // wrapper does not free it.
-    return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WorkRequestRelationship_classifiedAs(swigCPtr), false);
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_WorkRequestRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect RelationType() {

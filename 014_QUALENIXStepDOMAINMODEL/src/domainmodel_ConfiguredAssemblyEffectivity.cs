@@ -108,9 +108,11 @@ public class Domainmodel_ConfiguredAssemblyEffectivity : Domainmodel_OdDOMAINMOD
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
     // The returned set is not owned. It refers to native storage inside this entity, so it must
-    // not be used after the entity is disposed. It also does no pending-exception check. The other
-    // non-owning getters below work the same way.
-    return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConfiguredAssemblyEffectivity_classifiedAs(swigCPtr), false);
+    // not be used after the entity is disposed. The other non-owning getters below work the same
+    // way.
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ConfiguredAssemblyEffectivity_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   /// <summary>

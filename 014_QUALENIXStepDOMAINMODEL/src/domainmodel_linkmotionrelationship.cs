@@ -138,10 +138,10 @@ public class Domainmodel_LinkMotionRelationship : Domainmodel_OdDOMAINMODELInsta
   }
 
   public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The returned set is wrapped without ownership and without the pending-exception check used
-    // elsewhere. It must not be disposed as if this wrapper owned it, and it is valid only while
-    // this instance lives.
+    // The returned set is wrapped without ownership. It must not be disposed as if this wrapper
+    // owned it, and it is valid only while this instance lives.
     QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_LinkMotionRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -152,9 +152,10 @@ public class Domainmodel_PartViewRelationship : Domainmodel_OdDOMAINMODELInstanc
   }
 
   public OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // The returned set is not owned by the wrapper. It stays valid only while this instance is. No
-    // pending native error is checked here.
-    return new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartViewRelationship_classifiedAs(swigCPtr), false);
+    // The returned set is not owned by the wrapper. It stays valid only while this instance is.
+    OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_PartViewRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public Domainmodel_ClassSelect RelationType() {

@@ -140,9 +140,11 @@ public class Domainmodel_ActivityMethodAssignment : Domainmodel_OdDOMAINMODELIns
   }
 
   unsafe public QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs() {
-    // This returns a non-owning view of the native set, without checking for a pending exception.
-    // The view is valid only while this instance is alive.
-    return new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActivityMethodAssignment_classifiedAs(swigCPtr), false);
+    // This returns a non-owning view of the native set. The view is valid only while this instance
+    // is alive.
+    QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new QUALENIX.Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ActivityMethodAssignment_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   unsafe public Domainmodel_ClassSelect Role() {

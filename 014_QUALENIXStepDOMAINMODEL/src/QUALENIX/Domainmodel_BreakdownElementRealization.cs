@@ -152,9 +152,10 @@ namespace QUALENIX
 
                 public Sdai.sdai.OdDAI_SetOfOdDAIObjectId classifiedAs()
                 {
-                    // The set is wrapped without ownership and has no pending-exception check, so
-                    // it stays valid only as long as the native instance that owns it.
+                    // The set is wrapped without ownership, so it stays valid only as long as the
+                    // native instance that owns it.
                     Sdai.sdai.OdDAI_SetOfOdDAIObjectId ret = new Sdai.sdai.OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_BreakdownElementRealization_classifiedAs(swigCPtr), false);
+                    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
                     return ret;
                 }
 

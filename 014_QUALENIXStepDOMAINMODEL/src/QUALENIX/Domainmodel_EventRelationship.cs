@@ -147,6 +147,7 @@ public Domainmodel_EventRelationship(IntPtr cPtr, bool cMemoryOwn) : base(DOMAIN
     // The set wrapper is created as non-owning (the second argument is false), so disposing it
     // does not release the native set.
     OdDAI_SetOfOdDAIObjectId ret = new OdDAI_SetOfOdDAIObjectId(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_EventRelationship_classifiedAs(swigCPtr), false);
+    if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
