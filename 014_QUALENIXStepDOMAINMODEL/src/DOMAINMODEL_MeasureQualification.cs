@@ -424,7 +424,7 @@ public class Domainmodel_MeasureQualification : Domainmodel_OdDOMAINMODELInstanc
     // than as a zero handle.
     return ((Func<IntPtr>)(() => {
   try {
-      HandleRef ret = OdRxValue.getCPtr(base.getAttr(attrName));
+      HandleRef ret = OdRxValue.getCPtr(getAttr(attrName));
       return ret.Handle;
   } catch (OdEdEmptyInput e) {
     DOMAINMODEL_Globals.throw_native_OdError(e);

@@ -401,7 +401,7 @@ public class Domainmodel_NextAssemblyOccurrenceUsage : Domainmodel_AssemblyOccur
     // reported to native code and then rethrown, with no value returned.
     IntPtr swigRetValue = new System.Func<System.IntPtr>(()=> {
       try {
-      return QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(base.getAttr(attrName)).Handle;
+      return QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(getAttr(attrName)).Handle;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);
         throw (e);

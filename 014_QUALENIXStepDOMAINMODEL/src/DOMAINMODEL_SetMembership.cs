@@ -435,7 +435,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
       // held by the managed wrapper.
       return new Func<IntPtr>(() => {
         try {
-          HandleRef retRef = QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(base.getAttr(attrName));
+          HandleRef retRef = QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(getAttr(attrName));
           return retRef.Handle;
         } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
           DOMAINMODEL_Globals.throw_native_OdError(ex);

@@ -447,7 +447,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
 
   private System.IntPtr SwigDirectorMethodgetAttr(string attrName) {
     try {
-      return QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(base.getAttr(attrName)).Handle;
+      return QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(getAttr(attrName)).Handle;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
       throw e;

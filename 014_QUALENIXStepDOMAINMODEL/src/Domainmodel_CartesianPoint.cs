@@ -409,7 +409,7 @@ public class Domainmodel_CartesianPoint : Domainmodel_Point {
   private IntPtr SwigDirectorMethodgetAttr(string attrName) {
     try {
       {
-        HandleRef c_result = QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(base.getAttr(attrName));
+        HandleRef c_result = QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(getAttr(attrName));
         return c_result.Handle;
       }
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {

@@ -369,7 +369,7 @@ public class Domainmodel_CentreOfSymmetry : Domainmodel_DerivedShapeElement {
         System.Func<nint> func = delegate() {
         try {
     
-    return global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(base.getAttr(attrName)).Handle;
+    return global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(getAttr(attrName)).Handle;
   } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
     throw e;

@@ -436,7 +436,7 @@ public class Domainmodel_ContractRelationship : Domainmodel_OdDOMAINMODELInstanc
 
   private IntPtr SwigDirectorMethodgetAttr(string attrName) {
     try {
-      return QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(base.getAttr(attrName)).Handle;
+      return QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(getAttr(attrName)).Handle;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);
       throw e;

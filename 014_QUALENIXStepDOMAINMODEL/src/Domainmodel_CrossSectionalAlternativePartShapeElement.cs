@@ -458,7 +458,7 @@ public class Domainmodel_CrossSectionalAlternativePartShapeElement : Domainmodel
   /// </summary>
   private IntPtr SwigDirectorMethodgetAttr(string attrName) {
     try {
-      global::System.Runtime.InteropServices.HandleRef cresult = global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(base.getAttr(attrName));
+      global::System.Runtime.InteropServices.HandleRef cresult = global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(getAttr(attrName));
       return cresult.Handle;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       DOMAINMODEL_Globals.throw_native_OdError(ex);

@@ -471,7 +471,7 @@ public class Domainmodel_EdgeCurve : Domainmodel_OdDOMAINMODELInstance {
   private global::System.IntPtr SwigDirectorMethodgetAttr(string attrName) {
     try {
       return ((System.Func<global::System.IntPtr>)(() => {
-          System.Runtime.InteropServices.HandleRef ret = QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(base.getAttr(attrName));
+          System.Runtime.InteropServices.HandleRef ret = QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(getAttr(attrName));
           return ret.Handle;
       }))();
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {

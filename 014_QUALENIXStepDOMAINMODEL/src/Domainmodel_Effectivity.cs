@@ -552,7 +552,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
             // after the native error has been set.
             return new System.Func<IntPtr>(()=>{
                     try {
-          global::System.Runtime.InteropServices.HandleRef ret = global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(base.getAttr(attrName));
+          global::System.Runtime.InteropServices.HandleRef ret = global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(getAttr(attrName));
           return ret.Handle;
       } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);

@@ -493,7 +493,7 @@ public class Domainmodel_ElementDelivery : Domainmodel_OdDOMAINMODELInstance {
   private IntPtr SwigDirectorMethodgetAttr(string attrName) {
     return new Func<IntPtr>(() => {
       try {
-        IntPtr ret = QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(base.getAttr(attrName)).Handle;
+        IntPtr ret = QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(getAttr(attrName)).Handle;
         return ret;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);

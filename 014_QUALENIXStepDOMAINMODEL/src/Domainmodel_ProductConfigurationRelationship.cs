@@ -441,7 +441,7 @@ public class Domainmodel_ProductConfigurationRelationship : Domainmodel_OdDOMAIN
   }
 
   private IntPtr SwigDirectorMethodgetAttr(string attrName) {
-    return ((Func<IntPtr>)(() => { try { HandleRef ret = OdRxValue.getCPtr(base.getAttr(attrName)); return ret.Handle; } catch (OdEdEmptyInput e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch (OdEdOtherInput e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch (OdError e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch (Exception e) { DOMAINMODEL_Globals.throw_native_exception_string(e.ToString()); throw e; } }))();
+    return ((Func<IntPtr>)(() => { try { HandleRef ret = OdRxValue.getCPtr(getAttr(attrName)); return ret.Handle; } catch (OdEdEmptyInput e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch (OdEdOtherInput e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch (OdError e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw e; } catch (Exception e) { DOMAINMODEL_Globals.throw_native_exception_string(e.ToString()); throw e; } }))();
   }
 
   private bool SwigDirectorMethodtestAttr(string explicitAttrName) {

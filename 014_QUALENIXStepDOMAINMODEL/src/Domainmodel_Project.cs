@@ -490,7 +490,7 @@ public class Domainmodel_Project : Domainmodel_OdDOMAINMODELInstance {
   private global::System.IntPtr SwigDirectorMethodgetAttr(string attrName) {
   return new System.Func<global::System.IntPtr>(() => { 
     try {
-      global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(base.getAttr(attrName));
+      global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(getAttr(attrName));
       return ret.Handle;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);

@@ -412,7 +412,7 @@ public class Domainmodel_ReinforcementOrientationBasis : Domainmodel_Representat
 
   private IntPtr SwigDirectorMethodgetAttr(string attrName) {
     try {
-       HandleRef ret = OdRxValue.getCPtr(base.getAttr(attrName));
+       HandleRef ret = OdRxValue.getCPtr(getAttr(attrName));
        return ret.Handle;
     } catch (OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);

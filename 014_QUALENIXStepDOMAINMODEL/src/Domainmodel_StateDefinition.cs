@@ -428,7 +428,7 @@ public class Domainmodel_StateDefinition : Domainmodel_OdDOMAINMODELInstance {
   private IntPtr SwigDirectorMethodgetAttr(string attrName) {
     return new Func<IntPtr>(() => {
       try {
-        HandleRef ret = OdRxValue.getCPtr(base.getAttr(attrName));
+        HandleRef ret = OdRxValue.getCPtr(getAttr(attrName));
         return ret.Handle;
       } catch (OdEdEmptyInput ex) {
         DOMAINMODEL_Globals.throw_native_OdError(ex);

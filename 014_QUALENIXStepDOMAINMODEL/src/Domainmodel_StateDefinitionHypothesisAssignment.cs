@@ -468,7 +468,7 @@ public class Domainmodel_StateDefinitionHypothesisAssignment : Domainmodel_State
   private IntPtr SwigDirectorMethodgetAttr(string attrName) {
     return new Func<IntPtr>(() => { 
       try {
-        HandleRef res = OdRxValue.getCPtr(base.getAttr(attrName));
+        HandleRef res = OdRxValue.getCPtr(getAttr(attrName));
         return res.Handle;
       } catch (OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);

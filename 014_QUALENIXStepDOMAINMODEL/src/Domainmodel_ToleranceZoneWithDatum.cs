@@ -339,7 +339,7 @@ throw e; }
   private IntPtr SwigDirectorMethodgetAttr(string attrName) {
     return (new System.Func<System.IntPtr>(() => {
   try {
-  HandleRef t = QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(base.getAttr(attrName));
+  HandleRef t = QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(getAttr(attrName));
   return t.Handle; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
  DOMAINMODEL_Globals.throw_native_OdError(e);
 throw e; }

@@ -421,7 +421,7 @@ public class Domainmodel_UncertaintyQualifier : Domainmodel_OdDOMAINMODELInstanc
   private IntPtr SwigDirectorMethodgetAttr(string attrName) {
     return ((System.Func<IntPtr>) (() => {
     try {
-      HandleRef tmp = global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(base.getAttr(attrName));
+      HandleRef tmp = global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(getAttr(attrName));
       return tmp.Handle;
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       DOMAINMODEL_Globals.throw_native_OdError(e);

@@ -401,7 +401,7 @@ try {
 
   private IntPtr SwigDirectorMethodgetAttr(string attrName) {
     try {
-      HandleRef ret = OdRxValue.getCPtr(base.getAttr(attrName));
+      HandleRef ret = OdRxValue.getCPtr(getAttr(attrName));
       return ret.Handle;
 } catch (OdEdEmptyInput e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw e;
 } catch (OdEdOtherInput e) { DOMAINMODEL_Globals.throw_native_OdError(e); throw e;

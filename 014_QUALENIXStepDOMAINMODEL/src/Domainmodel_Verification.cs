@@ -473,7 +473,7 @@ public partial class Domainmodel_Verification : Domainmodel_OdDOMAINMODELInstanc
   private IntPtr SwigDirectorMethodgetAttr(string attrName) {
     return (new System.Func<IntPtr>(() => {
       try {
-        return QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(base.getAttr(attrName)).Handle;
+        return QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(getAttr(attrName)).Handle;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
         DOMAINMODEL_Globals.throw_native_OdError(ex);
         throw ex;

@@ -422,7 +422,7 @@ public class Domainmodel_WireOccurrenceIdentification : Domainmodel_OccurrenceTr
 
   private IntPtr SwigDirectorMethodgetAttr(string attrName) {
     return new System.Func<IntPtr>(() => { try {
-    HandleRef ret = QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(base.getAttr(attrName));
+    HandleRef ret = QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(getAttr(attrName));
     return ret.Handle;
   } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     DOMAINMODEL_Globals.throw_native_OdError(e);

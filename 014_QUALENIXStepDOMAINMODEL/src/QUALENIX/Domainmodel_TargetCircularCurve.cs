@@ -479,7 +479,7 @@ public class Domainmodel_TargetCircularCurve : Domainmodel_PlacedTarget
   private IntPtr SwigDirectorMethodgetAttr(string attrName) {
     return ((Func<IntPtr>)(() => {
       try {
-        HandleRef ret =QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(base.getAttr(attrName));
+        HandleRef ret =QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(getAttr(attrName));
         return ret.Handle;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         DOMAINMODEL_Globals.throw_native_OdError(e);
