@@ -147,7 +147,7 @@ namespace Renrano.UI.Dialog
                         }
                         else
                         {
-                            using FileStream fs = new FileStream(_get_path_in_folder(folder, file.Info.FileName), FileMode.OpenOrCreate, FileAccess.Write);
+                            using FileStream fs = new FileStream(_get_path_in_folder(folder, file.Info.FileName), FileMode.Create, FileAccess.Write);
                             fs.Write(file.File.Body, 0, file.File.Length);
                         }
 
