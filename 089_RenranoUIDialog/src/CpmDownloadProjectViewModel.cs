@@ -182,7 +182,7 @@ namespace Renrano.UI.Dialog
                         // GetFileName drops any path part of the project name so files land
                         // directly in the chosen folder.
                         string filename = Path.GetFileName( info.Name );
-                        var tmpName = filename;
+                        var tmpName = Path.GetFileNameWithoutExtension( filename );
                         int tmpIndex = 1;
                         string filePath = string.Empty;
                         // Appends (1), (2), ... until no .cad file of that name exists, so
@@ -194,7 +194,7 @@ namespace Renrano.UI.Dialog
                             filePath = Path.ChangeExtension( filePath, ".cad" );
                             if( File.Exists( filePath ) == false )
                                 break;
-                            filename = $"{tmpName}({tmpIndex})";
+                            filename = $"{tmpName}({tmpIndex}).cad";
                             tmpIndex += 1;
                         }
                         converter.SaveToLocal( filePath );
