@@ -239,7 +239,7 @@ namespace Renrano.UI.Dialog
                     {
                         IDifferentialbeModelKey right = key_lst[pos];
                         pos++;
-                        if (right == left) break;
+                        if (Equals(right, left)) break;
                         if (!mergedSet.Contains(right))
                         {
                             merged.Add(right);
