@@ -74,6 +74,7 @@ namespace Renrano.UI.Dialog
 					var dialogResult = input_dialog.ShowDialog();
 					if (!dialogResult.GetValueOrDefault())
 					{
+						_viewModel.SelectProjectEntity.Value = null;
 						return;
 					}
 					// SaveAsCadProjectName is set only on this path and otherwise stays at its
