@@ -105,7 +105,7 @@ public partial class CreateCoilPatternDialog : RenranoWindow, IDisposable, ICrea
 		preview.Clear();
 		// The layer setting is copied before the objects are added so they are drawn with the
 		// board's layer stack.
-		preview.Environment.LayerSetting = _window.Environment.LayerSetting;
+		if (_window != null) preview.Environment.LayerSetting = _window.Environment.LayerSetting;
 		preview.DataManager.DataDictionary.AddRange(_viewModel.DataDictionary.Objects);
 		preview.Fit();
 	}
