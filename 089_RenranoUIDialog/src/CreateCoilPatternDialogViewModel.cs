@@ -982,7 +982,6 @@ namespace Renrano.UI.Dialog
             double diameter = 1;
             double thickness = 0;
             string net_name = DummyNetCommand.DUMMY_NAME;
-            layer = 0;
 
             yield return new Renrano.Data.PCB.Line(
                 CoilCalculator.Math.Mm2Du(0.0),
