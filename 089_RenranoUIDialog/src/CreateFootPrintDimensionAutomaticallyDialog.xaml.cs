@@ -199,7 +199,7 @@ namespace Renrano.UI.Dialog
             ctlAssemblyDimensionLayerType.Initalize(ctlPhysicalLayer);
 
             // 組み込みエリアを収集
-            var target = new List<string>() { "Resist", "AssemblyPattern" };
+            var target = new List<string>() { "SilkScreen", "AssemblyPattern" };
             foreach (var area in _dictionaryObjects.Objects)
             {
                 if (area is AbstractDimension || area is Text)
