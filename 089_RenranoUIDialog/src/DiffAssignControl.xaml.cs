@@ -58,6 +58,16 @@ namespace Renrano.UI.Dialog
         /// </summary>
         public void Dispose ()
         {
+            if (this.mArgument?.TargetPcbDataCore?.Environment != null)
+            {
+                this.mArgument.TargetPcbDataCore.Environment.LayerSetting.PhysicalLayers.ListChanged -= _settings_changed;
+                this.mArgument.TargetPcbDataCore.Environment.GerberSetting.ExportLayerSettings.ListChanged -= _settings_changed;
+            }
+            if (this.mArgument?.SourcePcbDataCore?.Environment != null)
+            {
+                this.mArgument.SourcePcbDataCore.Environment.LayerSetting.PhysicalLayers.ListChanged -= _settings_changed;
+                this.mArgument.SourcePcbDataCore.Environment.GerberSetting.ExportLayerSettings.ListChanged -= _settings_changed;
+            }
             this.metrDispatcherTimerSetting?.Stop();
             this.mViewModel?.SafeDispose(false);
             this.DeepDispose();
