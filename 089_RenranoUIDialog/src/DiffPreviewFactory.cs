@@ -121,7 +121,7 @@ internal sealed class DiffPreviewFactory
 
         // 差分マークレイヤ
         var target_diff_layer = target_physical_layer.GetLayer(m_diff_layer_type) as CustomLayer;
-        // An existing layer with this name is reused, keeping its colour; only a new layer gets
+        // An existing layer with this name is reused; either way the layer gets
         // m_difference_color.
         if (target_diff_layer == null)
         {
@@ -131,6 +131,8 @@ internal sealed class DiffPreviewFactory
             // null.
             target_physical_layer.SharedLayers?.Add(target_diff_layer);
         }
+
+        target_diff_layer.Color = m_difference_color;
 
         // Sets current and front to the layer that holds the diff marks.
         preview_environment.LayerSetting.CurrentLayerNo = 1;
