@@ -94,6 +94,7 @@ namespace Renrano.UI.Dialog
 				_target1 = source;
 				_target2 = target;
 				_assign = assign;
+				_rects = new RectangleL[0];
 				_isSucceddedDiff = false;
 				_failReason = failReason;
 			}
