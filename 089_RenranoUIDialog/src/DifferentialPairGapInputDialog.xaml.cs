@@ -59,13 +59,15 @@ namespace Renrano.UI.Dialog
 		{
 			ctlOk.Click += (sender, e) =>
 			{
-				_differential_pair_setting.IsAutoGap = !IsHoldGap;
+				if (_differential_pair_setting != null)
+					_differential_pair_setting.IsAutoGap = !IsHoldGap;
 				DoOk();
 			};
 
 			ctlCancel.Click += (sender, e) =>
 			{
-				_differential_pair_setting.IsAutoGap = !isInitHoldGap;
+				if (_differential_pair_setting != null)
+					_differential_pair_setting.IsAutoGap = !isInitHoldGap;
 				DoCancel();
 			};
 
