@@ -74,9 +74,9 @@ internal sealed class DrillChartPrintSettingViewModel : PrintSettingsViewModel2
 
     // プリント設定
     var printer_setting_data = setting.ToPrinterSettingData();
-    // If no page size matches the saved name, this is null. DoFix would then fail on
-    // SelectedPageMediaSize.Name.
-    this.SelectedPageMediaSize = printer_setting_data.PageMediaSizes.FirstOrDefault((x) => (x.Name == setting.SelectedPageMediaSizeName));
+    // If no page size matches the saved name, the first available page size is selected.
+    this.SelectedPageMediaSize = printer_setting_data.PageMediaSizes.FirstOrDefault((x) => (x.Name == setting.SelectedPageMediaSizeName))
+      ?? printer_setting_data.PageMediaSizes.FirstOrDefault();
     this.PageMediaSizes = printer_setting_data.PageMediaSizes;
     this.CopyCount = setting.CopyCount;
     this.FitType = setting.FitType;
