@@ -193,9 +193,9 @@ namespace Renrano.UI.Dialog
             if (viewModel == null) return;
             var cat = ctlCategory;
             var cats = viewModel.Categories;
-            // SelectionMode is Extended, so every selected row is deleted, not only
-            // SelectedCategory.
-            var selCats = new List<LibrarySettingHasCategory>(cat.SelectedItems.Tap().OfType<LibrarySettingHasCategory>());
+            // SelectionMode is Extended, so every selected row except the default category is
+            // deleted, not only SelectedCategory.
+            var selCats = new List<LibrarySettingHasCategory>(cat.SelectedItems.Tap().OfType<LibrarySettingHasCategory>().Where(c => c.Name != LibraryAttributeSetting.CATEGORY_DEFAULT));
             LibrarySettingHasCategory catFound = null;
             // Each item is paired with the one after it. catFound becomes the item just above the
             // first selected item in list order, and it receives the focus once the deletion is
