@@ -295,6 +295,7 @@ namespace Renrano.UI.Dialog
             // Reached when there is no current sheet or it has no project: the list is emptied and
             // the project forgotten, so the next pass with a project rebuilds from scratch.
             Attributes.Clear();
+            _framecontent.Clear();
             _project = null;
             Dispose();
         }
