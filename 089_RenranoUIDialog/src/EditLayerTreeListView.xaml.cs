@@ -27,7 +27,7 @@ namespace Renrano.UI.Dialog
 		/// EnableCurrentLayer 依存関係プロパティの識別子
 		/// </summary>
 		public static readonly DependencyProperty EnableCurrentLayerProperty =
-					DependencyProperty.Register(nameof(EnableCurrentLayer), typeof(bool), typeof(EditLayerTreeListView), new FrameworkPropertyMetadata(default(bool), FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, _on_enable_current_layer_changed));
+					DependencyProperty.Register(nameof(EnableCurrentLayer), typeof(string), typeof(EditLayerTreeListView), new FrameworkPropertyMetadata(default(string), FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, _on_enable_current_layer_changed));
 
 		/// <summary>
 		/// EnableCurrentLayer プロパティ
@@ -118,6 +118,7 @@ namespace Renrano.UI.Dialog
 		{
 			var sender = (EditLayerTreeListView)d;
 			var eventArgs = new RoutedPropertyChangedEventArgs<bool>((bool)e.OldValue, (bool)e.NewValue, IsFollowParentLayerStateChangedEvent);
+			sender.RaiseEvent(eventArgs);
 			
 		}
 
