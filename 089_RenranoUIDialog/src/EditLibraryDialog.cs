@@ -390,6 +390,10 @@ namespace Renrano.UI.Dialog
         protected override void LoadedWindowPositionLayout(Cache state)
         {
             base.LoadedWindowPositionLayout(state);
+            if ((this._vm == null))
+            {
+                return;
+            }
             // Splitter lengths are stored as strings and keep their current values when nothing is
             // stored.
             this._vm.GridLength_column1 = state.GetMetaValue(StringTable.GetString(80930)).OrDefault<string>(this._vm.GridLength_column1);
@@ -398,8 +402,11 @@ namespace Renrano.UI.Dialog
 
         protected override void SavedWindowPositionLayout(Cache state)
         {
-            state.SetMetaValue(StringTable.GetString(80988), this._vm.GridLength_column1);
-            state.SetMetaValue(StringTable.GetString(81003), this._vm.GridLength_column2);
+            if ((this._vm != null))
+            {
+                state.SetMetaValue(StringTable.GetString(80988), this._vm.GridLength_column1);
+                state.SetMetaValue(StringTable.GetString(81003), this._vm.GridLength_column2);
+            }
             base.SavedWindowPositionLayout(state);
         }
 
