@@ -94,6 +94,7 @@ namespace Renrano.UI.Dialog
             if (vm.SelectedPin != null)
             {
                 item_assign = item_group.PinAssigns.At(vm.Pins.IndexOf(vm.SelectedPin));
+                if (item_assign == null) return (null, null, null, null);
                 // The first gate number in the assignment that matches a gate in the group decides
                 // the result. If none matches, the loops end and the method reaches the final
                 // all-null return.
@@ -141,7 +142,7 @@ namespace Renrano.UI.Dialog
                     // one. Pin and assignment stay null because no pin is selected.
                     return (
                         item_group,
-                        (header_gate_bundles.FirstOrDefault(item_gate => item_gate.IsEditable) ?? header_gate_bundles.FirstOrDefault()).Gates.FirstOrDefault(),
+                        (header_gate_bundles.FirstOrDefault(item_gate => item_gate.IsEditable) ?? header_gate_bundles.FirstOrDefault())?.Gates.FirstOrDefault(),
                         null,
                         null);
                 }
