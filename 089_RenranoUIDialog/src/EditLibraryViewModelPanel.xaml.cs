@@ -65,9 +65,11 @@ namespace Renrano.UI.Dialog
             // Both names are now in the same group, so they are ordered by their position in that
             // group's list. The list is the new list if x is new, otherwise the library list.
             IList<string> names = x_is_new ? new_attribute_names : library_attribute_names;
-            // Equal positions fall through to 1. The result never returns 0.
+            // Equal positions return 0.
             if (names.IndexOf(x) < names.IndexOf(y))
                 return -1;
+            else if (names.IndexOf(x) == names.IndexOf(y))
+                return 0;
             else
                 return 1;
         }
@@ -353,17 +355,17 @@ namespace Renrano.UI.Dialog
             switch (_current_copy_peste_mode(e.Parameter))
             {
                 case "ap":
-                    // These are independent type checks. Only the handler that matches the
+                    // These type checks form one chain. Only the handler that matches the
                     // selected item's type runs.
                     if (ctlTree.SelectedItem is LibraryHasSymbolGroup)
                         _commandbinding_do_del_libraryhassymbolgroup(sender, e);
-                    if (ctlTree.SelectedItem is LibraryHasGate)
+                    else if (ctlTree.SelectedItem is LibraryHasGate)
                         _commandbinding_do_del_libraryhasgate(sender, e);
-                    if (ctlTree.SelectedItem is LibraryHasGateBundle)
+                    else if (ctlTree.SelectedItem is LibraryHasGateBundle)
                         _commandbinding_do_del_library_has_gate_bundle(sender, e);
-                    if (ctlTree.SelectedItem is LibraryHasFootPrint)
+                    else if (ctlTree.SelectedItem is LibraryHasFootPrint)
                         _commandbinding_do_del_libraryhasfootprint(sender, e);
-                    if (ctlTree.SelectedItem is LibraryHasIPCFootPrint)
+                    else if (ctlTree.SelectedItem is LibraryHasIPCFootPrint)
                         _commandbinding_do_del_libraryhasipcfootprint(sender, e);
                     return;
 
