@@ -56,10 +56,10 @@ namespace Renrano.UI.Dialog
                     var item4 = setting.ResistMaskExistence;
                     this.Checks.Add(new Utility.NotifyPair<bool?, ErrorType, string, string, AbstractCheckStting>(item4.Enable, item4.ErrorType.ToErrorType(), Renrano_.Message(LM.String.IDS_ResistMask), Renrano_.Message(LM.Message.IDS_MRC_EditErrorMessage_ResistMask), item4));
                 }
-                // Written to the backing fields, not the properties, so loading raises no
-                // PropertyChanged for these two values.
-                this._ErrorLimit = setting.Options.ErrorLimit;
-                this._CheckWithinWindow = setting.Options.CheckWithinWindow;
+                // Written through the properties, so loading raises PropertyChanged for these
+                // two values.
+                this.ErrorLimit = setting.Options.ErrorLimit;
+                this.CheckWithinWindow = setting.Options.CheckWithinWindow;
             }
         }
 
