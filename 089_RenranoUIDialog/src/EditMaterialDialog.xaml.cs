@@ -322,7 +322,7 @@ namespace Renrano.UI.Dialog
                 if (!this.mParent.LayerStack.ConductiveMaterials.Contains(wrapper.WrappedObj))
                 {
                     this.mParent.LayerStack.ConductiveMaterials.Add(wrapper.WrappedObj);
-                    this.mParent.InsulatingMaterials.Add(wrapper.WrappedObj.Name);
+                    this.mParent.ConductiveMaterials.Add(wrapper.WrappedObj.Name);
                 }
             }
 
@@ -331,7 +331,7 @@ namespace Renrano.UI.Dialog
                 if (!wrapperNames.Contains(material.Name))
                 {
                     this.mParent.LayerStack.ConductiveMaterials.Remove(material);
-                    this.mParent.InsulatingMaterials.Remove(material.Name);
+                    this.mParent.ConductiveMaterials.Remove(material.Name);
                 }
             }
 
