@@ -199,7 +199,7 @@ public partial class EditNetClassControl : INotifyPropertyChanged
 
     private void _do_add_net_name()
     {
-        if ((ctlNetClassList.SelectedItem as NetClass).Name == "(Empty)")
+        if (!(ctlNetClassList.SelectedItem is NetClass selected_class) || selected_class.Name == "(Empty)")
             return;
 
         var index = ctlDefaultNetNameList.SelectedIndex;
@@ -664,7 +664,10 @@ public partial class EditNetClassControl : INotifyPropertyChanged
 
             // Both lists are rebuilt here before the selection is set. The SelectionChanged that
             // follows then refreshes only the class-side list.
-            _set_target_net_class(NetSetting[selected_index]);
+            if (selected_index >= NetSetting.Count)
+                selected_index = NetSetting.Count - 1;
+
+            _set_target_net_class(selected_index < 0 ? null : NetSetting[selected_index]);
 
             ctlNetClassList.SelectedIndex = selected_index;
         }
