@@ -92,11 +92,14 @@ namespace Renrano.UI.Dialog
             };
             // Every visual change of the pin re-checks validity and refits the preview so it keeps
             // the edited pin in view.
-            this._preview_dataObject.VisualDrawingChanged += (a, b) =>
-            {
-                this.ctlOk.IsEnabled = this._preview_dataObject.IsValidateObject();
-                this.ctlPreview.Fit();
-            };
+            this._preview_dataObject.VisualDrawingChanged += OnVisualDrawingChanged;
+            this.Closed += (sender, e) => this._preview_dataObject.VisualDrawingChanged -= OnVisualDrawingChanged;
+        }
+
+        private void OnVisualDrawingChanged(object a, EventArgs b)
+        {
+            this.ctlOk.IsEnabled = this._preview_dataObject.IsValidateObject();
+            this.ctlPreview.Fit();
         }
         #endregion
 
