@@ -728,6 +728,7 @@ namespace Renrano.UI.Dialog
                             selected.Remove(item);
                             //
                             var index = vm.Attributes.IndexOf(item);
+                            if (index <= 0) break;
                             // At(index - 1) gives the row above; the item is removed and
                             // reinserted at that row's index, which swaps the two.
                             var sel_prev = vm.Attributes.At(index - 1);
