@@ -272,6 +272,7 @@ namespace Renrano.UI.Dialog
                         // Bindingに渡すオブジェクトの都合上一回テンプレートを作り直さないといけない
                         template = (DataTemplate)XamlReader.Parse(@"
 <DataTemplate xmlns=""http://schemas.microsoft.com/winfx/2006/xaml/presentation""
+              xmlns:x=""http://schemas.microsoft.com/winfx/2006/xaml""
               xmlns:t=""clr-namespace:Renrano.UserControlLibrary;assembly=UserControlLibrary""
               xmlns:u=""clr-namespace:Renrano.UserControlLibrary.Resources.Converter;assembly=UserControlLibrary""
               xmlns:q=""clr-namespace:Renrano.UI.Dialog.PartsObjects;assembly=EditableBom"">
@@ -315,7 +316,7 @@ namespace Renrano.UI.Dialog
 
                     // TwoWay, so a width the user drags into the header is written back to the
                     // model and kept when the columns are rebuilt.
-                    BindingOperations.SetBinding(column, FrameworkElement.WidthProperty, binding);
+                    BindingOperations.SetBinding(column, GridViewColumn.WidthProperty, binding);
 
                     this.ColumnGrid.Columns.Add(column);
                 }
