@@ -773,6 +773,11 @@ namespace Renrano.UI.Dialog
                         pi.SetValue(_setting, item.ValueStr);
                     }
                 }
+
+                _setting.serviceArtwork = this.isServiceArtwork;
+                _setting.servicePcb = this.isServicePcb;
+                _setting.serviceAssy = this.isServiceAssy;
+                _setting.IsUploadBom = this.IsUploadBom;
             }
 
             return true;
@@ -949,9 +954,8 @@ namespace Renrano.UI.Dialog
             foreach (Pair<string, DeviceBlock> obj in net.GetDeviceBlocks())
                 pins += obj.Type2.InnerObjects.AllPinIDs.Count();
 
-            // Looks up "Pins" with a capital P, while items are named after the setting
-            // properties, so this finds an item only if that property is spelled that way.
-            var item = _getManufacturingNodeItem("Pins");
+            // Looks up the item by the name of the setting property it was built from.
+            var item = _getManufacturingNodeItem(NameOf(() => _setting.pins));
             if (item != null)
             {
                 item.Value = pins;
@@ -973,7 +977,7 @@ namespace Renrano.UI.Dialog
                 var description = nd.Description;
                 if (nd.InputType == "Combobox")
                 {
-                    contents.Add(string.Format("{0} : [{1}]\r\n", description, nd.Source[(int)nd.Value]));
+                    contents.Add(string.Format("{0} : [{1}]\r\n", description, nd.Source.At((int)nd.Value)));
                 }
                 else if (nd.InputType == "Textbox")
                 {
