@@ -198,8 +198,8 @@ internal sealed class ExcelBomViewModel : AbstractReactivePropertyViewModel
 
 		_load_ui();
 
-		// _load_property already passed the path through _get_path, but _load_ui may have replaced
-		// an empty path with the cached one, so the path is normalized again here to take the
+		// _load_property passes a path from the setting through _get_path, but _load_ui may have
+		// replaced an empty path with the cached one, so the path is normalized again here to take the
 		// project-based file name.
 		ExportFilePath.Value = this._get_path(ExportFilePath.Value);
 		
@@ -715,7 +715,9 @@ internal sealed class ExcelBomViewModel : AbstractReactivePropertyViewModel
 		}
 		else
 		{
-			ExportFilePath.Value = _get_path(ExportFilePath.Value);
+			// Left empty so that _load_ui can fill in the remembered path; the constructor
+			// normalizes it afterwards.
+			ExportFilePath.Value = string.Empty;
 		}
 
 		IsCountNoMountParts.Value = before.IsCountNoMountLibrary;
