@@ -1224,12 +1224,12 @@ namespace Renrano.UI.Dialog
             if (core is IDataCore)
             {
                 // 回路図BOMCSV
-                fileName = Renrano.Utility.IO.Path.SanitizeFileName(project_name) + "_" + fileName + extension;
+                fileName = Renrano.Utility.IO.Path.SanitizeFileName(project_name) + "_" + Path.GetFileNameWithoutExtension(fileName) + extension;
             }
             else if (core is IPCBDataCore pcb)
             {
                 // 基板BOMCSV
-                fileName = Renrano.Utility.IO.Path.SanitizeFileName(project_name) + "_" + Renrano.Utility.IO.Path.SanitizeFileName(pcb.DoucmentName) + "_" + fileName + extension;
+                fileName = Renrano.Utility.IO.Path.SanitizeFileName(project_name) + "_" + Renrano.Utility.IO.Path.SanitizeFileName(pcb.DoucmentName) + "_" + Path.GetFileNameWithoutExtension(fileName) + extension;
             }
 
             // The result is always a fresh name in the stored directory; only the directory and
