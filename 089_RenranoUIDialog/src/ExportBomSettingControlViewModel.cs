@@ -196,9 +196,10 @@ internal sealed class ExportBomDialogViewModel : AbstractReactivePropertyViewMod
             if (MessageDialog.Show(Renrano_.Message(LM.Message.ExportBomDialog_SaveAsDefault_Confirm), MessageDialog_CaptionType.Question, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
             {
                 UpdateSource();
-                // A shallow copy: any reference-typed members, such as the header list, may end up
-                // shared between the default config and this dialog's model.
+                // A shallow copy: the header list is then given its own copy so the default config
+                // does not share it with this dialog's model.
                 AbstractConfig.BomSetting.ShallowCopyFrom(_model);
+                AbstractConfig.BomSetting.Items.AttributeHeader = new Renrano.Utility.Collection.RaiseEventList<BomSettingAttributeHeader>(_model.AttributeHeader);
                 MessageDialog.Show(Renrano_.Message(LM.Message.ExportBomDialog_SaveAsDefault_Completed), MessageDialog_CaptionType.Information);
             }
         }
