@@ -151,11 +151,11 @@ namespace Renrano.UI.Dialog
         public string PanelName { get; private set; }
         #region IBomGroupingItemの実装
         /// <summary>
-        /// Despite its name, IsNoMount returns IsLibExportBom, so true here means the part is
+        /// IsNoMount is the negation of IsLibExportBom, so true here means the part is not
         /// exported to the BOM.
         /// </summary>
         bool IBomGroupingItem.IsNoMount
-            => this.Library.IsLibExportBom;
+            => !this.Library.IsLibExportBom;
 
         ILibrary IBomGroupingItem.Library
             => this.Library.Value;
