@@ -25,8 +25,7 @@ namespace Renrano.UI.Dialog
     public partial class ExportSettingPcbPartCoordinateDialog : UserControlLibrary.Resources.CustomWindow.RenranoWindow, IDisposable, IExportSettingPcbPartCoordinateDialog
     {
         /// <summary>
-        /// Unlike the drill dialog, the wrapper here starts as the caller's setting itself, not a
-        /// copy.
+        /// The wrapper starts as a deep copy of the caller's setting, not the setting itself.
         /// </summary>
         private PartCoordinateDialogViewModel _vm = null;
 
@@ -44,7 +43,7 @@ namespace Renrano.UI.Dialog
 
             this.InitializeComponent();
             // This needs ctl_setting_root and the panel created by InitializeComponent.
-            this._refresh_control(this._setting);
+            this._refresh_control(this._setting.DeepClone());
             this._subscribe();
         }
 
