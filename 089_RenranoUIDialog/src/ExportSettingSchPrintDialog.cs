@@ -369,8 +369,9 @@ internal sealed class PrintSettingViewModel : SchematicPrintSettings
         // previous state.
         this.ResetSetting("ISO_A4", false);
 
-        // Null when the saved media size name is not among the offered sizes.
-        var page_media_size = printer_setting_data.PageMediaSizes.FirstOrDefault(x => x.Name == setting.SelectedPageMediaSizeName);
+        // Falls back to the first offered size when the saved media size name is not among them.
+        var page_media_size = printer_setting_data.PageMediaSizes.FirstOrDefault(x => x.Name == setting.SelectedPageMediaSizeName)
+            ?? printer_setting_data.PageMediaSizes.FirstOrDefault();
         this.SelectedPageMediaSize = page_media_size;
 
         // The copy count is always reset to 1 rather than taken from the setting.
