@@ -115,9 +115,9 @@ namespace Renrano.UI.Dialog
          {
             this._viewModel.Nodes.Clear();
 
-            // Duplicate names in _attributeNameList create duplicate nodes, because Nodes was
-            // cleared only once above.
-            foreach (var attr in this._attributeNameList)
+            // A name can appear more than once in _attributeNameList, so each distinct name gives at
+            // most one node.
+            foreach (var attr in this._attributeNameList.Distinct())
             {
                if (0 == attr.IndexOf(IdentifierManager.GetProperty(Renrano.Type.DefinitionedAttributePrefixs.Project_)))
                   continue;
@@ -306,7 +306,7 @@ namespace Renrano.UI.Dialog
                   this._extendAttributeList[attr.SharedAttribute] = new List<Q.Data.AttributeText>();
                this._extendAttributeList[attr.SharedAttribute].Add(attr);
 
-               if (false == this._attributeList[attr.SharedAttribute].Contains(attr))
+               if (0 != this._attributeList[attr.SharedAttribute].IndexOf(attr))
                {
                   //最初に登場したものを一番優先する
                   this._attributeList[attr.SharedAttribute].Remove(attr);
