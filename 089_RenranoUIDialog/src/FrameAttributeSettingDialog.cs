@@ -235,8 +235,8 @@ namespace Renrano.UI.Dialog
             if (_vm == null) return;
             FrameAttributeDialogViewModel.AttributeInfo selected = _vm.SelectedAttribute;
             if (selected == null) return;
-            // System attributes can't be deleted; only the current item is checked, though DoDel
-            // removes every selected row.
+            // System attributes can't be deleted; only the current item is checked, and DoDel
+            // skips any selected system rows.
             if (this._vm.SelectedAttribute.IsSystemAttribute) return;
 
             e.CanExecute = true;
@@ -264,6 +264,7 @@ namespace Renrano.UI.Dialog
             }
             foreach (FrameAttributeDialogViewModel.AttributeInfo t in selectedItemsCast)
             {
+                if (t.IsSystemAttribute) continue;
                 attributes.Remove(t);
             }
 
