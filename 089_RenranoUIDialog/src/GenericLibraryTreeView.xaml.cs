@@ -91,7 +91,7 @@ namespace Renrano.UI.Dialog
                 new FrameworkPropertyMetadata(
                     defaultValue: DelegateCommand.Empty,
                     flags: FrameworkPropertyMetadataOptions.None,
-                    propertyChangedCallback: _on_edit_command_changed));
+                    propertyChangedCallback: _on_mouse_double_click_command_changed));
 
         /// <summary>
         /// マウスのダブルクリック時のイベントハンドリングプロパティの変更を通知する
@@ -331,6 +331,13 @@ namespace Renrano.UI.Dialog
         {
             get => (ICommand)GetValue(MouseDoubleClickCommandProperty);
             set => SetValue(MouseDoubleClickCommandProperty, value);
+        }
+
+        private static void _on_mouse_double_click_command_changed(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            var self = (GenericLibraryTreeView)d;
+            var args = new RoutedPropertyChangedEventArgs<ICommand>((ICommand)e.OldValue, (ICommand)e.NewValue, MouseDoubleClickCommandChangedEvent);
+            self._on_mouse_double_click_command_changed(args);
         }
 
         /// <summary>
@@ -618,7 +625,7 @@ namespace Renrano.UI.Dialog
                 // The parameter is a value tuple of the clicked TreeViewItem and the mouse event
                 // args, not the data item. The receiving command must unpack both, and can read
                 // the item from the sender's DataContext or Header.
-                this.MouseDoubleClickCommand.Execute((sender, e));
+                this.MouseDoubleClickCommand?.Execute((sender, e));
             }
         }
     }
