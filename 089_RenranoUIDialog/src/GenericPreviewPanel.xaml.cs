@@ -215,12 +215,12 @@ namespace Renrano.UI.Dialog
             RaiseEvent(e);
         }
         /// <summary>
-        /// The default PCBEnvironment is built once, at registration. Every panel that has not set
-        /// its own value shares it.
+        /// The registered default is null. Each panel is given its own PCBEnvironment when it is
+        /// constructed.
         /// </summary>
         public static readonly DependencyProperty EnvironmentProperty =
             DependencyProperty.Register("Environment", typeof(PCBEnvironment), typeof(GenericPreviewPanel),
-            new FrameworkPropertyMetadata(new PCBEnvironment(), FrameworkPropertyMetadataOptions.None, OnEnvironmentChanged));
+            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.None, OnEnvironmentChanged));
         public PCBEnvironment Environment
         {
             get { return (PCBEnvironment)GetValue(EnvironmentProperty); }
@@ -310,6 +310,8 @@ namespace Renrano.UI.Dialog
         public GenericPreviewPanel()
         {
             InitializeComponent();
+
+            SetCurrentValue(EnvironmentProperty, new PCBEnvironment());
 
             _add_listner();
         }
