@@ -380,6 +380,7 @@ namespace Renrano.UI.Dialog {
                 // ContainerFromItem returns null for rows that have no container yet, for example
                 // rows scrolled out of view in a virtualizing list.
                 var listViewItem = ctlListView.ItemContainerGenerator.ContainerFromItem(gerberLayerInfo) as ListViewItemEx;
+                if (listViewItem == null) continue;
                 // Every row's check box shares the same template name, so the matching row is
                 // found by comparing the sender with the check box under each row's container.
                 if (FindByName("ctlRasterClearanceArea", listViewItem) as MarkCheckBox == sender) {
