@@ -718,9 +718,10 @@ internal sealed class GridSettingEditor : ObservableObject
 						var view_angle = 0.0;
 						for (var i = 0; i < headers.Count; i++)
 						{
-							// A cell is accepted when it is empty or ends in a digit. A single bad
+							// A value cell is accepted when it is empty or ends in a digit; the name
+							// cell is not checked. A single bad
 							// cell cancels the whole import and leaves the current list unchanged.
-							if (!Regex.Match(row[i], @"[0-9]+$|^$").Success)
+							if (headers[i] != "Gridname" && headers[i] != "Schema" && !Regex.Match(row[i], @"[0-9]+$|^$").Success)
 							{
 								// 整数以外
 								MessageDialog.Show(
@@ -777,8 +778,9 @@ internal sealed class GridSettingEditor : ObservableObject
 									}
 									break;
 
-								//gridname
+								//gridname (exported files name this column "Schema")
 								case "Gridname":
+								case "Schema":
 									name = row[i];
 									break;
 
@@ -816,6 +818,10 @@ internal sealed class GridSettingEditor : ObservableObject
 				// file's unit.
 				GridSettingList.Clear();
 				GridSettingList = grid_setting_list;
+				if (Unit == import_source_unit.ToString())
+				{
+					_update_grid_setting_name_list();
+				}
 				Unit = import_source_unit.ToString();
 			}
 		}
