@@ -405,8 +405,8 @@ namespace Renrano.UI.Dialog.ImportDialog
                 if (Data.IO.PartsCcm2IO.AllowUseUnApprovedObject())
                 {
                     UseCCM2 = true;
-                    // IsLatest is not cleared here, so if it was loaded as true, both options can
-                    // end up true together.
+                    // IsLatest is cleared here so the two options stay mutually exclusive.
+                    IsLatest = false;
                     IsApprovedLatest = true;
                 }
             }
