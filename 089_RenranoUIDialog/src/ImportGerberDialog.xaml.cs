@@ -52,10 +52,11 @@ namespace Renrano.UI.Dialog
                         this.DoCancel();
                         break;
                     case "ChangePattern":
-                        // With nothing selected the item is null, and SetParamater reads its
-                        // properties without a null check.
+                        // With nothing selected the item is null, and no settings dialog is shown.
                         ic = ctlList.SelectedItem as ImportGerberViewModelItem;
-                        SetParamater(ic);
+                        if (ic is not null) {
+                            SetParamater(ic);
+                        }
                         break;
                     case "ImageShow":
                         ShowPreview();
