@@ -125,7 +125,7 @@ namespace Renrano.UI.Dialog
         }
         void CheckVoidQcom()
         {
-            if (_vm.IsContainsNonProjectObjects) return;
+            if (_vm == null || _vm.IsContainsNonProjectObjects) return;
             // The warning is shown after a 200 ms delay on a thread-pool task, so the constructor
             // or the open/drop handler returns before it appears. It is skipped when the archive
             // contains objects outside projects.
