@@ -296,6 +296,7 @@ namespace Renrano.UI.Dialog
             config.YHistory.Clear();
             config.XHistory.AddRange(this.viewModel.XHistory);
             config.YHistory.AddRange(this.viewModel.YHistory);
+            base.OnClosed(e);
         }
 
         /// <summary>
