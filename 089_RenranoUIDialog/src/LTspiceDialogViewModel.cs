@@ -210,7 +210,7 @@ public class LTspiceDialogViewModel : ObservableObject
 		{
 			// Assigned to the backing field, so no change notification fires while the
 			// sub-settings are still being filled in. When there is no SpiceEnvironment,
-			// SimulationCommandSetting is left unset here.
+			// SimulationCommandSetting gets empty sub-settings instead.
 			_simulationCommandSetting = new();
 			SelectedRunSpice = ToCommonSelectedRunSpice(env);
 			SimulationCommandSetting.Transient = ToSpiceSettingTransient(env);
@@ -225,6 +225,19 @@ public class LTspiceDialogViewModel : ObservableObject
 			// appending to them.
 			SpiceGndNetNames.Clear();
 			SpiceGndNetNames.AddRange(ToSpiceGndNetNames(env));
+		}
+		else
+		{
+			_simulationCommandSetting = new()
+			{
+				Transient = new(),
+				AcAnalysis = new(),
+				DcOpPnt = new(),
+				Noise = new(),
+				DcSweep = new() { First = new(), Second = new(), Third = new() },
+				DcTransfer = new(),
+				Option = new()
+			};
 		}
 	}
 
