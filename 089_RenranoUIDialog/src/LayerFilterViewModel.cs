@@ -503,10 +503,10 @@ internal sealed class LayerFilterViewModel : DxfImportViewModelBase
                 // catch below swallows it.
                 IsLayerFilter = cache.GetMetaValue(IsLayerFilterName).OrDefault(IsLayerFilter);
                 IsCorrectError = cache.GetMetaValue(IsCorrectErrorName).OrDefault(IsCorrectError);
-                Tolerance = cache.GetMetaValue(ToleranceName).OrDefault(Tolerance);
-                // Applied after Tolerance; if the digit count differs from the current one, its
-                // setter replaces the tolerance just loaded with the floor for those digits.
+                // Applied before Tolerance so the digit setter does not replace the loaded
+                // tolerance with the floor for those digits.
                 SignificantDigits = cache.GetMetaValue(SignificantDigitsName).OrDefault(SignificantDigits);
+                Tolerance = cache.GetMetaValue(ToleranceName).OrDefault(Tolerance);
                 IsPolygonToAreaObjects = cache.GetMetaValue(IsPolygonToAreaObjectsName).OrDefault(IsPolygonToAreaObjects);
             }
             catch { }
@@ -784,6 +784,10 @@ internal sealed class LayerFilterViewModel : DxfImportViewModelBase
             {
                 // Only layer-number group 1 of the imported dictionary is taken for each assigned
                 // DXF layer.
+                if (_imported_dic == null)
+                {
+                    continue;
+                }
                 var imported_objects = _imported_dic.GetLayerObjects(1, assign_layer.ViewName);
                 foreach (var obj in imported_objects)
                 {
