@@ -381,9 +381,10 @@ namespace Renrano.UI.Dialog
                         break;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageDialog.Show(ex.Message);
+                ((IPropertyControl)this).SetPropertyValue();
             }
         }
 
