@@ -77,8 +77,9 @@ namespace Renrano.UI.Dialog
 
                 foreach (var a in tmp.Attributes) {
 
-                    // Appends without checking names, so a name read from two environments or
-                    // panels is added twice.
+                    // Skips names already present, so a name read from two environments or
+                    // panels is added once.
+                    if (_libraryEnvironment.LibraryAttribute.Attributes.Any(x => x.Name == a.Name)) continue;
                     _libraryEnvironment.LibraryAttribute.Attributes.Add(new Renrano.Data.LibraryAttributeSettingHasAttribute() {
                         Name = a.Name,
                         DefaultValue = a.Value
