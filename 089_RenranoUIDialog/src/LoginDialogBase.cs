@@ -10,6 +10,8 @@ namespace Renrano.UI.Dialog
     using System.IO;
     using System.Linq;
     using System.Collections.Generic;
+    using System.Security.Cryptography;
+    using System.Text;
 
     using Renrano.Data.Web;
     using Renrano.Soap.Account;
@@ -108,7 +110,29 @@ namespace Renrano.UI.Dialog
 
             internal (bool? remember, string culture, string id, string password) Get()
             {
-                return (_cache.GetMetaValue("Remember").ToBool3(), _cache.GetMetaValue("Culture"), _cache.GetMetaValue("ID"), _cache.GetMetaValue("Password"));
+                return (_cache.GetMetaValue("Remember").ToBool3(), _cache.GetMetaValue("Culture"), _cache.GetMetaValue("ID"), _unprotect(_cache.GetMetaValue("Password")));
+            }
+
+            static string _protect(string value)
+            {
+                if (string.IsNullOrEmpty(value))
+                    return value;
+                return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(value), null, DataProtectionScope.CurrentUser));
+            }
+
+            static string _unprotect(string value)
+            {
+                if (string.IsNullOrEmpty(value))
+                    return value;
+                try
+                {
+                    return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(value), null, DataProtectionScope.CurrentUser));
+                }
+                catch
+                {
+                    // A password remembered before it was protected is read as it was stored.
+                    return value;
+                }
             }
 
             internal void Set(bool? remember, string culture, string id, string password)
@@ -117,7 +141,7 @@ namespace Renrano.UI.Dialog
                 _cache.SetMetaValue("Culture", culture);
                 _cache.SetMetaValue("ID", id);
                 if (remember == true)
-                    _cache.SetMetaValue("Password", password);
+                    _cache.SetMetaValue("Password", _protect(password));
                 else
                     _cache.RemoveMetaValue("Password", false);
                 _writecache(_cache);
