@@ -70,10 +70,10 @@ namespace Renrano.UI.Dialog
 		protected override void _create_property()
 		{
 			LoginDialogMode = new ReactiveProperty<LoginDialogModes>().AddTo(_cd);
-			CultureVisibility = new ReactiveProperty<Visibility>().AddTo(_cd);
-			SignupVisibility = new ReactiveProperty<Visibility>().AddTo(_cd);
-			ForgotPasswordVisibility = new ReactiveProperty<Visibility>().AddTo(_cd);
-			RememberVisibility = new ReactiveProperty<Visibility>().AddTo(_cd);
+			CultureVisibility = new ReactiveProperty<Visibility>(Visibility.Collapsed).AddTo(_cd);
+			SignupVisibility = new ReactiveProperty<Visibility>(Visibility.Collapsed).AddTo(_cd);
+			ForgotPasswordVisibility = new ReactiveProperty<Visibility>(Visibility.Collapsed).AddTo(_cd);
+			RememberVisibility = new ReactiveProperty<Visibility>(Visibility.Collapsed).AddTo(_cd);
 		}
 
 		private void _setup(LoginDialogModes mode)
