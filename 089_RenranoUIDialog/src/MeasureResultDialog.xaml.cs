@@ -405,8 +405,8 @@ namespace Renrano.UI.Dialog
                 this.EndTargetType = string.Empty;
 
 
-            // Created only to read its TextStringFormat. When that is null the fallback "0.######"
-            // shows up to six decimals, so 1.5 prints as "1.5" and 2.0 as "2".
+            // Created only to read its numeric TextStringFormat, such as "F3". When that is null the
+            // fallback "0.######" shows up to six decimals, so 1.5 prints as "1.5" and 2.0 as "2".
             EditDuTextBox ctlLength = new EditDuTextBox();
 
             // Coordinates are shown only for pad or via stacks, which matches the targets StartPan
@@ -414,8 +414,8 @@ namespace Renrano.UI.Dialog
             if (first != null && second != null && (first.ItemType == PCBItemType.PadStack || first.ItemType == PCBItemType.ViaStack))
             {
 
-                string starTargetPointx = string.Format(ctlLength.TextStringFormat ?? "0.######", UnitConverterD.Du2SomeUnit(window.Environment.Unit, measure.StartPoint.X));
-                string starTargetPointy = string.Format(ctlLength.TextStringFormat ?? "0.######", UnitConverterD.Du2SomeUnit(window.Environment.Unit, measure.StartPoint.Y));
+                string starTargetPointx = UnitConverterD.Du2SomeUnit(window.Environment.Unit, measure.StartPoint.X).ToString(ctlLength.TextStringFormat ?? "0.######");
+                string starTargetPointy = UnitConverterD.Du2SomeUnit(window.Environment.Unit, measure.StartPoint.Y).ToString(ctlLength.TextStringFormat ?? "0.######");
                 StartTargetPoint = "(" + starTargetPointx + ", " + starTargetPointy + ")";
             }
             else
@@ -423,8 +423,8 @@ namespace Renrano.UI.Dialog
 
             if (first != null && second != null && (second.ItemType == PCBItemType.PadStack || second.ItemType == PCBItemType.ViaStack))
             {
-                string endTargetPointx = string.Format(ctlLength.TextStringFormat ?? "0.######", UnitConverterD.Du2SomeUnit(window.Environment.Unit, measure.EndPoint.X));
-                string endTargetPointy = string.Format(ctlLength.TextStringFormat ?? "0.######", UnitConverterD.Du2SomeUnit(window.Environment.Unit, measure.EndPoint.Y));
+                string endTargetPointx = UnitConverterD.Du2SomeUnit(window.Environment.Unit, measure.EndPoint.X).ToString(ctlLength.TextStringFormat ?? "0.######");
+                string endTargetPointy = UnitConverterD.Du2SomeUnit(window.Environment.Unit, measure.EndPoint.Y).ToString(ctlLength.TextStringFormat ?? "0.######");
                 EndTargetPoint = "(" + endTargetPointx + ", " + endTargetPointy + ")";
             }
             else
