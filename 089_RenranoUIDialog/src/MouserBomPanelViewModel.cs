@@ -61,7 +61,7 @@ namespace Renrano.UI.Dialog
                     RohsInfo = row.ROHSStatus;
                     string s = "0";
                     if (!row.Availability.IsEmpty())
-                        s = Regex.Replace(row.Availability, @"[a-zA-Z' '\.]", "");
+                        s = Regex.Replace(row.Availability, @"[a-zA-Z' '\.,]", "");
                     int q; int.TryParse(s, out q);
                     AvailableQTY = q;
                     // Only the first price break sets the unit price and the MOQ. If there is no
