@@ -476,6 +476,7 @@ namespace Renrano.UI.Dialog
 
             //フィルタ結果切離し
             ctlFilter.Text = "";
+            _netFilter = null;
 
             // Runs after the text is cleared so that the comparison with the last filter picks up
             // the change.
