@@ -562,11 +562,9 @@ namespace Renrano.UI.Dialog
 
                 HashSet<string> nets = new HashSet<string>();
 
-                foreach (SignalWire wire in sch.TempDataManager.SelectedObjects.GetObjects<SignalWire>())
-                    nets.Add(wire.NetName);
-                // Adds nets from all wires, not only selected ones. The HashSet removes
+                // Adds nets from selected wires only. The HashSet removes
                 // duplicates, so a net reached through several objects is looked up once.
-                foreach (SignalWire wire in sch.TempDataManager.Objects.GetObjects<SignalWire>())
+                foreach (SignalWire wire in sch.TempDataManager.SelectedObjects.GetObjects<SignalWire>())
                     nets.Add(wire.NetName);
                 foreach (Symbol symbol in sch.TempDataManager.SelectedObjects.GetObjects<Symbol>())
                     nets.AddRange(symbol.NetPointsAndNatNames.Type2s());
