@@ -142,8 +142,16 @@ namespace Renrano.UI.Dialog
             switch (target)
             {
                 case "Ok":
-                    // Setting DialogResult closes a window that was opened with ShowDialog.
-                    DialogResult = true;
+                    // Setting DialogResult closes a window that was opened with ShowDialog; a window
+                    // opened with Show is closed directly.
+                    try
+                    {
+                        DialogResult = true;
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        Close();
+                    }
                     break;
 
                 case "Cancel":
