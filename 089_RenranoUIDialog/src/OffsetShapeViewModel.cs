@@ -125,12 +125,13 @@ namespace Renrano.UI.Dialog
 
                 _offsetModeSetting.SetSelectType(value);
                 OnPropertyChanged(nameof(SelectType));
+                OnPropertyChanged(nameof(IsTwoPointOffset));
             }
         }
 
         /// <summary>
-        /// Read only and derived from SelectType, so changing SelectType alone does not raise a
-        /// change notification for it.
+        /// Read only and derived from SelectType. The SelectType setter raises its change
+        /// notification.
         /// </summary>
         public bool IsTwoPointOffset => SelectType == RouteLengthType.TwoPoint;
 
