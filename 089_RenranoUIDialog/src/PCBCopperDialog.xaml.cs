@@ -723,9 +723,12 @@ namespace Renrano.UI.Dialog
             }
 
             // Turning mesh off drops the cached shape so the preview redraws the solid fill.
-            // Turning it on does nothing here.
+            // Turning it on leaves the cache as it is. Either way, the width enable states are renotified.
             if (e.PropertyName == nameof(AbstractData.SharedUseMesh))
             {
+                OnPropertyChanged(nameof(IsPlanePattern));
+                OnPropertyChanged(nameof(IsOutlineThicknessEnable));
+                OnPropertyChanged(nameof(IsInnerlineThicknessEnable));
                 if (!this.originalObject.SharedUseMesh)
                 {
                     this.originalObject.ClearCache();
