@@ -99,12 +99,12 @@ namespace Renrano.UI.Dialog
             {
                 ctlCirclePanel.Visibility = Visibility.Collapsed;
             }
-            this.DataContext = this;
             this.ctlPreview.Environment = mParent.Environment;
             this.ctlPreview.DataManager.Objects.Clear();
             this.ctlPreview.DataManager.Objects.Add(mData);
             this.ctlPreview.SetPreviewIcon(PreviewIconType.placed);
             InitializeEvent();
+            this.DataContext = this;
         }
         private void InitializeEvent()
         {
