@@ -181,6 +181,12 @@ namespace Renrano.UI.Dialog
             // WindowClose message) releases the view model and panel.
             base.OnClosed(e);
             ((IDisposable)this).SafeDispose(false);
+
+            // 閉じたダイアログの管理エントリを削除する
+            string closedKey = null;
+            foreach (var pair in _moveDictionary)
+                if (ReferenceEquals(pair.Value, this)) { closedKey = pair.Key; break; }
+            if (closedKey != null) _moveDictionary.Remove(closedKey);
         }
         #endregion ウインドウを閉じた際のフォーカスイベント
 
