@@ -249,8 +249,8 @@ namespace Renrano.UI.Dialog
             // The class list must be filled before the default selection is set, or the ComboBox
             // binding has no matching item.
             this.viewModel.SelectNetClass = StringTable.GetString(123524);
-            // The first load is a net refresh even though IsNodeModel was set to true above.
-            this.viewModel.DelayNetRefresh(this.pcbDataCore);
+            // The first load is a node refresh, matching IsNodeModel set to true above.
+            this.viewModel.DelayNodeRefresh(this.pcbDataCore, this.netLogic);
         }
         #endregion
         #region Dispose
@@ -294,7 +294,7 @@ namespace Renrano.UI.Dialog
 
         private void ListViewItem_MouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
-            if (this.viewModel.IsNodeModel == false)
+            if (this.viewModel.IsNodeModel)
             {
                 var item = (ListViewItem)sender;
                 // The double-clicked row's content is expected to be a PCBNodeInspectorNode; any
