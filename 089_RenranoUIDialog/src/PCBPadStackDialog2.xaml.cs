@@ -276,8 +276,12 @@ namespace Renrano.UI.Dialog
             switch (e.PropertyName)
             {
                 // The string must match the view model property name exactly as spelled there.
-                case "SelecedLayerNo":
+                case "BeforeSelecedLayerNo":
                     FixToSetting();
+                    break;
+
+                case "SelecedLayerNo":
+                    ReadFromSetting();
                     break;
 
                 case "IsUserSetting":
@@ -453,6 +457,7 @@ namespace Renrano.UI.Dialog
                         PCBClipboard clip1 = new PCBClipboard();
                         clip1.SelectedObjects.Add(padlay.Type2);
                         clip1.Save();
+                        cutPadLayer = null;
                     }
                 }
                 break;
@@ -1224,9 +1229,9 @@ namespace Renrano.UI.Dialog
 
         protected virtual void OnPropertyChanged(string propertyName)
         {
-            // ShowAllLayers changes the filter result, so the views re-filter. Its setter also
-            // calls RefreshView.
-            if (propertyName == nameof(ShowAllLayers))
+            // ShowAllLayers and IsChip change the filter result, so the views re-filter. The
+            // ShowAllLayers setter also calls RefreshView.
+            if (propertyName == nameof(ShowAllLayers) || propertyName == nameof(IsChip))
                 RefreshView();
 
             PropertyChangedEventHandler handler = PropertyChanged;
