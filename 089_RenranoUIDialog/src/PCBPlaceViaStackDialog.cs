@@ -270,14 +270,14 @@ namespace Renrano.UI.Dialog
 					{
 						if (!viastack.IsAvailable) continue;
 						var name = viastack.ViewName(unitType);
-						ViaStacks.Add(new NotifyPair<string, ViaStack>(name, viastack));
+						ViaStacks.Add(new NotifyPair<string, ViaStack>(name, viastack.Clone(true) as ViaStack));
 					}
 				}
 			}
 			else
 			{
 				// When placing, only the first route setting is used, so the route must have at
-				// least one setting. Clones are listed here, unlike the replace branch, so edits
+				// least one setting. Clones are listed here, as in the replace branch, so edits
 				// made in this dialog do not write into the design rule.
 				foreach (var viaStack in _pcb.Environment.DesignRule.Route.Setting[0].ViaStacks)
 				{
@@ -555,8 +555,8 @@ namespace Renrano.UI.Dialog
 		{
 			var itemSource = ctlViaStackList.SelectedItem as NotifyPair<string, ViaStack>;
 			if (itemSource == null) return null;
-			// The net name is written straight into the listed via. In replace mode this is the
-			// design rule's own instance.
+			// The net name is written straight into the listed via, which is a clone of the
+			// design rule's instance.
 			itemSource.Type2.SharedNetName = NetName.ToStringOrEmpty();
 			return itemSource.Type2;
 		}
