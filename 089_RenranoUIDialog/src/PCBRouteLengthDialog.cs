@@ -24,7 +24,7 @@ namespace Renrano.UI.Dialog
 			{
 				string shadow_key = window.Shadow;
 
-				if (_instance.ContainsKey(shadow_key))
+				if (_instance.ContainsKey(shadow_key) && _instance[shadow_key] != null && _instance[shadow_key]._vm != null)
 					return _instance[shadow_key];
 			}
 
@@ -50,6 +50,10 @@ namespace Renrano.UI.Dialog
 						dlg.Activate();
 						return;
                     }
+					else if (dlg._vm != null)
+					{
+						dlg.Close();
+					}
                 }
 
 				_instance[shadow_key] = new PCBRouteLengthDialog(window);
