@@ -473,9 +473,9 @@ namespace Renrano.UI.Dialog
 
 			if (TargetSheet.Value?.Row == null) return null;
 
-			// First() throws when the sheet has no target PCB; the cast yields null when the first
+			// FirstOrDefault() yields null when the sheet has no target PCB; the cast yields null when the first
 			// item is not an IPCBDataCore.
-			return _assign_sheet_provider.GetTargetPcbs(TargetSheet.Value.Row).First() as IPCBDataCore;
+			return _assign_sheet_provider.GetTargetPcbs(TargetSheet.Value.Row).FirstOrDefault() as IPCBDataCore;
 		}
 
 		#endregion
