@@ -188,9 +188,12 @@ internal sealed partial class PanInfoLocator
     private PanInfomationProvider _get_pan_infomation_provider_target_pin(IProjectManager project, Component component, string pin_no)
     {
         var component_reference = component.Reference;
-        // FirstOrDefault yields null when no library has the reference, and reading SymbolGroups
-        // on it then throws.
-        foreach (var group in project.Libraries.FirstOrDefault((lib) => { return lib.Reference == component_reference; }).SymbolGroups)
+        // FirstOrDefault yields null when no library has the reference, and then no pan target is
+        // given.
+        var library = project.Libraries.FirstOrDefault((lib) => { return lib.Reference == component_reference; });
+        if (library is null)
+            return null;
+        foreach (var group in library.SymbolGroups)
         {
             foreach (var gate in group.Gates)
             {
