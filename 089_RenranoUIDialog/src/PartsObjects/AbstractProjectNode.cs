@@ -94,7 +94,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         }
         /// <summary>
         /// SchNode children go under the schematics folder and FileNode children under the misc
-        /// folder. Everything else, folders included, attaches directly to the project.
+        /// folder when one exists. Everything else, folders included, attaches directly to the project.
         /// </summary>
         public override void ItemsAdd(ProjectNodeBase node, bool infirst = false)
         {
@@ -102,7 +102,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 SchmaticDirectory.ItemsAdd(node, infirst);
             }
-            else if (node is FileNode)
+            else if (node is FileNode && MiscDirectory != null)
             {
                 MiscDirectory.ItemsAdd(node, infirst);
             }
