@@ -778,6 +778,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     }
                     bool flag = false;
                     bool flag2 = false;
+                    AssignedFootprintInfo staleFootprintInfo = null;
                     // flag means the resolved footprint is already in the group; flag2 means an
                     // entry still holds the unresolved search path.
                     foreach (AssignedFootprintInfo item in assignedFootprintGroup)
@@ -793,6 +794,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                             else if (footPrint2.Path == objectImpl.Path)
                             {
                                 flag2 = true;
+                                staleFootprintInfo = item;
                             }
                         }
                     }
@@ -802,8 +804,8 @@ namespace Renrano.UI.Dialog.PartsObjects
                     }
                     if (flag2)
                     {
-                        // The active entry is removed, not necessarily the one matched by flag2.
-                        assignedFootprintGroup.Footprints.Value.Remove(assignedFootprintGroup.ActiveFootprintInfo.Value);
+                        // The entry matched by flag2 is removed.
+                        assignedFootprintGroup.Footprints.Value.Remove(staleFootprintInfo);
                     }
                     AssignedFootprintInfo item2 = null;
                     // Falls back to the search object itself when no body could be loaded.
@@ -1089,9 +1091,9 @@ namespace Renrano.UI.Dialog.PartsObjects
                         search.SearchTypes.Clear();
                         search.SearchTypes.Add(Renrano.Data.IO.Parts.Header.SubTypes.PCB.ToString());
                         search.SearchTypes.Add(Renrano.Data.IO.Parts.Header.SubTypes.Composite.ToString());
-                        // The selected type is taken from the local search's list, which holds PCB
-                        // first when the local source loaded.
-                        search.SelectedSearchType = searchImpl.SearchTypes.FirstOrDefault();
+                        // The selected type is taken from this search's own list, which holds PCB
+                        // first.
+                        search.SelectedSearchType = search.SearchTypes.FirstOrDefault();
                         search.SetParent(this);
                         SearchImpls.Add(search);
                     }
