@@ -352,6 +352,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // filter lets every item through.
             this.FilterType = this.FilterTypes.FirstOrDefault();
             this.FilterText = PdeCommon.STRING_ALL;
+            this._last_filter_text = PdeCommon.STRING_ALL;
         }
         
         /// <summary>
