@@ -259,7 +259,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 OnPropertyChanged("ToString");
                 // InputType follows the defined edit control only for names in the dictionary. For
                 // any other name the previous InputType stays as it was.
-                if (Renrano.Type.DefinitionedAttribute.Dictionary.ContainsKey(Name))
+                if (Name != null && Renrano.Type.DefinitionedAttribute.Dictionary.ContainsKey(Name))
                 {
                     // This assignment runs its own before and after events for InputType. Those
                     // nest inside the Name handling and finish before the base handler sees Name.
