@@ -272,7 +272,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         // If that lookup is not a Ccm2PartLatest, it falls back to the root
                         // package category.
                         string          default_category_id = API.GetCategoryID(Renrano_.Message(LM.Message.Root_Package_10));
-                        Ccm2PartLatest  latest              = API.AtLatestObject(Header.Path2ID(source_library.Path), true) as Ccm2PartLatest;
+                        Ccm2PartLatest  latest              = API.AtLatestObject(Header.Path2ID(ioheader.Path), true) as Ccm2PartLatest;
                         string          category_id         = latest?.CategoryID.ToString() ?? default_category_id;
                         source_library.SetLibraryHasAttribute(PartsCcm2IO.GetCategoryIDName(), category_id);
                         source_library.Save(Ccm2IO);
