@@ -268,7 +268,10 @@ namespace Renrano.UI.Dialog.PartsObjects
             if (e is CcmInvalidUploadException invalidUploadException)
             {
                 invalidUploadException.ShowMessage();
+                return;
             }
+
+            ExceptionTool.Trap_ShowMessage(e);
         }
 
         protected bool _validate_under_review(IEnumerable<QID> qids, Action retry)
