@@ -16,6 +16,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
+using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Input;
 
@@ -632,6 +633,11 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         private Messenger _messenger;
 
+        /// <summary>
+        /// 이미 미러 처리된 풋프린트 객체를 기록합니다.
+        /// </summary>
+        private readonly ConditionalWeakTable<object, object> _mirrored_footprints = new ConditionalWeakTable<object, object>();
+
         ///<summary>
         /// This code added to correctly implement the disposable pattern.
         ///</summary>
@@ -933,13 +939,13 @@ namespace Renrano.UI.Dialog.PartsObjects
                         var footprint = lib_has_footprint.IOFootPrint.FootPrint;
                         // Footprints outside the top group are mirrored about their centre, except
                         // on layer 255, before they are shown. The mirror changes the loaded
-                        // footprint itself, so it is applied again each time the same item is
-                        // selected.
+                        // footprint itself, so each loaded footprint is mirrored only once.
                         if (parent_grp.IsTopGrp() == false)
                         {
-                            if (footprint.Layer != 255)
+                            if (footprint.Layer != 255 && !_mirrored_footprints.TryGetValue(footprint, out _))
                             {
                                 footprint.Mirror(footprint.CenterPoint());
+                                _mirrored_footprints.Add(footprint, null);
                             }
                         }
                         // The property is set to null first so that a change is raised even when
@@ -1018,6 +1024,8 @@ namespace Renrano.UI.Dialog.PartsObjects
                         _prev_selected_path = selected_path;
                         _prev_selected_latest = selected_latest;
                         Logger.DebugLog.Out("SelectedPath Changed" + "[" + "Not Exist!!!!!!!!!!!" + "]");
+                        e.callback = true;
+                        e.returnvalue = null;
                         var dspat = Application.Current;
                         if (dspat != null)
                         {
@@ -1211,6 +1219,11 @@ namespace Renrano.UI.Dialog.PartsObjects
                             CurrentPreviewPCBObject = pcb_io_footprint;
                             CurrentSymbol = null;
                             IsNotFoundFootprint = CurrentPreviewPCBObject == null;
+                        }
+                        break;
+                    case null:
+                        {
+                            _clear_preview();
                         }
                         break;
                     default:
