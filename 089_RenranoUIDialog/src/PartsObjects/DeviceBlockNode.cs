@@ -38,7 +38,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         /// </summary>
         public void EditSheet()
         {
-            ((IDataCore)core).MostParentDataCore?.CommandManager.Commands.EditDeviceBlock.Exucecute(ID);
+            ((IDataCore)core)?.MostParentDataCore?.CommandManager.Commands.EditDeviceBlock.Exucecute(ID);
         }
         [OnDeserialized]
         private void _on_deserialized(StreamingContext context)
