@@ -862,7 +862,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         // parses as an absolute http or https URI. Otherwise nothing is opened.
                         // Any other Navi is treated as a host-relative path and gets a prefix
                         // chosen by country.
-                        bool use_prefix = Navi.StartsWith("http");
+                        bool use_prefix = !Navi.StartsWith("http");
                         if (!use_prefix)
                         {
                             if (!Uri.TryCreate(Navi, UriKind.Absolute, out Uri uri) ||
