@@ -320,10 +320,8 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // does not lose the colour from before the cut.
                 if (Color_hidden.IsEmpty())
                     Color_hidden = Color;
-                // An item that already has a colour keeps it; only an uncoloured item gets the
-                // cut-mark colour.
-                if (Color.IsEmpty())
-                    Color = StringTable.GetString(226373);
+                // The item gets the cut-mark colour, whatever colour it had before.
+                Color = StringTable.GetString(226373);
             }
         }
     }
