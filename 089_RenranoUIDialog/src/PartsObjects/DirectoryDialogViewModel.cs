@@ -10,7 +10,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 {
 	/// <summary>
 	/// Dialog state for browsing library folders; the directory helper is not a data member and is
-	/// rebuilt only by LoadView.
+	/// rebuilt by LoadView, or from the default parts IO after deserialization.
 	/// </summary>
 	[DataContract(Name = "DirectoryDialogViewModel", Namespace = "http://schema.example/2011")]
 	public class DirectoryDialogViewModel : MementoBase, IDisposable
@@ -57,6 +57,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 		{
 			if (DirectoryType != null)
 				DirectoryType.SetParent(this);
+			directoryHelper = ((Renrano.Data.Interface.IPartsIO)Renrano.Data.IO.Parts.DefaultIO).CreateDirectoryHelper();
 		}
 
 		protected override void OnAfterPropertyChanged(string propertyName, EntityBase sender)
@@ -66,7 +67,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 		public string GetDirectoryPath()
 		{
 			// Returns an empty string when nothing is selected or the selection is not a
-			// Directory; the directory helper exists only on models built through LoadView.
+			// Directory; the directory helper is set by LoadView or after deserialization.
 			return DirectoryType?.SelectedDirectory is Directory d ? directoryHelper.GetDirectoryPath(d.ID) : "";
 		}
 
