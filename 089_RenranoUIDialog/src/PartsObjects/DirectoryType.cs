@@ -672,7 +672,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 								continue;
 							}
 							directory5.IsSelected = true;
-							directoryType2.SelectedDirectory = directory5;
+							directoryType3.SelectedDirectory = directory5;
 							break;
 						}
 					}
@@ -731,6 +731,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 			Directory selectedDirectory = SelectedDirectory;
 			if (selectedDirectory == null)
 			{
+				_searchedDirectoryId = null;
 				return _searchedDirectoryIds = null;
 			}
 			if (_searchedDirectoryId == selectedDirectory.ID && _searchedIncludeChilds == IncludeChilds)
