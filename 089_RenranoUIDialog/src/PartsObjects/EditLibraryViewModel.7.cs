@@ -102,10 +102,9 @@ namespace Renrano.UI.Dialog.PartsObjects
                             if (clone is null) return;
                             clone.InstanceID = AbstractHeader.GenerateNewId();
                             clone.SymbolBody = Parts.LoadObjectIncludingForce<Renrano.Data.Symbol>(gate.SymbolPath);
-                            // The gate number is taken from the item count of SelectedSymbolGroup,
-                            // not from 'group'. The two can differ when the gate's own parent was
-                            // used.
-                            clone.GateNumber = GateFooterConverter.ToGateFooterWithOutDiagonal(SelectedSymbolGroup!.Items.Count());
+                            // The gate number is taken from the item count of 'group', the group
+                            // the clone is added to.
+                            clone.GateNumber = GateFooterConverter.ToGateFooterWithOutDiagonal(group.Items.Count());
                             group.Items.Add(clone);
                             AutoAssign(clone);
                             _extraction_symbol_attributes(clone);
