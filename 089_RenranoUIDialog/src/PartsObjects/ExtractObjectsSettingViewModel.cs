@@ -479,7 +479,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         break;
                     case "PCB-Ex共通機器ライブラリ":
                         ExcludeMaster = true;
-                        _sourceLibrary = "ユーザ部品ライブラリ";
+                        _sourceLibrary = "共通部品ライブラリ";
                         break;
                     case "マスタ機器ライブラリ":
                         _sourceLibrary = "マスタ部品ライブラリ";
