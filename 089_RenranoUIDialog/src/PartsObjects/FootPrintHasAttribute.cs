@@ -607,7 +607,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 case "Visible":
                 case "IsSelected":
                 case "Name":
-                    if (DefinitionedAttribute.Dictionary.ContainsKey(Name))
+                    if (Name != null && DefinitionedAttribute.Dictionary.ContainsKey(Name))
                     {
                         InputType = DefinitionedAttribute.Dictionary[Name].EditControlType.ToString();
                     }
