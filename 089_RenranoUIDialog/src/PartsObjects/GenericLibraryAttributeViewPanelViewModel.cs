@@ -193,8 +193,13 @@ namespace Renrano.UI.Dialog.PartsObjects
 
     private void _save_ui()
     {
-      // The result is used here without a null check, while _load_ui allows for a null cache.
+      // As in _load_ui, nothing is stored when there is no cache entry.
       var cache = Cache.Load(this.UiTag);
+
+      if (cache == null)
+      {
+        return;
+      }
 
       cache.SetMetaValue("AttrNameWidth", this.EditLibraryViewModel.AttrName.Width.ToStringOrNull());
       cache.SetMetaValue("AttrValueWidth", this.EditLibraryViewModel.AttrValue.Width.ToStringOrNull());
