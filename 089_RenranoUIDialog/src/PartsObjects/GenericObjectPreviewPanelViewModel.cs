@@ -566,7 +566,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                     }
                     destination_symbol.Alternates.Add(path);
 
-                    var sym_body = io.LoadObjectIncludingForce<Data.Symbol>(Header.Create(item.Path));
+                    var sym_body = io.LoadObjectIncludingForce<Data.Symbol>(Header.Create(path));
 
                     // Alternate bodies get a parent link only when a parent gate was passed in.
                     // Single-symbol loads pass none.
