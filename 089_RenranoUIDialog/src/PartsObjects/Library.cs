@@ -978,13 +978,13 @@ namespace Renrano.UI.Dialog.PartsObjects
                 case LibraryHasShadow shadow:
                     switch (shadow.Icon)
                     {
-                        case "indeterminate_check_box": //symbolgroupshadow
+                        case "book_open_variant_white": //symbolgroupshadow
                             return !Items.Any(o => o is LibraryHasSymbolGroup);
-                        case "check_box_outline_blank": //bottomfootprintshadow
+                        case "content_copy": //bottomfootprintshadow
                             var bottom_grp = Items.OfType<LibraryHasFootprintGroup>().Where(grp => grp.Icon == "layers_outline").FirstOrDefault();
                             if (bottom_grp == null) return true;
                             return !bottom_grp.Items.Any(item => !(item is LibraryHasShadow)); //shadow以外の要素がない→Shadowが1つはあるはずなので少なくとも1つ以上の要素（図形か他のShadowかは問わず）があるときは部分的には入っている→表示
-                        case "block":   //indexfootprintshadow
+                        case "file_move":   //indexfootprintshadow
                             var top_grp = Items.OfType<LibraryHasFootprintGroup>().Where(grp => grp.Icon == "layers").FirstOrDefault();
                             if (top_grp == null) return true;
                             return !top_grp.Items.Any(item => !(item is LibraryHasShadow)); //shadow以外の要素がない→Shadowが1つはあるはずなので少なくとも1つ以上の要素（図形か他のShadowかは問わず）があるときは部分的には入っている→表示
@@ -1014,9 +1014,9 @@ namespace Renrano.UI.Dialog.PartsObjects
                 case LibraryHasShadow shadow:
                     switch (shadow.Icon)
                     {
-                        case "indeterminate_check_box": return "2_symbol_grouphint";
-                        case "check_box_outline_blank": return "2_footprint_bottomhint";
-                        case "block": return "2_footprint_indexhint";
+                        case "book_open_variant_white": return "2_symbol_grouphint";
+                        case "content_copy": return "2_footprint_bottomhint";
+                        case "file_move": return "2_footprint_indexhint";
                     }
                     break;
             }
