@@ -140,9 +140,10 @@ namespace Renrano.UI.Dialog.PartsObjects
                 ? Renrano.Data.IO.Parts.LoadObjectIncludingForce<Renrano.Data.PCB.IOFootPrint>(
                       Data.IO.Parts.Header.Create(this.FootPrintPath).Path, null) 
                 : this.IOFootPrint;
+            io_footprint = io_footprint ?? this.IOFootPrint;
 
             // io_footprint is non-null here: the cached object was checked above. A load returning
-            // null is not guarded.
+            // null falls back to the cached object.
             if(null != io_footprint.FootPrint)
             {
                 return io_footprint.FootPrint.Clone(false) as Data.PCB.FootPrint;
