@@ -30,10 +30,10 @@ namespace Renrano.UI.Dialog.PartsObjects
                 return;
 
             this._use_bottom_footprint_provider = use_bottom_footprint_provider;
-            // Later changes set UnUse to the inverse of the switch, but the first assignment below
-            // copies it uninverted.
+            // Later changes set UnUse to the inverse of the switch, and the first assignment below
+            // does the same.
             _use_bottom_footprint_provider.UseBottomFootprint.Subscribe((use_bottom_footprint) => UnUse = !use_bottom_footprint);
-            UnUse = _use_bottom_footprint_provider.UseBottomFootprint.Value;
+            UnUse = !_use_bottom_footprint_provider.UseBottomFootprint.Value;
         }
 
         internal bool IsTopGrp()
