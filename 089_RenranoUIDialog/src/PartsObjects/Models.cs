@@ -408,6 +408,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
 
             if (!excludeUserCategoryAttributes || !excludeDefaultAttributes) {
                 foreach (var category in setting.Categories) {
+                    if (excludeUserCategoryAttributes && category.Name != Renrano.Data.LibraryAttributeSetting.CATEGORY_DEFAULT) continue;
                     // These copies are created with no attributes on purpose, so selecting one
                     // resolves its attributes and default values from the setting by name.
                     var category_ = new LibrarySettingHasCategory() {
