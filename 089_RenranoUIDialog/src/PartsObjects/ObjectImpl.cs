@@ -446,13 +446,12 @@ namespace Renrano.UI.Dialog.PartsObjects
             }
         }
         /// <summary>
-        /// Runs only when force is true and at most once per instance. The flag is set before the
+        /// Runs once per instance, or again whenever force is true. The flag is set before the
         /// place-mode check, so a call outside place mode still uses up that one run.
         /// </summary>
         public void ReloadLinkStatus(bool force = false)
         {
-            if (!force) return;
-            if (_loaded_linked_status) return;
+            if (!force && _loaded_linked_status) return;
             _loaded_linked_status = true;
             if (!IsPlaceObjectMode) return;
 
