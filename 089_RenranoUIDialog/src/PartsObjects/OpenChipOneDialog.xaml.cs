@@ -778,14 +778,17 @@ namespace Renrano.UI.Dialog.PartsObjects
 					for (int n = 1; n < record.stock.Length; n ++)
 					{
 						// This comparison reads the first price of each entry and its unitPrice
-						// value directly.
-						if (stock.price[0].unitPrice.Value > record.stock[n].price[0].unitPrice.Value)
+						// value. An entry without such a price is never preferred over one with it.
+						decimal? current = (stock.price != null && 0 < stock.price.Length && stock.price[0] != null) ? stock.price[0].unitPrice : null;
+						var other = record.stock[n];
+						decimal? candidate = (other != null && other.price != null && 0 < other.price.Length && other.price[0] != null) ? other.price[0].unitPrice : null;
+						if (candidate.HasValue && (!current.HasValue || current.Value > candidate.Value))
 						{
-							stock = record.stock[n];
+							stock = other;
 						}
 					}
 				}
-				foreach (var price in stock.price)
+				foreach (var price in stock.price ?? Enumerable.Empty<SearchByKeywordPrice>())
 				{
 					// Prices without a break quantity are left out of the list.
 					if (price.priceBreak.HasValue)
