@@ -173,7 +173,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
             LockingParts = false;
         }
 
-        private int _page_count = 1;
+        private int _page_count = 0;
         public int PageCount {
             get => _page_count; set { Set(StringTable.GetString(221735), ref _page_count, value); }
         }
