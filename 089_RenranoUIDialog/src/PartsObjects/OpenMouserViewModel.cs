@@ -331,6 +331,9 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             // "No results" is shown only when nothing is listed yet; an empty later page keeps the
             // parts already loaded.
+            if (Parts.Count != 0 && _result.Parts == null)
+                return false;
+
             if (Parts.Count == 0 && (_result.Parts == null || _result.Parts.Count == 0 || _result.Parts[0] == null))
             {
                 ErrorMessage = Renrano_.Message(LM.Message._196);
@@ -672,10 +675,10 @@ namespace Renrano.UI.Dialog.PartsObjects
             BreakQuantity = price.Quantity;
 
             var tempPrice = "0";
-            // Keeps digits plus the '-', '?' and '+' characters, so currency signs and separators
-            // are dropped; "$1.25" becomes "125" because the decimal point is removed as well.
+            // Keeps digits, the decimal point and the '-', '?' and '+' characters, so currency
+            // signs and thousands separators are dropped; "$1.25" becomes "1.25".
             if (!price.Price.IsEmpty())
-                tempPrice = Regex.Replace(price.Price, @"[^-?\+?0-9]", "");
+                tempPrice = Regex.Replace(price.Price, @"[^-?\+?0-9.]", "");
 
             // An empty price stays "0" and gives zero; text that doesn't convert falls back to
             // zero through OrDefault.
