@@ -737,7 +737,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             if (SelectedSearchImpl == null)
                 return raw_cache;
-            const string _tag = "Dialog_Open_PartsViewModel_LoadUI";
+            const string _tag = "Dialog_Open_PartsViewModel_SaveUI";
             SelectedSearchImplName = raw_cache.GetMetaValue(_tag);
 
             // The stored name may refer to a source that is unavailable this session. In that case
