@@ -349,9 +349,9 @@ namespace Renrano.UI.Dialog.PartsObjects {
 			sub_cache.SetMetaValue("CHECK_SELECTED_PORTALIGN", SelectedPortAlignCheck.ToString());
 			sub_cache.SetMetaValue("SELECTED_PORTALIGN", SelectedPortAlignType);
 			if ((PortIOTypeChached != null)) {
-				// The pattern is unanchored, so it matches keys containing "IO_" anywhere. Each
-				// match is written back with an extra "IO_" prefix.
-				foreach (var map in PortIOTypeChached.GetMetaValueRegex("IO_")) {
+				// The pattern matches every key. Each entry is written back with the "IO_"
+				// prefix that LoadUI strips.
+				foreach (var map in PortIOTypeChached.GetMetaValueRegex(".*")) {
 					sub_cache.SetMetaValue($"IO_{map.Key}", map.Value);
 				}
 			}
