@@ -51,7 +51,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         internal RuleCheckErrorDataCollection(IEnumerable<AbstractRcErrorDataView> itelator)
             : base(itelator)
         {
-            foreach (var each in itelator)
+            foreach (var each in this)
             {
                 _dic[new RuleCheckErrorDataCollectionKey(each)]
                     = each;
@@ -138,7 +138,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             if (old is { })
             {
-                _dic.Remove(item_key);
+                _dic.Remove(new RuleCheckErrorDataCollectionKey(old));
                 old.RcErrorPropertyChanged -= _rc_error_property_changed;
             }
 
