@@ -344,7 +344,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // A device type with a default model name always selects the first model,
                 // replacing any earlier selection.
                 if (!Identify.ToDefaultModelName().IsEmpty()) Model.SelectedModelValue = Model.Models.FirstOrDefault();
-                else if (Model.SelectedModelValue == null)
+                else if (!Model.Models.Contains(Model.SelectedModelValue))
                 {
                     Model.SelectedModelValue = null;
 
