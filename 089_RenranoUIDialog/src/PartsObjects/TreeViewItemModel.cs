@@ -196,7 +196,14 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // Assigning the same instance is a no-op and raises no notifications.
                 if (items != null && items.Equals(value)) return;
                 OnBeforePropertyChanged(GetPropName(() => Items), this);
+                if (items != null) items.CollectionChanged -= Items_CollectionChanged;
                 items = value;
+                if (items != null)
+                {
+                    items.CollectionChanged += Items_CollectionChanged;
+                    foreach (var item in items.OfType<TreeViewItemModel>())
+                        item.SetParent(this);
+                }
                 OnAfterPropertyChanged(GetPropName(() => Items), this);
             }
         }
@@ -370,7 +377,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 if (item.IsSelected)
                     yield return item;
-                foreach (TreeViewItemModel sub_item in item.GetAllObjects())
+                foreach (TreeViewItemModel sub_item in item.GetAllObjects().Skip(1))
                 {
                     if (sub_item.IsSelected)
                         yield return sub_item;
@@ -386,6 +393,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             // DataContractSerializer does not run constructors, and deserialized children never
             // pass through CollectionChanged. The handler is attached here and each existing child
             // gets this node as its parent by hand.
+            Items.CollectionChanged -= Items_CollectionChanged;
             Items.CollectionChanged += Items_CollectionChanged;
             foreach (var item in Items.OfType<TreeViewItemModel>())
                 item.SetParent(this);
@@ -394,6 +402,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             base.EntityBaseInitialized();
             // Keeps parent links current for children added later through Items.
+            Items.CollectionChanged -= Items_CollectionChanged;
             Items.CollectionChanged += Items_CollectionChanged;
         }
         // New nodes start expanded and read-only. Deserialized nodes take their flags from the
