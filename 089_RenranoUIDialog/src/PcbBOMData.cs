@@ -59,21 +59,24 @@ namespace Renrano.UI.Dialog
 
         protected override void _do_set_attribute_value_to_library(string attribute, string value)
         {
-            // Nothing to do for an empty selection, and First() below would throw.
+            // Nothing to do for an empty selection.
             if (!Librarys.Any()) return;
-            // All commands go through the first component's core, which assumes every selected
-            // component belongs to the same board.
-            var dataCore = Librarys.First().PCBDataCore;
-            // The section groups the per-component commands into a single multi-entry command.
-            using (dataCore.CreateSection_SheetMultiEntryCommand())
+            // Components are grouped by board document, and each group's commands go through
+            // that board's core.
+            foreach (var group in Librarys.GroupBy(o => o.PCBDataCore.DocumentPath))
             {
-                foreach (var obj in Librarys)
+                var dataCore = group.First().PCBDataCore;
+                // The section groups the per-component commands into a single multi-entry command.
+                using (dataCore.CreateSection_SheetMultiEntryCommand())
                 {
-                    dataCore.CommandManager.Commands.SetAttributeValueToLibrary.Exucecute(obj.Library.LibID, attribute, value);
+                    foreach (var obj in group)
+                    {
+                        dataCore.CommandManager.Commands.SetAttributeValueToLibrary.Exucecute(obj.Library.LibID, attribute, value);
+                    }
                 }
+                // Refresh runs after the section is closed, once per board.
+                dataCore.CommandManager.Commands.Refresh.Exucecute();
             }
-            // Refresh runs after the section is closed, once for the whole batch.
-            dataCore.CommandManager.Commands.Refresh.Exucecute();
         }
 
         protected override void _do_set_nomount_to_library(bool value)
