@@ -165,17 +165,16 @@ internal sealed class PcbImageUpdateViewModel : AbstractReactivePropertyViewMode
                 // 表示内容（更新対象の Pcb 名）
                 FileIdentifier target_pcb_identifier = null;
                 var key  = image.ImageKey;
-                // If a fresh render exists, its identifier takes precedence and the key keeps the
-                // reference PCB of the snapshot in use. Otherwise the key is built from the PCB
+                // If a fresh render exists, its identifier takes precedence and the key is built
+                // from the PCB of that render. Otherwise the key is built from the PCB
                 // currently assigned to the sheet.
                 if (_pcbbinary_snaps.At(image) is { } bin)
                 {
                     target_pcb_identifier = bin.Identifier;
                     if (target_pcb_identifier != null)
                     {
-                        // A missing snapshot or key gives an empty reference PCB ID instead of
-                        // null.
-                        key = new PcbImageKey() { PcbImageId = image.ImageKey.PcbImageId, RefPcbID = image.UseSnapImage?.Key?.RefPcbID ?? String.Empty };
+                        // The reference PCB ID comes from the identifier of the fresh render.
+                        key = new PcbImageKey() { PcbImageId = image.ImageKey.PcbImageId, RefPcbID = target_pcb_identifier.Header.ID };
                     }
                 }
                 else
