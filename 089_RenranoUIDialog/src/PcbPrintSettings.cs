@@ -25,8 +25,8 @@ internal sealed class PcbPrintSettings : PrintSettingsViewModel
         // ResetSetting runs before the copied values below so that they override whatever it
         // resets.
         ResetSetting("ŠO•”ˆêŠ‡‹¤’ʐݒ肩‚ç“Ē‚Ýž‚Ý", false);
-        // Null when no size matches the stored name, and SetExportPrinterSettingData would then
-        // fail on its Name.
+        // Null when no size matches the stored name; SetExportPrinterSettingData then keeps the
+        // stored name.
         SelectedPageMediaSize = printer.PageMediaSizes.FirstOrDefault(x => x.Name == export.ExportPcbPrinterSettingData.SelectedPageMediaSizeName);
         PageMediaSizes = printer.PageMediaSizes;
 
@@ -84,7 +84,7 @@ internal sealed class PcbPrintSettings : PrintSettingsViewModel
     public void SetExportPrinterSettingData()
     {
         var export = ExportPcbPrintSetting.ExportPcbPrinterSettingData;
-        export.SelectedPageMediaSizeName = SelectedPageMediaSize.Name;
+        export.SelectedPageMediaSizeName = SelectedPageMediaSize?.Name ?? export.SelectedPageMediaSizeName;
         {
             var pcb = ExportPcbPrintSetting.ExportPcbPrinterSettingData.PrinterSettingData;
             pcb.CopyCount = CopyCount;
@@ -103,8 +103,7 @@ internal sealed class PcbPrintSettings : PrintSettingsViewModel
             pcb.TitleFontName = TitleFontName;
             pcb.TitleSize = TitleSize;
             pcb.TitleColor = TitleColor;
-            // IsDrawReference is read on load but not written back here, so edits to it are not
-            // saved.
+            pcb.IsDrawReference = IsDrawReference;
             pcb.IsDrawPadNo = IsDrawPadNo;
             pcb.PadNoFontName = PadNoFontName;
             pcb.PadNoSize = PadNoSize;
