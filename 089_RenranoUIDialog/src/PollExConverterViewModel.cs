@@ -679,7 +679,7 @@ public class PollExConverterViewModel : ObservableObject
 			if (node.getAttributeValue("PartSide").Equals("Component"))
 			{
 				// silk
-				if (layer_filter.Contains(pollExLayersTab[4]))
+				if (pollExLayersTab.Keys.Contains(Layer_Top_Silk) && layer_filter.Contains(pollExLayersTab[4]))
 				{
 					if (pollExLayersTab.Keys.Contains(Layer_Bottom_Silk) && !layer_filter.Contains(pollExLayersTab[Layer_Bottom_Silk]))
 						layer_filter.Add(pollExLayersTab[Layer_Bottom_Silk]);
