@@ -13,9 +13,9 @@ namespace Renrano.UI.Dialog
         public bool IsVector
         {
             get => _IsVector;
-            // Writes the field directly and raises no change notification, so a bound view sees a
-            // new IsVector only when it reads the property again.
-            set => _IsVector = value;
+            // Raises a change notification when the value changes, so a bound view sees a
+            // new IsVector at once.
+            set => Set(IsVectorProperty, ref _IsVector, value);
         }
         public const string FontNamePropertyName = "FontName";
         private string _FontName;
