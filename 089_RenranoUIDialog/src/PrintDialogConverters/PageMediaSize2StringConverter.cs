@@ -222,7 +222,7 @@ namespace Renrano.UI.Dialog.PrintDialogConverters
                     // nullable type; a plain enum key would not accept this property directly. A
                     // size name missing from the table keeps the Unknown label set above, but its
                     // dimensions are still appended.
-                    if (phn.ContainsKey(pageMediaSize.PageMediaSizeName))
+                    if (pageMediaSize.PageMediaSizeName.HasValue && phn.ContainsKey(pageMediaSize.PageMediaSizeName))
                         res = phn[pageMediaSize.PageMediaSizeName];
                     // Width and Height are in WPF device-independent units of 1/96 inch, so
                     // dividing by 96 gives inches before converting to millimetres. For example,
