@@ -64,6 +64,7 @@ namespace Renrano.UI.Dialog
                 Application.Current.DoEvents();
             }
             while (t.IsCompleted == false);
+            t.GetAwaiter().GetResult();
         }
 
         private Action _work;
