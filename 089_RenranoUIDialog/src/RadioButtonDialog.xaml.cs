@@ -30,7 +30,7 @@ namespace Renrano.UI.Dialog
 			this.InitializeComponent();
 
 			var existing_rbs = RadioButton.GetRadioButtonsFromCore(core);
-			var existing_names = existing_rbs.Select(x => x.Name);
+			var existing_names = existing_rbs.Where(x => !ReferenceEquals(x, obj)).Select(x => x.Name);
 			RadioButton default_rb;
 			var mode_setting= core.SchematicEnvironment.GetModeSetting(Type.ItemType.RadioButton);
 			if (obj == null)
