@@ -185,7 +185,7 @@ namespace Renrano.UI.Dialog {
                 if (this.Set(IsLineMovePropertyName, ref _IsLineMove, value)) {
                     // On switching modes, the angle and distance are derived from the current X/Y
                     // offset. For example, X=3000 and Y=4000 give a distance of 5000.
-                    this.LineAngle = Math.Instance.GetAngleOfRightAngledTriangle(0L, 0L, this.RelativeX, this.RelativeY);
+                    this.LineAngle = this._toScreenAngle();
                     _toLineDistance();
                 }
             }
@@ -414,6 +414,23 @@ namespace Renrano.UI.Dialog {
             // The diagonal is floored to a whole unit. Assigning it triggers _toXY, so X/Y can be
             // re-rounded from the angle and distance.
             this.LineDistance = Math.Instance.Diagonal(0L, 0L, this.RelativeX, this.RelativeY, true).Floor();
+        }
+
+        private long _toScreenAngle() {
+            double l = System.Math.Atan2(this.RelativeY, this.RelativeX);
+            PCBEnvironment env = this._window != null ? this._window.Environment : null;
+            if (env != null) {
+                if (env.GetFlipX()) {
+                    l = Math.FlipXAngleRad(l);
+                }
+                if (env.GetFlipY()) {
+                    l = Math.FlipYAngleRad(l);
+                }
+            }
+            double len = System.Math.Sqrt((double)this.RelativeX * this.RelativeX + (double)this.RelativeY * this.RelativeY);
+            long x = (long)System.Math.Round(System.Math.Cos(l) * len);
+            long y = (long)System.Math.Round(System.Math.Sin(l) * len);
+            return Math.Instance.GetAngleOfRightAngledTriangle(0L, 0L, x, y);
         }
 
         private void _toXY() {
