@@ -170,8 +170,8 @@ namespace Renrano.UI.Dialog
 
 		private void ViewModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
-			// IsShowAll is not listed here, so toggling it alone does not refresh ResultText.
-			if (e.PropertyName.EqualsAny(IsComponentPropertyName, IsFootprintPropertyName, IsDatabasePropertyName))
+			// Toggling any of the listed selections, including IsShowAll, refreshes ResultText.
+			if (e.PropertyName.EqualsAny(IsComponentPropertyName, IsFootprintPropertyName, IsDatabasePropertyName, IsShowAllPropertyName))
 				update();
 		}
 
