@@ -63,14 +63,15 @@ namespace Renrano.UI.Dialog
                 var view_attribut = DefinitionedAttribute.ToViewName(attribute);
 
                 var att = lib.Library.GetAttributeByViewName(view_attribut, true);
+                var lib_attribute = attribute;
                 if (att != null && !String_.IsEmpty(att.Attribute))
                 {
-                    // This overwrites the parameter, so later components in the loop search with
-                    // the name resolved for an earlier one.
-                    attribute = att.Attribute;
+                    // The resolved name applies to this component only; the parameter is kept
+                    // for the next one.
+                    lib_attribute = att.Attribute;
                 }
 
-                cache[lib.DataCore].Add(lib.DataCore.CommandManager.Commands.SetAttributeValueToLibrary.GetCommandString(lib.Library.LibID, attribute, value));
+                cache[lib.DataCore].Add(lib.DataCore.CommandManager.Commands.SetAttributeValueToLibrary.GetCommandString(lib.Library.LibID, lib_attribute, value));
             }
 
             // Each core runs its batch and then refreshes, one refresh per core rather than per
