@@ -180,7 +180,7 @@ namespace Renrano.UI.Dialog
             InitializeComponent();
 
             // The subscription fires at once with the current value; with no export settings that
-            // value is null and the preview call fails.
+            // value is null and only the layer tree is shown.
             _sesvm.SelectedNode.Subscribe(_ => _change_selected_node(_sesvm.SelectedNode.Value));
         }
 
@@ -198,7 +198,10 @@ namespace Renrano.UI.Dialog
             // The tree is rebuilt from the layer stack on every selection before the new setting's
             // checks are applied.
             ctlTreeView.Initalize(_layer_stack, true, true, false);
-            ctlTreeView.ShowExportCheck(node.ChekableShowLayer);
+            if (node != null)
+            {
+                ctlTreeView.ShowExportCheck(node.ChekableShowLayer);
+            }
         }
 
         private IEnumerable<ExportSettingNodeViewModel> _get_settint_nodes(PCBEnvironment environment)
