@@ -20,7 +20,7 @@ namespace Renrano.UI.Dialog
             {
                 // Approved-latest applies only when the selected search is Ccm2 and it is set to
                 // use selected approved items.
-                return (_vm.SelectedSearchImpl.IsCcm2 &&
+                return (_vm.SelectedSearchImpl?.IsCcm2 == true &&
                     _vm.SelectedSearchImpl.UseSelectedApproved);
             }
         }
