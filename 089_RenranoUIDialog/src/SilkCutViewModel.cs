@@ -699,8 +699,9 @@ namespace Renrano.UI.Dialog{
 		/// <returns></returns>
 		private SilkCutLayer _create_silk_cut_layer(AbstractPhysicalLayer layer, string silk_name, string output_name)
         {
-			// Callers may pass null when GetPhysicalLayer finds no layer; that case is not checked
-			// here.
+			// Callers may pass null when GetPhysicalLayer finds no layer; that case yields null.
+			if (layer == null)
+				return null;
 			var shared_number = layer.SharedNo;
 
 			var silk_name_text = this.layerStack.GetLayerViewName(shared_number, silk_name);
