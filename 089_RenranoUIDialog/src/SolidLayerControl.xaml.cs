@@ -31,7 +31,7 @@ namespace Renrano.UI.Dialog
         {
             InitializeComponent();
             var iaw = ((IRenranoApplication)Application.Current).IRenranoWindow;
-            _solid_drawing_document = (ISolidDrawingDocument)iaw.GetActiveDocument();
+            _solid_drawing_document = iaw.GetActiveDocument() as ISolidDrawingDocument;
             if ((_solid_drawing_document?.SolidDataCore is IPcbSolidDataCore pcb_solid_data_core ))
             {
 	            _pcb_solid_core = pcb_solid_data_core;
