@@ -368,8 +368,9 @@ namespace Renrano.UI.Dialog
                 var step_file = CalleNixFile.Read(input_file);
                 // An unreadable STEP file yields default units rather than failing the whole load.
                 if (step_file == null) return default(QualenixUnits);
+                var step_units = step_file.Units;
                 step_file.Dispose();
-                return step_file.Units;
+                return step_units;
             });
             await Task.WhenAll(convert_task, unit_task);
 
