@@ -88,9 +88,9 @@ namespace Renrano.UI.Dialog.SystemSetting
             get { return _icon; }
             set
             {
-                // Throws on a null value. The icon lookup can return null when no resource
-                // matches, though the first assignment from null to null goes through this path.
-                if (value.Equals(Icon)) return;
+                // The icon lookup can return null when no resource matches, so the comparison
+                // accepts null on either side.
+                if (object.Equals(value, Icon)) return;
 
                 _icon = value;
                 OnPropertyChanged(ICON_PROPERTY);
