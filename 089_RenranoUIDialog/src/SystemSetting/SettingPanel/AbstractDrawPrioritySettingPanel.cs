@@ -400,12 +400,19 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                     // with the old group pushed below them and then removed.
                     for (int i = count - 1; i > -1; i--)
                     {
-                        ItemType type = ItemType.Dictionary[group.Items[i].ItemName];
+                        ItemType type = ItemType.Dictionary.At(group.Items[i].ItemName);
                         // Each split-off group holds one item and keeps CanRename unset, so it
-                        // shows the type description and cannot be renamed.
-                        PriorityGroup newGroup = new PriorityGroup() { GroupName = type.ToDescription(), Items = new RaiseEventList<PriorityItem>() };
+                        // shows the type description (or the item name for an unknown type) and cannot be renamed.
+                        PriorityGroup newGroup = new PriorityGroup() { GroupName = type != null ? type.ToDescription() : group.Items[i].ItemName, Items = new RaiseEventList<PriorityItem>() };
 
-                        newGroup.AddPriorityItem(type);
+                        if (type != null)
+                        {
+                            newGroup.AddPriorityItem(type);
+                        }
+                        else
+                        {
+                            newGroup.Items.Add(group.Items[i]);
+                        }
 
 
                         this.Items.Insert(index, newGroup);
