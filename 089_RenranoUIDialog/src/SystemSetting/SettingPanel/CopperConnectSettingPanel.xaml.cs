@@ -147,8 +147,13 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                     // matches SelecedLayerNo.
                     this.FixToSetting();
                     break;
-                case "SelecedLayerNo":
+                case "BeforeSelecedLayerNo":
+                    // Raised while SelecedLayerNo still holds the old layer, so the controls'
+                    // values are written into that layer before the new one is read.
                     this.FixToSetting();
+                    break;
+                case "SelecedLayerNo":
+                    this.ReadFromSetting();
                     break;
                 case "SelectedSetting":
                     // Picking another setting reloads all eleven controls from it, without writing
