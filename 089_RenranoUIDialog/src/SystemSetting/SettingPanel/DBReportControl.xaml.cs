@@ -258,12 +258,12 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 					foreach (var id in overlapIDDatas.Keys)
 					{
 						var localData = overlapIDDatas[id].Type1;
-						var localDataDirPath = localData.Type1;
-						var localDataName = localData.Type2;
+						var localDataDirPath = localData?.Type1;
+						var localDataName = localData?.Type2;
 
 						var masterData = overlapIDDatas[id].Type2;
-						var masterDataDirPath = masterData.Type1;
-						var masterDataName = masterData.Type2;
+						var masterDataDirPath = masterData?.Type1;
+						var masterDataName = masterData?.Type2;
 
 						s.AppendLine(string.Format("{0}: {1}", a01[o1Id], id));
 						s.AppendLine(Line_Mid);
