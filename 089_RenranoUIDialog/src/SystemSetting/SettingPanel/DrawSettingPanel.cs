@@ -85,9 +85,14 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             this._Config.PropertyChanged -= this._vm_PropertyChanged;
             this._Config = tmp;
             this._Config.PropertyChanged += this._vm_PropertyChanged;
-            // The combo boxes are not set again from the reloaded config, so they can show values
-            // that differ from it until the user changes them.
+            // The combo boxes are set again from the reloaded config, with their handlers detached
+            // so that setting them does not write back into the view model.
             this.DataContext = this._vm = new DrawSettingViewModel(this._Config);
+            this.ctlActivetedMoveDistance.SelectionChanged -= this.ctlActivetedMoveDistance_SelectionChanged;
+            this.ctlCursorType.SelectedBoolChanged -= this.ctlCursorType_SelectedBoolChanged;
+            this.ctlCursorType.SelectedBool = this._Config.CursorType == DrawSettingConfig.CursorTypes.EditTime;
+            this.ctlActivetedMoveDistance.SelectedIndex = this._Config.ActivetedMoveDistance == 0 ? 0 : (this._Config.ActivetedMoveDistance == 3 ? 1 : 2);
+            this._initialize_event();
 
             this.OnPropertyChanged(StringTable.GetString(188873));
             return true;
