@@ -161,6 +161,9 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
         private void _do_add_layer_setting()
         {
+            if (this.ViewModel.TargetClass is null)
+                return;
+
             // A copy of the names currently shown is passed as the layers already in use.
             var inused_layers = Enumerable.ToList(SettingLayerNames);
             var dialog = Renrano.Interface.RenranoModule.UIDialog.CreateSelectLayerDialog(_env.LayerSetting, inused_layers);
