@@ -245,7 +245,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         }
         public void Initialize(string unit, LayerStack layer, GerberSetting setting)
         {
-            // Written to the field, not the property, so setup raises no change notification.
+            // Written to the field, not the property; ReadConfig raises one notification for all values.
             this.currentUnit = unit.ToUnitType().ToString();
             // The layer stack goes to the export-layer editor before ReadConfig passes it the
             // saved layer settings.
@@ -332,12 +332,13 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
         /// <summary>
         /// Values go straight into the backing fields, so loading raises no per-property
-        /// notifications; ReadFile raises one afterwards. Clear only detaches the handlers listed
+        /// notifications; one whole-object notification is raised at the end. Clear only detaches the handlers listed
         /// in eventList, and rows from config are added to ApertureTable.
         /// </summary>
         internal void ReadConfig(GerberSetting config)
         {
             this.Clear();
+            this.ApertureTable.Clear();
             this.digitOfFloat = config.DigitOfFloat;
             this.digitOfInt = config.DigitOfInt;
             this.unit = config.Unit;
@@ -354,6 +355,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             {
                 this.ApertureTable.Add(this.CreateWrapper(t));
             }
+            this.OnPropertyChanged("");
         }
 
         private void Clear()
@@ -435,19 +437,20 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         #region 保存
 
         /// <summary>
-        /// The file receives the snapshot from GetConfig, not the Setting object.
+        /// The file receives a new snapshot filled by SetConfig, not the Setting object.
         /// </summary>
         public bool SaveFile(string filePath)
         {
-            GerberSetting config = this.GetConfig();
+            GerberSetting config = new GerberSetting();
+            this.SetConfig(config);
             XmlSerializer<GerberSetting> xml = new XmlSerializer<GerberSetting>(filePath) { State = config };
             bool isSuccess = xml.DoSerialize();
             return isSuccess;
         }
         /// <summary>
         /// On a failed read the controls keep their current values. After a load, CurrentLayer is
-        /// raised so that listeners hear of the reload, because ReadConfig raises no notifications
-        /// itself.
+        /// raised so that listeners hear of the reload, because ReadConfig raises no CurrentLayer
+        /// notification itself.
         /// </summary>
         public bool ReadFile(string filePath)
         {
