@@ -412,7 +412,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             if (xml.DoDeserialize())
             {
                 this.ReadConfig(xml.State);
-                this.OnPropertyChanged("Settings");
+                this.OnPropertyChanged(String.Empty);
             }
             else
             {
