@@ -157,12 +157,11 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         /// <param name="config"></param>
         internal void ReadConfig(OdbSetting config)
         {
-            // These assign the backing fields directly, so no PropertyChanged is raised per flag
-            // here; bindings only refresh when a later notification, such as "Enable" in ReadFile,
-            // arrives.
-            this.isCompressZip = config.IsCompressZip;
-            this.isExportBom = config.IsExportBom;
-            this.isExportNet = config.IsExportNet;
+            // These assign through the properties, so PropertyChanged is raised for each flag
+            // whose value changes and bound controls refresh.
+            this.IsCompressZip = config.IsCompressZip;
+            this.IsExportBom = config.IsExportBom;
+            this.IsExportNet = config.IsExportNet;
             ctlOdbExportLayer.Read(config.ExportLayerSettings);
         }
 
