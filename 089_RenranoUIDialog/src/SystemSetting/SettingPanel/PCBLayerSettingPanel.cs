@@ -313,6 +313,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 			_add_eventlisner();
 			LayerCount = LayerStack.ElectricalPhysicalLayers.Count();
 			DataContext = this;
+			_changed = false;
 		}
 
 		internal PCBLayerSettingPanel(LayerStack layer_stack, IPcbSettingProviderForLayerSetting pcb_setting_provider_for_layer_setting)
@@ -324,6 +325,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 			_add_eventlisner();
 			LayerCount = LayerStack.ElectricalPhysicalLayers.Count();
 			DataContext = this;
+			_changed = false;
 		}
 		#endregion
 
@@ -365,6 +367,8 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 			// When the layer-count limit check fails, nothing is written and the panel reports
 			// failure.
 			if (_is_limit_layer_count()) return false;
+			// Taken before the fix below, whose own LayerStack notifications set _changed.
+			var changed = _changed;
 
 			// The clone keeps the stack as it was, so visibility changes and added or removed
 			// layer numbers can be found after PhysicalLayers has been rebuilt from the wrappers.
@@ -395,7 +399,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 			// _changed is set by every OnPropertyChanged, including those forwarded from the
 			// wrappers, solder settings and the layer control, so any edit fires LayerStackEdited
 			// and resets the undo history.
-			if (_changed)
+			if (changed)
 			{
 				// レジストは本体でも設定できっちりUndo対象になっているため、ここでNotifyEditLayerをしてundo履歴を保存することは行わない.
 				// 実際本体で行ったレジスト設定がなかったとしても物理層設定をしてundoされてしまうのを防ぐ
