@@ -377,6 +377,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         private void DoCopy()
         {
             _copyItemCollection.Clear();
+            ctlTreeView.FixExportCheck(BeforeSelected?.WrappedObj);
             foreach (var exportLayerSetting in ctlGerberList.SelectedItems.Cast<BindWrapper<ExportLayerSetting>>())
             {
                 // Copies are cloned at copy time, so later edits to the source do not change what
