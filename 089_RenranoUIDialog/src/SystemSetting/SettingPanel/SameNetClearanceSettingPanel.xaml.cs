@@ -20,6 +20,9 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
     {
         public RuleBaseViewModel ViewModel { get; private set; }
 
+        // Layer whose values the matrix currently shows.
+        private int _shown_layer_no;
+
         public SameNetClearanceSettingPanel(IPCBDataCore pcb) : base(pcb)
         {
             InitializeComponent();
@@ -27,6 +30,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             // The view model must exist before _initialize, because the stratified control is
             // initialized with it.
             ViewModel = new RuleBaseViewModel(pcb.Environment, pcb.Environment.DesignRule.SameNetClearance);
+            _shown_layer_no = ViewModel.SelecedLayerNo;
 
             _initialize();
 
@@ -95,8 +99,10 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                     _fix_to_setting();
                     break;
 
-                // Reads the newly selected layer into the matrix.
+                // Writes the matrix into the previously shown layer, then reads the newly selected
+                // layer into the matrix.
                 case "SelecedLayerNo":
+                    _fix_to_setting();
                     _read_from_setting();
                     break;
 
@@ -114,14 +120,14 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         #region Fix & Read
 
         /// <summary>
-        /// Writes matrix values into the selected layer's entries only. A pair with no matrix value
+        /// Writes matrix values into the shown layer's entries only. A pair with no matrix value
         /// (null) keeps its stored value. If no layer matches, nothing changes.
         /// </summary>
         private void _fix_to_setting()
         {
             if (ViewModel.TargetClass == null) return;
 
-            int layer_id = ViewModel.SelecedLayerNo;
+            int layer_id = _shown_layer_no;
             SameNetClearanceSetting setting = ViewModel.TargetClass as SameNetClearanceSetting;
             foreach (SameNetClearanceSettingLayerSetting layer_setting in setting.LayerSetting)
             {
@@ -146,6 +152,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         private void _read_from_setting()
         {
             int layer_id = ViewModel.SelecedLayerNo;
+            _shown_layer_no = layer_id;
 
             if (ViewModel.TargetClass == null) return;
 
