@@ -193,7 +193,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                         // Y 20, new Y 30 and X 10 give 30 / (20 / 10) = 15. If the old value or
                         // either size is null, the lifted arithmetic yields null and X is left
                         // unchanged. The result is cut to a whole number before it is assigned.
-                        decimal? res = e.NewValue / (e.OldValue / this.ctlTextSizeX.FixedValue);
+                        decimal? res = (e.OldValue == 0 || this.ctlTextSizeX.FixedValue == 0) ? (decimal?)null : e.NewValue / (e.OldValue / this.ctlTextSizeX.FixedValue);
                         if (res != null)
                             this.ctlTextSizeX.FixedValue = (decimal)(decimal.ToInt64(res.Value).Floor());
                     }
@@ -213,7 +213,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
                         // Mirror of the Y handler: scales Y by X's change factor, e.g. old X 10,
                         // new X 5 and Y 20 give 5 / (10 / 20) = 10. A null in any operand leaves Y
                         // unchanged.
-                        decimal? res = e.NewValue / (e.OldValue / this.ctlTextSizeY.FixedValue);
+                        decimal? res = (e.OldValue == 0 || this.ctlTextSizeY.FixedValue == 0) ? (decimal?)null : e.NewValue / (e.OldValue / this.ctlTextSizeY.FixedValue);
                         if (res != null)
                             this.ctlTextSizeY.FixedValue = (decimal)(decimal.ToInt64(res.Value).Floor());
                     }
