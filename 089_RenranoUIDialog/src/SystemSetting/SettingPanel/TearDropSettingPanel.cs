@@ -58,23 +58,26 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             OnPropertyChanged(e.PropertyName);
         }
         /// <summary>
-        /// Switching class or layer first writes the controls into the current layer setting; a
-        /// high-speed mode change reloads the controls from the setting.
+        /// Before a class or layer switch the controls are written into the outgoing layer
+        /// setting; switching class or layer, or a high-speed mode change, reloads the controls
+        /// from the setting.
         /// </summary>
         private void ViewModel_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             switch (e.PropertyName)
             {
                 case nameof(NetClassRuleCommonViewModel.TargetClass):
-                    FixToSetting();
+                    ReadFromSetting();
                     break;
                 case nameof(NetClassRuleCommonViewModel.SelecedLayerNo):
-                    FixToSetting();
+                    ReadFromSetting();
                     break;
                 case "IsHighSpeedMode":
                     ReadFromSetting();
                     break;
                 default:
+                    if (e.PropertyName == NetClassRuleCommonViewModel.BeforeTargetClassProperty || e.PropertyName == NetClassRuleCommonViewModel.BeforeSelecedLayerNoProperty)
+                        FixToSetting();
                     // These two property names are swallowed here and never forwarded.
                     if (e.PropertyName == StringTable.GetString(180675) || e.PropertyName == StringTable.GetString(180689)) break;
                     OnPropertyChanged(e.PropertyName);
