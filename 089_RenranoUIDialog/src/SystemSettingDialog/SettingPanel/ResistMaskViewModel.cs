@@ -200,11 +200,13 @@ namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel
             // it is stored.
             r.RegistLayerSets = new RaiseEventList<LayerDef>(RegistLayerTypes.Value.Select(a => a.ToSetting()));
             r.ExcludeRefsResist = new RaiseEventList<string>(RegistExcludeReference.Value.Select(a => a));
+            r.SelectedExcludeRefHeadResist = SelectedExcludeRefHeadResist.Value;
             r.IsCheckVia = IsCheckVia.Value;
             r.IsCheckPad = IsCheckPad.Value;
             r.IsCheckMetalMask = IsEnabledPaste.Value;
             r.MetalMaskLayerSets = new RaiseEventList<LayerDef>(PasteLayerTypes.Value.Select(a => a.ToSetting()));
             r.ExcludeRefsMask = new RaiseEventList<string>(PasteExcludeReference.Value.Select(a => a));
+            r.SelectedExcludeRefHeadMask = SelectedExcludeRefHeadMask.Value;
         }
 
         /// <summary>
