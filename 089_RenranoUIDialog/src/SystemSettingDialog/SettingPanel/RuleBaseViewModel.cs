@@ -65,13 +65,13 @@ namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel
                     OnPropertyChanged(BeforeTargetClassProperty);
                     OnPropertyChanged(StringTable.GetString(150515));
 
-                    // The selection is reset by writing the field directly. This raises no
-                    // SelecedLayerNo notifications, so listeners must react to TargetClass.
+                    // The selection is reset by writing the field directly; SelecedLayerNo is
+                    // raised after TargetClass.
                     _targetClass = value;
                     _selecedLayerNo = -1;
 
                     OnPropertyChanged(TargetClassProperty);
-                    OnPropertyChanged(TargetClassProperty);
+                    OnPropertyChanged(SelecedLayerNoProperty);
                 }
             }
         }
