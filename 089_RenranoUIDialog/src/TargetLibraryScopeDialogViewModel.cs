@@ -343,8 +343,8 @@ namespace Renrano.UI.Dialog
                         {
                             List<string> row = new List<string>
                             {
-                                gate.Reference.Value,
-                                gate.IsTarget.Value.ToString()
+                                gate.IsTarget.Value.ToString(),
+                                gate.Reference.Value
                             };
 
                             // The sheet and location cells are added under the same IsSch
