@@ -117,7 +117,7 @@ namespace Renrano.UI.Dialog
             };
 
             int new_ulpanel_cnt = 0;
-            if (command == "UP_UI_TUTORIAL1" || command == "UP_STARTUP_TUTORIAL1")
+            if (command == "UP_UI_TUTORIAL" || command == "UP_STARTUP_TUTORIAL")
             {
                 _viewModel.Panels = new List<string>(LM.CurrentCulture == Renrano.Type.LanguageType.Japanese.ToCulture() ? ulpaneljas : ulpaneluss);
                 _viewModel.Links = new List<string>(LM.CurrentCulture == Renrano.Type.LanguageType.Japanese.ToCulture() ? ulpanelsLink : ulpanelsLinkUS);
