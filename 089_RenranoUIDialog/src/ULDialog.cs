@@ -100,7 +100,7 @@ namespace Renrano.UI.Dialog
                     // destroyed. The reference is dropped so that DoOpen creates a new one.
                     if (_instance.Hwnd != System.IntPtr.Zero)
                     {
-                        _instance.Visibility = Visibility.Visible;
+                        _instance.Visibility = visible ? Visibility.Visible : Visibility.Hidden;
                     }
                     else
                     {
