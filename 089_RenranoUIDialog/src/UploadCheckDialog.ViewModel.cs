@@ -74,7 +74,7 @@ internal sealed class UploadCheckViewModel : AbstractReactivePropertyViewModel
         {
             // The name list is built and copied into an array at this point, so the SaveAs suffix
             // search sees the names as they stand now, not later edits.
-            target.SetGetterAllProjectNames(this._get_all_project_names());
+            target.SetGetterAllProjectNames(targets.Select(a => a.ProjectName.Value).Concat(this._get_all_project_names()).ToArray());
             // A null id means the store has no project with this name, so this target has nothing
             // to overwrite or compare against.
             target.SetCpmCadProjectId(this._get_same_name_cad_project_id(target));
@@ -141,6 +141,7 @@ internal sealed class UploadCheckViewModel : AbstractReactivePropertyViewModel
         // The store may hold several projects with the same name; grouping by name and keeping the
         // last one makes that case resolve to a single entry instead of throwing on duplicate
         // keys.
+        if (this._cpm_project_info == null) { return null; }
         var project = this._cpm_project_info.CadProjects.GroupBy(a => a.Name).ToDictionary(grp => grp.Key, grp => grp.Last()).At(target.Name);
         if (project == null) { return null; }
 
