@@ -275,9 +275,9 @@ namespace Renrano.UI.Dialog
             try
             {
                 // With no name filter, or when the focused object already has that name, the whole
-                // selection is used; otherwise only the first same-named object, which may be
-                // null.
-                ObjectViewModels = (_vm.Name.IsEmpty() || search.SelectedSearchObject != null && search.SelectedSearchObject.Name == _vm.Name) ? sobjs.ToArray() : new[] { sameNameObjs.FirstOrDefault() };
+                // selection is used; otherwise only the first same-named object, if there is
+                // one.
+                ObjectViewModels = (_vm.Name.IsEmpty() || search.SelectedSearchObject != null && search.SelectedSearchObject.Name == _vm.Name) ? sobjs.ToArray() : sameNameObjs.Take(1).ToArray();
                 foreach (var objectModel in ObjectViewModels.Tap())
                 {
                     // need_touch is passed with each lock query; the result is stored so callers
