@@ -223,7 +223,14 @@ namespace Renrano.UI.Dialog
 			switch (key)
 			{
 			case ctlOk:
-				DialogResult = true;
+				try
+				{
+					DialogResult = true;
+				}
+				catch (System.InvalidOperationException)
+				{
+					Close();
+				}
 				break;
 			case ctlCancel:
 				Close();
