@@ -205,7 +205,7 @@ namespace Renrano.UI.Document.DataSymbolDocuments.TabPanel {
             c = this.MakeNumberControl(columnNum, this.CaptionWidth, System.LM.GetResource(System.LM.String.L0179).ToString(), DocKeyName.Width, this.Data.Component.Hedder.Unit, "Header1$Width");
             this.ctlPanel.Children.Add(c);
 
-            c = this.MakeNumberControl(columnNum, this.CaptionWidth, System.LM.GetResource(System.LM.String.L0192).ToString(), DocKeyName.Height, this.Data.Component.Hedder.Unit, "Header1$Height");
+            c = this.MakeNumberControl(columnNum, this.CaptionWidth, System.LM.GetResource(System.LM.String.L0180).ToString(), DocKeyName.Height, this.Data.Component.Hedder.Unit, "Header1$Height");
             this.ctlPanel.Children.Add(c);
 
             c = this.MakeNumberControl(columnNum, this.CaptionWidth, System.LM.GetResource(System.LM.String.L0193).ToString(), DocKeyName.PadNumber, this.Data.Component.Hedder.Unit, "Header1$PadNumber");
