@@ -94,7 +94,7 @@ namespace Renrano.UI.Document
                 return _drawingState;
             }
             set {
-                if ((_drawingState & DrawingStates.PrintMode) != 0 ) 
+                if ((value & DrawingStates.PrintMode) != 0 ) 
                     _drawEngine.SetPrinterMode(true);
 
                 _drawingState = value;
@@ -123,7 +123,7 @@ namespace Renrano.UI.Document
 
         public IDocumentService DocumentService { get; set; }
 
-        IDocumentService IDocument.DocumentService { get; set; }
+        IDocumentService IDocument.DocumentService { get => DocumentService; set => DocumentService = value; }
 
         public Control Picture => this.ctlPicture;
 
@@ -330,7 +330,7 @@ namespace Renrano.UI.Document
                 list.Add(i);
             }
             // A FirstDrawLayerIndex outside the layer range makes the count differ, and then no
-            // layer is drawn at all. DrawLayers below does not make this check.
+            // layer is drawn at all. DrawLayers below makes the same check.
             if (list.Count != dm.LayerInfoList.Count)
                 return;
             foreach (var i in list.Reverse<int>())
@@ -492,8 +492,8 @@ namespace Renrano.UI.Document
         /// </summary>
         private void DrawLayers(IGerberDataCore core)
         {
-            // Same ordering as DrawLayer: the preferred layer is painted last. Here an
-            // out-of-range FirstDrawLayerIndex is not caught by a count check.
+            // Same ordering as DrawLayer: the preferred layer is painted last. As there, an
+            // out-of-range FirstDrawLayerIndex is caught by a count check and nothing is drawn.
             List<int> list = new List<int>();
             if (DataManager.Environment.FirstDrawLayerIndex.HasValue)
                 list.Add(DataManager.Environment.FirstDrawLayerIndex.Value);
@@ -503,6 +503,8 @@ namespace Renrano.UI.Document
                     continue;
                 list.Add(i);
             }
+            if (list.Count != DataManager.LayerInfoList.Count)
+                return;
             foreach (var i in list.Reverse<int>())
             {
                 if (DataManager.LayerInfoList[i].IsVisible)
