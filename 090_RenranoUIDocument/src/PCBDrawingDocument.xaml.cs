@@ -1317,6 +1317,7 @@ namespace Renrano.UI.Document
 
             _draw_engine.CreateSurface(width, height);
 
+            _created_image = true;
             _lm.Environment.CreatedImage = true;
         }
 
@@ -1361,9 +1362,8 @@ namespace Renrano.UI.Document
             get { return _drawing_state; }
             set
             {
-                // This tests the state held before the assignment, not the new value, so printer
-                // mode turns on only when a state that already had Printing is replaced.
-                if ((_drawing_state & DrawingStates.Printing) != 0)
+                // Printer mode turns on when the new state has Printing.
+                if ((value & DrawingStates.Printing) != 0)
                 {
                     _draw_engine.SetPrinterMode(true);
                 }
@@ -2241,10 +2241,11 @@ namespace Renrano.UI.Document
                 int x, y;
                 _parent._draw_engine.GetScreenPositionByDu(clip.X, clip.Y, out x, out y);
                 int width, height;
-                // Width and height pass through the same position conversion as the corner, so
-                // they become screen values only if that conversion is purely a scale with no
-                // offset; the one-pixel growth on each side adds a margin around the clip.
-                _parent._draw_engine.GetScreenPositionByDu(clip.Width, clip.Height, out width, out height);
+                // Width and height are converted as a size, without the offset; the one-pixel
+                // growth on each side adds a margin around the clip.
+                var size = _parent._draw_engine.GetScreenSizeByDuSize(clip.Width, clip.Height);
+                width = size.Width;
+                height = size.Height;
                 x--;
                 y--;
                 width++;
