@@ -288,9 +288,9 @@ namespace Renrano.UI.Document.PopupMenu
 		}
 		public void InvalidatePopup()
 		{
-			// The binding holds the earlier Commands as its Source, so the new default list is not
-			// shown in the menu.
+			// The binding holds Commands as its Source, so it is set again to show the new default list.
 			this.Commands = ((ConfigSupportUnSerializableMenu)AbstractConfig.PopupMenu).GetDefaultCommands();
+			this.contextMenu.SetBinding(ItemsControl.ItemsSourceProperty, new Binding() { Source = Commands, Path = new PropertyPath("Items"), Mode = BindingMode.OneWay, UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
 		}
 		private void DocumentPopupMenu_Closed(object sender, EventArgs e)
 		{
