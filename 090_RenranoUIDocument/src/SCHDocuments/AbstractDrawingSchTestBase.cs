@@ -682,11 +682,11 @@ namespace Renrano.UI.Document.SCHDocuments
         public DrawingStates DrawingState
         {
             get => drawState;
-            // The printer-mode check reads the state before the new value is assigned, so the
-            // landscape flag of the new value has no effect until the next assignment.
+            // The printer-mode check reads the new value, so printer mode is enabled as soon as a
+            // state with the landscape flag is assigned.
             set
             {
-                if ((drawState & DrawingStates.LandScape) != 0)
+                if ((value & DrawingStates.LandScape) != 0)
                     _drawEngine.SetPrinterMode(true);
                 drawState = value;
             }
