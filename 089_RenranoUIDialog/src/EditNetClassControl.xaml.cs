@@ -273,7 +273,7 @@ public partial class EditNetClassControl : INotifyPropertyChanged
 
     private void _do_delete_net_name()
     {
-        if ((ctlNetClassList.SelectedItem as NetClass).Name == "(Other)")
+        if (!(ctlNetClassList.SelectedItem is NetClass selected_class) || selected_class.Name == "(Other)")
             return;
 
         var index = ctlContainsNetNameList.SelectedIndex;
