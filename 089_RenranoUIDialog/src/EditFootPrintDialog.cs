@@ -1339,8 +1339,9 @@ namespace Renrano.UI.Dialog
 
                     targets.Remove(attribute);
                     int index = vm.Attributes.IndexOf(attribute);
-                    // Because the first row cannot be selected here, index - 1 is a valid row, and
-                    // the attribute takes that row's place.
+                    if (index <= 0)
+                        break;
+                    // The attribute takes the place of the row above it.
                     var prev = vm.Attributes.At(index - 1);
                     int from = vm.Attributes.IndexOf(attribute);
                     int to = vm.Attributes.IndexOf(prev);
