@@ -191,6 +191,7 @@ namespace Renrano.UI.Dialog
             UseCCM = true;
 
             ///承認済版優先（常に承認済み最新版が選ばれるが、自動的に最新版チェックレベルは切り替わる）
+            IsLatest.Value = false;
             IsApprovedLatest.Value = true;
         }
     }

@@ -308,6 +308,7 @@ internal class ComponentTargetViewModel : AbstractReactivePropertyViewModel
         {
             UseCCM = true;
             // This runs after _load_ui, so it overrides the restored choice of approved latest.
+            IsLatest.Value = false;
             IsApprovedLatest.Value = true;
         }
     }
