@@ -27,7 +27,7 @@ namespace Renrano.Data.Serialize.Config
         public void ShallowCopyTo(BomSetting setting)
         {
             if (Items == null) return;
-            setting.AttributeHeader = Items.AttributeHeader;
+            setting.AttributeHeader = new Renrano.Utility.Collection.RaiseEventList<BomSettingAttributeHeader>(Items.AttributeHeader);
             setting.IsViewNoneBomExportLibrary = Items.IsViewNoneBomExportLibrary;
             setting.IsCountNoMountParts = Items.IsCountNoMountParts;
             setting.IsGroupingSameAttribute = Items.IsGroupingSameAttribute;
