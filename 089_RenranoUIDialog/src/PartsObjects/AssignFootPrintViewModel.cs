@@ -1116,7 +1116,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         SearchImpl.LoadImpl_ccm2(search2, header);
                         search2.SearchTypes.Clear();
                         search2.SearchTypes.Add(Renrano.Data.IO.Parts.Header.SubTypes.PCB.ToString());
-                        search2.SelectedSearchType = searchImpl.SearchTypes.FirstOrDefault();
+                        search2.SelectedSearchType = search2.SearchTypes.FirstOrDefault();
                         search2.SetParent(this);
                         SearchImpls.Add(search2);
                     }
@@ -1139,7 +1139,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         SearchImpl.LoadImpl_share(search3, ((Renrano.Data.IO.Parts.Header)header).SubType);
                         search3.SearchTypes.Clear();
                         search3.SearchTypes.Add(Renrano.Data.IO.Parts.Header.SubTypes.PCB.ToString());
-                        search3.SelectedSearchType = searchImpl.SearchTypes.FirstOrDefault();
+                        search3.SelectedSearchType = search3.SearchTypes.FirstOrDefault();
                         search3.SetParent(this);
                         SearchImpls.Add(search3);
                     }

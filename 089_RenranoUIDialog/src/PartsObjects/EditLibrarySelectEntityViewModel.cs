@@ -169,9 +169,9 @@ namespace Renrano.UI.Dialog.PartsObjects
                         SearchImpl.LoadImpl_master(master_impl, infos, false);
                         master_impl.SearchTypes.Clear();
                         master_impl.SearchTypes.Add(SubTypes.UserLibrary.ToString());
-                        // The master source starts on the local template's first search type,
-                        // which is the UserLibrary entry added just above.
-                        master_impl.SelectedSearchType = searchImpl.SearchTypes.FirstOrDefault();
+                        // The master source starts on its own first search type, the UserLibrary
+                        // entry added just above.
+                        master_impl.SelectedSearchType = master_impl.SearchTypes.FirstOrDefault();
                         master_impl.SetParent(view_model);
                         view_model.SearchImpls.Add(master_impl);
                     }
@@ -199,7 +199,7 @@ namespace Renrano.UI.Dialog.PartsObjects
                         SearchImpl.LoadImpl_ccm2(cloud_impl, infos);
                         cloud_impl.SearchTypes.Clear();
                         cloud_impl.SearchTypes.Add(SubTypes.UserLibrary.ToString());
-                        cloud_impl.SelectedSearchType = searchImpl.SearchTypes.FirstOrDefault();
+                        cloud_impl.SelectedSearchType = cloud_impl.SearchTypes.FirstOrDefault();
                         cloud_impl.SetParent(view_model);
                         view_model.SearchImpls.Add(cloud_impl);
                     }
