@@ -202,6 +202,12 @@ namespace Renrano.UI.Dialog
             _vm = null;
 
             base.OnClosed(e);
+
+            // A closed dialog's entry is removed, so GetInstance does not return it.
+            string closedKey = null;
+            foreach (var pair in _ins)
+                if (ReferenceEquals(pair.Value, this)) { closedKey = pair.Key; break; }
+            if (closedKey != null) _ins.Remove(closedKey);
         }
 
         /// <summary>
