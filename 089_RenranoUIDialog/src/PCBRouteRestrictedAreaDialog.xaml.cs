@@ -190,11 +190,6 @@ namespace Renrano.UI.Dialog
             ctlPhysicalLayer.DoFilter(PCBItemType.RouteRestrictedArea);
             if (!data.IsCircle()) { ctlCirclePanel.Visibility = Visibility.Collapsed; }
 
-            // Set before the commands exist; bindings to AllowNetNameCommand and
-            // RestrictNameCommand read them when the binding is evaluated, and these properties
-            // raise no change notice.
-            DataContext = this;
-
             ctlPreview.Environment = parent.Environment;
             // The preview holds only this one area, so it is cleared before adding to avoid
             // drawing it twice.
@@ -203,6 +198,7 @@ namespace Renrano.UI.Dialog
             ctlPreview.SetPreviewIcon(PreviewIconType.placed);
 
             InitializeEvent();
+            DataContext = this;
         }
 
         /// <summary>
