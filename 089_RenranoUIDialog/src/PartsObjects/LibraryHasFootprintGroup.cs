@@ -73,9 +73,9 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             switch (shadow.Icon)
             {
-                case bottomLabel:
+                case "content_copy": //bottomfootprintshadow
                     return !Items.Any(item => !(item is LibraryHasShadow));
-                case topLabel:
+                case "file_move": //indexfootprintshadow
                     return !Items.Any(item => !(item is LibraryHasShadow));
                 default:
                     Renrano.Utility.Debug.Setting.Break();
@@ -95,8 +95,8 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             switch ((o as LibraryHasShadow)?.Icon)
             {
-                case bottomLabel: // 하단
-                case topLabel: // 상단
+                case "content_copy": // 하단
+                case "file_move": // 상단
                     return "3";
             }
 
