@@ -292,7 +292,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 			{
 				Edit = true;
 
-				if (DefinitionedAttribute.Dictionary.ContainsKey(Name))
+				if (Name != null && DefinitionedAttribute.Dictionary.ContainsKey(Name))
 				{
 					InputType = DefinitionedAttribute.Dictionary[Name].EditControlType.ToString();
 				}

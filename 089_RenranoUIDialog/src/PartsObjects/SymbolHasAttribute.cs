@@ -411,7 +411,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 			// the setter's equality check stops the recursion once the value matches.
 			if (property_name == "Local" || property_name == "Name" || property_name == "InputType")
 			{
-				if (DefinitionedAttribute.Dictionary.ContainsKey(Name))
+				if (Name != null && DefinitionedAttribute.Dictionary.ContainsKey(Name))
 				{
 					InputType = DefinitionedAttribute.Dictionary[Name].EditControlType.ToString();
 				}
