@@ -423,7 +423,9 @@ namespace Renrano.UI.Dialog.PartsObjects
 			LockingMessage = null;
 			LockingParts = false;
 			// An empty or null-led page is an error only on the first fetch. Later pages that come
-			// back empty are still accepted.
+			// back empty are still accepted; one without a list adds nothing.
+			if (Parts.Count != 0 && result.parts == null)
+				return false;
 			if (Parts.Count == 0)
 			{
 				if (result.parts == null || result.parts.Length == 0 || result.parts[0] == null)

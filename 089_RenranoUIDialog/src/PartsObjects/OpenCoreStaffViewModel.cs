@@ -139,6 +139,7 @@ namespace Renrano.UI.Dialog.PartsObjects {
 
             LockingMessage = null;
             LockingParts = false;
+            if (Parts.Count != 0 && result.stockList == null) { return false; }
             if (Parts.Count == 0) {
                 if (result.stockList == null || result.stockList.Count == 0 || result.stockList[0] == null) {
                     PageCount = 0;

@@ -298,7 +298,10 @@ namespace Renrano.UI.Dialog.PartsObjects
             this.LockingParts = false;
 
             // The empty-result message only applies to the first page; later pages with no rows
-            // fall through to the paging check.
+            // fall through to the paging check, and one without a list adds nothing.
+            if (this.Parts.Count != 0 && result.ProductSummaryRecordCollection == null)
+                return false;
+
             if (this.Parts.Count == 0
                 && (result.Paging == null || result.Paging.TotalRows == 0 || result.ProductSummaryRecordCollection == null))
             {
