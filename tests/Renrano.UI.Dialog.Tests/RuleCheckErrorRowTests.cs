@@ -54,5 +54,17 @@ namespace Renrano.UI.Dialog.Tests
             row.RuleCheckApprovedStatusType = ApprovedStatusType.FalsePositive;
             Assert.Empty(names);
         }
+
+        [Fact]
+        public void ReplacedRowFreesItsKeyInTheCollection()
+        {
+            var status = ApprovedStatusType.RevisionRequest.ToString();
+            var errors = new RuleCheckErrorDataCollection(new List<AbstractRcErrorDataView> { AbstractRcErrorDataView.Create(Soldafen(1, status), null) });
+
+            errors[0] = AbstractRcErrorDataView.Create(Soldafen(2, status), null);
+            errors.Add(AbstractRcErrorDataView.Create(Soldafen(1, status), null));
+
+            Assert.Equal(new[] { "E2", "E1" }, new[] { errors[0].Code, errors[1].Code });
+        }
     }
 }
