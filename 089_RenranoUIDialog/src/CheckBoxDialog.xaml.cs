@@ -34,7 +34,7 @@ namespace Renrano.UI.Dialog
         public CheckBoxDialog(IDataCore core, CheckBox obj)
         {
             InitializeComponent();
-            IEnumerable<string> names = CheckBox.GetCheckBoxesFromCore(core).Select(x => x.Name);
+            IEnumerable<string> names = CheckBox.GetCheckBoxesFromCore(core).Where(x => !ReferenceEquals(x, obj)).Select(x => x.Name);
             AbstractModeSetting mode_setting = core.SchematicEnvironment.GetModeSetting(ItemType.CheckBox);
             var cb = _create_check_box_for_view_model(obj, names, mode_setting);
             ViewModel = new CheckBoxDialogViewModel(names, cb);
