@@ -362,10 +362,16 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
 
                             foreach (PriorityItem priorityItem in group2.Items)
                             {
-                                // Uses the dictionary indexer rather than At, so an item name the
-                                // dictionary does not know is not skipped as it is in Initialize.
-                                ItemType item = ItemType.Dictionary[priorityItem.ItemName];
-                                group1.AddPriorityItem(item);
+                                // An item name the dictionary does not know is moved over as it is.
+                                ItemType item = ItemType.Dictionary.At(priorityItem.ItemName);
+                                if (item != null)
+                                {
+                                    group1.AddPriorityItem(item);
+                                }
+                                else
+                                {
+                                    group1.Items.Add(priorityItem);
+                                }
                             }
                             this.Items.Remove(group2);
                         }
