@@ -140,10 +140,10 @@ namespace Renrano.UI.Dialog
 
         private void _vm_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (e.PropertyName == nameof(ProductDetailCoreStaffViewModel.IsPricePopuped))
+            // Only the view model's Apply notice closes the dialog with OK; opening or closing the
+            // price popup leaves the window open.
+            if (e.PropertyName == StringTable.GetString(223123))
             {
-                // Any change to IsPricePopuped sets DialogResult, and setting it also closes the
-                // window.
                 DialogResult = true;
             }
         }
