@@ -423,6 +423,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
             // The clipboard holds clones taken at copy time, so later edits to the source rows do
             // not change what gets pasted.
             _tempcollection.Clear();
+            ctlTreeView.FixExportCheck(BeforeSelected?.WrappedObj);
             foreach (BindWrapper<ExportLayerSetting> select in ctlGerberList.SelectedItems)
                 _tempcollection.Add(CreateWrapper(select.Clone()));
         }

@@ -443,6 +443,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         private void DoCopy()
         {
             _tempcollection.Clear();
+            ctlTreeView.FixExportCheck(m_Prev?.WrappedObj);
             foreach (BindWrapper<ExportOdbLayerSetting> obj in ctlOdbList.SelectedItems)
             {
                 // Stores clones so later edits to the originals do not change what is pasted.

@@ -686,6 +686,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel
         private void DoCopy()
         {
             tempcollection.Clear();
+            ctlTreeView.FixExportCheck(tmpExportLayerSetting?.WrappedObj);
             foreach (BindWrapper<ExportLayerSetting> temp in ctlGerberList.SelectedItems)
             {
                 // Clones are stored, so later edits to the originals do not change what gets
