@@ -411,7 +411,6 @@ namespace Renrano.UI.Document.SCHDocuments
             IntPtr hdc = e.Graphics.GetHdc();
             _drawEngine.BltToDevice(hdc, rect.X, rect.Y, rect.Width, rect.Height);
 
-            USER32.ReleaseDC(_ctlPicture.Handle, hdc);
             e.Graphics.ReleaseHdc(hdc);
         }
 
