@@ -257,7 +257,7 @@ namespace Renrano.UI.Document.StartupDocument
                     Task.Run(() => {
                         
                         // Any exception from the call or the XML parse leaves items null, so no
-                        // entries are added and no message is sent.
+                        // entries are added and the error message is sent.
                         try
                         {
                             var res = Rest.ApiCall(Rest.APIs.rss_tutorial_blogs_feed);
@@ -273,8 +273,10 @@ namespace Renrano.UI.Document.StartupDocument
                         {
                             foreach (var item in items)
                                 Items.Add(item);
-                            // Sent whenever the fetch returned OK and parsed, even if the array is
-                            // empty.
+                        }
+                        else
+                        {
+                            // Sent when the call threw or the fetch did not return OK.
                             messenger.Send(new GenericMessage<string>(Renrano_.Message(LMString.TabStart2_Tutorial_Error)));
                         }
                         // The cache is set even when loading failed, so later instances copy an
@@ -329,6 +331,9 @@ namespace Renrano.UI.Document.StartupDocument
                         {
                             foreach (var item in items)
                                 Items.Add(item);
+                        }
+                        else
+                        {
                             messenger.Send(new GenericMessage<string>(Renrano_.Message(LMString.TabStart2_Blog_Error)));
                         }
                         // Cached even after a failure, so later instances reuse the empty list
