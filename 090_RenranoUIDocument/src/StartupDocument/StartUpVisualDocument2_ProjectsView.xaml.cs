@@ -235,12 +235,12 @@ namespace Renrano.UI.Document.StartupDocument
             {
                 return new RelayCommand(() =>
                 {
-                    // This command calls the same Open as the open command and then starts the
+                    // This command shows the folder in the file explorer and then starts the
                     // 3-second lock.
                     IProjectEdenPaul_Open();
                     void IProjectEdenPaul_Open()
                     {
-                        this._paul.Open();
+                        Process.StartExplorer(this.Subtitle);
                     }
                     this._explorer_opened = DateTime.Now;
                 }, () =>
