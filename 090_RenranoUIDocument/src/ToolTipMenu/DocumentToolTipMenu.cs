@@ -231,7 +231,7 @@ namespace Renrano.UI.Document.ToolTipMenu
 
             if (!string.IsNullOrEmpty(error))
                 open(true, error, doc as FrameworkElement, ToolTipType.Error, true);
-            else
+            else if (_enableType == ToolTipType.Error)
                 close(ToolTipType.Error);
         }
         private void Notify_Changed(IPCBDrawingDocument doc, string error)
