@@ -250,6 +250,11 @@ namespace Renrano.UI.Eye.ViewModel
             base.RaisePropertyChanged(propertyName);
             if (propertyName != ViewModel.MainViewModel.KeywordPropertyName
                 && propertyName != ViewModel.MainViewModel.AllDirectoriesPropertyName) return;
+            // A running read or keyword search is cancelled first; a scan still used by the
+            // cancelled search leaves the cache without being disposed.
+            _cancel_search();
+            if (SearchState == SearchingState) _qprojs_ = null;
+            SearchState = IdleState;
             ChangeState_ToIdle_IfStateSearched();
         }
 
@@ -293,6 +298,7 @@ namespace Renrano.UI.Eye.ViewModel
             Qprojs loaded = null;
             // Each run gets a new token source, and CancelSearchCommand cancels the latest one.
             _cancellation_token_src_ = new CancellationTokenSource();
+            var tokenSource = this._cancellation_token_src_;
             var cancellationToken = this._cancellation_token_src_.Token;
             // The continuation runs on the UI synchronization context, so Files and SearchState
             // change only on the UI thread.
@@ -302,7 +308,7 @@ namespace Renrano.UI.Eye.ViewModel
                 // reads the folder again.
                 if (cancellationToken.IsCancellationRequested)
                 {
-                    this.SearchState = IdleState;
+                    if (tokenSource == this._cancellation_token_src_) this.SearchState = IdleState;
                     return;
                 }
                 this._qprojs_ = loaded;
@@ -346,6 +352,7 @@ namespace Renrano.UI.Eye.ViewModel
             SearchState = SearchingState;
 
             _cancellation_token_src_ = new CancellationTokenSource();
+            var tokenSource = this._cancellation_token_src_;
             var cancellationToken = this._cancellation_token_src_.Token;
             Task.Run(() =>
             {
@@ -362,14 +369,14 @@ namespace Renrano.UI.Eye.ViewModel
                 // Setup runs before the keyword search with the same token, so cancelling stops
                 // either step.
                 qprojs.Setup(cancellationToken);
-                founds = new List<QFileBase>(this._qprojs_.Finds_keywords(this.Keyword, cancellationToken));
+                founds = new List<QFileBase>(qprojs.Finds_keywords(this.Keyword, cancellationToken));
             }, cancellationToken).ContinueWith((t) =>
             {
                 // On cancel the list keeps its previous contents and only the state returns to
                 // idle.
                 if (cancellationToken.IsCancellationRequested)
                 {
-                    this.SearchState = IdleState;
+                    if (tokenSource == this._cancellation_token_src_) this.SearchState = IdleState;
                     return;
                 }
                 try
