@@ -577,7 +577,10 @@ namespace Renrano.Maintenance
 					// Stepping back one line means the new key goes in ahead of the last line of
 					// the section, usually the blank line before the next header, so that gap
 					// stays in place.
-					loc--;
+					if ( !this.iniSampleData [ loc - 1 ].Trim ( ).StartsWith ( "[" ) )
+					{
+						loc--;
+					}
 					break;
 				}
 			}
