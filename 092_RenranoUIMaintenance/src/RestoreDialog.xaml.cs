@@ -250,7 +250,7 @@ namespace Renrano.UI.Maintenance
 
             // The root folder's path comes from the matching extracted entry with the marker text
             // removed. That folder must also exist in the work folder.
-            string rootDir = extracted.FirstOrDefault(entry => Regex.IsMatch(entry, RootEntryPattern)).Replace(RootEntryMarker, "");
+            string rootDir = extracted.FirstOrDefault(entry => Regex.IsMatch(entry, RootEntryPattern))?.Replace(RootEntryMarker, "");
             if (!Directory.Exists(rootDir))
             {
                 Logger.Default.Out(InvalidArchiveLogFormat, Renrano_.Message(System.LM.Message.Mes_Mnt_RestorationError_03) + MessageSeparator + Renrano_.Message(System.LM.Message.Mes_Mnt_RestorationError_04));
