@@ -150,9 +150,9 @@ namespace Renrano.UI.Maintenance.ViewModels
                                 {
                                     if (file.IsBroken(false))
                                     {
-                                        // GetFileNameWithoutExtension removes only the last
-                                        // extension, so "7.123.vwj" is stored as "7.123".
-                                        used_files_number.Add(Path.GetFileNameWithoutExtension(file.Name));
+                                        // The text before the first dot is stored, so
+                                        // "7.123.vwj" is stored as "7".
+                                        used_files_number.Add(file.Name.Substring(0, file.Name.IndexOf('.')));
                                         Renrano.Utility.Debug.Logger.Default.Out("使用中の図面ファイル: {0}", file.FullName);
                                     }
 
@@ -177,7 +177,11 @@ namespace Renrano.UI.Maintenance.ViewModels
                 foreach (var kv in total_files)
                 {
 
-                    var extension = IO.Path.GetExtension(kv.Key);
+                    var key_name = IO.Path.GetFileName(kv.Key);
+                    var extension = key_name.EndsWith(".123.vwj") ? ".123.vwj"
+                        : key_name.EndsWith(".123.vj") ? ".123.vj"
+                        : key_name.EndsWith("ezcard.index") ? "ezcard.index"
+                        : IO.Path.GetExtension(kv.Key);
 
                     // Path.GetExtension returns null only for a null path, and the keys here are
                     // real file paths.
@@ -198,11 +202,11 @@ namespace Renrano.UI.Maintenance.ViewModels
                                     }
                                     else
                                     {
-                                        var s = kv.Key.Substring(0, kv.Key.Length - ".123.vwj".Length);
+                                        var s = kv.Key.Substring(0, kv.Key.Length - extension.Length);
 
                                         // When the kept-files option is off, a backup is counted
                                         // only if no file exists at the path formed by removing
-                                        // that many characters from its name.
+                                        // its double extension from its name.
                                         if (!total_files.ContainsKey(s))
                                         {
                                             long c = ((kv.Value + alignment - 1) / alignment) * alignment;
@@ -251,7 +255,7 @@ namespace Renrano.UI.Maintenance.ViewModels
                     var e = filename.Substring(0, filename.IndexOf('.'));
                     if (used_files_number.Contains(e))
                     {
-                        used_files.Remove(e);
+                        used_files.Remove(used_files_keys[i]);
                     }
                 }
 
