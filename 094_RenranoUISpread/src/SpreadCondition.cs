@@ -42,9 +42,8 @@ namespace Renrano.UI.Spread
         // 値が特定の条件を満たしているか評価します。
         public override bool Evaluate(ICalcEvaluator evaluator, int baseRow, int baseColumn, IActualValue actual)
         {
-            // The cell value must already be a string or null, because this cast does not convert
-            // other value types.
-            string target = (string)actual.GetValue();
+            // The cell value is converted to its text form; a null value stays null.
+            string target = actual.GetValue()?.ToString();
             switch (CompareType)
             {
                 case TextCompareType.EqualsTo:
