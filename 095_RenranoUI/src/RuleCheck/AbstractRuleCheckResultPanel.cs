@@ -561,11 +561,13 @@ namespace Renrano.UI.RuleCheck
         }
 
         /// <summary>
-        /// Unlike the EventArgs overload, this one does not check DisablePan, so list-driven
-        /// selection changes act even inside a suppressed section.
+        /// Like the EventArgs overload, this one returns early while DisablePan is set, so
+        /// list-driven selection changes do nothing inside a suppressed section.
         /// </summary>
         protected virtual void _selection_changed(SelectionChangedEventArgs e)
         {
+            if (DisablePan.State) return;
+
             if (_parent_window == null) return;
 
             var action_type = _get_single_click_action();
