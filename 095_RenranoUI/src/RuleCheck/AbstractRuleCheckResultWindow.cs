@@ -124,10 +124,10 @@ namespace Renrano.UI.RuleCheck {
 
             if (_is_sch_sheet_on == true) {
                 _sch_result_panel_controller.Refresh();
-                _sch_result_panel_controller.ClearViewFilter();
+                if (need_clear_filter) _sch_result_panel_controller.ClearViewFilter();
             } else {
                 _pcb_result_panel_controller.Refresh();
-                _pcb_result_panel_controller.ClearViewFilter();
+                if (need_clear_filter) _pcb_result_panel_controller.ClearViewFilter();
             }
         }
 
