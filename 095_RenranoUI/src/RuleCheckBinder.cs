@@ -161,7 +161,11 @@ internal sealed class RuleCheckBinder : IDisposable {
         // Zero means the pending names were already written by an earlier pass.
         if (_save_counter == 0) return;
         // Detach clears the reader, so a save queued before a document switch writes nothing.
-        if (_result_panel_model_reader is null) return;
+        if (_result_panel_model_reader is null) {
+            _save_counter = 0;
+            _save_target_names.Clear();
+            return;
+        }
 
         var old_save_prober = _save_counter;
         var new_save_prober = save_count;
