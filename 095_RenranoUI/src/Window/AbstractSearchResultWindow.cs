@@ -420,19 +420,18 @@ namespace Renrano.UI.Window
             {
                 Logger.Default.Out(ex.ToString());
                 Logger.Default.Out("見送り結果を遅延書き込み");
-                // If adding fails here, the same flush is retried once the dispatcher is idle. By
-                // then the section's callback has already set the list to null, so the retry adds
-                // only what is still held in it.
+                // If adding fails here, the same flush is retried once the dispatcher is idle. The
+                // held items are captured now, because the section's callback sets the list to null
+                // before the retry runs.
+                var pending = _fixed_objects;
                 this.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (_fixed_objects != null)
+                    if (pending != null)
                     {
-                        foreach (var item in _fixed_objects)
+                        foreach (var item in pending)
                         {
                             SearchResults.Add(item);
                         }
-
-                        _fixed_objects = new List<SearchObjectData>();
                     }
                 }), DispatcherPriority.ApplicationIdle);
             }
