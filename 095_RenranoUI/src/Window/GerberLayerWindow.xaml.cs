@@ -63,7 +63,7 @@ namespace Renrano.UI.Window
         /// </summary>
         private void GerberLayerWindow_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
-            _core.CommandManager.Commands.Refresh.Exucecute();
+            _core?.CommandManager.Commands.Refresh.Exucecute();
         }
 
         // SizeChangedが*イベント*となっているので、起動時はLoadedイベントを経由する必要がある。
@@ -163,7 +163,7 @@ namespace Renrano.UI.Window
             {
                 item.IsVisible = b;
             }
-            _core.CommandManager.Commands.Refresh.Exucecute();
+            _core?.CommandManager.Commands.Refresh.Exucecute();
         }
 
         #region ファイルの追加・削除系メソッド
