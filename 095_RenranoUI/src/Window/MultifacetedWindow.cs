@@ -62,6 +62,7 @@ namespace Renrano.UI.Window
             {
                 if (ctlTab.SelectedItem == _tab_item_map[face_key])
                     ctlTab.SelectedItem = _tabitem_lazyrefresh;
+                ctlTab.Items.Remove(_tab_item_map[face_key]);
                 _tab_item_map[face_key].Content.SafeDispose();
                 _tab_item_map[face_key].SafeDispose();
                 _tab_item_map.Remove(face_key);
