@@ -37,6 +37,10 @@ internal sealed class ProjectTransferItemProvider : IOblTransferItemProvider
         if (result == AnalyzeResult.Success && model is BatchSettingItemCollection setting)
         {
             var (dir, files) = _execute(setting);
+            if (dir == null)
+            {
+                return (false, string.Empty, string.Empty);
+            }
             var tar_dir = new DirectoryInfo(dir.BaseDir);
             var step = tar_dir.GetFiles("output_db.step").FirstOrDefault();
             var mcad = tar_dir.GetFiles("OblMechanicalCadArtifacts.json").FirstOrDefault();
