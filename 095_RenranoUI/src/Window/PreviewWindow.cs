@@ -124,11 +124,11 @@ namespace Renrano.UI.Window
         private void DocumentService_ActiveDocumentChanged(object sender, Interface.UI.Document.IDocumentChangedEventArgs e)
         {
             var newDoc = e.NewDocument;
-            // When no document is active the preview is cleared but _cur_core is kept, so
-            // reactivating the same core is skipped by the identity check and the view stays
-            // empty.
+            // When no document is active the preview is cleared and _cur_core is reset, so
+            // reactivating the same core passes the identity check and reloads the view.
             if (newDoc == null)
             {
+                _cur_core = null;
                 Clear();
                 return;
             }
