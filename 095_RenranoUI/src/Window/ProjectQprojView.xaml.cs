@@ -513,7 +513,9 @@ namespace Renrano.UI.Window
             if (e.ClickCount != 2)
                 return;
             var n = (DirectorySettingsNode)((Grid)sender).DataContext;
-            _find_project_manager(n).Commands.ProjectSetting.Exucecute();
+            var manager = _find_project_manager(n);
+            if (manager != null)
+                manager.Commands.ProjectSetting.Exucecute();
             // The event is marked handled so the tree item does not also react to the double
             // click.
             e.Handled = true;
