@@ -26,12 +26,11 @@ namespace Renrano.UI.Window.Property.Control
         object IValueConverter.ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             var str = parameter is string ? parameter.ToString() : string.Empty;
+            // A null edit yields UnsetValue and leaves the source untouched.
+            if (value == null) return DependencyProperty.UnsetValue;
             if ("default".Equals(str)) return (long)(double)value;
 
             var currentUnit = AbstractConfig.UnitType.SelectedUnitType;
-
-            // A null edit yields UnsetValue and leaves the source untouched.
-            if (value == null) return DependencyProperty.UnsetValue;
 
             return UnitConverterD.SomeUnit2Du(currentUnit, (double)value);
         }
