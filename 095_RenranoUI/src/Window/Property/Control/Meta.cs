@@ -23,11 +23,14 @@ namespace Renrano.UI.Window.Property.Control
         public override void Update(IDocument doc)
         {
             // Only a record that matches SearchResult.Object is read; for any other result,
-            // including null, Value is left unchanged, so the panel keeps showing whatever it held
-            // for the previous document.
+            // including null, Value is cleared so the panel shows nothing for this document.
             if (Parts.CachedDbAt(doc.Header.Path) is SearchResult.Object objt)
             {
                 Value = objt.ModifiedID;
+            }
+            else
+            {
+                Value = null;
             }
         }
     }
