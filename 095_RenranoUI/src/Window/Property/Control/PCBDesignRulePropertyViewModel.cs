@@ -341,10 +341,10 @@ namespace Renrano.UI.Window.Property.Control
                     return;
 
                 _TransparencyIsEnable = value;
-                // Unlike SelectedVisibleLayer there is no null check here: with no PCB data core
-                // or environment this line throws after the field has already changed, and no
-                // notification is raised.
-                _window.CurrentPCBDataCore.Environment.PCBOpacitySetting.TransparencyIsEnable = value;
+                // As in SelectedVisibleLayer, with no PCB data core or environment the field is
+                // still stored and notified, but nothing is written to the PCB environment.
+                if (_window.CurrentPCBDataCore != null && _window.CurrentPCBDataCore.Environment != null)
+                    _window.CurrentPCBDataCore.Environment.PCBOpacitySetting.TransparencyIsEnable = value;
                 //外部に通知を送る
                 OnPropertyChanged(TransparencyIsEnableProperty);
             }
