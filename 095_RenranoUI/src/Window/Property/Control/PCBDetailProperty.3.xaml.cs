@@ -73,8 +73,8 @@ namespace Renrano.UI.Window.Property.Control
                     return;
                 }
                 // The first selected object is the reference value. The first mismatch blanks the
-                // box and returns, so FixedValue is not updated and the read-only check is
-                // skipped. For example, widths 200, 200 and 150 give a blank box.
+                // box and returns, so FixedValue is not updated. For example, widths 200, 200
+                // and 150 give a blank box.
                 long preVal = readFunc.Invoke(core, objs[objs.Keys.First()]);
                 foreach (AbstractData item in objs.Objects)
                 {
@@ -82,6 +82,10 @@ namespace Renrano.UI.Window.Property.Control
                     if (value != readFunc.Invoke(core, item))
                     {
                         _input.IsBlank = true;
+                        if (readOnlyCheck != null)
+                        {
+                            _input.IsEnabled = !readOnlyCheck(objs.Objects);
+                        }
                         return;
                     }
                 }
