@@ -108,7 +108,8 @@ namespace Renrano.UI.Window.Property.Control
 				// Setting displayText to the same value first makes the FixValue call triggered by
 				// the Text setter return early, so reading a selection never writes it back to the
 				// design.
-				displayText = Text = value;
+				displayText = value;
+				Text = value;
 				// Text is not a dependency property and raises no change notice here, so the box
 				// is refreshed by hand from the binding source.
 				InputBox.GetBindingExpression(TextBox.TextProperty).UpdateTarget();
@@ -289,7 +290,8 @@ namespace Renrano.UI.Window.Property.Control
 				}
 				// Setting lastValue alongside Text keeps the setter's FixValue from writing the
 				// value just read back into the design.
-				lastValue = Text = value;
+				lastValue = value;
+				Text = value;
 				// The binding source is a plain property, so the box must be pulled from it
 				// explicitly after a read.
 				InputBox.GetBindingExpression(TextBox.TextProperty).UpdateTarget();
