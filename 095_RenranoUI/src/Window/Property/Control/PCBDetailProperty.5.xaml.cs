@@ -101,9 +101,9 @@ namespace Renrano.UI.Window.Property.Control
 					if (obj.SharedPlaneFilledType == PlaneFilledType.Grid)
 						this.IsVisible = false;
 
-					// This is a reference comparison for class types, so equal but distinct
-					// instances count as different and clear the field to null.
-					if (value != ReadDataFunc(core, obj))
+					// Values are compared by equality, so any differing value clears the field
+					// to null.
+					if (!object.Equals(value, ReadDataFunc(core, obj)))
 					{
 						this.SetControlAction(default(T));
 						return;
