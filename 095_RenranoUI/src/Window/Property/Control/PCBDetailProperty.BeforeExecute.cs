@@ -270,12 +270,12 @@ namespace Renrano.UI.Window.Property.Control
                 {
                     return;
                 }
-                // The first item is the reference value. Any item that compares unequal with !=
+                // The first item is the reference value. Any item whose value is not equal to it
                 // makes the control show default (null).
                 T tempValue = readStringValue(core, objs[objs.Keys.First()]);
                 foreach (AbstractData obj in objs.Objects)
                 {
-                    if (tempValue != readStringValue(core, obj))
+                    if (!object.Equals(tempValue, readStringValue(core, obj)))
                     {
                         // Returning here skips the check-box and read-only updates, so after a
                         // mixed value they keep their state from the last read.
@@ -307,7 +307,7 @@ namespace Renrano.UI.Window.Property.Control
                     return;
                 bool tempReadOnlyType2 = readOnlyCheck(objs.Objects);
 
-                _title.IsEnabled = !tempReadOnlyType2;
+                _title.IsEnabled = _title.IsEnabled && !tempReadOnlyType2;
                 _input.IsEnabled = !tempReadOnlyType2;
             }
             protected override System.Numerics.BigInteger EnableItemBit
