@@ -124,9 +124,13 @@ namespace Renrano.UI.Window.Property.Control
                     // combo box already shows.
                     var mode = core.Environment.GetModeSetting(core.CommandManager.CurrentType);
                     // Nothing to do when the choice already matches the mode. If the mode setting
-                    // is null, null compared with a value is false, so execution continues and the
-                    // read of SharedLineCapType below throws.
+                    // is null, the route checks are skipped and the cap type is applied directly.
                     if (mode?.SharedLineCapType == value) return;
+                    if (mode == null)
+                    {
+                        core.CommandManager.Commands.SetCreatingObjectsLineCapType.Exucecute(value);
+                        return;
+                    }
 
                     var current = mode.SharedLineCapType;
                     var circle = LineCapType.Circle;
