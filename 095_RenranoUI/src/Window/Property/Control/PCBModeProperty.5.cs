@@ -673,7 +673,7 @@ namespace Renrano.UI.Window.Property.Control
                 if (c != null)
                 {
                     var s = c.Environment.GetModeSetting(c.CommandManager.CurrentType);
-                    return Data.PCB.Text.IsVectorFont(s.SharedFont);
+                    return s == null || Data.PCB.Text.IsVectorFont(s.SharedFont);
                 }
                 return true;
             }
@@ -900,6 +900,8 @@ namespace Renrano.UI.Window.Property.Control
                 }
                 // жЂИТіъЃгсѓцсЃцсЃ╝тљЇт«џ
                 _selected_layer_index = 0;
+                if (_layers.Count == 0)
+                    return;
                 var str = _layers[_selected_layer_index];
                 foreach (var d in _dic)
                 {
