@@ -495,9 +495,11 @@ namespace Renrano.UI.Window.Property.Control
 
             protected override void _fixValue()
             {
-                // Value.Value throws when the box holds no value, so an empty entry raises here
-                // rather than being skipped.
-                setValueAction(_parent.DataCore, (double)numberInput.FixedValue.Value);
+                // An empty box writes nothing, so an empty or partial entry is skipped.
+                if (numberInput.FixedValue is not null)
+                {
+                    setValueAction(_parent.DataCore, (double)numberInput.FixedValue.Value);
+                }
             }
 
             private void VisibleChanged()
