@@ -81,10 +81,9 @@ namespace Renrano.UI.Window.Property.Control
         protected void _create_checkable_item_name()
         {
             TextBox input = new TextBox();
-            // The row's getter and setter go through this captured local, which starts from the
-            // new TextBox's Text. The TextBox itself is written only in the disable callback.
-            string input_value = input.Text;
-            var ri = new CheckableItemRow<string>(this, input, () => input_value, x => input_value = x,
+            // The row's getter and setter read and write the TextBox's Text directly. The disable
+            // callback also clears the TextBox.
+            var ri = new CheckableItemRow<string>(this, input, () => input.Text, x => input.Text = x,
                 LM.GetResource((LM.String)600), CheckableItemBit, (core, obj) => ((ICheckableObject)obj).Name, (sender, core, selected_objs,value) =>
                 {
                     new SetCheckableObjectNameCommand().Execute(core,value);
