@@ -192,7 +192,7 @@ namespace Renrano.UI.Window.Property.Control
             var info = new TypeRowInfo<string>(
                 this,
                 combo,
-                () => combo.SelectedItem.ToString(),
+                () => combo.SelectedItem?.ToString(),
                 (value) =>
                 {
                     // A null value clears the selection. Any other value must be the name of a
