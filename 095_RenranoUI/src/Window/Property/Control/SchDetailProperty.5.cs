@@ -482,6 +482,7 @@ namespace Renrano.UI.Window.Property.Control
                 }
                 // Outside frame editing, one object whose parent is a Frame is enough to disable
                 // the box for the whole selection.
+                AttributeBox.IsEnabled = true;
                 foreach (AbstractData obj in objs.Objects)
                 {
                     if (obj.Parent != null && obj.Parent is Renrano.Data.Frame)
