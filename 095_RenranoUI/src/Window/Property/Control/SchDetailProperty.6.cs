@@ -129,8 +129,9 @@ namespace Renrano.UI.Window.Property.Control
                 }
 
 
-                // A single differing value shows the field blank and returns before the value and
-                // enabled state below are applied.
+                // The enabled state is applied first. A single differing value shows the field
+                // blank and returns before the value below is applied.
+                _input.IsEnabled = enable;
                 foreach (AbstractData item in objs.Objects)
                 {
                     if (valueDefault != readFunc(core, item))
@@ -140,7 +141,6 @@ namespace Renrano.UI.Window.Property.Control
                     }
                 }
                 _input.FixedValue = valueDefault;
-                _input.IsEnabled = enable;
             }
             /// <summary>
             /// 値を書き出す
@@ -813,9 +813,13 @@ namespace Renrano.UI.Window.Property.Control
                 {
                     items.Remove(item);
                 }
-                // After the list has been synced, the combo's current text is written back to the
+                // After the list has been synced, the combo's text is reread from the
                 // selection.
-                FixValue();
+                var selected = core.TempDataManager?.SelectedObjects;
+                if (selected != null)
+                {
+                    ReadValue(core, selected);
+                }
             }
 
             private void FixValue(string text)
