@@ -23,13 +23,16 @@ public partial class SchDetailProperty : SchPropertyControl
 {
     private partial class ComboSelectionRowInfo : SchRow.AbstractObjectRowInfo
     {
+        private bool gateInserted;
+
         /// <summary>
         /// Writes the chosen gate to every selected symbol. Nothing is written while no item is
         /// selected, for example while the list is being refilled.
         /// </summary>
         protected override void _fixValue()
         {
-            if (GateComboBox.SelectedIndex < 0)
+            int gateIndex = GateComboBox.SelectedIndex - (gateInserted ? 1 : 0);
+            if (GateComboBox.SelectedIndex < 0 || gateIndex < 0)
             {
                 return;
             }
@@ -49,7 +52,7 @@ public partial class SchDetailProperty : SchPropertyControl
                     int[] array2 = array;
                     foreach (int num in array2)
                     {
-                        dataCore.CommandManager.Commands.SetActiveGateIndexToLibrary.Exucecute(num, GateComboBox.SelectedIndex);
+                        dataCore.CommandManager.Commands.SetActiveGateIndexToLibrary.Exucecute(num, gateIndex);
                     }
                 }
                 dataCore.CommandManager.Commands.Refresh.Exucecute();
@@ -65,6 +68,7 @@ public partial class SchDetailProperty : SchPropertyControl
                 IsVisible = false;
                 return;
             }
+            gateInserted = false;
             gateNames.Clear();
             Symbol symbol = null;
             foreach (int key in objs.Keys)
@@ -115,6 +119,7 @@ public partial class SchDetailProperty : SchPropertyControl
                     GateComboBox.SelectedIndex = gateNames.IndexOf(gateNumber);
                     return;
                 }
+                gateInserted = true;
                 gateNames.Insert(0, gateNumber);
                 GateComboBox.SelectedIndex = 0;
                 return;
