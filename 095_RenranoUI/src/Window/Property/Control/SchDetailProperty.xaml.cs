@@ -195,7 +195,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             RowInfos.Add(new AttributeViewRowInfo(this, LM.GetResource(LabelID.Str_Net), ItemType.ConnectionPoint.ToBit(), (IDataCore core, AbstractData obj) =>
             {
-                if (obj.SharedNetNames is null)
+                if (obj.SharedNetNames is null || core.ParentProject == null)
                     return string.Empty;
 
                 var nc = core.ParentProject.GetNetCalculator(false);
