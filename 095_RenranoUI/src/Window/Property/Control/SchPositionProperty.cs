@@ -206,13 +206,13 @@ namespace Renrano.UI.Window.Property.Control
                 // Only commits when the parent reports the selection is unchanged, so a value
                 // arriving while the panel is being refilled is not applied to a different set of
                 // objects.
-                if (_parent.IsSameHashCode)
+                if (_parent.IsSameHashCode && PolygonDatas[index].X.HasValue)
                     _setX(_parent.DataCore, index, PolygonDatas[index].X.Value);
             }
 
             private void FixValueY(int index)
             {
-                if (_parent.IsSameHashCode)
+                if (_parent.IsSameHashCode && PolygonDatas[index].Y.HasValue)
                     _setY(_parent.DataCore, index, PolygonDatas[index].Y.Value);
             }
 
