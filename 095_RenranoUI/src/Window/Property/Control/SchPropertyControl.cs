@@ -128,9 +128,9 @@ namespace Renrano.UI.Window.Property.Control
 
         protected void SetReadOnly(bool isReadOnly, UIElement control)
         {
-            // The flag is passed straight to IsEnabled, so true leaves the control enabled and
-            // false disables it.
-            control.IsEnabled = isReadOnly;
+            // The flag is inverted into IsEnabled, so true disables the control and false leaves
+            // it enabled.
+            control.IsEnabled = !isReadOnly;
         }
 
         /// 
