@@ -340,7 +340,7 @@ namespace Renrano.UI.Window.Property.Control
 
             protected override void _fixValue()
             {
-                if (_parent.IsSameHashCode)
+                if (_parent.IsSameHashCode && _input.FixedValue.HasValue)
                     SetStringFunc(_parent.DataCore, (long)_input.FixedValue.Value);
             }
 
@@ -574,7 +574,8 @@ namespace Renrano.UI.Window.Property.Control
 
                 // LastValue is set to match the shown text. The TextChanged raised by this
                 // assignment then finds no change and writes nothing back.
-                LastValue = NetNameInput.Text = value;
+                LastValue = value;
+                NetNameInput.Text = value;
             }
 
             protected override System.Numerics.BigInteger EnableItemBit => ItemBitMask;
