@@ -27,7 +27,7 @@ namespace Renrano.UserControlLibrary
                 else
                     host = "http://203.0.113.10/api/get_ad";
             }
-            string url = "";
+            string url = host;
             HttpTemporaryResponse response = new Request().SimpleGet(url, new Dictionary<string, object>()
             {
                 { "style",host },
