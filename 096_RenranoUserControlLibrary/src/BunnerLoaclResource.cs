@@ -71,7 +71,7 @@ namespace Renrano.UserControlLibrary
         {
             try
             {
-                return new ImageBrush(new BitmapImage(new System.Uri("Bunner/{0}".F(image_file_name), System.UriKind.Absolute)));
+                return new ImageBrush(new BitmapImage(new System.Uri("Bunner/{0}".F(image_file_name), System.UriKind.Relative)));
             }
             catch
             {
