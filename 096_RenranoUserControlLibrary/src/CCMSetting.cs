@@ -54,9 +54,11 @@ namespace Renrano.UserControlLibrary
         {
             if (core is null) return false;
             // The scheme is stripped so a page counts as a CCM page whether it loaded over http or
-            // https. The match is a substring test on the page's current address.
+            // https. The match requires the page's current address to begin with the API host.
             var api_host = Renrano.Soap.CCM.Helper.API_HOST.Replace("http://", "").Replace("https://", "");
-            return (core.Source ?? "").Contains(api_host);
+            var source = core.Source ?? "";
+            return source.StartsWith("http://" + api_host, StringComparison.OrdinalIgnoreCase)
+                || source.StartsWith("https://" + api_host, StringComparison.OrdinalIgnoreCase);
         }
         static string? _token_provider()
         {
