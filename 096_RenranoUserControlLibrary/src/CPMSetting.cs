@@ -71,7 +71,9 @@ namespace Renrano.UserControlLibrary
         {
             if (core is null) return false;
             var api_host = Renrano.Soap.CPM.Helper.WEB_HOST.Replace("http://", "").Replace("https://", "");
-            return (core.Source ?? "").Contains(api_host);
+            var source = core.Source ?? "";
+            return source.StartsWith("http://" + api_host, StringComparison.OrdinalIgnoreCase)
+                || source.StartsWith("https://" + api_host, StringComparison.OrdinalIgnoreCase);
         }
         static string? _token_provider()
         {
