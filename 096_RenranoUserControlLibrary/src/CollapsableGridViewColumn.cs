@@ -33,7 +33,7 @@ namespace Renrano.UserControlLibrary
 
         protected virtual void OnVisibilityChanged(Visibility visibility)
         {
-            if (visibility == Visibility.Collapsed)
+            if (visibility != Visibility.Visible)
             {
                 _width = Width;
                 Width = 0;
