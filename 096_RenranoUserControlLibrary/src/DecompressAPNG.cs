@@ -317,8 +317,15 @@ namespace Renrano.UserControlLibrary
 
             internal void ReadBytes(byte[] b, int offset, int count)
             {
-                int n = stream.Read(b, offset, count);
-                Position += n << 3;
+                while (count > 0) {
+                    int n = stream.Read(b, offset, count);
+                    if (n <= 0) {
+                        throw new EndOfStreamException();
+                    }
+                    Position += n << 3;
+                    offset += n;
+                    count -= n;
+                }
             }
         }
 
