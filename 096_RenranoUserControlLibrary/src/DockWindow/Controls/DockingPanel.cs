@@ -350,7 +350,7 @@ namespace Renrano.UserControlLibrary.DockWindow.Controls
 						}
 						else  //document以外
 						{
-							int toolc = Toolbarcount((ViewGroup)((ViewGroup)this.DataContext).VisibleChildren[i]);
+							int toolc = ((ViewGroup)this.DataContext).VisibleChildren[i] is ViewGroup ? Toolbarcount((ViewGroup)((ViewGroup)this.DataContext).VisibleChildren[i]) : 0;
 							bool isTool = ((ViewGroup)this.DataContext).VisibleChildren[i].IsToolBar;
 							if (toolc > 0 && isTool != false)//子にツールがいればFixedのやつがあるはず
 							{
@@ -369,8 +369,8 @@ namespace Renrano.UserControlLibrary.DockWindow.Controls
 			{
 				if (RowDefinitions.Count < 1)
 					return;
-				// This branch compares against ColumnDefinitions.Count although it sizes rows.
-				if (toolcount > 0 && toolcount == visibleToolBar && visibleToolBar == ColumnDefinitions.Count)
+				// If every row holds a toolbar, the rows share the height equally.
+				if (toolcount > 0 && toolcount == visibleToolBar && visibleToolBar == RowDefinitions.Count)
 				{
 					var x = this.ActualHeight / toolcount;
 					for (int i = 0; i < RowDefinitions.Count; i++)
