@@ -151,8 +151,7 @@ namespace Renrano.UserControlLibrary.DockWindow.Controls
         {
             base.OnItemsChanged(e);
             // Re-running template setup on every item change fetches the parts again and
-            // subscribes the click handlers again, so each button can gain one more Click handler
-            // per change.
+            // rebinds the click handlers, keeping one Click handler per button.
             this.OnApplyTemplate();
         }
 
@@ -178,10 +177,12 @@ namespace Renrano.UserControlLibrary.DockWindow.Controls
             {
                 // A template lacking a named part leaves that field null and the matching button
                 // is simply not wired.
+                MoveLeftViewButton.Click -= Lb_Click;
                 MoveLeftViewButton.Click += Lb_Click;
             }
             if (MoveRightViewButton != null)
             {
+                MoveRightViewButton.Click -= Rb_Click;
                 MoveRightViewButton.Click += Rb_Click;
             }
         }
