@@ -33,6 +33,7 @@ namespace Renrano.UserControlLibrary.DockWindow.Controls
             };
             var position = Mouse.PrimaryDevice.GetPosition(adornElement);
             _child = child;
+            AddVisualChild(_child);
             #endregion ドラッグエリアを生成
         }
 
