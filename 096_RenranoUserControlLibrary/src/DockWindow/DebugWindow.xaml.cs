@@ -16,8 +16,9 @@ namespace Renrano.UserControlLibrary.DockWindow
             Height = 400;
 
             var grid = new Grid();
-            // Row 0 sizes to the button strip, and row 1 takes all remaining height for the lists.
+            // Row 0 sizes to the button strip, and rows 1 and 2 share the remaining height for the lists.
             grid.RowDefinitions.Add(new RowDefinition() { Height = new GridLength(0, GridUnitType.Auto) });
+            grid.RowDefinitions.Add(new RowDefinition() { Height = new GridLength(800, GridUnitType.Star) });
             grid.RowDefinitions.Add(new RowDefinition() { Height = new GridLength(800, GridUnitType.Star) });
             Content = grid;
 
@@ -75,7 +76,7 @@ namespace Renrano.UserControlLibrary.DockWindow
             (listView2.View as GridView).Columns.Add(gv22);
             (listView2.View as GridView).Columns.Add(gv23);
             (listView2.View as GridView).Columns.Add(gv24);
-            Grid.SetRow(listView2, 1);
+            Grid.SetRow(listView2, 2);
             grid.Children.Add(listView2);
 
             var stackPanel = new StackPanel();
