@@ -1260,9 +1260,9 @@ namespace Renrano.UserControlLibrary.DockWindow
 		/// <param name="e">e</param>
 		private void OnDragBorderDoubleClicked(object sender, MouseButtonEventArgs e)
 		{
-			// The handler returns for ClickCount of 2 or less, so toggling only happens from a
-			// triple click on.
-			if (e.ClickCount <= 2)
+			// The handler returns for ClickCount below 2, so toggling happens from a double
+			// click on.
+			if (e.ClickCount < 2)
 			{
 				return;
 			}
