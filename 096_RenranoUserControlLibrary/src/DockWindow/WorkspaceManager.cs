@@ -953,7 +953,11 @@ namespace Renrano.UserControlLibrary.DockWindow
                             return null;
                         }
                     }                    
-                    (view as ViewGroup).Children.Add(LoadWorkspace(cc));
+                    var child = LoadWorkspace(cc);
+                    if (child != null)
+                    {
+                        (view as ViewGroup).Children.Add(child);
+                    }
                 }
             }
             return view;
@@ -1051,10 +1055,13 @@ namespace Renrano.UserControlLibrary.DockWindow
             {
                 environment = new Web.Environment();
             }
-            // All existing elements are cleared. Only the one written under the Active key remains
-            // in the environment.
-            environment.Elements.Clear();
-            environment.Elements.Add(Web.Element.Create<WorkspaceConfig>(Active, config));
+            // Only the previous active layout element is replaced. Other stored elements, such as
+            // user workspaces, are kept in the environment.
+            foreach (Web.Element old in environment.Elements.OfType<Web.Element>().Where(el => el.Name == "ActiveWorkspace").ToList())
+            {
+                environment.Elements.Remove(old);
+            }
+            environment.Elements.Add(Web.Element.Create<WorkspaceConfig>("ActiveWorkspace", config));
             CurrentEnvironmentIOManager.CurrentWorkspaceEnvironment = environment;
         }
 
