@@ -280,7 +280,7 @@ namespace Renrano.UserControlLibrary
 
                 _sharedLayerItems.Clear();
                 var plyr = LayerStack.GetPhysicalLayer(SelectedLayerNo);
-                if (!(plyr is null) && SelectedLayerNo >= 0)
+                if (!(plyr is null) && !(plyr.SharedLayers is null) && SelectedLayerNo >= 0)
                 {
                     foreach (var l in plyr.SharedLayers)
                     {
