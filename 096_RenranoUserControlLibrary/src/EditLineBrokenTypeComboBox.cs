@@ -116,10 +116,14 @@ namespace Renrano.UserControlLibrary
             //斜線
             return type == LineBrokenType.StreetSkew || type == LineBrokenType.SkewStreet;
         }
+
+        private bool IsFreeAngle(LineBrokenType type)
+        {
+            return type == LineBrokenType.FreeStreet || type == LineBrokenType.FreeSkew;
+        }
         /// <summary>
-        /// A pick within the same 90-degree or skew family keeps the stored variant, so showing
-        /// VerticalHorizontal as index 0 does not overwrite it with HorizontalVertical. FreeStreet
-        /// is not in a family, so selecting its shared item writes FreeSkew.
+        /// A pick within the same 90-degree, skew or free family keeps the stored variant, so showing
+        /// VerticalHorizontal as index 0 does not overwrite it with HorizontalVertical.
         /// </summary>
         protected override void OnSelectionChanged(SelectionChangedEventArgs e)
         {
@@ -128,7 +132,8 @@ namespace Renrano.UserControlLibrary
             {
                 if (!(Is90Angle(SelectedLineBrokenType) && Is90Angle(lineBrokenTypes[this.SelectedIndex])))
                 {
-                    if (!(IsSkewAngle(SelectedLineBrokenType) && IsSkewAngle(lineBrokenTypes[this.SelectedIndex])))
+                    if (!(IsSkewAngle(SelectedLineBrokenType) && IsSkewAngle(lineBrokenTypes[this.SelectedIndex]))
+                        && !(IsFreeAngle(SelectedLineBrokenType) && IsFreeAngle(lineBrokenTypes[this.SelectedIndex])))
                     {
                         SelectedLineBrokenType = lineBrokenTypes[this.SelectedIndex];
                     }
