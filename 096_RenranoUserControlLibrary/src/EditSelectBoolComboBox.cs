@@ -187,7 +187,9 @@ namespace Renrano.UserControlLibrary
             // Swapping ItemsSource resets the selection and can raise OnSelectionChanged with -1,
             // briefly writing null to SelectedBool before updateVisual runs; a two-way binding
             // sees that null.
+            var selected = SelectedBool;
             ItemsSource = temp;
+            SelectedBool = selected;
             updateVisual();
         }
 
