@@ -141,12 +141,12 @@ public class GerberPrintPreviewPanel : AbstractPrintPreviewPanel
     }
 
     /// <summary>
-    /// This uses a new, empty GerberDataManager rather than DataManager, and the IsViewModel line
+    /// This uses DataManager, and the IsViewModel line
     /// assigns the property to itself.
     /// </summary>
     public override void Print()
     {
-        _control.DataManager = new GerberDataManager();
+        _control.DataManager = DataManager;
         _control.Environments = Environments;
         _control.PrinterSettingData = PrinterSettingData;
         _control.GerberLayerInfoCollection = GerberLayerInfoCollection;
@@ -384,6 +384,10 @@ public class GerberPrintPreviewPanel : AbstractPrintPreviewPanel
         _ = PrinterSettingData;
         // Mouse movement in pixels is turned into drawing units with the first tile's scale. For
         // example, a 5-pixel move at 254 units per pixel shifts the offset by 1270.
+        if (_panelEx[0, 0] == null)
+        {
+            return;
+        }
         long num = _panelEx[0, 0].GetDistanceOf1pixel();
         PrinterSettingData.PaperOffsetX += (long)point2.X * num;
         PrinterSettingData.PaperOffsetY += (long)point2.Y * num;
