@@ -63,8 +63,12 @@ namespace Renrano.UserControlLibrary
 
                 void Add(string directoryPath, bool searchSubDirectory)// 指定したフォルダのファイルを取得
                 {
-                    // Directory.GetFiles throws if the folder no longer exists. With a null or
-                    // empty Extension the pattern is "*", which matches every file.
+                    // A folder that no longer exists adds no files. With a null or empty Extension
+                    // the pattern is "*", which matches every file.
+                    if (!Directory.Exists(directoryPath))
+                    {
+                        return;
+                    }
                     list.AddRange(Directory.GetFiles(
                         directoryPath,
                         $"*{this.Extension}",
