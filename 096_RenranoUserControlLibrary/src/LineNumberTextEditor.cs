@@ -194,7 +194,7 @@ namespace Renrano.UserControlLibrary
         /// </summary>
         public static readonly DependencyProperty TextStringFormatProperty =
             DependencyProperty.Register("TextStringFormat", typeof(string), typeof(LineNumberTextEditor),
-                new FrameworkPropertyMetadata("0.####", FrameworkPropertyMetadataOptions.None,
+                new FrameworkPropertyMetadata("{0:0.####}", FrameworkPropertyMetadataOptions.None,
                     new PropertyChangedCallback(TextStringFormatChanged)));
 
         private static void TextStringFormatChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
@@ -778,7 +778,7 @@ namespace Renrano.UserControlLibrary
 
             decimal tmpText = GetValue2Text(newValue);
             if (tmpText != tmpText.ToBetween(MinText, MaxText))
-                newValue = GetText2Value(tmpText);
+                newValue = GetText2Value(tmpText.ToBetween(MinText, MaxText));
             return newValue;
         }
 
