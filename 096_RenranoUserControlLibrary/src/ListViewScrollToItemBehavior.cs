@@ -29,12 +29,12 @@ namespace Renrano.UserControlLibrary
             DependencyPropertyChangedEventArgs e)
         {
             ListViewScrollToItemBehavior behavior = d as ListViewScrollToItemBehavior;
-            if (behavior is null)
+            if (behavior is null || behavior.AssociatedObject is null)
             {
                 return;
             }
-            // Assumes the behavior is attached; a change before attachment leaves AssociatedObject
-            // null. A null new value is passed straight to ScrollIntoView.
+            // Changes made while the behavior is not attached are ignored.
+            // A null new value is passed straight to ScrollIntoView.
             behavior.AssociatedObject.ScrollIntoView(e.NewValue);
         }
 
