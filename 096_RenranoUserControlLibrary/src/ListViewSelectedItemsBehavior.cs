@@ -157,9 +157,11 @@ namespace Renrano.UserControlLibrary
                 if (behavior.AssociatedObject != null)
                 {
                     // Replaces rather than merges: the ListView selection is rebuilt from the new
-                    // collection. Its SelectionChanged handler stays subscribed here, so removals
-                    // from Clear are written back to the new collection.
-                    behavior.AssociatedObject.SelectedItems.Clear();
+                    // collection. Its SelectionChanged handler is detached during Clear, so removals
+                    // from Clear are not written back to the new collection.
+                    behavior.AssociatedObject.SelectionChanged -= behavior.OnListViewSelectionChanged;
+                    try { behavior.AssociatedObject.SelectedItems.Clear(); }
+                    finally { behavior.AssociatedObject.SelectionChanged += behavior.OnListViewSelectionChanged; }
                     foreach (object item in newCollection)
                     {
                         behavior.AssociatedObject.SelectedItems.Add(item);
