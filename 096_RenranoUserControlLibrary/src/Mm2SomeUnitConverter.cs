@@ -56,10 +56,10 @@ namespace Renrano.UserControlLibrary
 			}
 			else if (stringUnit == UnitType.inch.ToString())
 			{
-				outVal = UnitConverterD.Mm2Inch(val);
+				return UnitConverterD.Mm2Inch(val);
 			}
 
-			// Floor is applied to the converted value. For example, mm to mil uses about 39.37 mil
+			// Floor is applied to the converted mm and mil values. For example, mm to mil uses about 39.37 mil
 			// per mm, so 1 mm gives 39.37 before rounding down.
 			return outVal.Floor();
 		}
