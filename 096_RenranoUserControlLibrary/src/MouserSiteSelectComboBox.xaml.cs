@@ -277,17 +277,17 @@ new{country="Serbia",   code="US",  currency="EUR",name="Mouser Electronics - Se
 
             public bool LoadFromSetting()
             {
-                // The host fills in the values; only name is used for matching.
+                // The host fills in the values; name, country and currency are used for matching.
                 string country = null, code = null, currency = null, name = null;
 
                 if (System.Windows.Application.Current is IRenranoApplication app)
                 {
                     app.GetMouserLocal(out country, out code, out currency, out name);
-                    // Matching is by name prefix and the first match wins, so sites sharing a name
-                    // (such as the USD and local-currency entries for one country) resolve to
-                    // whichever comes first in the list, and the saved currency is not used to
-                    // tell them apart.
-                    var selectedSite = Sites.Where(o => o.name.StartsWith(name)).FirstOrDefault();
+                    // Matching is by name prefix; among sites sharing a name (such as the USD and
+                    // local-currency entries for one country) the one whose saved country and
+                    // currency also match is preferred, otherwise the first match wins.
+                    var matches = Sites.Where(o => name != null && o.name.StartsWith(name)).ToList();
+                    var selectedSite = matches.FirstOrDefault(o => o.country == country && o.currency == currency) ?? matches.FirstOrDefault();
                     if (selectedSite != null)
                     {
                         SelectedSite = selectedSite;
