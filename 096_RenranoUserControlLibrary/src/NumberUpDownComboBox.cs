@@ -608,6 +608,8 @@ namespace Renrano.UserControlLibrary
         /// </summary>
         protected override void OnDropDownClosed(EventArgs e)
         {
+            base.OnDropDownClosed(e);
+
             if(SelectedValue == null)
             {
                 return;
@@ -624,9 +626,9 @@ namespace Renrano.UserControlLibrary
             }
             else
             {
-                // Any other type is unboxed as double, so a selected value of another type, such
-                // as int, throws here.
-                tmp = GetText2Value((decimal)(double)SelectedValue);
+                // Any other type is converted to decimal, so other numeric types, such as int or
+                // float, are accepted here.
+                tmp = GetText2Value(Convert.ToDecimal(SelectedValue));
             }
 
             // Skips the write when the value is unchanged, so the text box does not redraw
