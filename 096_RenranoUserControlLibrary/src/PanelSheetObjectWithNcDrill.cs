@@ -31,6 +31,7 @@ namespace Renrano.UserControlLibrary
 				((IGetablePanelIncludeObjects)_panel)
 				.GetPanelIncludeObjects()
 				.Select(a => a.Type2 as IPCBDataCore)
+				.Where(a => a != null)
 				.SelectMany<IPCBDataCore, AbstractData>(
 				pcb =>
 				{
