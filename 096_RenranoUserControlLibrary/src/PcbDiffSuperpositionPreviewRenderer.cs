@@ -222,17 +222,17 @@ namespace Renrano.UserControlLibrary {
             get => _target_1_color;
             // Keeps the caller's RGB but forces the tag byte. For example, 0xFF00FF00 becomes
             // 0x0E00FF00.
-            set => _target_1_color = value & 0x0EFFFFFFu;
+            set => _target_1_color = (value & 0x00FFFFFFu) | 0x0E000000u;
         }
 
         public uint Target2Color {
             get => _target_2_color;
-            set => _target_2_color = value & 0x0DFFFFFFu;
+            set => _target_2_color = (value & 0x00FFFFFFu) | 0x0D000000u;
         }
 
         public uint OverlapColor {
             get => _overlap_color;
-            set => _overlap_color = value & 0x0CFFFFFFu;
+            set => _overlap_color = (value & 0x00FFFFFFu) | 0x0C000000u;
         }
 
         /// <summary>
