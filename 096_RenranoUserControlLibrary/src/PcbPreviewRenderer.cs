@@ -233,14 +233,14 @@ namespace Renrano.UserControlLibrary {
             (min_y, max_y) = _adjustment_min_max_if_needed(min_y, max_y);
             var area = new RectangleL(min_x, min_y, max_x - min_x, max_y - min_y).ToScaleTransform(margin);
 
-            // Only the width sets the scale, because PanArea has already made the area square.
+            // The smaller of the two ratios sets the scale, so the square area fits on both axes.
             var report_width = _du_2_mm(area.Width);
-            _du_2_mm(area.Height);
+            var report_height = _du_2_mm(area.Height);
 
             long y;
             double new_scale;
             if (calc_scale) {
-                new_scale = active_document_width / report_width;
+                new_scale = System.Math.Min(active_document_width / report_width, active_document_height / report_height);
             } else {
                 new_scale = engine_scale;
             }
