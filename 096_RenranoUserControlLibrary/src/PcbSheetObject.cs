@@ -127,11 +127,10 @@ namespace Renrano.UserControlLibrary
         protected virtual IEnumerable<AbstractData> _get_diff_capture_objects(IPCBDataCoreInfo preview_pcb)
         {
             // The swapped core applies only inside this using block, so the lazy result from the
-            // inner call must be materialized by the caller's override if it is to see
-            // preview_pcb; the base version returns an unevaluated query.
+            // inner call is materialized here, before the block ends, to see preview_pcb.
             using (_core_condition.CreateSection_Change(preview_pcb))
             {
-                return _get_diff_capture_objects();
+                return _get_diff_capture_objects().ToArray();
             }
         }
 
