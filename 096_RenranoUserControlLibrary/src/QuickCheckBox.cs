@@ -165,6 +165,12 @@ namespace Renrano.UserControlLibrary
 		static QuickCheckBox()
 		{
 			FrameworkElement.DefaultStyleKeyProperty.RegisterRenranoResources(typeof(QuickCheckBox));
+			EventManager.RegisterClassHandler(typeof(UIElement), System.Windows.Input.Mouse.PreviewMouseUpEvent, new System.Windows.Input.MouseButtonEventHandler(OnAnyPreviewMouseUp), true);
+		}
+
+		private static void OnAnyPreviewMouseUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
+		{
+			tempBooleanAndGroupInfo = null;
 		}
 
 		private static bool tempBoolean;
