@@ -415,7 +415,7 @@ namespace Renrano.UserControlLibrary
                                 if (header != null)
                                 {
                                     var fp = _get_ipc_foot_print_body(header, io);
-                                    var fpio = Renrano.Data.IO.Parts.LoadObjectIncludingForce<Renrano.Data.PCB.IOFootPrint>(fp.Path, null);
+                                    var fpio = fp != null ? Renrano.Data.IO.Parts.LoadObjectIncludingForce<Renrano.Data.PCB.IOFootPrint>(fp.Path, null) : null;
                                     _foot_print_preview_viewer_load(fpio);
                                     _set_preview_ipc_foot_print(fp, header?.Environment, fp?.Path);
                                 }
