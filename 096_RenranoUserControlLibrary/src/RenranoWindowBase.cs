@@ -380,7 +380,7 @@ namespace Renrano.UserControlLibrary
                     dpi = 1.0;
                 }
                 this.Left = point.Value.X * dpi;
-                this.Top = point.Value.Y;
+                this.Top = point.Value.Y * dpi;
             }
         }
 
