@@ -61,6 +61,8 @@ namespace Renrano.UserControlLibrary
         protected override void Draw(Graphics g)
         {
             nint hdc = g.GetHdc();
+            try
+            {
 
             var display_surf = new PrintDeviceDependentSurface(hdc);
 
@@ -104,7 +106,7 @@ namespace Renrano.UserControlLibrary
                     _draw_engine.SetOffset(device_clip_rect.X, -origin_margin_y);
                 }
 
-                // Checked after setup but before BeginPaint. Returning here skips ReleaseHdc.
+                // Checked after setup but before BeginPaint. Returning here still reaches ReleaseHdc.
                 if (!_draw_engine.Alive) return;
 
                 _draw_engine.BeginPaint();
@@ -135,7 +137,11 @@ namespace Renrano.UserControlLibrary
                 }
                 _draw_engine.EndPaint();
             }
-            g.ReleaseHdc(hdc);
+            }
+            finally
+            {
+                g.ReleaseHdc(hdc);
+            }
         }
 
         /// <summary>
