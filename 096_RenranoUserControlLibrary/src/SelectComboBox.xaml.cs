@@ -210,7 +210,7 @@ namespace Renrano.UserControlLibrary
                 foreach (var o in this.Sites)
                 {
                     if (o.lang == "en")
-                        o.lang = "pt";
+                        o.lang = "en";
                     if (o.country == "en")
                         o.country = "es";
 
