@@ -13,8 +13,8 @@ namespace Renrano.UserControlLibrary
     {
         /// <summary>
         /// The DataContext is the control itself, so the ItemsControl binds to Items. Derived
-        /// constructors set Items only after this runs; the binding picks the value up only because
-        /// the DataContext is assigned here and is read again when the DataContext is set.
+        /// constructors set Items only after this runs; the Items setter assigns the DataContext
+        /// again so that the binding reads the new value.
         /// </summary>
         public SimpleCommandGroup()
         {
@@ -45,7 +45,12 @@ namespace Renrano.UserControlLibrary
         public ObservableCollection<CommandItem> Items
         {
             get { return m_Items; }
-            set { m_Items = value; }
+            set
+            {
+                m_Items = value;
+                this.DataContext = null;
+                this.DataContext = this;
+            }
         }
 
         /// <summary>
