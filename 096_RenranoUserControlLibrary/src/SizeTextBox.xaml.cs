@@ -45,6 +45,10 @@ namespace Renrano.UserControlLibrary
         private static void OnValueChanged(DependencyObject obj, DependencyPropertyChangedEventArgs args)
         {
             SizeTextBox objectSize = (SizeTextBox)obj;
+            if (!objectSize.syncingText)
+            {
+                objectSize.UpdateTexBox();
+            }
             RoutedPropertyChangedEventArgs<Size> evArgs = new RoutedPropertyChangedEventArgs<Size>((Size)args.OldValue, (Size)args.NewValue, ValueChangedEvent);
             objectSize.OnValueChanged(evArgs);
         }
@@ -100,12 +104,23 @@ namespace Renrano.UserControlLibrary
         /// <summary>
         /// テキストボックスを更新
         /// </summary>
+        private bool syncingText;
+
         private void UpdateTexBox()
         {
-            // Text is written with float ToString in the current culture, so the separator follows
-            // the user's locale.
-            WidthTextBox.Text = W.ToString();
-            HeightTextBox.Text = H.ToString();
+            bool previous = syncingText;
+            syncingText = true;
+            try
+            {
+                // Text is written with float ToString in the current culture, so the separator follows
+                // the user's locale.
+                WidthTextBox.Text = W.ToString();
+                HeightTextBox.Text = H.ToString();
+            }
+            finally
+            {
+                syncingText = previous;
+            }
         }
 
         /// <summary>
@@ -113,6 +128,10 @@ namespace Renrano.UserControlLibrary
         /// </summary>
         private void valueText_TextChanged(object sender, System.Windows.Controls.TextChangedEventArgs e)
         {
+            if (syncingText)
+            {
+                return;
+            }
 
             double w;
             // An empty box counts as 0 rather than keeping the previous width.
@@ -120,7 +139,7 @@ namespace Renrano.UserControlLibrary
             {
                 w = 0;
             }
-            else if (!double.TryParse(WidthTextBox.Text, out w))
+            else if (!double.TryParse(WidthTextBox.Text, out w) || w < 0)
             {
                 // Unparsable text falls back to the current width, and both boxes are rewritten
                 // from ObjectSize.
@@ -133,15 +152,22 @@ namespace Renrano.UserControlLibrary
             {
                 h = 0;
             }
-            else if (!double.TryParse(HeightTextBox.Text, out h))
+            else if (!double.TryParse(HeightTextBox.Text, out h) || h < 0)
             {
                 h = H;
                 UpdateTexBox();
             }
 
-            // A negative parsed width or height makes the Size constructor throw
-            // ArgumentException.
-            ObjectSize = new Size(w, h);
+            // A negative parsed width or height falls back to the current value above.
+            syncingText = true;
+            try
+            {
+                ObjectSize = new Size(w, h);
+            }
+            finally
+            {
+                syncingText = false;
+            }
 
         }
 
