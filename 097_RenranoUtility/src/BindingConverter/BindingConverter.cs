@@ -442,7 +442,7 @@ namespace Renrano.Utility.BindingConverter
                 return Reversed ? false : true;
             }
 
-            return false;
+            return Reversed;
         }
 
         /// <summary>
