@@ -57,7 +57,8 @@ namespace Renrano.Utility.BindingConverter
             {
                 // A failed cast or parse stops here under a debugger, then passes the value
                 // through unchanged.
-                Debugger.Break();
+                if (Debugger.IsAttached)
+                    Debugger.Break();
                 return value;
             }
 
@@ -111,7 +112,8 @@ namespace Renrano.Utility.BindingConverter
             catch (Exception)
             {
                 // Failures are handled the same way as in Convert.
-                Debugger.Break();
+                if (Debugger.IsAttached)
+                    Debugger.Break();
                 return value;
             }
 
