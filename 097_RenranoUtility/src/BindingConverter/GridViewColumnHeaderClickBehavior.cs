@@ -20,10 +20,10 @@ namespace Renrano.Utility.BindingConverter
 
             this.AssociatedObject.MouseLeave -= this.MouseLeaveEventHandler;
             this.AssociatedObject.MouseLeave += this.MouseLeaveEventHandler;
-            this.AssociatedObject.MouseDown -= this.MouseDownEventHandler;
-            this.AssociatedObject.MouseDown += this.MouseDownEventHandler;
-            this.AssociatedObject.MouseUp -= this.MouseUpEventHandler;
-            this.AssociatedObject.MouseUp += this.MouseUpEventHandler;
+            this.AssociatedObject.PreviewMouseDown -= this.MouseDownEventHandler;
+            this.AssociatedObject.PreviewMouseDown += this.MouseDownEventHandler;
+            this.AssociatedObject.PreviewMouseUp -= this.MouseUpEventHandler;
+            this.AssociatedObject.PreviewMouseUp += this.MouseUpEventHandler;
         }
 
         /// <summary>
@@ -34,8 +34,8 @@ namespace Renrano.Utility.BindingConverter
             base.OnDetaching();
 
             this.AssociatedObject.MouseLeave -= this.MouseLeaveEventHandler;
-            this.AssociatedObject.MouseDown -= this.MouseDownEventHandler;
-            this.AssociatedObject.MouseUp -= this.MouseUpEventHandler;
+            this.AssociatedObject.PreviewMouseDown -= this.MouseDownEventHandler;
+            this.AssociatedObject.PreviewMouseUp -= this.MouseUpEventHandler;
         }
 
         private bool MouseDown = false;
