@@ -34,13 +34,13 @@ namespace Renrano.Utility.BindingConverter
 
             if (bool.TryParse(value.ToStringOrEmpty(), out bool b))
             {
-                if (b)
+                if (!b)
                 {
                     return parameter.ToStringOrEmpty();
                 }
             }
 
-            // Unchecking writes nothing back, so the source keeps its current value even though,
+            // Checking writes nothing back, so the source keeps its current value, because
             // in this converter, the box is checked when the text differs from the parameter.
             return DependencyProperty.UnsetValue;
         }
