@@ -21,9 +21,12 @@ namespace Renrano.Utility.BindingConverter
             if (paramStr.IsEmpty() || value == null)
                 return DependencyProperty.UnsetValue;
 
-            // The bool itself is not read; the parameter alone decides the result.
+            // A false bool writes nothing back; for true, the parameter alone decides the result.
             if (typeof(bool).IsInstanceOfType(value))
             {
+                if (!(bool)value)
+                    return Binding.DoNothing;
+
                 if (typeof(OnlineDRCType).Equals(targetType))
                     return paramStr.ToOnlineDRCType();
 
