@@ -18,7 +18,9 @@ namespace Renrano.Utility.CSharp {
             protected override void _dispose() {
                 base._dispose();
                 // Unregisters from the owner, so the owner's AllEach no longer yields its items.
-                this.list_.nested_.Remove(this);
+                if (this.list_.nested_ != null) {
+                    this.list_.nested_.Remove(this);
+                }
                 this.list_ = null;
             }
             public override IEnumerable<T> AllEach() {
@@ -39,6 +41,9 @@ namespace Renrano.Utility.CSharp {
             _closer = disposed_callback;
         }
         void IDisposable.Dispose() {
+            if (nested_ == null) {
+                return;
+            }
             // The callback runs at most once, since _closer is cleared afterwards.
             if (_closer != null) {
                 _closer();
