@@ -43,10 +43,11 @@ namespace Renrano.Utility.CSharp
             {
                 _lazy_action?.Invoke();
             }
-
-            // Also set when the action ran at once, so a section that starts afterwards sees it as
-            // already true.
-            IsCompleted = true;
+            else
+            {
+                // Set only while a section is open, so that section's end runs the action.
+                IsCompleted = true;
+            }
         }
 
         /// <summary>
