@@ -103,8 +103,11 @@ namespace Renrano.Utility.CSharp {
                         return;
                     }
                     ApplicationFinalizer.UnTouch(this);
-                    if(fn_thread != null) {
-                        fn_thread.Abort();
+                    if(fn_thread != null && fn_thread != Thread.CurrentThread) {
+                        try {
+                            fn_thread.Abort();
+                        } catch(PlatformNotSupportedException) {
+                        }
                     }
                     cbes.Clear();
                     cbes = null;
