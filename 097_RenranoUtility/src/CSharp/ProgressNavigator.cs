@@ -343,7 +343,7 @@ namespace Renrano.Utility.CSharp
                 }
                 set {
                     // The parent step is value * denominas() + prev, clamped to prev..max. Parent
-                    // is a Client, prev 0.2, max 0.6: denominas is 2.5, so value 0.1 gives 0.45.
+                    // is a Client, prev 0.2, max 0.6: denominas is 0.4, so value 0.1 gives 0.24.
                     var exclient = (value * this.denominas()) + prev;
                     if (double.IsNaN(exclient) || double.IsInfinity(exclient))
                         return;
@@ -367,7 +367,7 @@ namespace Renrano.Utility.CSharp
             public void IncStep(int inc = 1) {
                 if (0 < this.denominas() && 0 < total_dispatch_count) {
                     var parent_childpart = this.max - this.prev;
-                    var parent_total = (parent as SubClient)?.total_dispatch_count ?? total_dispatch_count;
+                    var parent_total = (parent as SubClient)?.total_dispatch_count ?? 1;
                     // Each inc adds (max - prev) / parent_total / total to the parent's step,
                     // without the setter's clamp. Range 0.1, parent total 10, own total 4: 0.0025
                     // per inc.
@@ -390,7 +390,7 @@ namespace Renrano.Utility.CSharp
                 var sub = parent as SubClient;
                 if (sub != null)
                     return (max - prev) / sub.total_dispatch_count;
-                return 1.0 / (max - prev);
+                return (max - prev);
             }
 
             public SubClient(IClient parent) {
@@ -520,9 +520,9 @@ namespace Renrano.Utility.CSharp
                 client_list.Add(navigator);
                 is_alive = 0 < client_list.Count;
             }
-            // Begin (wait cursor) is sent only when another navigator already uses this service.
-            // The first one starts with a plain tick.
-            if (is_nested) {
+            // Begin (wait cursor) is sent only for the first navigator on this service.
+            // Nested ones start with a plain tick.
+            if (!is_nested) {
                 navigator.Touch_("begin");
             } else {
                 navigator.Touch_();
