@@ -395,13 +395,12 @@ namespace Renrano.Utility.Calc
             GetArcInfoFromBulge(UnitConverterD.Du2Mm(bu), UnitConverterD.Du2Mm(x1), UnitConverterD.Du2Mm(x2), UnitConverterD.Du2Mm(y1), UnitConverterD.Du2Mm(y2), out radius_out, out cx_out, out cy_out, out a1_out, out a2_out);
             Math.Instance.Diagonal(x1, y1, x2, y2, true);
 
-            // The result is cast straight back to long without converting mm back to du, unlike
-            // GetArcInfoFromAngle.
-            radius = (long)radius_out;
-            cx = (long)cx_out;
-            cy = (long)cy_out;
-            a1 = (long)a1_out;
-            a2 = (long)a2_out;
+            // The result is converted from mm and degrees back to du, as in GetArcInfoFromAngle.
+            radius = UnitConverterD.Mm2Du(radius_out);
+            cx = UnitConverterD.Mm2Du(cx_out);
+            cy = UnitConverterD.Mm2Du(cy_out);
+            a1 = UnitConverterD.Degree2Du(a1_out);
+            a2 = UnitConverterD.Degree2Du(a2_out);
 		}
 
         public static void GetArcInfoFromBulge(double bu, double x1, double x2, double y1, double y2, out double out_radius, out double out_cx, out double out_cy, out double out_a1, out double out_a2)
@@ -414,9 +413,9 @@ namespace Renrano.Utility.Calc
             if (bu != 0)
 			{
                 var temp_angle = CalcAngle(x1, y1, x2, y2, false);
-                // The bulge is treated as the tangent of a quarter of the sweep in radians,
-                // approximated by 4 * bu. For example, bu 0.25 gives a sweep of 1 radian.
-                var temp_sita = 4 * bu;
+                // The bulge is treated as the tangent of a quarter of the sweep in radians.
+                // For example, bu 1 gives a sweep of pi.
+                var temp_sita = 4 * System.Math.Atan(bu);
 
                 // Radius is half the chord divided by the sine of half the sweep. A chord of 2
                 // with a sweep of pi gives a radius of 1.
@@ -530,9 +529,9 @@ namespace Renrano.Utility.Calc
 
 		public static long CalcAngle(long x1, long y1, long x2, long y2, bool isdegree = true)
 		{
-			// The angle is floored while still in degrees or radians, which drops the fraction
-			// before it is scaled to du.
-			return UnitConverterD.Mm2Du(CalcAngle(UnitConverterD.Du2Mm(x1), UnitConverterD.Du2Mm(y1), UnitConverterD.Du2Mm(x2), UnitConverterD.Du2Mm(y2), isdegree).Floor());
+			// The angle is scaled to du from degrees or radians, keeping the fraction.
+			double angle = CalcAngle(UnitConverterD.Du2Mm(x1), UnitConverterD.Du2Mm(y1), UnitConverterD.Du2Mm(x2), UnitConverterD.Du2Mm(y2), isdegree);
+			return isdegree ? UnitConverterD.Degree2Du(angle) : UnitConverterD.Radian2Du(angle);
 		}
 	}
 }
