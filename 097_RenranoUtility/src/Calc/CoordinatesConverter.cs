@@ -125,8 +125,6 @@ namespace Renrano.Utility.Calc
                 var ret_y = SnapPoint(logicY, snap);
                 var diff_x = logicX.Difference(ret_x);
                 var diff_y = logicY.Difference(ret_y);
-                logicX = ret_x;
-                logicY = ret_y;
                 // On each axis separately, the addition point wins when it is closer to the raw
                 // position than the grid point.
                 if (addition_point != null)
@@ -135,10 +133,12 @@ namespace Renrano.Utility.Calc
                     var diff_x2 = logicX.Difference(add.X);
                     var diff_y2 = logicY.Difference(add.Y);
                     if (diff_x2 < diff_x)
-                        logicX = add.X;
+                        ret_x = add.X;
                     if (diff_y2 < diff_y)
-                        logicY = add.Y;
+                        ret_y = add.Y;
                 }
+                logicX = ret_x;
+                logicY = ret_y;
             }
         }
         #endregion
