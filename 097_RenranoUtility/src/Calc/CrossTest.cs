@@ -221,14 +221,13 @@ namespace Renrano.Utility.Calc
 			var isOnLine1 = true;
 			var isOnLine2 = true;
 			// LeftBoth requires the full segment for line 1. The start-limit and end-limit
-			// branches compare the endpoint with the cross twice in the same way, so their flag
-			// always ends up true.
+			// branches require the cross to lie on the segment's side of that endpoint.
 			if ((checkOnLine & HiAccuracyCrossTest.CheckOnLineType.LeftBoth) != 0) {
 				if ((checkOnLine & HiAccuracyCrossTest.CheckOnLineType.LeftBoth) == HiAccuracyCrossTest.CheckOnLineType.LeftBoth) {
 					isOnLine1 = CrossTest.Instance.CheckOnLine(line1X1, line1Y1, line1X2, line1Y2, crossX, crossY);
 				} else if ((checkOnLine & HiAccuracyCrossTest.CheckOnLineType.LeftStartLimit) == HiAccuracyCrossTest.CheckOnLineType.LeftStartLimit) {
-					int lineXCompareResult = line1X1.CompareTo(crossX);
-					int lineYCompareResult = line1Y1.CompareTo(crossY);
+					int lineXCompareResult = line1X1.CompareTo(line1X2);
+					int lineYCompareResult = line1Y1.CompareTo(line1Y2);
 
 					int crossXCompareResult = line1X1.CompareTo(crossX);
 					int crossYCompareResult = line1Y1.CompareTo(crossY);
@@ -237,8 +236,8 @@ namespace Renrano.Utility.Calc
 					bool yCompareIsSame = lineYCompareResult == crossYCompareResult;
 					isOnLine1 = xCompareIsSame && yCompareIsSame;
 				} else {
-					int lineXCompareResult = line1X2.CompareTo(crossX);
-					int lineYCompareResult = line1Y2.CompareTo(crossY);
+					int lineXCompareResult = line1X2.CompareTo(line1X1);
+					int lineYCompareResult = line1Y2.CompareTo(line1Y1);
 
 					int crossXCompareResult = line1X2.CompareTo(crossX);
 					int crossYCompareResult = line1Y2.CompareTo(crossY);
@@ -253,8 +252,8 @@ namespace Renrano.Utility.Calc
 				if ((checkOnLine & HiAccuracyCrossTest.CheckOnLineType.RightBoth) == HiAccuracyCrossTest.CheckOnLineType.RightBoth) {
 					isOnLine2 = CrossTest.Instance.CheckOnLine(line2X1, line2Y1, line2X2, line2Y2, crossX, crossY);
 				} else if ((checkOnLine & HiAccuracyCrossTest.CheckOnLineType.RightStartLimit) == HiAccuracyCrossTest.CheckOnLineType.RightStartLimit) {
-					int lineXCompareResult = line2X1.CompareTo(crossX);
-					int lineYCompareResult = line2Y1.CompareTo(crossY);
+					int lineXCompareResult = line2X1.CompareTo(line2X2);
+					int lineYCompareResult = line2Y1.CompareTo(line2Y2);
 
 					int crossXCompareResult = line2X1.CompareTo(crossX);
 					int crossYCompareResult = line2Y1.CompareTo(crossY);
@@ -263,8 +262,8 @@ namespace Renrano.Utility.Calc
 					bool yCompareIsSame = lineYCompareResult == crossYCompareResult;
 					isOnLine2 = xCompareIsSame && yCompareIsSame;
 				} else {
-					int lineXCompareResult = line2X2.CompareTo(crossX);
-					int lineYCompareResult = line2Y2.CompareTo(crossY);
+					int lineXCompareResult = line2X2.CompareTo(line2X1);
+					int lineYCompareResult = line2Y2.CompareTo(line2Y1);
 
 					int crossXCompareResult = line2X2.CompareTo(crossX);
 					int crossYCompareResult = line2Y2.CompareTo(crossY);
@@ -351,8 +350,8 @@ namespace Renrano.Utility.Calc
 			    if ((checkOnLine & HiAccuracyCrossTest.CheckOnLineType.LeftBoth) == HiAccuracyCrossTest.CheckOnLineType.LeftBoth) {
 					isOnLine1 = CrossTest.Instance.CheckOnLine(line1X1, line1Y1, line1X2, line1Y2, crossX, crossY);
 				} else if ((checkOnLine & HiAccuracyCrossTest.CheckOnLineType.LeftStartLimit) == HiAccuracyCrossTest.CheckOnLineType.LeftStartLimit) {
-					int lineXCompareResult = line1X1.CompareTo(crossX);
-					int lineYCompareResult = line1Y1.CompareTo(crossY);
+					int lineXCompareResult = line1X1.CompareTo(line1X2);
+					int lineYCompareResult = line1Y1.CompareTo(line1Y2);
 
 					int crossXCompareResult = line1X1.CompareTo(crossX);
 					int crossYCompareResult = line1Y1.CompareTo(crossY);
@@ -361,8 +360,8 @@ namespace Renrano.Utility.Calc
 					bool yCompareIsSame = lineYCompareResult == crossYCompareResult;
 					isOnLine1 = xCompareIsSame && yCompareIsSame;
 				} else {
-					int lineXCompareResult = line1X2.CompareTo(crossX);
-					int lineYCompareResult = line1Y2.CompareTo(crossY);
+					int lineXCompareResult = line1X2.CompareTo(line1X1);
+					int lineYCompareResult = line1Y2.CompareTo(line1Y1);
 
 					int crossXCompareResult = line1X2.CompareTo(crossX);
 					int crossYCompareResult = line1Y2.CompareTo(crossY);
@@ -377,8 +376,8 @@ namespace Renrano.Utility.Calc
 				if ((checkOnLine & HiAccuracyCrossTest.CheckOnLineType.RightBoth) == HiAccuracyCrossTest.CheckOnLineType.RightBoth) {
 					isOnLine2 = CrossTest.Instance.CheckOnLine(line2X1, line2Y1, line2X2, line2Y2, crossX, crossY);
 				} else if ((checkOnLine & HiAccuracyCrossTest.CheckOnLineType.RightStartLimit) == HiAccuracyCrossTest.CheckOnLineType.RightStartLimit) {
-					int lineXCompareResult = line2X1.CompareTo(crossX);
-					int lineYCompareResult = line2Y1.CompareTo(crossY);
+					int lineXCompareResult = line2X1.CompareTo(line2X2);
+					int lineYCompareResult = line2Y1.CompareTo(line2Y2);
 
 					int crossXCompareResult = line2X1.CompareTo(crossX);
 					int crossYCompareResult = line2Y1.CompareTo(crossY);
@@ -387,8 +386,8 @@ namespace Renrano.Utility.Calc
 					bool yCompareIsSame = lineYCompareResult == crossYCompareResult;
 					isOnLine2 = xCompareIsSame && yCompareIsSame;
 				} else {
-					int lineXCompareResult = line2X2.CompareTo(crossX);
-					int lineYCompareResult = line2Y2.CompareTo(crossY);
+					int lineXCompareResult = line2X2.CompareTo(line2X1);
+					int lineYCompareResult = line2Y2.CompareTo(line2Y1);
 
 					int crossXCompareResult = line2X2.CompareTo(crossX);
 					int crossYCompareResult = line2Y2.CompareTo(crossY);
@@ -992,9 +991,9 @@ namespace Renrano.Utility.Calc
 			long crossX = chk_x;
 			long crossY = chk_y;
 			// The foot of the perpendicular is the crossing. The mirror point is pnt reflected
-			// through it: 2·foot − pnt. The on-segment check can fail, leaving crossX and crossY
-			// at (0, 0).
-			Instance.LineToLine(v2_x, v2_y, v1_x, v1_y, pnt.X, pnt.Y, chk_x, chk_y, out crossX, out crossY);
+			// through it: 2·foot − pnt. The crossing is taken on the infinite lines, so it is
+			// found even off the base segment.
+			Instance.BisectLineToLineAtRightAngles(v2_x, v2_y, v1_x, v1_y, pnt.X, pnt.Y, chk_x, chk_y, out crossX, out crossY);
 
 			result_.X = crossX + (crossX - pnt.X);
 			result_.Y = crossY + (crossY - pnt.Y);
