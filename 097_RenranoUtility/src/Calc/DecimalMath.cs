@@ -45,10 +45,14 @@ namespace Renrano.Utility.Calc
         public static decimal ACos(decimal val)
         {
             // Values above 1 are clamped so that rounding error does not make Acos return NaN.
-            // Values below -1 are not clamped.
+            // Values below -1 are clamped to -1 for the same reason.
             if (val > 1)
             {
                 val = 1;
+            }
+            else if (val < -1)
+            {
+                val = -1;
             }
             return decimal.Round((decimal)System.Math.Acos((double)val), 5);
         }
