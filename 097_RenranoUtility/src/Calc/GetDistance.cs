@@ -196,9 +196,9 @@ namespace Renrano.Utility.Calc
                 d27 = d14;
             }
             // Both values are distances from the arc center to the segment points nearest each arc
-            // end, snapped like d21. Each is truncated toward zero before the smaller one is
-            // taken.
-            return System.Math.Min((long)d26, (long)d27);
+            // end, snapped like d21, less the radius. Each is truncated toward zero before the
+            // smaller one is taken.
+            return System.Math.Min((long)(d26 - d14), (long)(d27 - d14));
         }
 
         /// <summary>
@@ -538,11 +538,11 @@ namespace Renrano.Utility.Calc
                 PointL pointOfRightAngledTriangle2 = Utility.Calc.Math.Instance.GetPointOfRightAngledTriangle(arc1X, arc1Y, arc1Radius, arc1EndAngle, false);
                 PointL pointOfRightAngledTriangle3 = Utility.Calc.Math.Instance.GetPointOfRightAngledTriangle(arc2X, arc2Y, arc2Radius, arc2StartAngle, false);
                 PointL pointOfRightAngledTriangle4 = Utility.Calc.Math.Instance.GetPointOfRightAngledTriangle(arc2X, arc2Y, arc2Radius, arc2EndAngle, false);
-                // Concentric centers report zero without comparing radii.
+                // Concentric centers report the difference of the radii.
                 bool flag2 = num7 == 0.0;
                 if (flag2)
                 {
-                    result = 0L;
+                    result = System.Math.Abs(arc1Radius - arc2Radius);
                 }
                 else
                 {
@@ -740,7 +740,7 @@ namespace Renrano.Utility.Calc
                 double num20 = System.Math.Sqrt(num18 * num18 + num19 * num19);
                 // As in the angle overload, this branch handles full circles that are apart by
                 // more than r1 + r2 + 0.01. Unlike that overload, concentric centers are not given
-                // an early zero here.
+                // an early result here.
                 bool flag9 = num20 > (double)(arc1Radius + arc2Radius) + 0.01;
                 if (flag9)
                 {
