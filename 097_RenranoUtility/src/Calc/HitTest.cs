@@ -30,15 +30,15 @@ namespace Renrano.Utility.Calc
                 start = 0;
                 end = 360;
             }
-            // Maps an angle to an index counted in 45 degree steps, rounded down to an even step
-            // and then plus one. Example: 100 degrees gives (int)(100/90)=1, then 1*2+1=3, which
-            // is 135 degrees.
-            int start_num = (int)(start / 90) * 2 + 1;
-            int end_num = (int)(end / 90) * 2 + 1;
+            // Maps an angle to an index counted in 45 degree steps at quarter resolution: start_num
+            // is the first quarter step past the start angle, end_num the first at or past the end
+            // angle. Example: a start of 100 degrees gives (8+1)/4=2.25, which is 101.25 degrees.
+            double start_num = (System.Math.Floor(start / 11.25) + 1) / 4;
+            double end_num = System.Math.Ceiling(end / 11.25) / 4;
 
             // When the arc wraps past 0 degrees, the end index is pushed one full turn (8 steps of
             // 45 degrees) further so the loop still runs forward.
-            if (end_num < start_num)
+            if (end < start)
                 end_num += 8;
 
             double radian = start / 180 * System.Math.PI;
