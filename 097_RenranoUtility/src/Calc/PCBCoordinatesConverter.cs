@@ -39,7 +39,7 @@ namespace Renrano.Utility.Calc
         public long PointToScreen(long logicPoint, long offset, double scale, bool mirror)
         {
             if (mirror)
-                return (long)(-(logicPoint - offset) * scale) / 1000000000L;
+                return (long)((-logicPoint - offset) * scale) / 1000000000L;
             else
                 return (long)((logicPoint - offset) * scale) / 1000000000L;
         }
@@ -73,8 +73,8 @@ namespace Renrano.Utility.Calc
         }
 
         /// <summary>
-        /// Snaps up to the offset grid. The division truncates toward zero, so negative values
-        /// after the shift move toward zero first and then up by one step.
+        /// Snaps up to the offset grid. The division truncates toward zero, so only values that
+        /// it moved down are raised by one step.
         /// </summary>
         public long SnapPointCeiling(long logicPoint, long snap, long snapOffset)
         {
@@ -84,7 +84,7 @@ namespace Renrano.Utility.Calc
             var point = logicPoint - offsetAmari;
             point = (point / snap) * snap;
             point += offsetAmari;
-            if (point != logicPoint)
+            if (point < logicPoint)
                 return point + snap;
             return point;
         }
@@ -93,12 +93,12 @@ namespace Renrano.Utility.Calc
         {
             if (snap <= 0)
                 return logicPoint;
-            // The floor is taken on the grid without the offset, and only then is snapOffset %
-            // snap added. Example: snap 10, offset 3, value 1 gives 3, which lies above the value.
-            var amari = logicPoint % snap;
+            // The floor is taken on the grid shifted by snapOffset % snap.
+            // Example: snap 10, offset 3, value 1 gives -7.
+            var offsetAmari = snapOffset % snap;
+            var amari = (logicPoint - offsetAmari) % snap;
             var kind = logicPoint - amari;
-            kind += snapOffset % snap;
-            if (amari != 0 && logicPoint < 0)
+            if (amari != 0 && logicPoint - offsetAmari < 0)
                 kind -= snap;
             return kind;
         }
@@ -164,7 +164,7 @@ namespace Renrano.Utility.Calc
         /// <summary>
         /// The grid cell around the point comes from its ceiling and floor. Min and Abs keep the
         /// width and height from going negative when the two disagree. A point on the grid gives a
-        /// width of 0, apart from how the offset falls on each side.
+        /// width of 0.
         /// </summary>
         public RectangleL SnapArea(PointL logicPoint, PointL snap, PointL snapOffset)
         {
