@@ -154,15 +154,15 @@ namespace Renrano.Utility.Collection
         }
 
         /// <summary>
-        /// The index counts the root's items first, then each direct child's items in order. For
+        /// The index counts the root's items first, then the items of every descendant bucket in
+        /// pre-order, the same order as IndexOf. For
         /// example, with 3 root items and a first child of 2 items, index 4 is that child's second
         /// item. Past the end it returns null.
         /// </summary>
         protected Biscuit at(int index)
         {
-            var max = _breadcrumb._objs.Count;
-            if (index < max) return _breadcrumb._objs[index];
-            foreach (var x in _breadcrumb._childrens)
+            var max = 0;
+            foreach (var x in all_breadcrumbs().Type2s())
             {
                 var start = max;
                 max += x._objs.Count;
