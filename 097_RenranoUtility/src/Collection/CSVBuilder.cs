@@ -161,7 +161,7 @@ namespace Renrano.Utility.Collection
 
             for (var i = 0; i < List.Count; i++)
             {
-                if (i > 0) result.Append(@"\r\n");
+                if (i > 0) result.Append("\r\n");
                 result.Append(string.Join(Separator.ToString(), List[i].Select(n => CommandAnalyzer.Escape(n)).ToArray()));
             }
 
