@@ -45,6 +45,10 @@ namespace Renrano.Utility.Collection
 			{
 				return 0;
 			}
+			if (directionX != 0 && x.X == y.X)
+			{
+				return 0;
+			}
 			bool flag = true;
 			switch (directionX)
 			{
