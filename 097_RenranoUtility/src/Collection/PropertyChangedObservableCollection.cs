@@ -67,6 +67,14 @@ namespace Renrano.Utility.Collection
 				}
 			}
 		}
+		protected override void ClearItems()
+		{
+			foreach (TValue current in this)
+			{
+				current.PropertyChanged -= new PropertyChangedEventHandler(OnItemPropertyChanged);
+			}
+			base.ClearItems();
+		}
 		private void OnItemPropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
 			// The sender is cast with as, so a sender of another type reaches handlers as null.
