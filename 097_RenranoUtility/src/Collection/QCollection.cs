@@ -379,6 +379,12 @@ namespace Renrano.Utility.Collection
         {
             XmlSerializer serializerPair = new XmlSerializer(typeof(Pair<TKey, TValue>));
 
+            if (reader.IsEmptyElement)
+            {
+                reader.Read();
+                return;
+            }
+
             // An empty element such as <x/> has no children to read, and calling ReadOuterXml on
             // it would consume the following sibling.
             if (!reader.IsEmptyElement && reader.Read())
@@ -479,8 +485,19 @@ namespace Renrano.Utility.Collection
 
         void IXmlSerializable.ReadXml(System.Xml.XmlReader reader)
         {
+            int depth = reader.Depth;
+            if (reader.IsEmptyElement)
+            {
+                reader.Read();
+                return;
+            }
             while (reader.Read())
             {
+                if (reader.NodeType == System.Xml.XmlNodeType.EndElement && reader.Depth == depth)
+                {
+                    reader.Read();
+                    break;
+                }
                 if (reader.NodeType == System.Xml.XmlNodeType.Element)
                 {
                     string strKey = reader.Name;
@@ -526,9 +543,8 @@ namespace Renrano.Utility.Collection
         }
         private string restoreKey(string value)
         {
-            // TrimStart removes every leading 'K', not only the prefix, so a key like "KEY" saved
-            // as "KKEY" comes back as "EY".
-            return value.TrimStart('K');
+            // Only the single "K" prefix added by makeNameSpace is removed.
+            return (value.Length > 0 && value[0] == 'K') ? value.Substring(1) : value;
         }
         #endregion
     }
@@ -605,9 +621,14 @@ namespace Renrano.Utility.Collection
         }
         private TKey restoreKey(string value)
         {
-            // The cast from string to TKey only works when TKey is string or object; for int keys,
-            // for example, it throws InvalidCastException.
-            return (TKey)(object)value.TrimStart('K');
+            // String and object keys are cast directly; other key types, such as int, are
+            // converted from the key text with their type converter.
+            var keyText = value.TrimStart('K');
+            if (typeof(TKey).IsAssignableFrom(typeof(string)))
+            {
+                return (TKey)(object)keyText;
+            }
+            return (TKey)TypeDescriptor.GetConverter(typeof(TKey)).ConvertFromString(keyText);
         }
         #endregion
     }
@@ -763,10 +784,9 @@ namespace Renrano.Utility.Collection
                     if (0 <= xAreaIndex && 0 <= yAreaIndex) { break; }
                 }
 
-                // The cell order is applied only when x falls inside a cell. If only y is outside
-                // the grid (index -1), x sorts after y, but if x is outside it falls through, so
-                // the order can be asymmetric.
-                if (xAreaIndex != yAreaIndex && 0 <= xAreaIndex)
+                // The cell order is applied whenever the cells differ. An item outside the grid
+                // (index -1) sorts before any item inside it, whichever side it is on.
+                if (xAreaIndex != yAreaIndex)
                 {
                     if (xAreaIndex < yAreaIndex)
                     {
