@@ -90,7 +90,7 @@ namespace Renrano.Utility.Collection
             var list = new List<(TValue, TValue2, int Layer)>(max + 1);
             if (other == null) return list;
 
-            for (int p = 0; p <= max; p++)
+            for (int p = 0, top = max > other.max ? max : other.max; p <= top; p++)
             {
                 var a = array[p];
                 var b = other.array[p];
