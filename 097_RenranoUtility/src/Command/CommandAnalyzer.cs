@@ -91,10 +91,10 @@ namespace Renrano.Utility.Command
                 return string.Empty;
             }
             // A List<string> is not an ICollection<object> because generic interfaces are
-            // invariant, so it falls through to ToString.
-            if( o is ICollection<object> )
+            // invariant, so string sequences are matched on their own.
+            if( o is ICollection<object> || o is IEnumerable<string> )
             {
-                return Escape( ( o as ICollection<object> ).ToArray() );
+                return Escape( ( o as IEnumerable<object> ).ToArray() );
             }
             if( o is ICollection<int> )
             {
