@@ -46,7 +46,7 @@ namespace Renrano.Utility.Const
             {
                 // Returns an empty string rather than a path when the launcher is missing, so
                 // callers must check for empty before starting it.
-                var res = Path.Combine(Path.Combine(AppFolderPath, LastVersion), $"{appFolderName}\\Renrano.Starter.exe");
+                var res = Path.Combine(Path.Combine(AppFolderPath, LastVersion), "Renrano.Starter.exe");
                 if (File.Exists(res))
                 {
                     return res;
