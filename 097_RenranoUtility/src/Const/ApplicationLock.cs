@@ -53,7 +53,8 @@ namespace Renrano.Utility.Const
 			{
 				session.Tick();
 				// A sharable lock this thread already holds does not count as locked.
-				if (session.Sharable && atomicSections.At(session.LockPath) != null) return false;
+				var shared = session.Sharable ? atomicSections.At(session.LockPath) : null;
+				if (shared != null && !shared.IsDisposed) return false;
 				return session.Exists;
 			}
 			catch { }
