@@ -194,36 +194,36 @@ namespace Renrano.Utility.Converter
             ScreenOffset2WorldOffset(ref pt, (float)width, (float)height);
         }
         /// <summary>
-        /// Offsets use the same formula as points rather than a plain negation: height 600 turns an
-        /// offset of 10 into 590.
+        /// Offsets are negated rather than flipped against the height: an offset of 10 becomes
+        /// -10.
         /// </summary>
         public static void ScreenOffset2WorldOffset(ref int x, ref int y, int width, int height)
         {
-            y = height - y;
+            y = -y;
         }
         public static void ScreenOffset2WorldOffset(ref long x, ref long y, long width, long height)
         {
-            y = height - y;
+            y = -y;
         }
         public static void ScreenOffset2WorldOffset(ref float x, ref float y, long width, long height)
         {
-            y = height - y;
+            y = -y;
         }
         public static void ScreenOffset2WorldOffset(ref double x, ref double y, long width, long height)
         {
-            y = height - y;
+            y = -y;
         }
         public static void ScreenOffset2WorldOffset(ref Point pt, int width, int height)
         {
-            pt.Y = height - pt.Y;
+            pt.Y = -pt.Y;
         }
         public static void ScreenOffset2WorldOffset(ref PointL pt, long width, long height)
         {
-            pt.Y = height - pt.Y;
+            pt.Y = -pt.Y;
         }
         public static void ScreenOffset2WorldOffset(ref PointF pt, float width, float height)
         {
-            pt.Y = height - pt.Y;
+            pt.Y = -pt.Y;
         }
 
 
