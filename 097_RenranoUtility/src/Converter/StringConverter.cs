@@ -592,7 +592,7 @@ public class StringConverter
         var match = Regex.Match(text, "^(.*?)(\\d+)(\\D*)$");
         if (match.Success)
         {
-            return (match.Groups[2]?.Value ?? "", match.Groups[1]?.Value ?? "", match.Groups[3]?.Value ?? "");
+            return (match.Groups[1]?.Value ?? "", match.Groups[2]?.Value ?? "", match.Groups[3]?.Value ?? "");
         }
         return ("", "", text);
     }
@@ -608,7 +608,7 @@ public class StringConverter
         var match = Regex.Match(text, "^(\\W*?)([a-zA-Z]+)(\\W*)$");
         if (match.Success)
         {
-            return (match.Groups[2]?.Value ?? "", match.Groups[1]?.Value ?? "", match.Groups[3]?.Value ?? "");
+            return (match.Groups[1]?.Value ?? "", match.Groups[2]?.Value ?? "", match.Groups[3]?.Value ?? "");
         }
         return ("", "", text);
     }
