@@ -136,7 +136,7 @@ public class UnitConverterF
 
 	public static float Du2Micron(double du)
 	{
-		return (float)(du * 1E-12);
+		return (float)(du * 1E-06);
 	}
 
 	/// <summary>
@@ -165,7 +165,7 @@ public class UnitConverterF
 
 	public static long Micron2Du(double micron)
 	{
-		return (long)(micron * 1000000000000.0);
+		return (long)(micron * 1000000.0);
 	}
 
 	public static float Mil2Mm(double mil)
