@@ -71,7 +71,7 @@ namespace Renrano.Utility.Dialog
             // Counts every call, including calls answered by a preset.
             Times++;
             Type.MessageAllResult result = CallStab(messageBoxText);
-            if (result != null)
+            if (result != MessageAllResult.None)
             {
                 return result;
             }
