@@ -28,7 +28,8 @@ namespace Renrano.Utility
 			{
 				return reader.ReadString().OrDefault<int?>();
 			}
-			return (int?)PrimitiveObjectFormatter.Default.Deserialize(ref reader, formatterResolver);
+			var value = PrimitiveObjectFormatter.Default.Deserialize(ref reader, formatterResolver);
+			return value == null ? (int?)null : Convert.ToInt32(value);
 		}
 	}
 
@@ -50,7 +51,8 @@ namespace Renrano.Utility
 			{
 				return reader.ReadString().OrDefault<long?>();
 			}
-			return (long?)PrimitiveObjectFormatter.Default.Deserialize(ref reader, formatterResolver);
+			var value = PrimitiveObjectFormatter.Default.Deserialize(ref reader, formatterResolver);
+			return value == null ? (long?)null : Convert.ToInt64(value);
 		}
 	}
 
@@ -74,7 +76,8 @@ namespace Renrano.Utility
 			{
 				return reader.ReadString().OrDefault<decimal?>();
 			}
-			return (decimal?)PrimitiveObjectFormatter.Default.Deserialize(ref reader, formatterResolver);
+			var value = PrimitiveObjectFormatter.Default.Deserialize(ref reader, formatterResolver);
+			return value == null ? (decimal?)null : Convert.ToDecimal(value);
 		}
 	}
 }
