@@ -140,6 +140,8 @@ namespace Renrano.Utility.Extension
         /// <param name="baseArea">(baseAreaが空(Width,Height)ならbaseAreaを無視)</param>
         public static RectangleL ToTrim(this RectangleL rect, RectangleL baseArea)
         {
+            if (baseArea.IsEmpty)
+                return rect;
             // Works on edges rather than on origin and size, then rebuilds the size from the
             // clamped edges at the end.
             long left = rect.X, top = rect.Y,
@@ -165,8 +167,12 @@ namespace Renrano.Utility.Extension
             // Clamps the far edges to baseArea's far edges.
             if (baseArea.Right < right)
                 right = baseArea.Right;
+            if (right < left)
+                left = right;
             if (baseArea.Bottom < bottom)
                 bottom = baseArea.Bottom;
+            if (bottom < top)
+                top = bottom;
 
             return new RectangleL(left, top, right - left, bottom - top);
         }
@@ -297,7 +303,7 @@ namespace Renrano.Utility.Extension
         {
             if (thisRect.X + margin <= otherRect.X)
             {
-                if (thisRect.Right - (margin << 1) < otherRect.X)
+                if (thisRect.Right - margin < otherRect.X)
                     return false;
             }
             else
@@ -307,7 +313,7 @@ namespace Renrano.Utility.Extension
             }
             if (thisRect.Y + margin <= otherRect.Y)
             {
-                if (thisRect.Bottom - (margin << 1) < otherRect.Y)
+                if (thisRect.Bottom - margin < otherRect.Y)
                     return false;
             }
             else
