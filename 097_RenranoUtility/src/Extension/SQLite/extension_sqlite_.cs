@@ -253,13 +253,14 @@ namespace Renrano.Utility.Extension.SQLite {
 		} // Query
 
 		/// <summary>
-		/// The column type is chosen by matching the text of typeof(T).FullName. A null reader, an
+		/// The column type is chosen by matching the FullName of T, or of its underlying type when T
+		/// is nullable. A null reader, an
 		/// SQL NULL, or a type that is not listed all give default(T).
 		/// </summary>
 		public static T At<T>(this SQLiteDataReader self, int index) {
 			if (self != null) {
 				if (!self.IsDBNull(index)) {
-					var name = typeof(T).FullName;
+					var name = (Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T)).FullName;
 					switch (name) {
 						case "System.Boolean":
 						case "System.Nullable`1[System.Boolean]":
@@ -285,22 +286,21 @@ namespace Renrano.Utility.Extension.SQLite {
 						case "System.Decimal":
 						case "System.Nullable`1[System.Decimal]":
 							return (T)(object)self.GetDecimal(index);
-						case "System.DateTimev0":
+						case "System.DateTime":
 						case "System.Nullable`1[System.DateTime]":
 							return (T)(object)SQLiteConvert.ToDateTime(self.GetDouble(index), DateTimeKind.Local);
 						case "System.String":
 							return (T)(object)self.GetString(index);
 						case "System.Object":
 							return (T)self.GetValue(index);
-						// Copies the blob in 2048-byte chunks into a temporary store and returns
-						// that store. A 5000-byte blob is read as 2048, 2048 and 904 bytes, and
+						// Copies the blob in 2048-byte chunks into memory and returns
+						// the bytes read. A 5000-byte blob is read as 2048, 2048 and 904 bytes, and
 						// the loop stops when GetBytes returns 0.
 						case "System.Byte[]": {
 								var buffer = new byte[2048];
 								long bytes;
 								long offset = 0;
-								var p = Utility.Cache.TemporaryMemoryStore.Create(Utility.Cache.TemporaryMemoryStore.StoredType.writable_file);
-								var stream = p.CreateStreamWriter();
+								var stream = new MemoryStream();
 								try {
 									while (0 < (bytes = self.GetBytes(index, offset, buffer, 0, buffer.Length))) {
 										stream.Write(buffer, 0, (int)bytes);
@@ -310,7 +310,7 @@ namespace Renrano.Utility.Extension.SQLite {
 								finally {
 									if (stream != null) { stream.Dispose(); }
 								}
-								return (T)(object)p;
+								return (T)(object)stream.ToArray();
 							}
 					}
 				}
@@ -329,7 +329,7 @@ namespace Renrano.Utility.Extension.SQLite {
 			try {
 				// The alias is placed into the SQL text, because SQLite cannot bind identifiers as
 				// parameters.
-				connection.ExecuteNonQuery(String_.F("detach {0}", signature), new SQLiteParameter { ParameterName = "file", DbType = System.Data.DbType.String, Value = path, });
+				connection.ExecuteNonQuery(String_.F("attach database @file as {0}", signature), new SQLiteParameter { ParameterName = "file", DbType = System.Data.DbType.String, Value = path, });
 				// Lets statements wait up to 60 s (60000 ms) on a locked database before failing.
 				connection.ExecuteNonQuery("PRAGMA busy_timeout = 60000", new SQLiteParameter[0]);
 			}
