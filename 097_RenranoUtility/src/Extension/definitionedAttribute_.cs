@@ -8,7 +8,7 @@ namespace Renrano.Utility.Extension
 	public static class DefinitionedAttribute_
 	{
 		public static bool IsFrameAttribute(this DefinitionedAttribute type)
-			=> !type.EqualsAny(
+			=> type.EqualsAny(
 				DefinitionedAttribute.Frame_SheetName,
 				DefinitionedAttribute.Frame_DirectoryAndSheetName,
 				DefinitionedAttribute.Frame_ProjectName,
