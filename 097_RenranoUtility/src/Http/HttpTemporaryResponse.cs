@@ -233,9 +233,15 @@ namespace Renrano.Utility.Http
 			var content_type = ContentType ?? "";
 			if( content_type.Contains( "multipart" ) && content_type.Contains( "boundary=" ) )
 			{
-				// Takes everything after the last "boundary=", trimmed. Example: "multipart/mixed;
+				// Takes the value after the last "boundary=" up to any ';', trimmed and unquoted. Example: "multipart/mixed;
 				// boundary=abc" gives "abc".
-				return content_type.Substring( content_type.LastIndexOf( "boundary=" ) + "boundary=".Length ).Trim();
+				var boundary = content_type.Substring( content_type.LastIndexOf( "boundary=" ) + "boundary=".Length );
+				var end = boundary.IndexOf( ';' );
+				if( end >= 0 )
+				{
+					boundary = boundary.Substring( 0, end );
+				}
+				return boundary.Trim().Trim( '"' );
 			}
 			return null;
 		}
