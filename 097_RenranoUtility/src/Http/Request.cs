@@ -761,15 +761,15 @@ namespace Renrano.Utility.Http
             StringBuilder stringBuilder = new StringBuilder();
             if( text.IsEmpty() )
             {
-                stringBuilder.AppendFormat( "--{0}\r\n", boundary );
+                stringBuilder.AppendFormat( "\r\n--{0}\r\n", boundary );
                 stringBuilder.AppendFormat( "Content-Disposition: form-data; name=\"{0}\"\r\n\r\n", parameter.Key );
             }
             else
             {
-                stringBuilder.AppendFormat( "--{0}\r\n", boundary );
+                stringBuilder.AppendFormat( "\r\n--{0}\r\n", boundary );
                 stringBuilder.AppendFormat( "Content-Disposition: form-data; name=\"{0}\"; filename=\"{1}\"\r\n",
                     parameter.Key, text );
-                stringBuilder.AppendFormat( "Content-Type: {0}\r\n\r\n", parameter.Key );
+                stringBuilder.Append( "Content-Type: application/octet-stream\r\n" );
                 stringBuilder.AppendFormat( "\r\n" );
             }
             return encoding.GetBytes( stringBuilder.ToStringOrEmpty() );
@@ -822,10 +822,10 @@ namespace Renrano.Utility.Http
             // HttpWebRequest throws if more or fewer bytes than this are written to the request
             // stream. Both passes must therefore produce exactly the same sizes per part.
             // ContentLength must also be set before GetRequestStream is called.
-            request.ContentLength = num + bytes.Length;
+            request.ContentLength = num + bytes.Length - ( parameter.Any() ? 2 : 0 );
             using( Stream requestStream = request.GetRequestStream() )
             {
-                int index = 0;
+                int index = 2;
                 foreach( KeyValuePair<string, object> parameter3 in parameter )
                 {
                     if( parameter3.Value is Stream )
