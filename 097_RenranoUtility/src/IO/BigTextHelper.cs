@@ -100,13 +100,13 @@ namespace Renrano.Utility.IO
                         else if (text.IndexOf("Shift-JIS", StringComparison.CurrentCultureIgnoreCase) != -1)
                         {
 
-                            return Encoding.UTF8;
+                            return Encoding.GetEncoding(932);
                         }
                         else if (text.IndexOf("UTF8", StringComparison.CurrentCultureIgnoreCase) != -1)
                         {
                             return Encoding.UTF8;
                         }
-                        else if (text.IndexOf("UTF8", StringComparison.CurrentCultureIgnoreCase)!=-1)
+                        else if (text.IndexOf("UTF-8", StringComparison.CurrentCultureIgnoreCase)!=-1)
                         {
                             return Encoding.UTF8;
                         }
@@ -386,6 +386,19 @@ namespace Renrano.Utility.IO
             return true;
         }
 
+        private static long bom_length(string path, Encoding encoding)
+        {
+            var preamble = encoding.GetPreamble();
+            if (preamble.Length == 0) return 0;
+            var head = new byte[preamble.Length];
+            int read;
+            using (var file = File.OpenRead(path))
+            {
+                read = file.Read(head, 0, head.Length);
+            }
+            return (read == preamble.Length && head.SequenceEqual(preamble)) ? preamble.Length : 0;
+        }
+
         public static IEnumerable<long>search_tokens(string path, string token, Encoding encode,bool use_navigator =false)
         {
             if (encode == null)
@@ -499,7 +512,7 @@ namespace Renrano.Utility.IO
                     byte* pos_on_hay = phay;
                     while (found && pos_on_needle < n_end)
                     {
-                        found = *pos_on_needle == *pos_on_hay;
+                        found = pos_on_hay < pnt && *pos_on_needle == *pos_on_hay;
                         pos_on_needle++;
                         pos_on_hay++;
                     }
@@ -539,7 +552,7 @@ namespace Renrano.Utility.IO
                     byte* pos_on_hay = phay;
                     while (found && pos_on_needle < n_end)
                     {
-                        found = *pos_on_needle == *pos_on_hay;
+                        found = pos_on_hay < pnt && *pos_on_needle == *pos_on_hay;
                         pos_on_needle++;
                         pos_on_hay++;
                     }
@@ -620,7 +633,8 @@ namespace Renrano.Utility.IO
             using (var nav = Utility.CSharp.ProgressNavigator.CreateNavigator(!use_navigator))
             using (var progress = nav.CreateSubNavigator(1, (1 + stream.BaseStream.Length / (10 * 1024 * 1024))))
             {
-                var pos = (long)0;
+                stream.Peek();
+                var pos = bom_length(path, stream.CurrentEncoding);
                 var brace_start_position = (long)-1;
                 var blocks_starts = new Stack<long>();
                 var prev_prog = (long)0;
