@@ -117,9 +117,9 @@ namespace Renrano.Utility.IO
 						}
 					} else if (x == 区切り文字) {
 
-						// break
+						// Extra fields beyond the column count are ignored.
 						if (clmno == 最大カラム数) {
-							break;
+							continue;
 						}
 
 						row[clmno] = buf.ToString();
@@ -132,7 +132,18 @@ namespace Renrano.Utility.IO
 
 			}
 
-			// Text after the last CRLF never becomes a row.
+			// Text after the last CRLF becomes the final row.
+			if (clmno > 0 || buf.Length > 0) {
+				if (clmno != 最大カラム数) {
+					row[clmno] = buf.ToString();
+					clmno++;
+				}
+				while (clmno < 最大カラム数) {
+					row[clmno] = "";
+					clmno++;
+				}
+				tbl.Rows.Add(row);
+			}
 			return tbl;
 		}
 		#endregion
