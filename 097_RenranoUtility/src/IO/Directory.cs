@@ -210,7 +210,7 @@ namespace Renrano.Utility.IO
 			string[] subdir = System.IO.Directory.GetDirectories(current_folder);
 			foreach (string sub in subdir)
 			{
-				_GetFilesRecursion(ary, System.IO.Path.Combine(current_folder, sub), path, ext);
+				_GetFilesRecursion(ary, sub, path, ext);
 			}
 
 			// 現在探査中のフォルダ内のファイルを列挙
@@ -225,7 +225,7 @@ namespace Renrano.Utility.IO
 					{
 						if (e.ToUpper() == System.IO.Path.GetExtension(f).ToUpper())
 						{
-							ary.Add(System.IO.Path.Combine(current_folder, f));
+							ary.Add(f);
 							// Stops at the first match, so a file is listed once even if several
 							// extensions match.
 							break;
@@ -234,7 +234,7 @@ namespace Renrano.Utility.IO
 				}
 				else
 				{
-					ary.Add(System.IO.Path.Combine(current_folder, f));    // パスを再構成して追加
+					ary.Add(f);    // パスを追加
 				}
 			}
 		}
