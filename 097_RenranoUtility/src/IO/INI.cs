@@ -324,7 +324,9 @@ namespace Renrano.Utility.IO
                     break;
                 case Consts.application_zaldarel_config:
 
-                    path = ApplicationPath.GetProcessPath("info.ini");
+                    var default_ini_file_name = "zaldarel.ini";
+                    var path1 = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), default_ini_file_name);
+                    path = File.Exists(path1) ? path1 : Path.Combine(Environment.GetEnvironmentVariable("APPDATA"), default_ini_file_name);
 
                     break;
             }
