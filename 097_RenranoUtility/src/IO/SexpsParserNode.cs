@@ -434,7 +434,7 @@ namespace Renrano.Utility.IO
                         break;
                     }
                     //再帰的に探していく
-                    SexpsParserNode grandChild = child.getNode(path);
+                    SexpsParserNode grandChild = child.getNode(name);
                     if (grandChild != null)
                     {
                         currentnode = grandChild;
@@ -557,6 +557,8 @@ namespace Renrano.Utility.IO
                     insideText = true;
                 }
 
+                if (Keyvalues.Count == 0) continue;
+
                 bool wasAtomEnd = false;
                 string lastValue = Keyvalues[Keyvalues.Count - 1];
 
@@ -578,6 +580,11 @@ namespace Renrano.Utility.IO
                 }
 
                 //以下、Poll　Exファイルから値取得してノード数を増やしていく。
+                if (Keyvalues.Count > 1 && Keyvalues[0] == "(")
+                {
+                    Keyvalues[1] = "(" + Keyvalues[1];
+                    Keyvalues.RemoveAt(0);
+                }
                 if (Keyvalues[0] != string.Empty && Keyvalues[0][0].Equals('(')) //初出のアトムの始端(
                 {
                     string na = Keyvalues[0].Remove(0, 1);
@@ -687,7 +694,7 @@ namespace Renrano.Utility.IO
 ( UNIT MILS )
 ( UNIT MILS )
 (	version	""1.0""	)
-(	regid	""Old PDBA file""	) // Polymatrix formatter
+(	regid	""Old PDBA file""	)
 
 (	item	PARTPIN_ID	1	""PARTPIN_ID""	)
 ( item	BrdRef		2	""BrdRef""	)
