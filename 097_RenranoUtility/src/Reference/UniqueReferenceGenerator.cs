@@ -29,7 +29,7 @@ namespace Renrano.Utility.Reference
         public UniqueReferenceGenerator(IEnumerable<string> exist_references)
         {
             // The sequence itself is kept, not a copy. Every loop check calls Contains on it, and
-            // the number table reads it once, at the first collision.
+            // the number table reads it at the first collision of each call.
             mExistReferences = exist_references;
         }
 
@@ -48,6 +48,7 @@ namespace Renrano.Utility.Reference
             if (reference.IsEmpty()) { reference = "C1"; }
 
             string result = reference;
+            mPrimaryAssigner = null;
             // The loop ends only when a candidate is absent from the existing set, so an input
             // that is not in the set comes back unchanged.
             while (mExistReferences.Contains(result))
@@ -73,6 +74,7 @@ namespace Renrano.Utility.Reference
 
             /* アノテーションリファレンスを取得 */
             string anno_ref = Math.Instance.GetReferenceString(reference) + start_num.ToString();
+            mPrimaryAssigner = null;
 
             /* アペンド値を取得 */
             while (mExistReferences.Contains(anno_ref))
@@ -107,8 +109,8 @@ namespace Renrano.Utility.Reference
                 reference = new Reference(reference.GetRowValue() + "2");
             }
 
-            // The table is built from the existing references at the first collision and reused
-            // for all later calls.
+            // The table is built from the existing references at the first collision of each call
+            // and reused for the rest of that call.
             if (mPrimaryAssigner == null) { mPrimaryAssigner = new PrimaryReferenceGenerator(mExistReferences); }
 
             int variable_value_result = mPrimaryAssigner.GetNonRedundantReference(reference);
@@ -422,7 +424,7 @@ namespace Renrano.Utility.Reference
                     }
                     start = 1;
                 }
-                System.Diagnostics.Debugger.Break();    // 断続したものの一方を切り落として使い続けていた場合はこのルートへ来る。注意。
+                if (System.Diagnostics.Debugger.IsAttached) { System.Diagnostics.Debugger.Break(); }    // 断続したものの一方を切り落として使い続けていた場合はこのルートへ来る。注意。
                 return -1;
             }
 
