@@ -30,12 +30,6 @@ namespace System.Drawing
         [DataMember(Name = "y", Order = 1)]
         public Int64 Y;
 
-        /// <summary>
-        /// Cache for GetHashCode, where null means not computed yet. Only the IPointL setters clear
-        /// it.
-        /// </summary>
-        Int32? hashCode;
-
         [OnDeserialized]
         void OnDeserialized(StreamingContext context)
         {
@@ -234,9 +228,7 @@ namespace System.Drawing
                 // Only the low 32 bits of each coordinate count: X XOR (Y rotated left by 13
                 // bits). Coordinates that differ by a multiple of 2^32 share a hash. Example:
                 // (1,0) hashes to 1 and (0,1) hashes to 8192.
-                if (hashCode == null)
-                    hashCode = (int)X ^ (((int)Y << 13) | (int)((uint)Y >> 0x13));
-                return hashCode.Value;
+                return (int)X ^ (((int)Y << 13) | (int)((uint)Y >> 0x13));
             }
         }
 
@@ -325,17 +317,12 @@ namespace System.Drawing
             return 0;
         }
 
-        /// <summary>
-        /// Setting a coordinate through the interface clears the cached hash, so the next
-        /// GetHashCode uses the new value.
-        /// </summary>
         Int64 IPointL.X
         {
             get => X;
             set
             {
                 X = value;
-                hashCode = null;
             }
         }
 
@@ -345,7 +332,6 @@ namespace System.Drawing
             set
             {
                 Y = value;
-                hashCode = null;
             }
         }
         #endregion
