@@ -267,7 +267,7 @@ namespace System.Drawing
         /// <param name="margin"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public bool Contains(Int64 x, Int64 y, Int64 margin) => X + margin <= x && Y + margin <= y && x <= X + Width - (margin << 1) && y <= Y + Height - (margin << 1);
+        public bool Contains(Int64 x, Int64 y, Int64 margin) => X + margin <= x && Y + margin <= y && x <= X + Width - margin && y <= Y + Height - margin;
 
         /// <summary>
         /// 端線上の点は含まない
