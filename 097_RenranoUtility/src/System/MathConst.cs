@@ -56,7 +56,7 @@ namespace System
         /// <summary>
         /// 25.4mm
         /// </summary>
-        public const Int64 Mm254 = 2540000000;
+        public const Int64 Mm254 = 25400000000;
 
         #endregion
 
