@@ -122,7 +122,7 @@ namespace Renrano.Utility
                         // GetSystemInfoEx shows these same raw values with a "K" suffix, so two
                         // divisions by 1024 turn them into G; for example 8388608 prints as
                         // "8.00G".
-                        sb.AppendKeyAndValueLine("TotalPhysicalMemory", (int.Parse(item["TotalPhysicalMemory"].ToString()) / 1024.0 / 1024.0).ToString("0.00") + "G");
+                        sb.AppendKeyAndValueLine("TotalPhysicalMemory", (int.Parse(item["TotalVisibleMemorySize"].ToString()) / 1024.0 / 1024.0).ToString("0.00") + "G");
                         sb.AppendKeyAndValueLine("FreePhysicalMemory", (int.Parse(item["FreePhysicalMemory"].ToString()) / 1024.0 / 1024.0).ToString("0.00") + "G");
                         sb.AppendKeyAndValueLine("TotalVirtualMemorySize", (int.Parse(item["TotalVirtualMemorySize"].ToString()) / 1024.0 / 1024.0).ToString("0.00") + "G");
                         sb.AppendKeyAndValueLine("FreeVirtualMemory", (int.Parse(item["FreeVirtualMemory"].ToString()) / 1024.0 / 1024.0).ToString("0.00") + "G");
@@ -214,10 +214,10 @@ namespace Renrano.Utility
                 foreach (var item in MOC)
                 {
                     collection.Add(new SysValue() { Name = "Caption", Value = item["Caption"].ToString() });
-                    collection.Add(new SysValue() { Name = "CSDVersion", Value = item["CSDVersion"].ToString() });
+                    collection.Add(new SysValue() { Name = "CSDVersion", Value = item["CSDVersion"]?.ToString() });
                     // A null value concatenates as an empty string, so a missing property shows as
                     // just "K".
-                    collection.Add(new SysValue() { Name = "TotalPhysicalMemory", Value = item["TotalPhysicalMemory"]?.ToString() + "K".ToString() });
+                    collection.Add(new SysValue() { Name = "TotalPhysicalMemory", Value = item["TotalVisibleMemorySize"]?.ToString() + "K".ToString() });
                     collection.Add(new SysValue() { Name = "FreePhysicalMemory", Value = item["FreePhysicalMemory"] + "K".ToString() });
                     collection.Add(new SysValue() { Name = "TotalVirtualMemorySize", Value = item["TotalVirtualMemorySize"] + "K".ToString() });
                     collection.Add(new SysValue() { Name = "FreeVirtualMemory", Value = item["FreeVirtualMemory"] + "K".ToString() });
