@@ -137,7 +137,14 @@ namespace Renrano.Utility.Wpf
             catch (Exception)
             {
             }
-            return (TValue)value;
+            try
+            {
+                return (TValue)Convert.ChangeType(value, typeof(TValue));
+            }
+            catch (Exception)
+            {
+            }
+            return default(TValue);
         }
 
         private Type _Type;
