@@ -308,6 +308,11 @@ namespace Renrano.Utility.Wpf
                 args.Action = DragAction.Cancel;
                 args.Handled = true;
             }
+            // The drag is ending, so the next drag starts with the flag cleared.
+            if (args.Action != DragAction.Continue)
+            {
+                _isMouseOutOfWindow = false;
+            }
         }
 
 
