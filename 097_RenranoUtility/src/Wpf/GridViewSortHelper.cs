@@ -362,6 +362,10 @@ namespace Renrano.Utility.Wpf
 			{
 				lastSortedColumn.HeaderTemplate = null;
 			}
+			if (CollectionViewSource.GetDefaultView(listView.ItemsSource) is ListCollectionView listCollectionView)
+			{
+				listCollectionView.CustomSort = null;
+			}
 			CollectionViewSource.GetDefaultView(listView.ItemsSource)?.SortDescriptions.Clear();
 		}
 
@@ -380,7 +384,7 @@ namespace Renrano.Utility.Wpf
 
 		public void ReSetLastSort()
 		{
-			SetSort(lastSortedColumn, lastSortDescription.Direction, true);
+			SetSort(lastSortedColumn, lastSortDirection, true);
 		}
 
 		/// <summary>
