@@ -641,7 +641,7 @@ namespace Renrano.Utility.Wpf
                 e.Command == HtmlCommands.DeleteReq
             )
             {
-                string uri = null;
+                string uri = this.ResponseUri != null ? this.ResponseUri.OriginalString : null;
 
                 var values = this.GetPropertyValues();
 
@@ -683,8 +683,8 @@ namespace Renrano.Utility.Wpf
                     Window window = this.Root as Window;
                     if (window != null)
                     {
-                        window.Close();
                         window.DialogResult = (bool?)window.GetValue(HtmlHelper.DialogResultProperty);
+                        window.Close();
                     }
 
                     MessageDialog.Show(Renrano_.Message(System.LM.Message.Mes_ServerError));
@@ -702,6 +702,15 @@ namespace Renrano.Utility.Wpf
             }
             else
             {
+                var pair = Renrano.Utility.Const.ApplicationPath.CurrentUserToken;
+
+                if (pair != null)
+                {
+                    dic = new List<KeyValuePair<string, object>>(dic) {
+                        new KeyValuePair<string, object>(pair.Type1, pair.Type2)
+                    };
+                }
+
                 if (command == HtmlCommands.PutReq)
                 {
                     result = this.Request.BinaryPut(uri, dic, Request.ContentType.Multipart);
@@ -715,15 +724,6 @@ namespace Renrano.Utility.Wpf
                 if (command == HtmlCommands.DeleteReq)
                 {
                     result = this.Request.SimpleDelete(uri, dic);
-                }
-
-                var pair = Renrano.Utility.Const.ApplicationPath.CurrentUserToken;
-
-                if (pair != null)
-                {
-                    dic = new List<KeyValuePair<string, object>>(dic) {
-                        new KeyValuePair<string, object>(pair.Type1, pair.Type2)
-                    };
                 }
             }
 
@@ -787,15 +787,15 @@ namespace Renrano.Utility.Wpf
                                         window.Owner = parent;
                                         if (window.ShowDialogEx() == true)
                                         {
-                                            parent.Close();
                                             parent.DialogResult = true;
+                                            parent.Close();
                                         }
                                         else
                                         {
                                             if (((bool?)window.GetValue(HtmlHelper.DialogResultProperty)) == true)
                                             {
-                                                parent.Close();
                                                 parent.DialogResult = true;
+                                                parent.Close();
                                             }
                                         }
                                     }
@@ -812,6 +812,11 @@ namespace Renrano.Utility.Wpf
                         }
                         break;
                 }
+            }
+            catch (WebUnAuthorizedException)
+            {
+                result.SafeDispose();
+                throw;
             }
             catch (Exception ex)
             {
