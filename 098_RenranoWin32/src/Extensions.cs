@@ -147,10 +147,10 @@ namespace Renrano.Win32
         /// <returns>The high-order word of dword.</returns>
         public static UInt16 ToHiWord(this IntPtr dword)
         {
-            // The arithmetic shift copies the sign bit into the top bits of a negative Int32; the
+            // The arithmetic shift copies the sign bit into the top bits of a negative Int64; the
             // mask keeps only the 16 bits that came from positions 16 to 31. For 0x8001_0002 the
             // result is 0x8001.
-            return (UInt16)((dword.ToInt32() >> 16) & 0xFFFF);
+            return (UInt16)((dword.ToInt64() >> 16) & 0xFFFF);
         }
     }
 }
