@@ -121,7 +121,7 @@ namespace Renrano.Win32
     /// write into.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("wininet.dll", ExactSpelling = true, CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, BestFitMapping = false, ThrowOnUnmappableChar = true)]
-    static internal extern bool DetectAutoProxyUrl(out System.Text.StringBuilder autoProxyUrl, [System.Runtime.InteropServices.In] int autoProxyUrlLength, [System.Runtime.InteropServices.In] int detectFlags);
+    static internal extern bool DetectAutoProxyUrl([System.Runtime.InteropServices.Out] System.Text.StringBuilder autoProxyUrl, [System.Runtime.InteropServices.In] int autoProxyUrlLength, [System.Runtime.InteropServices.In] int detectFlags);
   }
 
   public class URLMON
