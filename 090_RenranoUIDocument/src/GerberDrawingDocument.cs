@@ -783,10 +783,8 @@ namespace Renrano.UI.Document
             }
 
             var rect = e.ClipRectangle;
-            // The HDC is released through both USER32.ReleaseDC and Graphics.ReleaseHdc.
             var hdc = e.Graphics.GetHdc();
             _drawEngine.BltToDevice(hdc, rect.X, rect.Y, rect.Width, rect.Height);
-            USER32.ReleaseDC(ctlPicture.Handle, hdc);
             e.Graphics.ReleaseHdc(hdc);
         }
 
