@@ -670,7 +670,6 @@ namespace Renrano.UI.Document
                 var hdm = e.Graphics.GetHdc();
                 // Draws only the clip rectangle from the engine surface onto the paint HDC.
                 _draw_engine.BltToDevice(hdm, clip.X, clip.Y, clip.Width, clip.Height);
-                Renrano.Win32.USER32.ReleaseDC(this._ctlPicture.Handle, hdm);
 
                 e.Graphics.ReleaseHdc(hdm);
             }
