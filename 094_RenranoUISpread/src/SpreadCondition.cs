@@ -89,7 +89,7 @@ namespace Renrano.UI.Spread
 
         public override bool Evaluate(ICalcEvaluator evaluator, int baseRow, int baseColumn, IActualValue actual)
         {
-            string target = (string)actual.GetValue();
+            string target = actual.GetValue()?.ToString();
             switch (CompareType)
             {
                 case GeneralCompareType.EqualsTo:
