@@ -134,10 +134,7 @@ namespace Renrano.Win32
         /// <returns>The low-order word of dword.</returns>
         public static UInt16 ToLoWord(this IntPtr dword)
         {
-            // IntPtr.ToInt32 throws OverflowException in a 64-bit process when the value does not
-            // fit in 32 bits, so a message parameter carrying more than 32 significant bits fails
-            // here instead of being truncated.
-            return (UInt16)(dword.ToInt32() & 0xFFFF);
+            return (UInt16)(dword.ToInt64() & 0xFFFF);
         }
 
         /// <summary>
