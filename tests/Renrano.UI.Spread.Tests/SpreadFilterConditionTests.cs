@@ -81,6 +81,19 @@ namespace Renrano.UI.Spread.Tests
         }
 
         [Fact]
+        public void TextRuleOnANumberCellComparesItsText()
+        {
+            var saved = new SpreadGridOverlapTextCondtion();
+            saved.Serialize(new GridTextCondition("1", TextCompareType.BeginsWith));
+
+            var restored = SaveAndRestore(saved);
+
+            // The id column holds integers.
+            Assert.True(restored.Evaluate(null, 0, 0, new Cell(12)));
+            Assert.False(restored.Evaluate(null, 0, 0, new Cell(21)));
+        }
+
+        [Fact]
         public void CellValueRulesCompareText()
         {
             var saved = new SpreadGridOverlapCelValueCondtion { CompareType = GeneralCompareType.GreaterThan, ExpectedValue = "9" };
