@@ -46,6 +46,22 @@ namespace Renrano.UI.Maintenance.Tests
         }
 
         [Fact]
+        public void A_new_key_goes_into_its_section_when_the_next_header_follows_at_once()
+        {
+            string path = WriteUtf16("[Proxy]\r\n[Other]\r\nx=1\r\n");
+            var ini = new INI();
+            Assert.True(ini.Read(path));
+
+            ini.valueChange("Proxy", "host", "h");
+            Assert.True(ini.Write(path));
+
+            var again = new INI();
+            Assert.True(again.Read(path));
+            Assert.Equal("h", again.valueGet("Proxy", "host"));
+            Assert.Equal("1", again.valueGet("Other", "x"));
+        }
+
+        [Fact]
         public void A_missing_file_is_not_read()
         {
             Assert.False(new INI().Read(Path.Combine(Dir, "none.ini")));
