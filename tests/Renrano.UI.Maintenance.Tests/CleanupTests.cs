@@ -57,6 +57,24 @@ namespace Renrano.UI.Maintenance.Tests
         }
 
         [Fact]
+        public void Cleanup_keeps_the_side_files_of_a_drawing_in_use()
+        {
+            string qdb = MakeData(out string header, out string drawing, out string top);
+            string backup = Path.Combine(Path.GetDirectoryName(header), "7.123.vwj");
+            File.WriteAllText(backup, "backup");
+
+            // The drawing is held open, as the running application holds it.
+            using (new FileStream(backup, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (Answer(OK))
+            {
+                Assert.True(new DataManagement().creanup(qdb));
+            }
+
+            Assert.True(File.Exists(header));
+            Assert.True(File.Exists(backup));
+        }
+
+        [Fact]
         public void Cancelled_cleanup_deletes_nothing()
         {
             string qdb = MakeData(out string header, out string drawing, out string top);
