@@ -67,6 +67,42 @@ namespace Renrano.UI.Eye.Tests
             Assert.Equal(new[] { "a.qproj", "b.qproj" }, vm.Files.Select(f => f.Name).OrderBy(n => n));
         }
 
+        /// <summary>
+        /// Holds posted work until the test runs it, as the window's dispatcher does while it is busy.
+        /// </summary>
+        private sealed class QueuedContext : SynchronizationContext
+        {
+            private readonly System.Collections.Concurrent.BlockingCollection<Action> _queue = new System.Collections.Concurrent.BlockingCollection<Action>();
+            public override void Post(SendOrPostCallback d, object state) => _queue.Add(() => d(state));
+            public void WaitForWork() => Assert.True(SpinWait.SpinUntil(() => _queue.Count > 0, 20000));
+            public void RunUntil(Func<bool> done)
+            {
+                var until = DateTime.UtcNow.AddSeconds(20);
+                while (!done() && DateTime.UtcNow < until)
+                    if (_queue.TryTake(out var work, 20)) work();
+            }
+        }
+
+        [Fact]
+        public void TurningOnSubfoldersWhileTheFolderIsReadReadsItAgain()
+        {
+            System.IO.File.WriteAllText(Path.Combine(_dir, "a.qproj"), "");
+            Directory.CreateDirectory(Path.Combine(_dir, "sub"));
+            System.IO.File.WriteAllText(Path.Combine(_dir, "sub", "b.qproj"), "");
+            ApplicationParameter.IsAllDirectory = false;
+            var ui = new QueuedContext();
+            SynchronizationContext.SetSynchronizationContext(ui);
+            var vm = new MainViewModel { DirectoryPath = _dir };
+
+            vm.Search();
+            // The read has finished, but its result still waits for the dispatcher.
+            ui.WaitForWork();
+            vm.AllDirectories = true;
+            ui.RunUntil(() => vm.SearchState == "idle");
+
+            Assert.Equal(new[] { "a.qproj", "b.qproj" }, vm.Files.Select(f => f.Name).OrderBy(n => n));
+        }
+
         [Fact]
         public void SavedHistoryPutsTheCurrentFolderFirstAndKeepsTen()
         {
