@@ -716,7 +716,7 @@ namespace Renrano.UI.Window
                     }
                     if (projectNodeBase is DirectorySettingsNode)
                     {
-                        _find_project_manager(projectNodeBase).Commands.ProjectSetting.Exucecute();
+                        _find_project_manager(projectNodeBase)?.Commands.ProjectSetting.Exucecute();
                         break;
                     }
                     IProjectManager projectManager = _find_project_manager(projectNodeBase);
