@@ -49,6 +49,10 @@ namespace Renrano.UI.Window.Property.Control
                 // The "created" entry is filled from OwnedID, not from a field named for creation.
                 Value = objt.OwnedID;
             }
+            else
+            {
+                Value = null;
+            }
         }
     }
 
