@@ -73,6 +73,10 @@ namespace Renrano.UI.Window.Property.Control
                 // The revision entry is filled from Breath.
                 Value = objt.Breath;
             }
+            else
+            {
+                Value = null;
+            }
         }
     }
 }
