@@ -227,13 +227,15 @@ namespace Renrano.UI.Window.Property.Control
 
         /// <summary>
         /// The date comes from the cached database entry for the document path; when no entry is
-        /// found, the previous value stays.
+        /// found, the value is cleared.
         /// </summary>
         public override void Update(IDocument doc)
         {
             var obj = Parts.CachedDbAt(doc.Header.Path) as Data.IO.SQLite.SearchResult.Object;
             if(obj!=null)
                 Value = Renrano_.Message(LM.String.Str_StringFormat_yyyyMMdd_hhmm, obj.ModifiedAt);
+            else
+                Value = null;
         }
     }
 
