@@ -248,13 +248,15 @@ namespace Renrano.UI.Window.Property.Control
         public override string Attribute => LM.GetResource(1122);
 
         /// <summary>
-        /// Same lookup as the modified date; with no cached entry, Value keeps its earlier text.
+        /// Same lookup as the modified date; with no cached entry, Value is cleared.
         /// </summary>
         public override void Update(IDocument doc)
         {
             var obj = Parts.CachedDbAt(doc.Header.Path) as Data.IO.SQLite.SearchResult.Object;
             if (obj != null)
                 Value = Renrano_.Message(LM.String.Str_StringFormat_yyyyMMdd_hhmm, obj.CreatedAt);
+            else
+                Value = null;
         }
     }
 }
