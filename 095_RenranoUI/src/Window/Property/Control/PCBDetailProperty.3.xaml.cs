@@ -230,6 +230,10 @@ namespace Renrano.UI.Window.Property.Control
                     if (value != patternReadFunc.Invoke(core, item))
                     {
                         _input.IsBlank = true;
+                        if (patternReadOnlyFunc != null)
+                        {
+                            _input.IsEnabled = !patternReadOnlyFunc(objs.Objects);
+                        }
                         return;
                     }
                 }
