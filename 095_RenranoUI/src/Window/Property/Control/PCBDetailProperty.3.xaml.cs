@@ -380,6 +380,10 @@ namespace Renrano.UI.Window.Property.Control
                     if (value != gridReadFunc.Invoke(core, item))
                     {
                         _input.IsBlank = true;
+                        if (gridReadOnlyFunc != null)
+                        {
+                            _input.IsEnabled = !gridReadOnlyFunc(objs.Objects);
+                        }
                         return;
                     }
                 }
