@@ -477,6 +477,10 @@ namespace Renrano.UI.Window.Property.Control
                     if (value != gridPatternReadFunc.Invoke(core, item))
                     {
                         _input.IsBlank = true;
+                        if (gridPatternReadOnlyFunc != null)
+                        {
+                            _input.IsEnabled = !gridPatternReadOnlyFunc(objs.Objects);
+                        }
                         return;
                     }
                 }
