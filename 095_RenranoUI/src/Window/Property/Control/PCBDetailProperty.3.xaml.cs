@@ -601,12 +601,12 @@ namespace Renrano.UI.Window.Property.Control
                     if (value != polygonReadFunc.Invoke(core, item))
                     {
                         _input.IsBlank = true;
+                        _input.IsReadOnly = ReadOnlyLibraryInSheet(core, objs);
                         return;
                     }
                 }
                 _input.FixedValue = preVal;
-                // This runs only when all values match, and it replaces the false set at the top.
-                // A blanked box therefore stays editable.
+                // This replaces the false set at the top, as in the blanked case above.
                 _input.IsReadOnly = ReadOnlyLibraryInSheet(core, objs);
             }
 
