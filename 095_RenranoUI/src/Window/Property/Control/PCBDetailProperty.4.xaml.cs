@@ -358,8 +358,8 @@ namespace Renrano.UI.Window.Property.Control
 
 			protected override void _readValue(IPCBDataCore core, PCBSelectedObjectDictionary objs)
 			{
-				// Mixed values set IsBlank and return before FixedValue is set, and before the
-				// read-only check runs, so enabled state stays as it was.
+				// Mixed values set IsBlank and return before FixedValue is set; the read-only
+				// check still runs for them.
 				_input.IsReadOnly = false;
 				if (objs.Keys.Count == 0)
 					return;
@@ -370,6 +370,8 @@ namespace Renrano.UI.Window.Property.Control
 					if (first != valueReader(core, pcbData))
 					{
 						_input.IsBlank = true;
+						if (readOnlyCheck != null)
+							_input.IsEnabled = !readOnlyCheck(objs.Objects);
 						return;
 					}
 
