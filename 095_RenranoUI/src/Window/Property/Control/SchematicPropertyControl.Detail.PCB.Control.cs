@@ -207,9 +207,9 @@ namespace Renrano.UI.Window.Property.Control
                 {
                     if (value != ReadFunc(core, item))
                     {
-                        // A mixed selection returns here with the box left enabled, before the
-                        // read-only check.
+                        // A mixed selection returns here after the read-only check.
                         _input.IsBlank = true;
+                        _input.IsEnabled = !ReadOnlyLibraryInSheet(core, objs);
                         return;
                     }
                 }
