@@ -368,8 +368,10 @@ namespace Renrano.UI.Window.Property.Control
                     if (value != ReadStringFunc(core, item))
                     {
                         // For a mixed size the method returns here, so the visibility checkbox is
-                        // not updated.
+                        // not updated; the library-in-sheet check still applies.
                         _input.IsBlank = true;
+                        _input.IsReadOnly = this.ReadOnlyLibraryInSheet(core, objs);
+                        _title.IsEnabled = !this.ReadOnlyLibraryInSheet(core, objs);
                         return;
                     }
                 }
