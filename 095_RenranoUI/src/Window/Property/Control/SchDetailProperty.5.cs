@@ -466,10 +466,10 @@ namespace Renrano.UI.Window.Property.Control
                 {
                     if (newIsOn != readAttribute(core, obj))
                     {
-                        // On a mixed selection the method returns before the enable logic below
-                        // runs, so IsEnabled keeps its previous state.
-                        AttributeBox.SelectedItem = null;
-                        return;
+                        // On a mixed selection nothing is selected, and the enable logic below
+                        // still runs.
+                        newIsOn = null;
+                        break;
                     }
                 }
                 AttributeBox.SelectedItem = newIsOn;
