@@ -138,11 +138,11 @@ namespace Renrano.UI.Window.Property.Control
         }
 
         /// <summary>
-        /// The flag goes straight into IsEnabled, so passing true enables the control.
+        /// The flag is inverted into IsEnabled, so passing true disables the control.
         /// </summary>
         protected void SetReadOnly(bool isReadOnly, UIElement control)
         {
-            control.IsEnabled = isReadOnly;
+            control.IsEnabled = !isReadOnly;
         }
 
         /// <summary>
