@@ -1,8 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
+using Moq;
 using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Interface.Command;
+using Renrano.Interface.UI.Window;
 using Renrano.Type;
 using Xunit;
 
@@ -77,6 +79,25 @@ namespace Renrano.UI.Tests
             commands.SetSelectedObjectsThickness.Exucecute(5000);
 
             Assert.Equal(5000, ((SignalWire)sheet.DataManager.Objects[900]).SharedThickness);
+        }
+    }
+
+    /// <summary>
+    /// The property panels' view models (095): the board design rule options and the document meta rows.
+    /// </summary>
+    public class PropertyViewModelTests
+    {
+        [Fact]
+        public void TheTransparencyOptionTogglesWithNoBoardOpen()
+        {
+            var vm = new Renrano.UI.Window.Property.Control.PCBDesignRulePropertyViewModel(new Mock<IRenranoWindow>().Object);
+            var changed = new List<string>();
+            vm.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
+
+            vm.TransparencyIsEnable = true;
+
+            Assert.True(vm.TransparencyIsEnable);
+            Assert.Contains(nameof(vm.TransparencyIsEnable), changed);
         }
     }
 }
