@@ -4,6 +4,7 @@ using Moq;
 using Renrano.Data;
 using Renrano.Data.PCB;
 using Renrano.Interface.Command;
+using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
 using Renrano.Type;
 using Xunit;
@@ -98,6 +99,18 @@ namespace Renrano.UI.Tests
 
             Assert.True(vm.TransparencyIsEnable);
             Assert.Contains(nameof(vm.TransparencyIsEnable), changed);
+        }
+
+        [Fact]
+        public void TheModifiedIdOfTheLastDocumentIsClearedForANewOne()
+        {
+            var row = new Renrano.UI.Window.Property.Control.MetaModifiedIDViewModel(null) { Value = "user-1" };
+            var unsaved = new Mock<IDocument>();
+            unsaved.Setup(d => d.Header).Returns(new Renrano.Data.Web.AbstractHeader { Path = string.Empty });
+
+            row.Update(unsaved.Object);
+
+            Assert.Null(row.Value);
         }
     }
 }
