@@ -441,8 +441,17 @@ internal sealed class Inflater
 		/// </summary>
 		internal void ReadBytes(byte[] x, int y, int z)
 		{
-			int read = stream.Read(x, y, z);
-			bitPosition += read << 3;
+			while (z > 0)
+			{
+				int read = stream.Read(x, y, z);
+				if (read <= 0)
+				{
+					throw new EndOfStreamException();
+				}
+				bitPosition += read << 3;
+				y += read;
+				z -= read;
+			}
 		}
 	}
 
