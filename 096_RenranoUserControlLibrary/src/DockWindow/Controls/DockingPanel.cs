@@ -394,9 +394,7 @@ namespace Renrano.UserControlLibrary.DockWindow.Controls
 							}
 							else  //document以外
 							{
-								// Cast throws for a non-group, non-document child; Toolbarcount on
-								// a group assumes group children.
-								int toolc = Toolbarcount((ViewGroup)((ViewGroup)this.DataContext).VisibleChildren[i]);
+								int toolc = ((ViewGroup)this.DataContext).VisibleChildren[i] is ViewGroup ? Toolbarcount((ViewGroup)((ViewGroup)this.DataContext).VisibleChildren[i]) : 0;
 								bool isTool = ((ViewGroup)this.DataContext).VisibleChildren[i].IsToolBar;
 								if (toolc > 0 && isTool != false)//子にツールがいればFixedのやつがあるはず
 								{
