@@ -395,6 +395,10 @@ public class PCBPrintPreviewPanel : AbstractPrintPreviewPanel
         _ = PrinterSettingData;
         // Pixel movement is converted to drawing units with the first tile's scale. For example, a
         // 5-pixel move at 254 units per pixel shifts the offset by 1270.
+        if (_panelEx[0, 0] == null)
+        {
+            return;
+        }
         long num = _panelEx[0, 0].GetDistanceOf1pixel();
         PrinterSettingData.PaperOffsetX += (long)point2.X * num;
         PrinterSettingData.PaperOffsetY += (long)point2.Y * num;
