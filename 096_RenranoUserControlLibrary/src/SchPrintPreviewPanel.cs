@@ -368,6 +368,7 @@ namespace Renrano.UserControlLibrary
                 var point = Mouse.GetPosition(this).ToDrawingPoint2Int();
                 var delta = new System.Drawing.Point(point.X - _mousePoint.X, point.Y - _mousePoint.Y);
 
+                if (_previews[0, 0] == null) return;
                 var distance = _previews[0, 0].GetDistanceOf1pixel();
 
                 PrinterSettingData.PaperOffsetX += (delta.X * distance);
