@@ -19,7 +19,7 @@ namespace Renrano.UserControlLibrary
         {
             // The metadata defaults are read once, when the type is first used; the constructor
             // sets the same values again so each instance picks up the current unit setting.
-            TextStringFormatProperty.OverrideMetadata(typeof(EditDuTextBox), new FrameworkPropertyMetadata("F" + AbstractConfig.UnitType.SelectedUnitType.SignificantFigure));
+            TextStringFormatProperty.OverrideMetadata(typeof(EditDuTextBox), new FrameworkPropertyMetadata("{0:F" + AbstractConfig.UnitType.SelectedUnitType.SignificantFigure + "}"));
             // Limits are plus and minus 1,000,000 mm, converted to DU.
             MinValueProperty.OverrideMetadata(typeof(EditDuTextBox), new FrameworkPropertyMetadata((decimal)UnitConverterD.Mm2Du(-1000000)));
             MaxValueProperty.OverrideMetadata(typeof(EditDuTextBox), new FrameworkPropertyMetadata((decimal)UnitConverterD.Mm2Du(1000000)));
@@ -27,7 +27,7 @@ namespace Renrano.UserControlLibrary
 
         public EditDuTextBox()
         {
-            TextStringFormat = "F" + AbstractConfig.UnitType.SelectedUnitType.SignificantFigure;
+            TextStringFormat = "{0:F" + AbstractConfig.UnitType.SelectedUnitType.SignificantFigure + "}";
             MinValue = (decimal)UnitConverterD.Mm2Du(-1000000);
             MaxValue = (decimal)UnitConverterD.Mm2Du(1000000);
             CurrentUnit = AbstractConfig.UnitType.SelectedUnitTypeString;
