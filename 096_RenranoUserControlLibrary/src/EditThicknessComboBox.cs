@@ -13,7 +13,7 @@ namespace Renrano.UserControlLibrary
         /// </summary>
         static EditThicknessComboBox()
         {
-            TextStringFormatProperty.OverrideMetadata(typeof(EditThicknessComboBox), new FrameworkPropertyMetadata("#,0.00"));
+            TextStringFormatProperty.OverrideMetadata(typeof(EditThicknessComboBox), new FrameworkPropertyMetadata("{0:#,0.00}"));
         }
         public EditThicknessComboBox()
         {
