@@ -85,8 +85,8 @@ namespace Renrano.UserControlLibrary
 
             /// <summary>
             /// Builds the site list, rewrites some codes, then restores the saved choice; this
-            /// order matters because the lookup matches on name, and the codes saved later come
-            /// from the rewritten entries.
+            /// order matters because the lookup matches on name, country and currency, and the
+            /// codes saved later come from the rewritten entries.
             /// </summary>
             public PanelViewModel()
             {
@@ -233,11 +233,11 @@ namespace Renrano.UserControlLibrary
                 if (Application.Current is IRenranoApplication application)
                 {
                     application.GetDigikeyLocal(out var lang, out var country, out var currency, out var name);
-                    // Only the stored name is used to find the entry, and StartsWith takes the
-                    // first name with that prefix, so entries sharing a name, such as the many
-                    // "English - U.S. Dollar ($)" rows, always resolve to the earliest one in the
-                    // list.
-                    var item = this.Sites.Where(o => o.name.StartsWith(name)).FirstOrDefault();
+                    // Matching is by name prefix; among entries sharing a name, such as the many
+                    // "English - U.S. Dollar ($)" rows, the one whose saved country and currency
+                    // also match is preferred, otherwise the earliest one in the list wins.
+                    var matches = this.Sites.Where(o => name != null && o.name.StartsWith(name)).ToList();
+                    var item = matches.FirstOrDefault(o => o.country == country && o.currency == currency) ?? matches.FirstOrDefault();
                     if (item != null)
                     {
                         this.SelectedSite = item;
