@@ -25,12 +25,11 @@ namespace Renrano.UserControlLibrary
         protected override IEnumerable<AbstractData> _get_objects(ILayerWithInnerType source_layer)
         {
             ILayerWithInnerType layer = source_layer;
-            // Included objects that are not IPCBDataCore become null here and are passed on to
-            // _get_objects as null.
-            return Enumerable.ToArray(Enumerable.SelectMany(Enumerable.Select(((IGetablePanelIncludeObjects)this._panel).GetPanelIncludeObjects(), delegate(Pair<string, IPCBDataCoreInfo> a)
+            // Included objects that are not IPCBDataCore become null here and are skipped.
+            return Enumerable.ToArray(Enumerable.SelectMany(Enumerable.Where(Enumerable.Select(((IGetablePanelIncludeObjects)this._panel).GetPanelIncludeObjects(), delegate(Pair<string, IPCBDataCoreInfo> a)
             {
                 return a.Type2 as IPCBDataCore;
-            }), (IPCBDataCore pcb) => this._get_objects(pcb, layer)));
+            }), (IPCBDataCore pcb) => pcb != null), (IPCBDataCore pcb) => this._get_objects(pcb, layer)));
         }
 
         /// <summary>
