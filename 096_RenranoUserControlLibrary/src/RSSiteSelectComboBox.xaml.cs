@@ -112,7 +112,7 @@ namespace Renrano.UserControlLibrary {
                     coordinator.GetRSLocal(out country, out code, out currency, out siteName);
                     // Matching is by name prefix, so the first listed site whose name starts with
                     // the stored value is chosen.
-                    var SelectedSite = this.Sites.Where(o => o.name.StartsWith(siteName)).FirstOrDefault();
+                    var SelectedSite = this.Sites.Where(o => siteName != null && o.name.StartsWith(siteName)).FirstOrDefault();
                     if (SelectedSite != null) {
                         this.SelectedSite = SelectedSite;
                         return true;
