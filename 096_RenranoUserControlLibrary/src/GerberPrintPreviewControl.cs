@@ -52,6 +52,8 @@ namespace Renrano.UserControlLibrary
         protected override void Draw(Graphics g)
         {
             var hdc = g.GetHdc();
+            try
+            {
             var surface = new PrintDeviceDependentSurface(hdc);
             var scale = surface.Display2PixelRate * PrinterSettingData.SelectScale;
             var wm_height = (WaterMarkHeight - WaterMarkHeight_margin) * surface.Display2PixelRate;
@@ -64,10 +66,9 @@ namespace Renrano.UserControlLibrary
             RectangleL area = _panels_drawable_du_rect[_current_sheet][current_sheet_index, current_sheet_column_index];
 
             int w = GraphicCanvasWidth, h = GraphicCanvasHeight;
-            // An empty canvas draws nothing, but the HDC must still be released before returning.
+            // An empty canvas draws nothing; the HDC is still released in the finally block.
             if (w < 1 || h < 1)
             {
-                g.ReleaseHdc(hdc);
                 return;
             }
 
@@ -94,7 +95,7 @@ namespace Renrano.UserControlLibrary
                 _drawEngine.SetOffset(area.X, -d);
             }
 
-            // The HDC is not released on this early return.
+            // The HDC is still released on this early return.
             if (!_drawEngine.Alive)
             { return; }
 
@@ -145,7 +146,11 @@ namespace Renrano.UserControlLibrary
             }
             // EndPaint comes before ReleaseHdc because the engine draws through that HDC.
             _drawEngine.EndPaint();
-            g.ReleaseHdc(hdc);
+            }
+            finally
+            {
+                g.ReleaseHdc(hdc);
+            }
         }
 
         public void Initialize(bool allowMouseEvent, GerberEnvironment envs)
