@@ -329,6 +329,8 @@ namespace Renrano.UserControlLibrary
         protected override void Draw(Graphics g)
         {
             var hdc = g.GetHdc();
+            try
+            {
             var print_hdc = new PrintDeviceDependentSurface(hdc);
 
             // レート
@@ -404,7 +406,7 @@ namespace Renrano.UserControlLibrary
                     _draw_engine.SetOffset(offset_x, -print_hdc_size_du_height);
                 }
 
-                // An early return here skips ReleaseHdc, so the HDC taken above stays held.
+                // An early return here still reaches ReleaseHdc.
                 if (!_draw_engine.Alive) return;
 
 
@@ -488,7 +490,11 @@ namespace Renrano.UserControlLibrary
                 Environments.FlipX = flip_x;
                 Environments.FlipY = flip_y;
             }
-            g.ReleaseHdc(hdc);
+            }
+            finally
+            {
+                g.ReleaseHdc(hdc);
+            }
         }
 
         /// <summary>
