@@ -69,15 +69,15 @@ namespace Renrano.Utility.Calc
         }
 
         /// <summary>
-        /// Rounds up to a multiple for positive values only. Division truncates toward zero, so -15
-        /// with snap 10 gives -10 + 10 = 0.
+        /// Rounds up to a multiple. Division truncates toward zero, so only values that it moved
+        /// down are raised by one step: -15 with snap 10 gives -10.
         /// </summary>
         public long SnapPointCeiling(long logicPoint, long snap)
         {
             if (snap <= 0)
                 return logicPoint;
             long point = (logicPoint / snap) * snap;
-            if (point != logicPoint)
+            if (point < logicPoint)
                 return point + snap;
             return point;
         }
