@@ -140,18 +140,18 @@ namespace Renrano.Utility.Calc
                 {
                     long diff_x = logic_x.Difference(ret_x);
                     long diff_y = logic_y.Difference(ret_y);
-                    logic_x = ret_x;
-                    logic_y = ret_y;
                     if (addition_point != null)
                     {
                         var add = addition_point.Value;
                         long diff_x2 = logic_x.Difference(add.X);
                         long diff_y2 = logic_y.Difference(add.Y);
                         if (diff_x2 < diff_x)
-                            logic_x = add.X;
+                            ret_x = add.X;
                         if (diff_y2 < diff_y)
-                            logic_y = add.Y;
+                            ret_y = add.Y;
                     }
+                    logic_x = ret_x;
+                    logic_y = ret_y;
                 }
                 else
                 {
