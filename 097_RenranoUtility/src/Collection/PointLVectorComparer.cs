@@ -45,7 +45,7 @@ namespace Renrano.Utility.Collection
 			{
 				return 0;
 			}
-			if (directionX != 0 && x.X == y.X)
+			if (directionX != 0 && x.X == y.X || directionX == 0 && x.Y == y.Y)
 			{
 				return 0;
 			}
