@@ -581,8 +581,19 @@ namespace Renrano.Utility.Collection
 
         void IXmlSerializable.ReadXml(System.Xml.XmlReader reader)
         {
+            int depth = reader.Depth;
+            if (reader.IsEmptyElement)
+            {
+                reader.Read();
+                return;
+            }
             while (reader.Read())
             {
+                if (reader.NodeType == System.Xml.XmlNodeType.EndElement && reader.Depth == depth)
+                {
+                    reader.Read();
+                    break;
+                }
                 if (reader.NodeType == System.Xml.XmlNodeType.Element)
                 {
                     string strKey = reader.Name;
