@@ -634,7 +634,7 @@ namespace Renrano.Utility.Collection
         {
             // String and object keys are cast directly; other key types, such as int, are
             // converted from the key text with their type converter.
-            var keyText = value.TrimStart('K');
+            var keyText = (value.Length > 0 && value[0] == 'K') ? value.Substring(1) : value;
             if (typeof(TKey).IsAssignableFrom(typeof(string)))
             {
                 return (TKey)(object)keyText;
