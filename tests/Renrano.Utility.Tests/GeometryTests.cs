@@ -105,5 +105,12 @@ namespace Renrano.Utility.Tests
             Assert.Equal(0, GetDistance.LineToLine(0, 0, 10 * K, 10 * K, 0, 10 * K, 10 * K, 0, GetDistance.CheckOnLineType.All));
             Assert.Equal(5 * K, GetDistance.LineToLine(0, 0, 10 * K, 0, 0, 5 * K, 10 * K, 5 * K, GetDistance.CheckOnLineType.All));
         }
+
+        [Fact]
+        public void ACos_takes_values_just_below_minus_one_as_minus_one()
+        {
+            // Rounding in a normalised dot product can give such a value.
+            Assert.Equal(3.14159m, DecimalMath.ACos(-1.0000001m));
+        }
     }
 }
