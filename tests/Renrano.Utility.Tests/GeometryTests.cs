@@ -112,5 +112,13 @@ namespace Renrano.Utility.Tests
             // Rounding in a normalised dot product can give such a value.
             Assert.Equal(3.14159m, DecimalMath.ACos(-1.0000001m));
         }
+
+        [Fact]
+        public void A_bulge_of_one_is_a_half_circle()
+        {
+            ArcMath.GetArcInfoFromBulge(1.0, 0, 2, 0, 0, out var radius, out var cx, out var cy, out _, out _);
+            Assert.Equal(1.0, radius, 9);
+            Assert.Equal((1.0, 0.0), (System.Math.Round(cx, 9), System.Math.Round(cy, 9)));
+        }
     }
 }
