@@ -120,5 +120,13 @@ namespace Renrano.Utility.Tests
             Assert.Equal(1.0, radius, 9);
             Assert.Equal((1.0, 0.0), (System.Math.Round(cx, 9), System.Math.Round(cy, 9)));
         }
+
+        [Fact]
+        public void A_point_beyond_the_base_segment_is_still_mirrored_across_its_line()
+        {
+            const long K = 1000000;
+            // The foot of the perpendicular, (15K, 15K), lies past the end of the base.
+            Assert.Equal(new PointL(0, 30 * K), CrossTest.GetFlipPointToBaseLine(new PointL(0, 0), new PointL(10 * K, 10 * K), new PointL(30 * K, 0)));
+        }
     }
 }
