@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using Renrano.Utility;
 using Renrano.Utility.Calc;
+using Renrano.Utility.Converter;
 using Renrano.Utility.Extension;
 using Xunit;
 
@@ -127,6 +128,19 @@ namespace Renrano.Utility.Tests
             const long K = 1000000;
             // The foot of the perpendicular, (15K, 15K), lies past the end of the base.
             Assert.Equal(new PointL(0, 30 * K), CrossTest.GetFlipPointToBaseLine(new PointL(0, 0), new PointL(10 * K, 10 * K), new PointL(30 * K, 0)));
+        }
+
+        [Fact]
+        public void An_arc_is_hit_only_along_its_own_sweep()
+        {
+            const long R = 10000000;
+            var d = (long)(R * System.Math.Sqrt(0.5));
+            var hit = HitTest.Instance;
+            // The arc from 80 to 100 degrees is hit at 90 degrees but not at 45.
+            Assert.True(hit.AreaToCircle(-1000, R - 1000, 1000, R + 1000, 0, 0, R, UnitConverterD.Degree2Du(80), UnitConverterD.Degree2Du(100)));
+            Assert.False(hit.AreaToCircle(d - 1000, d - 1000, d + 1000, d + 1000, 0, 0, R, UnitConverterD.Degree2Du(80), UnitConverterD.Degree2Du(100)));
+            // The arc from 50 round to 49 degrees covers nearly the whole circle, 180 included.
+            Assert.True(hit.AreaToCircle(-R - 1000, -1000, -R + 1000, 1000, 0, 0, R, UnitConverterD.Degree2Du(50), UnitConverterD.Degree2Du(49)));
         }
     }
 }
