@@ -142,5 +142,16 @@ namespace Renrano.Utility.Tests
             // The arc from 50 round to 49 degrees covers nearly the whole circle, 180 included.
             Assert.True(hit.AreaToCircle(-R - 1000, -1000, -R + 1000, 1000, 0, 0, R, UnitConverterD.Degree2Du(50), UnitConverterD.Degree2Du(49)));
         }
+
+        [Fact]
+        public void Snapping_prefers_an_addition_point_nearer_the_cursor_than_the_grid()
+        {
+            // At scale 1e9 a screen unit is one du. The cursor at x 14 is 4 from the grid line 10
+            // and 3 from the addition point at 17.
+            CoordinatesConverter.Instance.ScreenToPoint(new Point(14, 0), new PointL(0, 0), 0, 1e9, true, 10, new PointL(17, 0), out var x, out _);
+            Assert.Equal(17, x);
+            PCBCoordinatesConverter.Instance.ScreenToPoint(new Point(14, 0), new PointL(0, 0), 0, 1e9, true, true, new PointL(10, 10), new PointL(0, 0), new PointL(17, 0), false, false, out var pcbX, out _);
+            Assert.Equal(17, pcbX);
+        }
     }
 }
