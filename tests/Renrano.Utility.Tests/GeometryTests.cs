@@ -153,5 +153,13 @@ namespace Renrano.Utility.Tests
             PCBCoordinatesConverter.Instance.ScreenToPoint(new Point(14, 0), new PointL(0, 0), 0, 1e9, true, true, new PointL(10, 10), new PointL(0, 0), new PointL(17, 0), false, false, out var pcbX, out _);
             Assert.Equal(17, pcbX);
         }
+
+        [Fact]
+        public void The_snap_cell_around_a_point_holds_the_point()
+        {
+            // With grid lines at 3 + 10k, the value 1 lies between -7 and 3.
+            Assert.Equal(new RectangleL(-7, -7, 10, 10), PCBCoordinatesConverter.Instance.SnapArea(new PointL(1, 1), new PointL(10, 10), new PointL(3, 3)));
+            Assert.Equal(-10, CoordinatesConverter.Instance.SnapPointCeiling(-15, 10));
+        }
     }
 }
