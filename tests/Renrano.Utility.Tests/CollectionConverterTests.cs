@@ -6,6 +6,7 @@ using System.Text;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Converter;
+using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
 using Renrano.Utility.Log.Formats;
 using Xunit;
@@ -103,6 +104,18 @@ namespace Renrano.Utility.Tests
                 var read = new System.IO.StreamReader(memory).ReadKeyValuesToEmptyLine("\t");
                 Assert.Equal(new Dictionary<string, string> { { "pid", "12" }, { "user", "u" } }, read);
             }
+        }
+
+        [Fact]
+        public void A_disposable_list_disposes_once_even_after_its_owner()
+        {
+            var calls = 0;
+            var list = new DisposableList<int>(() => calls++);
+            var nested = list.CreateNestedList();
+            ((IDisposable)list).Dispose();
+            ((IDisposable)nested).Dispose();
+            ((IDisposable)list).Dispose();
+            Assert.Equal(1, calls);
         }
     }
 }
