@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Text;
@@ -116,6 +117,26 @@ namespace Renrano.Utility.Tests
             ((IDisposable)nested).Dispose();
             ((IDisposable)list).Dispose();
             Assert.Equal(1, calls);
+        }
+
+        sealed class Item : INotifyPropertyChanged
+        {
+            public event PropertyChangedEventHandler PropertyChanged;
+            public void Touch() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("X"));
+        }
+
+        [Fact]
+        public void Cleared_items_no_longer_report_their_changes()
+        {
+            var items = new PropertyChangedObservableCollection<Item>();
+            var item = new Item();
+            items.Add(item);
+            var reports = 0;
+            items.ItemPropertyChanged += (value, name) => reports++;
+            item.Touch();
+            items.Clear();
+            item.Touch();
+            Assert.Equal(1, reports);
         }
     }
 }
