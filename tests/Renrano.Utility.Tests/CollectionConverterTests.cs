@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Text;
+using System.Xml.Serialization;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
 using Renrano.Utility.Converter;
@@ -137,6 +139,25 @@ namespace Renrano.Utility.Tests
             items.Clear();
             item.Touch();
             Assert.Equal(1, reports);
+        }
+
+        public class Settings
+        {
+            public SerializableDictionary<int> Values { get; set; } = new SerializableDictionary<int>();
+            public bool UseDialog { get; set; }
+        }
+
+        [Fact]
+        public void A_saved_dictionary_reads_back_its_keys_and_leaves_the_next_setting()
+        {
+            var settings = new Settings { UseDialog = true };
+            settings.Values["KEY"] = 3;
+            var serializer = new XmlSerializer(typeof(Settings));
+            var text = new StringWriter();
+            serializer.Serialize(text, settings);
+            var read = (Settings)serializer.Deserialize(new StringReader(text.ToString()));
+            Assert.Equal(3, read.Values["KEY"]);
+            Assert.True(read.UseDialog);
         }
     }
 }
