@@ -8,6 +8,7 @@ using System.Text;
 using System.Xml.Serialization;
 using Renrano.Utility;
 using Renrano.Utility.Collection;
+using Renrano.Utility.Command;
 using Renrano.Utility.Converter;
 using Renrano.Utility.CSharp;
 using Renrano.Utility.Extension;
@@ -158,6 +159,12 @@ namespace Renrano.Utility.Tests
             var read = (Settings)serializer.Deserialize(new StringReader(text.ToString()));
             Assert.Equal(3, read.Values["KEY"]);
             Assert.True(read.UseDialog);
+        }
+
+        [Fact]
+        public void A_list_of_strings_is_sent_as_its_items()
+        {
+            Assert.Equal("x,a,b", CommandAnalyzer.Escape("x", new List<string> { "a", "b" }));
         }
     }
 }
