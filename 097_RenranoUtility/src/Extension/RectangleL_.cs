@@ -335,7 +335,7 @@ namespace Renrano.Utility.Extension
 
             if (thisRect.X + margin <= otherRect.X)
             {
-                if (thisRect.Right - (margin << 1) < otherRect.X)
+                if (thisRect.Right - margin < otherRect.X)
                     return false;
             }
             else
@@ -345,7 +345,7 @@ namespace Renrano.Utility.Extension
             }
             if (thisRect.Y + margin <= otherRect.Y)
             {
-                if (thisRect.Bottom - (margin << 1) < otherRect.Y)
+                if (thisRect.Bottom - margin < otherRect.Y)
                     return false;
             }
             else
@@ -712,7 +712,7 @@ namespace Renrano.Utility.Extension
         {
             if (thisRect.X + margin <= otherRect.X)
             {
-                if (thisRect.Right - (margin << 1) < otherRect.X)
+                if (thisRect.Right - margin < otherRect.X)
                     return false;
             }
             else
@@ -722,7 +722,7 @@ namespace Renrano.Utility.Extension
             }
             if (thisRect.Y + margin <= otherRect.Y)
             {
-                if (thisRect.Bottom - (margin << 1) < otherRect.Y)
+                if (thisRect.Bottom - margin < otherRect.Y)
                     return false;
             }
             else
@@ -737,7 +737,7 @@ namespace Renrano.Utility.Extension
         {
             if (thisRect.X + margin <= otherRect.X)
             {
-                if (thisRect.Right - (margin << 1) < otherRect.X)
+                if (thisRect.Right - margin < otherRect.X)
                     return false;
             }
             else
@@ -747,7 +747,7 @@ namespace Renrano.Utility.Extension
             }
             if (thisRect.Y + margin <= otherRect.Y)
             {
-                if (thisRect.Bottom - (margin << 1) < otherRect.Y)
+                if (thisRect.Bottom - margin < otherRect.Y)
                     return false;
             }
             else
