@@ -602,6 +602,8 @@ namespace Renrano.Utility.Extension
             // null.
             rect = rect ?? new RectangleLClass();
             baseArea = baseArea ?? new RectangleLClass();
+            if (baseArea.IsEmpty)
+                return rect;
 
             long left = rect.X, top = rect.Y,
                 right = rect.Right, bottom = rect.Bottom;
@@ -621,8 +623,12 @@ namespace Renrano.Utility.Extension
 
             if (baseArea.Right < right)
                 right = baseArea.Right;
+            if (right < left)
+                left = right;
             if (baseArea.Bottom < bottom)
                 bottom = baseArea.Bottom;
+            if (bottom < top)
+                top = bottom;
 
             return new RectangleLClass(left, top, right - left, bottom - top);
         }
