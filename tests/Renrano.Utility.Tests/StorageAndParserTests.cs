@@ -1,0 +1,35 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using Renrano.Utility.Extension.SQLite;
+using Renrano.Utility.IO;
+using Xunit;
+
+namespace Renrano.Utility.Tests
+{
+    public class StorageAndParserTests
+    {
+        static T ReadFirst<T>(string create, string select)
+        {
+            using (var connection = new SQLiteConnection("Data Source=:memory:"))
+            {
+                connection.Open();
+                connection.ExecuteNonQuery(create);
+                using (var command = new SQLiteCommand(select, connection))
+                using (var reader = command.ExecuteReader())
+                {
+                    Assert.True(reader.Read());
+                    return reader.At<T>(0);
+                }
+            }
+        }
+
+        [Fact]
+        public void Reader_gives_a_blob_column_as_its_bytes()
+        {
+            var bytes = ReadFirst<byte[]>("create table t(b blob); insert into t values(x'0102030405')", "select b from t");
+            Assert.Equal(new byte[] { 1, 2, 3, 4, 5 }, bytes);
+        }
+    }
+}
