@@ -31,5 +31,12 @@ namespace Renrano.Utility.Tests
             var bytes = ReadFirst<byte[]>("create table t(b blob); insert into t values(x'0102030405')", "select b from t");
             Assert.Equal(new byte[] { 1, 2, 3, 4, 5 }, bytes);
         }
+
+        [Fact]
+        public void Reader_gives_a_julian_day_column_as_a_date()
+        {
+            var date = ReadFirst<DateTime>("create table t(d real); insert into t values(2460000.5)", "select d from t");
+            Assert.Equal(SQLiteConvert.ToDateTime(2460000.5, DateTimeKind.Local), date);
+        }
     }
 }
