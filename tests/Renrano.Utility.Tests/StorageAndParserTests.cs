@@ -38,5 +38,15 @@ namespace Renrano.Utility.Tests
             var date = ReadFirst<DateTime>("create table t(d real); insert into t values(2460000.5)", "select d from t");
             Assert.Equal(SQLiteConvert.ToDateTime(2460000.5, DateTimeKind.Local), date);
         }
+
+        [Fact]
+        public void Built_in_PDBA_format_holds_every_item_under_its_top_node()
+        {
+            var format = new SexpsParserNode("format", null);
+            format.LoadPDBAFormat();
+            var items = format.getChildNodes("Format").Single().getChildNodes("item");
+            Assert.Equal(17, items.Count);
+            Assert.Equal("PARTPIN_ID", items[0].getAttributeValue("item1"));
+        }
     }
 }
