@@ -48,5 +48,13 @@ namespace Renrano.Utility.Tests
             Assert.Equal(17, items.Count);
             Assert.Equal("PARTPIN_ID", items[0].getAttributeValue("item1"));
         }
+
+        [Fact]
+        public void A_blank_line_in_a_PollEx_file_is_skipped()
+        {
+            var root = new SexpsParserNode("", null);
+            root.ReadPollExFileAndCreateNode(new StringReader("(unit mm)\n \t \n(version 2)\n"));
+            Assert.Equal(new[] { "unit", "version" }, root.children.Select(c => c.nodeName));
+        }
     }
 }
