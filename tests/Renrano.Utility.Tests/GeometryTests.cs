@@ -46,6 +46,16 @@ namespace Renrano.Utility.Tests
         }
 
         [Fact]
+        public void Margin_hit_test_moves_every_edge_by_one_margin()
+        {
+            var r = new RectangleL(0, 0, 100, 100);
+            // Shrunk by 10 the box spans 10..90, so a box from 85 still meets it.
+            Assert.True(r.IsHit(new RectangleL(85, 0, 10, 10), 10));
+            // Grown by 10 it spans -10..110, so a box from 115 stays clear.
+            Assert.False(r.IsHit(new RectangleL(115, 0, 10, 10), -10));
+        }
+
+        [Fact]
         public void Rotation_mirror_and_polar_points_work_in_du_angles()
         {
             var math = Math.Instance;
