@@ -56,6 +56,16 @@ namespace Renrano.Utility.Tests
         }
 
         [Fact]
+        public void PointLClass_hash_follows_a_moved_coordinate()
+        {
+            var set = new System.Collections.Generic.HashSet<PointLClass> { new PointLClass(5, 2) };
+            var p = new PointLClass(1, 2);
+            p.GetHashCode();
+            p.X = 5;
+            Assert.Contains(p, set);
+        }
+
+        [Fact]
         public void Rotation_mirror_and_polar_points_work_in_du_angles()
         {
             var math = Math.Instance;
