@@ -163,7 +163,7 @@ public class Domainmodel_FormatProperty : Domainmodel_OdDOMAINMODELInstance { pr
   public static OdRxClass desc() {
     OdRxClass ret = Helpers.GetRXObject< OdRxClass >(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_FormatProperty_desc(), false, true);
     // Native errors are stored as pending and rethrown here as managed exceptions. Every native
-    // call in this class is followed by this check, except getAttr.
+    // call in this class is followed by this check.
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -93,8 +93,7 @@ namespace QUALENIX.Step.DOMAINMODEL {
         public new static QUALENIX.Kernel.TD_RootIntegrated.OdRxClass desc() {
             QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(DOMAINMODEL_GlobalsPINVOKE.Domainmodel_ProductStructureKinematicPathAssociation_desc(), false, true);
             // Native errors are recorded as pending during the P/Invoke call and rethrown here as
-            // managed exceptions. Every native call in this class is followed by this check,
-            // except the getAttr override.
+            // managed exceptions. Every native call in this class is followed by this check.
             if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
