@@ -177,7 +177,7 @@ internal partial class Dwg2Step_GlobalsPINVOKE {
       if (pendingException != null)
         throw new global::System.ApplicationException("FATAL: An earlier pending exception from unmanaged code was missed and thus not thrown (" + pendingException.ToString() + ")", e);
       pendingException = e;
-      numExceptionsPending++;
+      global::System.Threading.Interlocked.Increment(ref numExceptionsPending);
     }
 
     /// <summary>
@@ -191,7 +191,7 @@ internal partial class Dwg2Step_GlobalsPINVOKE {
         if (pendingException != null) {
           e = pendingException;
           pendingException = null;
-          numExceptionsPending--;
+          global::System.Threading.Interlocked.Decrement(ref numExceptionsPending);
         }
       } 
       return e;
