@@ -296,6 +296,7 @@ public class std_map_OdSharedPtr_OdGeCurve3d_std_set_int : global::System.IDispo
 
   private std_set_int getitem(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d key) {
     std_set_int ret = new std_set_int(OdHlrAlgoBrep_GlobalsPINVOKE.std_map_OdSharedPtr_OdGeCurve3d_std_set_int_getitem(swigCPtr, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(key)), false);
+    if (OdHlrAlgoBrep_GlobalsPINVOKE.SWIGPendingException.Pending) throw OdHlrAlgoBrep_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
