@@ -284,6 +284,7 @@ private object locker = new object();
       // The value wrapper is built with false as its ownership flag, so disposing or finalizing it
       // never deletes the native value it points to.
       prcPOAndPartDefTvBlockMap ret = new prcPOAndPartDefTvBlockMap(Prc2Visualize_GlobalsPINVOKE.prcFileStructureToPOAndPartDefTvBlockMap_getitem(swigCPtr, TD_RootIntegrated.OdDbHandle.getCPtr(key)), false);
+      if (Prc2Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw Prc2Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
