@@ -119,6 +119,7 @@ public class OdTvDatabaseUtils : global::System.IDisposable {
                 {
                     name = Marshal.PtrToStringUni(nameToCoTaskMem);
                 }
+                Marshal.FreeCoTaskMem(nameToCoTaskMem);
        }
   }
 
