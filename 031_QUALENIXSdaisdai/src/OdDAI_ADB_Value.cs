@@ -215,6 +215,9 @@ public class OdDAI_ADB_Value : IDisposable {
           // exception is rethrown.
           getTo = System.Runtime.InteropServices.Marshal.PtrToStringUni(getTo_ptr);
       }
+      // The callee may free the buffer it was given and hand back a new one, so the final pointer
+      // is freed, once.
+      Marshal.FreeCoTaskMem(getTo_ptr);
     }
   }
 
