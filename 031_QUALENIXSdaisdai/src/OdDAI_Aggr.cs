@@ -177,7 +177,9 @@ public class OdDAI_Aggr : IDisposable {
 
   public QUALENIX.Kernel.TD_RootIntegrated.OdRxValue generateAggrItemInRxValue() {
     // The returned value wraps the native pointer without ownership.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(sdai_GlobalsPINVOKE.OdDAI_Aggr_generateAggrItemInRxValue(swigCPtr), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(sdai_GlobalsPINVOKE.OdDAI_Aggr_generateAggrItemInRxValue(swigCPtr), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public bool checkValuesUniqueness() {
