@@ -158,7 +158,9 @@ public class OdDAI_AggrInstance : IDisposable {
 
   public virtual QUALENIX.Kernel.TD_RootIntegrated.OdRxValue generateAggrItemInRxValue() {
     // The returned value wrapper does not own the native value.
-    return new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(sdai_GlobalsPINVOKE.OdDAI_AggrInstance_generateAggrItemInRxValue(swigCPtr), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(sdai_GlobalsPINVOKE.OdDAI_AggrInstance_generateAggrItemInRxValue(swigCPtr), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public virtual OdDAI_AggregationType extractInternalAggrType() {
