@@ -47,6 +47,7 @@ public class OdDAI_AggrOrdered : OdDAI_Aggr {
     // The value is wrapped without ownership, so disposing it does not free storage the aggregate
     // still holds.
     OdRxValue ret = new OdRxValue(sdai_GlobalsPINVOKE.OdDAI_AggrOrdered_getByIndex(swigCPtr, index), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
