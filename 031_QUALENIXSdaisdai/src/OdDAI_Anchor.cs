@@ -136,6 +136,9 @@ public class OdDAI_Anchor : global::System.IDisposable {
       if (intPtr_valueToGet != intPtr_valueToGet_init) {
         valueToGet = Marshal.PtrToStringUni(intPtr_valueToGet);
       }
+      // The callee may free the buffer it was given and hand back a new one, so the final pointer
+      // is freed, once.
+      Marshal.FreeCoTaskMem(intPtr_valueToGet);
     }
   }
 
