@@ -81,6 +81,7 @@ public class OdDAI_ConstIterator : IDisposable {
     // Wrapped with ownership false, so the native value is not deleted when this wrapper is
     // disposed.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(sdai_GlobalsPINVOKE.OdDAI_ConstIterator_getCurrentMember(swigCPtr), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
