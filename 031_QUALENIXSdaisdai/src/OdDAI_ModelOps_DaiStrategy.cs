@@ -69,8 +69,8 @@ namespace QUALENIX.Sdai.sdai {
 
   public virtual OdDAI_ModelOps_ModelCtx getContext() {
     IntPtr cPtr = sdai_GlobalsPINVOKE.OdDAI_ModelOps_DaiStrategy_getContext(swigCPtr);
-    // The returned wrapper owns the native context, and disposing it deletes that object.
-    OdDAI_ModelOps_ModelCtx ret = (cPtr == IntPtr.Zero) ? null : new OdDAI_ModelOps_ModelCtx(cPtr, true);
+    // The returned wrapper does not own the native context, which the strategy still holds.
+    OdDAI_ModelOps_ModelCtx ret = (cPtr == IntPtr.Zero) ? null : new OdDAI_ModelOps_ModelCtx(cPtr, false);
     if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
