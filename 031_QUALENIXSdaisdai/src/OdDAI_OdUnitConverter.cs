@@ -113,6 +113,10 @@ public class OdDAI_OdUnitConverter : global::System.IDisposable {
       {
         unitPrefix = Marshal.PtrToStringUni(unitPrefix_str);
       }
+      // The callee may free a buffer it was given and hand back a new one, so each final pointer
+      // is freed, once.
+      Marshal.FreeCoTaskMem(unitName_str);
+      Marshal.FreeCoTaskMem(unitPrefix_str);
     }
   }
 
