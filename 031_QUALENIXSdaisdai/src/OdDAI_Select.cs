@@ -512,6 +512,9 @@ namespace QUALENIX.Sdai.sdai {
                 if (ret_ != save_ret_) {
                     ret = System.Runtime.InteropServices.Marshal.PtrToStringUni(ret_);
                 }
+                // The native side may free the buffer it was given and hand back a new one, so the
+                // final pointer is freed, once.
+                System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ret_);
             }
         }
         
@@ -586,6 +589,7 @@ namespace QUALENIX.Sdai.sdai {
                 if (res_ != save_res_) {
                     res = System.Runtime.InteropServices.Marshal.PtrToStringUni(res_);
                 }
+                System.Runtime.InteropServices.Marshal.FreeCoTaskMem(res_);
             }
         }
         
