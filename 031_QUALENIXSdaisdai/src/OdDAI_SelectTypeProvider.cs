@@ -43,6 +43,15 @@ public class OdDAI_SelectTypeProvider : IDisposable {
   }
 
   protected virtual void Dispose(bool disposing) {
+    lock(locker) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          global::QUALENIX.Sdai.sdai.sdai_GlobalsPINVOKE.delete_OdDAI_SelectTypeProvider(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
   }
 
   public OdDAI_SelectType getSchemaType() {
