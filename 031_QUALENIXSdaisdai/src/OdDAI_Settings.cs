@@ -58,6 +58,7 @@ public class OdDAI_Settings : IDisposable {
           // once do not both act on ownership.
           if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
             swigCMemOwn = false;
+            sdai_GlobalsPINVOKE.OdDAI_Settings_Dispose(swigCPtr, disposing);
           }
         }
         swigCMemOwn = false;

@@ -7347,6 +7347,9 @@ partial class sdai_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAI_Set_OdDAI_Aggr__p_createAggrInstance")]
   public static extern void OdDAI_Set_OdDAI_Aggr__p_createAggrInstance(global::System.Runtime.InteropServices.HandleRef jarg1, out global::System.IntPtr jarg2);
 
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAI_Settings_Dispose")]
+  public static extern void OdDAI_Settings_Dispose(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAI_Settings_get_multiThreadingMode")]
   public static extern int OdDAI_Settings_get_multiThreadingMode(global::System.Runtime.InteropServices.HandleRef jarg1);
 
