@@ -30,9 +30,19 @@ public class OdDAI_ValidationContext : global::System.IDisposable {
   }
 
   /// <summary>
-  /// Releases nothing and leaves the handle unchanged, whatever swigCMemOwn holds.
+  /// Deletes the native object when swigCMemOwn is set, then clears the handle.
   /// </summary>
-  protected virtual void Dispose(bool disposing) {}
+  protected virtual void Dispose(bool disposing) {
+    lock(locker) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          sdai_GlobalsPINVOKE.delete_OdDAI_ValidationContext(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
 
   /// <summary>
   /// Protected, so only subclasses can create a context. The new native object is owned by this

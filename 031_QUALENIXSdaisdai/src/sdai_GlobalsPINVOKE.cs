@@ -8247,6 +8247,9 @@ partial class sdai_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_OdDAI_Utils_TypeExtractorEntity_director_connect")]
   public static extern void OdDAI_Utils_TypeExtractorEntity_director_connect(global::System.Runtime.InteropServices.HandleRef objarg, global::QUALENIX.Sdai.sdai.OdDAI_Utils_TypeExtractorEntity.SwigDelegateOdDAI_Utils_TypeExtractorEntity_0 delegate0, global::QUALENIX.Sdai.sdai.OdDAI_Utils_TypeExtractorEntity.SwigDelegateOdDAI_Utils_TypeExtractorEntity_1 delegate1, global::QUALENIX.Sdai.sdai.OdDAI_Utils_TypeExtractorEntity.SwigDelegateOdDAI_Utils_TypeExtractorEntity_2 delegate2);
 
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_delete_OdDAI_ValidationContext")]
+  public static extern void delete_OdDAI_ValidationContext(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("OdSwig_sdai_Mgd", EntryPoint="CSharp_new_OdDAI_ValidationContext")]
   public static extern global::System.IntPtr new_OdDAI_ValidationContext(global::System.Runtime.InteropServices.HandleRef jarg1);
 
