@@ -157,9 +157,9 @@ public partial class OdRxValueHelpers_sdai : IDisposable {
 
   private static OdTypeCode rxvalue_cast_sdai_OdTypeCode__p(QUALENIX.Kernel.TD_RootIntegrated.OdRxValue from) {
     global::System.IntPtr cPtr = sdai_GlobalsPINVOKE.OdRxValueHelpers_sdai_rxvalue_cast_sdai_OdTypeCode__p(QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(from));
-    // This pointer variant is the exception among the __p casts: it takes ownership (true), so
-    // disposing the result deletes the native type code. A zero pointer still yields null.
-    OdTypeCode ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdTypeCode(cPtr, true);
+    // Like the other __p casts, this pointer variant does not take ownership (false), so
+    // disposing the result leaves the native type code alone. A zero pointer still yields null.
+    OdTypeCode ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdTypeCode(cPtr, false);
     if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -281,9 +281,9 @@ public partial class OdRxValueHelpers_sdai : IDisposable {
   }
 
   private static OdDAIObjectIds rxvalue_cast_sdai_OdDAIObjectIds(QUALENIX.Kernel.TD_RootIntegrated.OdRxValue from) {
-    // Unlike the other by-value casts, the id collection is wrapped without ownership. The
-    // returned collection does not delete the native memory it refers to.
-    OdDAIObjectIds ret = new OdDAIObjectIds(sdai_GlobalsPINVOKE.OdRxValueHelpers_sdai_rxvalue_cast_sdai_OdDAIObjectIds(QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(from)), false);
+    // Like the other by-value casts, the id collection is wrapped with ownership. The
+    // returned collection deletes the native copy it refers to.
+    OdDAIObjectIds ret = new OdDAIObjectIds(sdai_GlobalsPINVOKE.OdRxValueHelpers_sdai_rxvalue_cast_sdai_OdDAIObjectIds(QUALENIX.Kernel.TD_RootIntegrated.OdRxValue.getCPtr(from)), true);
     if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
