@@ -47,7 +47,7 @@ public class OdTypeCode : IDisposable {
   }
 
   /// <summary>
-  /// Each get builds a new owning wrapper, so two reads are never the same reference, and the
+  /// Each get builds a new non-owning wrapper, so two reads are never the same reference, and the
   /// result is null when native code returns a zero pointer. Set passes the value's handle, and
   /// null becomes a zero handle. The other kTC properties below follow the same rules.
   /// </summary>
@@ -58,7 +58,7 @@ public class OdTypeCode : IDisposable {
     } 
     get {
       IntPtr cPtr = sdai_GlobalsPINVOKE.OdTypeCode_kTCNull_get();
-      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, true);
+      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, false);
       if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -71,7 +71,7 @@ public class OdTypeCode : IDisposable {
     } 
     get {
       IntPtr cPtr = sdai_GlobalsPINVOKE.OdTypeCode_kTCInteger_get();
-      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, true);
+      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, false);
       if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -84,7 +84,7 @@ public class OdTypeCode : IDisposable {
     } 
     get {
       IntPtr cPtr = sdai_GlobalsPINVOKE.OdTypeCode_kTCReal_get();
-      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, true);
+      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, false);
       if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -97,7 +97,7 @@ public class OdTypeCode : IDisposable {
     } 
     get {
       IntPtr cPtr = sdai_GlobalsPINVOKE.OdTypeCode_kTCBoolean_get();
-      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, true);
+      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, false);
       if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -110,7 +110,7 @@ public class OdTypeCode : IDisposable {
     } 
     get {
       IntPtr cPtr = sdai_GlobalsPINVOKE.OdTypeCode_kTCLogical_get();
-      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, true);
+      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, false);
       if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -123,7 +123,7 @@ public class OdTypeCode : IDisposable {
     } 
     get {
       IntPtr cPtr = sdai_GlobalsPINVOKE.OdTypeCode_kTCString_get();
-      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, true);
+      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, false);
       if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -136,7 +136,7 @@ public class OdTypeCode : IDisposable {
     } 
     get {
       IntPtr cPtr = sdai_GlobalsPINVOKE.OdTypeCode_kTCObjectId_get();
-      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, true);
+      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, false);
       if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -149,7 +149,7 @@ public class OdTypeCode : IDisposable {
     } 
     get {
       IntPtr cPtr = sdai_GlobalsPINVOKE.OdTypeCode_kTCTypeCode_get();
-      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, true);
+      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, false);
       if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -162,7 +162,7 @@ public class OdTypeCode : IDisposable {
     } 
     get {
       IntPtr cPtr = sdai_GlobalsPINVOKE.OdTypeCode_kTCSequence_get();
-      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, true);
+      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, false);
       if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -175,7 +175,7 @@ public class OdTypeCode : IDisposable {
     } 
     get {
       IntPtr cPtr = sdai_GlobalsPINVOKE.OdTypeCode_kTCUnion_get();
-      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, true);
+      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, false);
       if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -188,7 +188,7 @@ public class OdTypeCode : IDisposable {
     } 
     get {
       IntPtr cPtr = sdai_GlobalsPINVOKE.OdTypeCode_kTCOctet_get();
-      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, true);
+      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, false);
       if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -201,7 +201,7 @@ public class OdTypeCode : IDisposable {
     } 
     get {
       IntPtr cPtr = sdai_GlobalsPINVOKE.OdTypeCode_kTCAny_get();
-      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, true);
+      OdTypeCode ret = (cPtr == IntPtr.Zero) ? null : new OdTypeCode(cPtr, false);
       if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -233,9 +233,10 @@ public class OdTypeCode : IDisposable {
   }
 
   public global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue parameter(uint ind) {
-    // The returned value is not owned by its wrapper. No pending-exception check follows this
-    // call, so a native exception raised here is not thrown at this point.
+    // The returned value is not owned by its wrapper. A pending native exception is thrown
+    // right after this call.
     global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(sdai_GlobalsPINVOKE.OdTypeCode_parameter(swigCPtr, ind), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
