@@ -109,11 +109,13 @@ public class OdDAI_Iterator : IDisposable {
 
   public virtual QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getCurrentMember() {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(sdai_GlobalsPINVOKE.OdDAI_Iterator_getCurrentMember(swigCPtr), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getCurrentMemberValue() {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(sdai_GlobalsPINVOKE.OdDAI_Iterator_getCurrentMemberValue(swigCPtr), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
