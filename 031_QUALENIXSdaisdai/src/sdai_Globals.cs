@@ -83,7 +83,7 @@ namespace QUALENIX.Sdai.sdai {
         /// Written as the same double as Math.E.
         /// </summary>
         public const double sdaiE = 2.718281828459045;
-        public const double sdaiPI = 3.1415926353897934;
+        public const double sdaiPI = 3.141592653589793;
         /// <summary>
         /// 10485760 is 10 × 1024 × 1024.
         /// </summary>
