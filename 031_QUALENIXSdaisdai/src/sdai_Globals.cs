@@ -383,10 +383,12 @@ namespace QUALENIX.Sdai.sdai {
             // into the original buffer in place is not read back. The finally also runs when the
             // pending check throws, so str can already hold new text when the exception reaches
             // the caller.
+            // The native call may free the buffer it was given and hand back a new one, so the
+            // final pointer is freed, once.
             try { 
             sdai_GlobalsPINVOKE.OdDAI_Utils_sdaiStrFTime(QUALENIX.Kernel.TD_RootIntegrated.OdTimeStamp.getCPtr(timeStamp), sFormat, ref __arg2); 
             if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-            } finally { if (__arg2 != __strbck2) str = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg2); }
+            } finally { if (__arg2 != __strbck2) str = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg2); System.Runtime.InteropServices.Marshal.FreeCoTaskMem(__arg2); }
         }
 
         /// <summary>
@@ -1458,7 +1460,7 @@ namespace QUALENIX.Sdai.sdai {
             bool ret = sdai_GlobalsPINVOKE.OdDAI_Utils_encodeText(encodeWhat, ref __arg1, (int)encodeType);
             if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
-            } finally { if (__arg1 != __strbck1) encodeTo = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg1); }
+            } finally { if (__arg1 != __strbck1) encodeTo = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg1); System.Runtime.InteropServices.Marshal.FreeCoTaskMem(__arg1); }
         }
 
         /// <summary>
@@ -1472,7 +1474,7 @@ namespace QUALENIX.Sdai.sdai {
             bool ret = sdai_GlobalsPINVOKE.OdDAI_Utils_decodeText(decodeWhat, ref __arg1, (int)decodeType);
             if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
-            } finally { if (__arg1 != __strbck1) decodeTo = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg1); }
+            } finally { if (__arg1 != __strbck1) decodeTo = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg1); System.Runtime.InteropServices.Marshal.FreeCoTaskMem(__arg1); }
         }
 
         /// <summary>
@@ -1486,7 +1488,7 @@ namespace QUALENIX.Sdai.sdai {
             bool ret = sdai_GlobalsPINVOKE.OdDAI_Utils_fromISO8859_ToUtf8(from, ref __arg1);
             if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
-            } finally { if (__arg1 != __strbck1) to = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg1); }
+            } finally { if (__arg1 != __strbck1) to = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg1); System.Runtime.InteropServices.Marshal.FreeCoTaskMem(__arg1); }
         }
 
         /// <summary>
@@ -1499,7 +1501,7 @@ namespace QUALENIX.Sdai.sdai {
             bool ret = sdai_GlobalsPINVOKE.OdDAI_Utils_fromUtf8_ToISO8859(from, ref __arg1);
             if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
-            } finally { if (__arg1 != __strbck1) to = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg1); }
+            } finally { if (__arg1 != __strbck1) to = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg1); System.Runtime.InteropServices.Marshal.FreeCoTaskMem(__arg1); }
         }
 
         public static bool OdDAI_Utils_findIfUpper(string str) {
@@ -1518,7 +1520,7 @@ namespace QUALENIX.Sdai.sdai {
             uint ret = sdai_GlobalsPINVOKE.OdDAI_Utils_encodeToBase64__SWIG_0(bytesToEncode, length, ref __arg2, inQuotes);
             if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
-            } finally { if (__arg2 != __strbck2) sOut = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg2); }
+            } finally { if (__arg2 != __strbck2) sOut = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg2); System.Runtime.InteropServices.Marshal.FreeCoTaskMem(__arg2); }
         }
 
         /// <summary>
@@ -1532,7 +1534,7 @@ namespace QUALENIX.Sdai.sdai {
             uint ret = sdai_GlobalsPINVOKE.OdDAI_Utils_encodeToBase64__SWIG_1(bytesToEncode, length, ref __arg2);
             if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
-            } finally { if (__arg2 != __strbck2) sOut = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg2); }
+            } finally { if (__arg2 != __strbck2) sOut = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg2); System.Runtime.InteropServices.Marshal.FreeCoTaskMem(__arg2); }
         }
 
         /// <summary>
@@ -1572,7 +1574,7 @@ namespace QUALENIX.Sdai.sdai {
             bool ret = sdai_GlobalsPINVOKE.OdDAI_daiHeaderEntityTypeToStr((int)type, ref __arg1);
             if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
-            } finally { if (__arg1 != __strbck1) res = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg1); }
+            } finally { if (__arg1 != __strbck1) res = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg1); System.Runtime.InteropServices.Marshal.FreeCoTaskMem(__arg1); }
         }
 
         public static OdDAI_UnderlyingType OdDAI_Utils_extractUnderlyingType(OdDAI_DefinedType extractFrom) {
@@ -1642,7 +1644,7 @@ namespace QUALENIX.Sdai.sdai {
             bool ret = sdai_GlobalsPINVOKE.OdDAI_StepUtils_stpXIdInformation(OdDAI_ApplicationInstance.getCPtr(pInst), ref __arg1);
             if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
-            } finally { if (__arg1 != __strbck1) value = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg1); }
+            } finally { if (__arg1 != __strbck1) value = System.Runtime.InteropServices.Marshal.PtrToStringUni(__arg1); System.Runtime.InteropServices.Marshal.FreeCoTaskMem(__arg1); }
         }
 
         public static string OdDAI_StepUtils_getPathFromStpXDigitalFile(OdDAI_ApplicationInstance pInst) {
