@@ -98,6 +98,9 @@ public class OdDAI_SignatureServices : OdRxObject {
       // pointer is unchanged the caller's string is kept as it was.
       if (ptrcertString != holdptrcertString)
         certString = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(ptrcertString);
+      // The native side may free the buffer it was given and hand back a new one, so the final
+      // pointer is freed, once.
+      global::System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ptrcertString);
     }
   }
 
