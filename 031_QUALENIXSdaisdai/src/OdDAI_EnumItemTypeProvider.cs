@@ -29,6 +29,15 @@ public class OdDAI_EnumItemTypeProvider : IDisposable {
   }
 
   protected virtual void Dispose(bool disposing) {
+    lock(locker) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          sdai_GlobalsPINVOKE.delete_OdDAI_EnumItemTypeProvider(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
   }
 
   public OdDAI_EnumerationType getSchemaType() {
