@@ -139,6 +139,7 @@ public class OdDAI_OdDAIObjectSDAI : QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawa
   /// </summary>
   public QUALENIX.Kernel.TD_RootIntegrated.OdRxValue getAttrCaseInsensitive(string attrName) {
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(sdai_GlobalsPINVOKE.OdDAI_OdDAIObjectSDAI_getAttrCaseInsensitive(swigCPtr, attrName), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
