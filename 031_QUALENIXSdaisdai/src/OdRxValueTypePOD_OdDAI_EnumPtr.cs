@@ -53,6 +53,7 @@ public class OdRxValueTypePOD_OdDAI_EnumPtr : QUALENIX.Kernel.TD_RootIntegrated.
     // Passing false means the returned wrapper does not own the native value and will not delete
     // it.
     QUALENIX.Kernel.TD_RootIntegrated.OdRxValue ret = new QUALENIX.Kernel.TD_RootIntegrated.OdRxValue(sdai_GlobalsPINVOKE.OdRxValueTypePOD_OdDAI_EnumPtr_createValue(swigCPtr), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 }
