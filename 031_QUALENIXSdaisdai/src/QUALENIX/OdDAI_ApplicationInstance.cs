@@ -206,7 +206,9 @@ public class OdDAI_ApplicationInstance : OdDAI_OdDAIObjectSDAI {
   }
 
   public OdRxValue getInverseAttr(string attrName) {
-    return new OdRxValue(sdai_GlobalsPINVOKE.OdDAI_ApplicationInstance_getInverseAttr(swigCPtr, attrName), false);
+    OdRxValue ret = new OdRxValue(sdai_GlobalsPINVOKE.OdDAI_ApplicationInstance_getInverseAttr(swigCPtr, attrName), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public void cleanDynamicAttributes() {
@@ -390,7 +392,9 @@ public class OdDAI_ApplicationInstance : OdDAI_OdDAIObjectSDAI {
   }
 
   public OdRxValue getDerivedAttr(string attrName) {
-    return new OdRxValue(sdai_GlobalsPINVOKE.OdDAI_ApplicationInstance_getDerivedAttr(swigCPtr, attrName), false);
+    OdRxValue ret = new OdRxValue(sdai_GlobalsPINVOKE.OdDAI_ApplicationInstance_getDerivedAttr(swigCPtr, attrName), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public OdDAI_NonPersistentList findDataTypes(OdDAI_NonPersistentList resultList) {
