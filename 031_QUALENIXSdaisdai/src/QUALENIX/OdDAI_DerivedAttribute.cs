@@ -125,7 +125,9 @@ public class OdDAI_DerivedAttribute : OdDAI_Attribute {
   }
 
   public OdRxValue evaluate(OdDAI_ApplicationInstance inst) {
-    return new OdRxValue(sdai_GlobalsPINVOKE.OdDAI_DerivedAttribute_evaluate(swigCPtr, OdDAI_ApplicationInstance.getCPtr(inst)), false);
+    OdRxValue ret = new OdRxValue(sdai_GlobalsPINVOKE.OdDAI_DerivedAttribute_evaluate(swigCPtr, OdDAI_ApplicationInstance.getCPtr(inst)), false);
+    if (sdai_GlobalsPINVOKE.SWIGPendingException.Pending) throw sdai_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public string expression() {
