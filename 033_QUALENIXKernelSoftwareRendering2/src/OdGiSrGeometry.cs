@@ -1381,8 +1381,14 @@ finally {
   /// Always calls the single native entry point; there is no explicit/virtual split here.
   /// </summary>
   public override void triangleOut(int[] vertices, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d pNormal) {
-    SoftwareRendering2D_GlobalsPINVOKE.OdGiSrGeometry_triangleOut(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.Helpers.MarshalInt32FixedArray(vertices), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(pNormal));
+    IntPtr __vertices = QUALENIX.Kernel.TD_RootIntegrated.Helpers.MarshalInt32FixedArray(vertices);
+    try {
+    SoftwareRendering2D_GlobalsPINVOKE.OdGiSrGeometry_triangleOut(swigCPtr, __vertices, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(pNormal));
     if (SoftwareRendering2D_GlobalsPINVOKE.SWIGPendingException.Pending) throw SoftwareRendering2D_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    } 
+finally {
+    Marshal.FreeCoTaskMem(__vertices);
+    }
   }
 
   /// <summary>
