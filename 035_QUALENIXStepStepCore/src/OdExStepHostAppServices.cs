@@ -110,6 +110,7 @@ public class OdExStepHostAppServices : global::QUALENIX.Step.StepCore.OdStepHost
       if (swig_ptrTo_filename != swig_ptrTo_filename_original) {
         filename = Marshal.PtrToStringUni(swig_ptrTo_filename);
       }
+      Marshal.FreeCoTaskMem(swig_ptrTo_filename);
     }
   }
 
