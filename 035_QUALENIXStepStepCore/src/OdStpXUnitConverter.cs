@@ -87,6 +87,8 @@ public class OdStpXUnitConverter : QUALENIX.Sdai.sdai.OdDAI_OdUnitConverter {
 		    unitName = Marshal.PtrToStringUni(unitNameMarshaling);
 		  if(unitPrefixMarshaling != unitPrefixMarshalingInitialValue)
 		    unitPrefix = Marshal.PtrToStringUni(unitPrefixMarshaling);
+		  Marshal.FreeCoTaskMem(unitNameMarshaling);
+		  Marshal.FreeCoTaskMem(unitPrefixMarshaling);
 		}
   }
 
