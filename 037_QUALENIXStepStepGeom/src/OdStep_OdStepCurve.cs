@@ -82,7 +82,7 @@ public class OdStep_OdStepCurve : OdStep_OdStepGeometricRepresentationItem {
   /// exists.
   /// </summary>
   public virtual OdGeCurve3d getGeCurveCopy() {
-    OdGeCurve3d ret = Helpers.GetObject<OdGeCurve3d>((SwigDerivedClassHasMethod("getGeCurveCopy", swigMethodTypes17) ? StepGeom_GlobalsPINVOKE.OdStep_OdStepCurve_getGeCurveCopySwigExplicitOdStep_OdStepCurve(swigCPtr) : StepGeom_GlobalsPINVOKE.OdStep_OdStepCurve_getGeCurveCopy(swigCPtr)), false, false);
+    OdGeCurve3d ret = Helpers.GetObject<OdGeCurve3d>((SwigDerivedClassHasMethod("getGeCurveCopy", swigMethodTypes17) ? StepGeom_GlobalsPINVOKE.OdStep_OdStepCurve_getGeCurveCopySwigExplicitOdStep_OdStepCurve(swigCPtr) : StepGeom_GlobalsPINVOKE.OdStep_OdStepCurve_getGeCurveCopy(swigCPtr)), true, false);
     if (StepGeom_GlobalsPINVOKE.SWIGPendingException.Pending) throw StepGeom_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
