@@ -71,7 +71,7 @@ public class OdTvAssemblyCreationReactor : IDisposable {
   }
 
   public virtual void onAssemblyCreated(OdTvDatabaseId dbId) {
-    TV_Visualize_GlobalsPINVOKE.OdTvAssemblyCreationReactor_onAssemblyCreated(swigCPtr, OdTvDatabaseId.getCPtr(dbId));
+    if (SwigDerivedClassHasMethod("onAssemblyCreated", swigMethodTypes2)) TV_Visualize_GlobalsPINVOKE.OdTvAssemblyCreationReactor_onAssemblyCreatedSwigExplicitOdTvAssemblyCreationReactor(swigCPtr, OdTvDatabaseId.getCPtr(dbId)); else TV_Visualize_GlobalsPINVOKE.OdTvAssemblyCreationReactor_onAssemblyCreated(swigCPtr, OdTvDatabaseId.getCPtr(dbId));
     if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 

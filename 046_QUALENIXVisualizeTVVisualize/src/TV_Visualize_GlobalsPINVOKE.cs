@@ -1367,6 +1367,9 @@ partial class TV_Visualize_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvAssemblyCreationReactor_onFileParsed")]
   public static extern bool OdTvAssemblyCreationReactor_onFileParsed(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
 
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvAssemblyCreationReactor_onAssemblyCreatedSwigExplicitOdTvAssemblyCreationReactor")]
+  public static extern void OdTvAssemblyCreationReactor_onAssemblyCreatedSwigExplicitOdTvAssemblyCreationReactor(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvAssemblyCreationReactor_onAssemblyCreated")]
   public static extern void OdTvAssemblyCreationReactor_onAssemblyCreated(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
