@@ -60,7 +60,7 @@ public class OdTvDwfImportParams : QUALENIX.Visualize.TV_Visualize.OdTvBaseImpor
   }
 
   /// <summary>
-  /// The array is handed straight to native code. Its expected length matches the fixed 257 entries
+  /// The array is handed straight to native code. Its expected length matches the fixed 256 entries
   /// that getPalette reads back.
   /// </summary>
   public void setPalette(uint[] pPalette) {
@@ -73,9 +73,9 @@ public class OdTvDwfImportParams : QUALENIX.Visualize.TV_Visualize.OdTvBaseImpor
     if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     // A zero pointer means no palette is set, so the result is null and not an empty array.
     if (cPtr == global::System.IntPtr.Zero) return null;
-    // Exactly 257 entries are copied, whatever was passed to setPalette. The native buffer must
+    // Exactly 256 entries are copied, whatever was passed to setPalette. The native buffer must
     // hold at least that many.
-    int countT = 257;
+    int countT = 256;
     int[] arr = new int[countT];
     Marshal.Copy(cPtr, arr, 0, countT);
     // The values are copied as int and cast to uint bit for bit. For example, -1 becomes
