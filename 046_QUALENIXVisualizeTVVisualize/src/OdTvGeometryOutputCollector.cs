@@ -101,7 +101,10 @@ public class OdTvGeometryOutputCollector : IDisposable {
 
     try
     {
-    TV_Visualize_GlobalsPINVOKE.OdTvGeometryOutputCollector_shellOut(swigCPtr, _ptr_nPoints, _ptr_nFaceListSize, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(pFaceNormal));
+    if (SwigDerivedClassHasMethod("shellOut", swigMethodTypes2))
+      TV_Visualize_GlobalsPINVOKE.OdTvGeometryOutputCollector_shellOutSwigExplicitOdTvGeometryOutputCollector(swigCPtr, _ptr_nPoints, _ptr_nFaceListSize, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(pFaceNormal));
+    else
+      TV_Visualize_GlobalsPINVOKE.OdTvGeometryOutputCollector_shellOut(swigCPtr, _ptr_nPoints, _ptr_nFaceListSize, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(pFaceNormal));
     if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       }
     finally
@@ -119,7 +122,10 @@ public class OdTvGeometryOutputCollector : IDisposable {
 
     try
     {
-    TV_Visualize_GlobalsPINVOKE.OdTvGeometryOutputCollector_polylineOut(swigCPtr, _ptr_numPoints, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(pNormal), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(pExtrusion));
+    if (SwigDerivedClassHasMethod("polylineOut", swigMethodTypes3))
+      TV_Visualize_GlobalsPINVOKE.OdTvGeometryOutputCollector_polylineOutSwigExplicitOdTvGeometryOutputCollector(swigCPtr, _ptr_numPoints, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(pNormal), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(pExtrusion));
+    else
+      TV_Visualize_GlobalsPINVOKE.OdTvGeometryOutputCollector_polylineOut(swigCPtr, _ptr_numPoints, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(pNormal), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(pExtrusion));
     if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       }
     finally

@@ -6170,8 +6170,14 @@ partial class TV_Visualize_GlobalsPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvGeometryOutputCollector_subEntityOut")]
   public static extern void OdTvGeometryOutputCollector_subEntityOut(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2, uint jarg3);
 
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvGeometryOutputCollector_shellOutSwigExplicitOdTvGeometryOutputCollector")]
+  public static extern void OdTvGeometryOutputCollector_shellOutSwigExplicitOdTvGeometryOutputCollector(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2, global::System.IntPtr jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvGeometryOutputCollector_shellOut")]
   public static extern void OdTvGeometryOutputCollector_shellOut(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2, global::System.IntPtr jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
+
+  [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvGeometryOutputCollector_polylineOutSwigExplicitOdTvGeometryOutputCollector")]
+  public static extern void OdTvGeometryOutputCollector_polylineOutSwigExplicitOdTvGeometryOutputCollector(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvGeometryOutputCollector_polylineOut")]
   public static extern void OdTvGeometryOutputCollector_polylineOut(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2, global::System.Runtime.InteropServices.HandleRef jarg3, global::System.Runtime.InteropServices.HandleRef jarg4);
