@@ -80,7 +80,9 @@ public class OdTvImportPropertiesLoader : IDisposable {
   /// The returned map owns its native memory, so disposing it frees the map.
   /// </summary>
   public virtual QUALENIX.Kernel.TD_RootIntegrated.std_map_OdString_OdString getProperties(ulong handle) {
-    return new QUALENIX.Kernel.TD_RootIntegrated.std_map_OdString_OdString(TV_Visualize_GlobalsPINVOKE.OdTvImportPropertiesLoader_getProperties(swigCPtr, handle), true);
+    QUALENIX.Kernel.TD_RootIntegrated.std_map_OdString_OdString ret = new QUALENIX.Kernel.TD_RootIntegrated.std_map_OdString_OdString(TV_Visualize_GlobalsPINVOKE.OdTvImportPropertiesLoader_getProperties(swigCPtr, handle), true);
+    if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   protected static string getRealClassName(global::System.IntPtr ptr) {
