@@ -283,7 +283,9 @@ public class OdTvObjectsProperties : IDisposable, IDictionary<ulong,std_map_OdSt
   }
 
   private std_map_OdString_OdString getitem(ulong key) {
-    return new std_map_OdString_OdString(TV_Visualize_GlobalsPINVOKE.OdTvObjectsProperties_getitem(swigCPtr, key), false);
+    std_map_OdString_OdString ret = new std_map_OdString_OdString(TV_Visualize_GlobalsPINVOKE.OdTvObjectsProperties_getitem(swigCPtr, key), false);
+    if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   private void setitem(ulong key, std_map_OdString_OdString x) {
