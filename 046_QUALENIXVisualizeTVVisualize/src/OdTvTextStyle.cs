@@ -28,6 +28,7 @@ public class OdTvTextStyle : OdTvHandledIObject {
       if (typefacePtr != typefacePtrOrig) {
         typeface = Marshal.PtrToStringUni(typefacePtr);
       }
+      Marshal.FreeCoTaskMem(typefacePtr);
     }
   }
 
