@@ -148,8 +148,8 @@ public class ClipPlane : IDisposable {
   }
 
   public TD_RootIntegrated.OdGePoint3d origin() {
-    // Unlike normal(), this wrapper owns the returned point (true) and deletes it when disposed.
-    TD_RootIntegrated.OdGePoint3d ret = new TD_RootIntegrated.OdGePoint3d(TV_Visualize_GlobalsPINVOKE.OdTvPlanarClipBoundary_ClipPlane_origin(swigCPtr), true);
+    // Like normal(), non-owning (false): the point must not be used after this plane is disposed.
+    TD_RootIntegrated.OdGePoint3d ret = new TD_RootIntegrated.OdGePoint3d(TV_Visualize_GlobalsPINVOKE.OdTvPlanarClipBoundary_ClipPlane_origin(swigCPtr), false);
     if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
