@@ -12,8 +12,8 @@ namespace gp {
 		public Ax3 (ref Pnt P, ref Dir V) {
 			gp_.Ax3 l = new gp_.Ax3(ref P, ref V);
 			axis = l.Axis();
-			vydir = l.XDirection();
-			vxdir = l.YDirection();
+			vydir = l.YDirection();
+			vxdir = l.XDirection();
 		}
 	}
 }
