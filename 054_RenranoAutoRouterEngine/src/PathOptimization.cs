@@ -101,7 +101,7 @@ namespace Renrano.AutoRouter.Engine
 			{
 				return true;
 			}
-			else if (length2 / length * length4 / length3 < 0)
+			else if (length == 0 && length4 == 0 || length2 == 0 && length3 == 0 || length2 / length * length4 / length3 < 0)
 			{
 				return false;
 			}
@@ -901,6 +901,11 @@ namespace Renrano.AutoRouter.Engine
 							{
 								if (pts[n].X == pts[n + 1].X && pts[n + 1].Y == pts[n + 2].Y)
 								{
+									if (n + 3 >= pts.Count)
+									{
+										Points.Add(pts[i]);
+										continue;
+									}
 									PointL p = new PointL(pts[n].X, pts[n + 3].Y);
 									if (flag == false && i == n + 2 &&
 										route.ContainInBarricads(p) == false &&
@@ -934,8 +939,8 @@ namespace Renrano.AutoRouter.Engine
 							}
 							if (flag == true)
 							{
-								pts = BondPoint(Points);
 								pts = Points;
+								pts = BondPoint(Points);
 								break;
 							}
 							else
