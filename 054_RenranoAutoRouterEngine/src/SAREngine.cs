@@ -616,7 +616,7 @@ namespace Renrano.AutoRouter.Engine
                 if(tmppntsX.Count != loopCnt)
                 {
                     pnts.Clear();
-                    for (int rLoop = 1; rLoop < tmppntsX.Count; rLoop++)
+                    for (int rLoop = 0; rLoop < tmppntsX.Count; rLoop++)
                     {
                         pnts.Add(tmppntsX[rLoop]);
                     }
@@ -758,7 +758,7 @@ namespace Renrano.AutoRouter.Engine
                 if (tmppntsX.Count != loopCnt)
                 {
                     pnts.Clear();
-                    for (int rLoop = 1; rLoop < tmppntsX.Count; rLoop++)
+                    for (int rLoop = 0; rLoop < tmppntsX.Count; rLoop++)
                     {
                         pnts.Add(tmppntsX[rLoop]);
                     }
@@ -911,7 +911,7 @@ namespace Renrano.AutoRouter.Engine
                 if (tmppntsX.Count != loopCnt)
                 {
                     pnts.Clear();
-                    for (int rLoop = 1; rLoop < tmppntsX.Count; rLoop++)
+                    for (int rLoop = 0; rLoop < tmppntsX.Count; rLoop++)
                     {
                         pnts.Add(tmppntsX[rLoop]);
                     }
