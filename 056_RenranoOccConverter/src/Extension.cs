@@ -388,7 +388,7 @@ namespace Renrano.OccConverter
                     TopLoc.Location location = new TopLoc.Location();
                     var triangles = BRep.Tool.Triangulation(face, location);
                     // Faces whose triangulation has no nodes are skipped.
-                    if (0 < triangles.NbNodes())
+                    if (triangles != null && 0 < triangles.NbNodes())
                     {
                         Poly.Array1OfTriangle a1OfTriangle = triangles.Triangles();
                         System.Collections.Generic.List<Point3d> points = new List<Point3d>();
