@@ -41,6 +41,10 @@ namespace Renrano.OccConverter.Occ.Core
                 self._caption = _caption;
                 self._enabled = _enabled;
 
+                foreach (var pair in _elements)
+                    History.AddRef(pair.Value);
+                foreach (var pair in self._elements)
+                    History.Release(pair.Value);
                 self._elements.Clear();
                 foreach (var pair in _elements)
                     self._elements.Add(pair.Key, pair.Value);
