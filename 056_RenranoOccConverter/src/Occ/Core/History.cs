@@ -182,10 +182,16 @@ namespace Renrano.OccConverter.Occ.Core
 				// history must be less then Capacity
 				if (_history.Count >= _capacity)
 				{
-					// Same trimming as in Commit, but _now moves to the newest remaining entry,
-					// whatever the previous position was.
-					_history.RemoveRange(0, _history.Count - _capacity + 1);
-					_now = _history.Count - 1;
+					// Same trimming as in Commit; _now keeps pointing at the same applied episode.
+					// If unapplied episodes were trimmed, the rest can no longer be redone in order.
+					int removed = _history.Count - _capacity + 1;
+					_history.RemoveRange(0, removed);
+					_now -= removed;
+					if (_now < -1)
+					{
+						_history.Clear();
+						_now = -1;
+					}
 				}
 			}
 		}
