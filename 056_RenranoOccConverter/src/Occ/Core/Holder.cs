@@ -69,9 +69,9 @@ namespace Renrano.OccConverter.Occ.Core
 			{
 				// The old source is released and the new one referenced only while the holder is
 				// live, keeping reference counts balanced.
-				if (_body.RefCount > 0) History.Release(_body.Value);
+				for (var i = _body.RefCount; i > 0; i--) History.Release(_body.Value);
 				_body.Value = value;
-				if (_body.RefCount > 0) History.AddRef(_body.Value);
+				for (var i = _body.RefCount; i > 0; i--) History.AddRef(_body.Value);
 			}
 		}
 
