@@ -126,9 +126,8 @@ namespace Renrano.OccConverter.Occ.Core {
         }
         IEnumerable<Item<object>> IReadOnlyStorage.Items {
             get {
-                // Cast on Item<T> to Item<object> only succeeds where the runtime allows that
-                // conversion. It is evaluated lazily, per element.
-                return this._body.Items.Cast<Item<object>>();
+                // Forwarded to the body's non-generic view, as Find is.
+                return ((IReadOnlyStorage)this._body).Items;
             }
         }
         IEnumerable<object> IReadOnlyStorage.Values {
