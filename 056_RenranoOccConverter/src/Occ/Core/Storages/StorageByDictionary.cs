@@ -344,6 +344,7 @@ namespace Renrano.OccConverter.Occ.Core.Storages {
           T1 val;
           if (!self._body.TryGetValue(i.Key, out val)) {
             self._body.Add(i.Key, i.Value);
+            self._maxId = Math.Max(self._maxId, i.Key);
             History.AddRef(i.Value);
           } else {
             if (!val.Equals(i.Value)) {
