@@ -258,6 +258,7 @@ namespace Renrano.OccConverter.Occ.Geom
         /// <param name="r"></param>
         public void Add(AngularRange r)
         {
+            if (r.IsNull) return;
             Add(r.Lower);
             Add(r.Upper);
         }
@@ -352,6 +353,7 @@ namespace Renrano.OccConverter.Occ.Geom
         /// <returns></returns>
         public static AngularRange operator&(AngularRange r1, AngularRange r2)
         {
+            if (!r1.Interferes(r2)) return AngularRange.Null;
             return new AngularRange(Angular.Max(r1.Lower, r2.Lower), Angular.Min(r1.Upper, r2.Upper));
         }
     }
