@@ -66,9 +66,16 @@ namespace Renrano.OccConverter.Occ.Geom
         /// Constructor.
         /// </summary>
         /// <param name="src"></param>
-        public HSBColor(System.Drawing.Color src) : this(src.GetHue(), src.GetSaturation(), src.GetBrightness())
+        public HSBColor(System.Drawing.Color src) : this(src.GetHue(), HsbSaturation(src), Math.Max(src.R, Math.Max(src.G, src.B)) / 255.0)
         {
 
+        }
+
+        private static double HsbSaturation(System.Drawing.Color src)
+        {
+            int max = Math.Max(src.R, Math.Max(src.G, src.B));
+            int min = Math.Min(src.R, Math.Min(src.G, src.B));
+            return max == 0 ? 0.0 : (max - min) / (double)max;
         }
 
         /// <summary>
