@@ -13,7 +13,8 @@ namespace Renrano.OccConverter.Occ.Spatial.Entities
     {
         /// <summary>
         /// Starts as Box3d.Null so the first added vertex defines the box; it only grows, so
-        /// replacing or transforming polygons never shrinks it.
+        /// replacing polygons never shrinks it. Globalize and Localize rebuild it from the
+        /// transformed vertices.
         /// </summary>
         Box3d _box = Box3d.Null;
 
@@ -22,15 +23,31 @@ namespace Renrano.OccConverter.Occ.Spatial.Entities
         public void Globalize(CodSys3d codsys)
         {
             // Each polygon is rebuilt from transformed vertices rather than edited in place; the
-            // cached box is not updated here.
-            this.Modify(polygon => Transform(polygon, codsys.Globalize));
+            // cached box is rebuilt from those vertices.
+            TransformAll(codsys.Globalize);
         }
 
 
         ///<inheritdoc/>
         public void Localize(CodSys3d codsys)
         {
-            this.Modify(polygon => Transform(polygon, codsys.Localize));
+            TransformAll(codsys.Localize);
+        }
+
+
+        void TransformAll(System.Func<Point3d, Point3d> transform)
+        {
+            var box = Box3d.Null;
+            this.Modify(polygon =>
+            {
+                var result = Transform(polygon, transform);
+                for (int i = 0; i < result.VertexCount; i++)
+                {
+                    box.Add(result.GetVertex(i));
+                }
+                return result;
+            });
+            _box = box;
         }
 
 
