@@ -63,7 +63,7 @@ namespace Renrano.OccConverter.Occ.Testing
         {
             // Test subclasses need a public parameterless constructor, otherwise GetConstructor
             // returns null and the call throws.
-            if (type.IsSubclassOf(typeof(Test)))
+            if (type.IsSubclassOf(typeof(Test)) && !type.IsAbstract && !type.ContainsGenericParameters)
             {
                 AddTest((Test) type.GetConstructor(Type.EmptyTypes).Invoke(null));
             }
@@ -211,15 +211,24 @@ namespace Renrano.OccConverter.Occ.Testing
         public void RunInstanceTests(TesteeFactory factory, ITestReport report)
         {
             // check invariants for created target before tests
-            RunChecks(factory.CreateTestee(), report);
+            try
+            {
+                RunChecks(factory.CreateTestee(), report);
+            }
+            catch (Exception e)
+            {
+                report.ReportError(null, _test.TargetType, "check invariants", e);
+            }
             // run tests
             foreach (MethodInfo method in _tests)
             {
                 if (!method.IsStatic)
                 {
+                    bool pushed = false;
                     try
                     {
                         _test.Push(factory.CreateTestee());
+                        pushed = true;
                         method.Invoke(_test, null);
                         // Invariants are checked on the same target after the test has changed it.
                         AssertInvariants();
@@ -229,11 +238,11 @@ namespace Renrano.OccConverter.Occ.Testing
                     {
                         // Exceptions raised through reflection arrive wrapped in
                         // TargetInvocationException.
-                        report.ReportError(_test.TargetObject, _test.TargetType, method.Name, e);
+                        report.ReportError(pushed ? _test.TargetObject : null, _test.TargetType, method.Name, e);
                     }
                     finally
                     {
-                        _test.Pop();
+                        if (pushed) _test.Pop();
                     }
                 }
             }
