@@ -193,11 +193,11 @@ namespace Renrano.OccConverter.Spatial.Entities
             private Geom.CodSys3d    _codsys_bk ;
 
             /// <summary>
-            /// Both the position and its saved baseline are kept, so an undo after a write-back is
-            /// seen as a change again and is written back.
+            /// Only the position is restored; the saved baseline keeps the value last written to the
+            /// label, so an undo after a write-back is seen as a change again and is written back.
             /// </summary>
             protected override void BackupFrom  ( STEP_Assembly self           ) { _codsys = self._codsys             ;  _codsys_bk = self._codsys_bk ; }
-            protected override void RecoveryTo  ( STEP_Assembly self           ) { self._codsys = _codsys                ; self._codsys_bk = _codsys_bk ; }
+            protected override void RecoveryTo  ( STEP_Assembly self           ) { self._codsys = _codsys                ; }
         }
     }
 }
