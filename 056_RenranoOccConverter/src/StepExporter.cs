@@ -296,11 +296,14 @@ namespace Renrano.OccConverter
         }
 
         /// <summary>
-        /// Returns a one-edge wire from p1 to p2 at height z; matching endpoints make
-        /// GC.MakeSegment fail.
+        /// Returns a one-edge wire from p1 to p2 at height z; matching endpoints return null.
         /// </summary>
         private TopoDS.Wire make_wire(Renrano.Occ.AbstractPath p1, Renrano.Occ.AbstractPath p2, double z)
         {
+            if (p1.X == p2.X && p1.Y == p2.Y)
+            {
+                return null;
+            }
             var pp0 = new Pnt(p1.X, p1.Y, z);
             var pp1 = new Pnt(p2.X, p2.Y, z);
             var es = new BRepBuilderAPI.MakeEdge(new GC.MakeSegment(ref pp0, ref pp1).Value()).Edge();
