@@ -328,7 +328,7 @@ namespace Renrano.QFileCreator
         {
             // Path.GetExtension returns an empty string for a name with no extension, so such a
             // name falls through to None.
-            string ext = Path.GetExtension(target_file_name);
+            string ext = Path.GetExtension(target_file_name) ?? string.Empty;
 
             CurrentFormat ret = CurrentFormat.CurrentFormat_None;
 
