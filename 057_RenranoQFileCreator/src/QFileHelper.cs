@@ -12,8 +12,7 @@ namespace Renrano.QFileCreator
         private static Process _qfile_creator_process = null;
         private static SemaphoreSlim _qfile_boot_semaphor = new SemaphoreSlim(0, 1);
         private static QFileClient _qfile_client = null;
-        private static int _qfile_response_code = 0;
-        private static Exception _qfile_response_exception = null;
+        private static Dictionary<int, (int code, Exception exception)> _qfile_response_status = new Dictionary<int, (int code, Exception exception)>();
         private static Dictionary<int, QFileClient.ResposeData> _qfile_response_data = new Dictionary<int, QFileClient.ResposeData>();
         private static object _lock = new object();
 
@@ -147,13 +146,11 @@ namespace Renrano.QFileCreator
         /// <param name="exception">失敗時は Exception 型のエラー</param>
         public static void QFileClientCallback(int success_code, Exception exception, QFileClient.ResposeData data)
         {
-            _qfile_response_code = success_code;
-            _qfile_response_exception = exception;
-
             if (data != null)
             {
                 lock (_lock)
                 {
+                    _qfile_response_status[data.ThreadID] = (success_code, exception);
                     _qfile_response_data[data.ThreadID] = data;
                 }
             }
@@ -200,9 +197,14 @@ namespace Renrano.QFileCreator
 
             }
 
-            if (_qfile_response_code != 0)
+            (int code, Exception exception) status;
+            lock (_lock)
             {
-                throw _qfile_response_exception;
+                _qfile_response_status.TryGetValue(arg.CurrentThreadID, out status);
+            }
+            if (status.code != 0)
+            {
+                throw status.exception;
             }
             return true;
 
