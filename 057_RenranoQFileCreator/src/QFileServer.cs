@@ -102,11 +102,13 @@ namespace Renrano.QFileCreator
 
         private SevenZipWrapper _warpper(int threadid)
         {
-            if(!_wrapper_dictionary.ContainsKey(threadid)) {
-                _wrapper_dictionary[threadid] = new SevenZipWrapper(threadid);
-            }
+            lock(_wrapper_dictionary) {
+                if(!_wrapper_dictionary.ContainsKey(threadid)) {
+                    _wrapper_dictionary[threadid] = new SevenZipWrapper(threadid);
+                }
 
-            return _wrapper_dictionary[threadid];
+                return _wrapper_dictionary[threadid];
+            }
         }
 
         private void Event7ZipInitialize(SevenZipWrapper wrapper, QFileEventArg.Argument7ZipInitialize arg)
