@@ -362,7 +362,8 @@ namespace Renrano.QFileCreator
             bool result;
             if (QFileHelper.TryGetResponseBoolValue(out result))
             {
-                return  result;
+                is_entry = result;
+                return true;
 
             }
             return true;
