@@ -116,9 +116,8 @@ namespace Renrano.Command.Helper
         /// </summary>
         public PartsListData(string read_data, string next_line, ReadcfgFileCommand.PartListParameter part_list_parameter) : base(read_data)
         {
-            // Greedy match: from the first "[" or "#" to the last "]" or "#", so several bracketed
-            // columns on one line can merge into one match.
-            var pattern = @"(\[|#).*(\]|#)";
+            // Matches each column separately: from "[" to the next "]", or from "#" to the next "#".
+            var pattern = @"(\[[^\]]*\]|#[^#]*#)";
             // Captures the word characters between a leading "[" or "#" and a closing "]" or "#";
             // this is used as the attribute name for columns that carry no symbol.
             var regex = new Regex(@"(?<=^[\[#])[\w]+(?=[\]#])");
@@ -128,7 +127,7 @@ namespace Renrano.Command.Helper
             // its text contains; columns matching none of them are dropped.
             foreach (Match match in Regex.Matches(next_line, pattern).OfType<Match>())
             {
-                var read_value = match.Value.Replace("[", "");
+                var read_value = match.Value.Replace("[", "").Replace("]", "");
                 if (read_value.Contains("#"))
                 {
                     // The "#" test runs before the others, so any column containing "#" is a
@@ -164,9 +163,9 @@ namespace Renrano.Command.Helper
                 {
                     headers.Add((DefinitionedAttribute.Quantity.ToString(), read_value.Replace("*", "")));
                 }
-                else if (regex.IsMatch(read_value))
+                else if (regex.IsMatch(match.Value))
                 {
-                    headers.Add((regex.Match(read_value).Value.Replace("^", "").Replace("~", ""), regex.Replace(read_value, "")));
+                    headers.Add((regex.Match(match.Value).Value.Replace("^", "").Replace("~", ""), regex.Replace(read_value, "")));
                 }
             }
 
