@@ -84,6 +84,7 @@ namespace Renrano.Command.Helper
 			}
 			catch (Exception ex)
 			{
+				array = null;
 				ExceptionTool.Trap_ShowMessage(ex);
 				RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.E02), MessageDialog_CaptionType.Error);
 			}
