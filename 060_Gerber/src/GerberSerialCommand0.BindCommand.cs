@@ -66,6 +66,8 @@ sealed class GerberScaleCommand : OperationCommand
     }
     public OperationResult ScaleToCenter(IGerberDataCore window, double scale, bool turn, DetailCommandModeManager mgr)
     {
+        if (window.ActiveDocument == null)
+            return OperationResult.Cancel;
         // Integer halves of the draw size, so an odd width such as 801 anchors at 400.
         window.CommandManager.Commands.SetScale.Exucecute(window.ActiveDocument.DrawWidth / 2, window.ActiveDocument.DrawHeight / 2, scale, turn);
         return OperationResult.None;
