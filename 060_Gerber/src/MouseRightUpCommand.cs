@@ -52,7 +52,7 @@ internal sealed class MouseRightUpCommand : OperationCommand
 		// Only the flag is reset; the stored press points are left in place, so readers should
 		// check IsRightMouseDown before using them.
 		window.Environment.IsRightMouseDown = false;
-		return OperationResult.SyntaxError;
+		return OperationResult.Success;
 	}
 
 	public override CommandEntryType IsEntryCatetaker(IGerberDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
