@@ -242,8 +242,11 @@ internal sealed class PartsFileCommand : CommandBase
         {
             openPartsWindow.SelectionMode = SelectionMode.Extended;
             if (openPartsWindow.ShowDialog() == true)
+            {
                 foreach (var file in openPartsWindow.ObjectHeaders)
                     ReadFile(w, file.Path);
+                return MainFrameOprationResult.OK;
+            }
         }
 
         return MainFrameOprationResult.Error;
