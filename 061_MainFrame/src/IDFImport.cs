@@ -83,10 +83,12 @@ internal sealed class ImportPcbIdfCommand : CommandBase
                 DrillHole = importIdfDialog.DialogConfig.DrillHole,
                 PostMirror = importIdfDialog.DialogConfig.PostMirror
             };
-            // The path command parameter selects the target document; the as-cast is not
-            // null-checked, so a path that names no open PCB drawing document fails here rather
-            // than returning Error.
-            IPCBDataCore pcbData = (renranoWindow.DocumentManager.GetDocument(path) as IPCBDrawingDocument).LibraryManager;
+            // The path command parameter selects the target document; a path that names no open
+            // PCB drawing document returns Error.
+            IPCBDrawingDocument pcbDocument = renranoWindow.DocumentManager.GetDocument(path) as IPCBDrawingDocument;
+            if (pcbDocument == null)
+                return MainFrameOprationResult.Error;
+            IPCBDataCore pcbData = pcbDocument.LibraryManager;
             var importer = new IDFImporter(pcbData, idfParameter);
 
             // The outer sections hold sheet entries and rats updates until the end of the block,
