@@ -407,8 +407,8 @@ internal sealed class ImportPartsOperation : CommandBase
 							info.FileName,
 							Renrano_.Message(LM.Message.Mes_Export),
 						});
-					// The path is recorded even if ExportObject skipped the save because the
-					// object was not reported complete.
+					// ExportObject throws when the object was not reported complete, so only
+					// saved paths are recorded.
 					succeededPaths.Add(info.FileName);
 				}
 				catch (Exception error)
@@ -457,10 +457,12 @@ internal sealed class ImportPartsOperation : CommandBase
 			args.TargetObjectIDs = new SQLite.ObjectKey[] { key };
 			args.ImportPWD = SQLite.ObjectKey.Create(tempDirectory.Path);
 			bool isComplete = IO.Import(args).CompleteObjectIDs.Type1s().Contains(key);
-			if (isComplete)
+			if (!isComplete)
 			{
-				destinationIO.Save(destinationFilename);
+				throw new InvalidOperationException(Renrano_.Message(LM.Message.Mes_ExportError));
 			}
+
+			destinationIO.Save(destinationFilename);
 		}
 	}
 
