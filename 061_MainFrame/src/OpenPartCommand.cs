@@ -85,6 +85,7 @@ internal sealed class OpenPartCommand : CommandBase
 				{
 					Execute(window, objectHeader.Path, string.Empty, added);
 				}
+				return MainFrameOprationResult.OK;
 			}
 		}
 		return MainFrameOprationResult.Error;
@@ -93,15 +94,13 @@ internal sealed class OpenPartCommand : CommandBase
 	public MainFrameOprationResult Execute(IRenranoWindow window, string fileName)
 	{
 		bool added = false;
-		Execute(window, fileName, string.Empty, added);
-		return MainFrameOprationResult.OK;
+		return Execute(window, fileName, string.Empty, added);
 	}
 
 	public MainFrameOprationResult Execute(IRenranoWindow window, string fileName, string option)
 	{
 		bool added = false;
-		Execute(window, fileName, option, added);
-		return MainFrameOprationResult.OK;
+		return Execute(window, fileName, option, added);
 	}
 
 	/// <summary>
