@@ -80,10 +80,14 @@ namespace Renrano.Command.MainFrame.IDF
             try
             {
                 // The library is read first so footprints collected into the list are available
-                // when board placements are read.
+                // when board placements are read. Its result is not checked: the board import's
+                // library sections (.ELECTRICAL, .MECHANICAL) have no reader and answer false.
                 ReadLibrary(foot_print_list, lib_file_path);
 
-                ReadBoard(foot_print_list, file_name);
+                if (ReadBoard(foot_print_list, file_name) is false)
+                {
+                    return (false, string.Empty, string.Empty);
+                }
             }
             catch (Exception ex)
             {
