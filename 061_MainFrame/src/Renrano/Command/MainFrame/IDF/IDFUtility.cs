@@ -150,7 +150,7 @@ namespace Renrano.Command.MainFrame.IDF
             {
                 "" => string.Empty,
                 _ when path.IsEmpty() is true => string.Empty,
-                _ => $"{path.Substring(0, path.Length - System.IO.Path.GetExtension(path).Length)}-{type.ToDescription()}",
+                _ => $"{path.Substring(0, path.Length - System.IO.Path.GetExtension(path).Length)}{type.ToDescription()}",
             };
         }
 
