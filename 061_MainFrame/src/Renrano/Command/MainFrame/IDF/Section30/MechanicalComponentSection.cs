@@ -96,7 +96,7 @@ namespace Renrano.Command.MainFrame.IDF.Section30
                 List<string> file_word = IDFUtility.IdfFilesplit(strbuf);
 
                 //項目数のチェック
-                if (file_word.Count() != 4)
+                if (file_word.Count() != 4 && (moji_count == 1 || file_word.Count() == 0 || file_word[0].ToUpper() != Section30Def.V_PROPERTY_KEYWORD))
                 {
                     //部品配置情報にこない
                     param.ErrorStings.Add(strbuf);
