@@ -299,7 +299,7 @@ namespace Renrano.Command.MainFrame.PollEx
                 var wing = node.getNode(ResourceStrings.LookupString(18236));
                 if (wing != null)
                 {
-                    item.wing_angle = PollExUtility.UnitConv(Convert.ToDouble(wing.getAttributeValue(ResourceStrings.LookupString(18227))));
+                    item.wing_angle = UnitConverterD.Degree2Du(Convert.ToDouble(wing.getAttributeValue(ResourceStrings.LookupString(18227))));
                     item.wing_dist = PollExUtility.UnitConv(Convert.ToDouble(wing.getAttributeValue(ResourceStrings.LookupString(18216))));
                     // A wing node with 6 attributes means 4 wings, and any other count means 2.
                     // Without a wing node the wing fields keep their defaults.
