@@ -216,7 +216,7 @@ namespace Renrano.Command.MainFrame.PollEx
                                 var arc_point_2_x = PollExUtility.UnitConv(Convert.ToDouble(shape.getAttributeValue("X2")));
                                 var arc_point_2_y = PollExUtility.UnitConv(Convert.ToDouble(shape.getAttributeValue("Y2")));
                                 var arc_point_width = PollExUtility.UnitConv(Convert.ToDouble(shape.getAttributeValue("PadDiameter-2")));
-                                var arc_left = node.getAttributeValue("PadDiameter-2").Equals("Left");
+                                var arc_left = shape.getAttributeValue("PadDiameter-2").Equals("Left");
 
                                 var arc = new ArcPathVertex(arc_point_center_x, arc_point_center_y, arc_point_width, arc_point_x, arc_point_y,
                                     arc_point_2_x, arc_point_2_y, arc_left);
