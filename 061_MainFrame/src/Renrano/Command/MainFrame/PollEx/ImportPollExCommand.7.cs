@@ -270,8 +270,8 @@ namespace Renrano.Command.MainFrame.PollEx
                                     innerObject.ParentData = padStack;
                                 }
 
-                                // Only the first stack of a group is added with history; the extra
-                                // stacks below are added without it.
+                                // Every stack of the group, including the extra ones below, is
+                                // added with history.
                                 dataCore.DataManager.DataDictionary.Add(padStack, dataCore.History);
 
                                 // Further stacks in the group are placed at the same position and
@@ -287,7 +287,7 @@ namespace Renrano.Command.MainFrame.PollEx
                                     {
                                         innerObject.ParentData = extraPadStack;
                                     }
-                                    dataCore.DataManager.DataDictionary.Add(extraPadStack);
+                                    dataCore.DataManager.DataDictionary.Add(extraPadStack, dataCore.History);
                                 }
                                 #endregion
                             }
