@@ -580,6 +580,7 @@ namespace Renrano.Command.MainFrame.PollEx
 			{
 				padList.Remove(item3);
 			}
+			padList.RemoveAll(list.Contains);
 			padList.AddRange(list);
 		}
 
@@ -640,6 +641,10 @@ namespace Renrano.Command.MainFrame.PollEx
 					else
 					{
 						padStack.SharedInnerObjects.AddRange(item.SharedInnerObjects.Objects);
+						foreach (AbstractData object5 in item.SharedInnerObjects.Objects)
+						{
+							object5.ParentData = padStack;
+						}
 					}
 					targetList.Add(item);
 				}
