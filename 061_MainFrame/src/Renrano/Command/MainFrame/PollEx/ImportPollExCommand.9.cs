@@ -118,8 +118,12 @@ namespace Renrano.Command.MainFrame.PollEx
 								}
 							}
 
-							// mainPad can still be null here when every outline had an empty area.
-							newPadStack.SharedInnerObjects.Add(mainPad);
+							// copperList holds the main pad with the other copper and cutouts, and is
+							// empty when every outline had an empty area.
+							foreach (var data in copperList)
+							{
+								newPadStack.SharedInnerObjects.Add(data);
+							}
 
 							alReadyCreated = true;
 						}
