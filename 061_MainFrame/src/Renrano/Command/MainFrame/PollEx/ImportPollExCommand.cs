@@ -298,7 +298,7 @@ namespace Renrano.Command.MainFrame.PollEx {
                 return null;
             }
 
-            long width_pathvertex = PollExUtility.UnitConv(Convert.ToDouble(node.getAttributeValue("width")));
+            long width_pathvertex = PollExUtility.UnitConv(Convert.ToDouble(node.getAttributeValue("x")));
             long y_pathvertex = PollExUtility.UnitConv(Convert.ToDouble(node.getAttributeValue(ResourceStrings.LookupString(16814))));
             List<AbstractPathVertex> pathVertexes = new List<AbstractPathVertex>();
 
@@ -498,12 +498,12 @@ namespace Renrano.Command.MainFrame.PollEx {
             List<AbstractData> pollExRules = new List<AbstractData>();
 
             foreach (var child_node in node.children) {
-                if (child_node.nodeName.Equals("path")) {
+                if (child_node.nodeName.Equals("line")) {
                     AbstractData data = ParseLine(child_node);
                     if (data != null) {
                         pollExRules.Add(data);
                     }
-                } else if (child_node.nodeName.Equals("sh")) {
+                } else if (child_node.nodeName.Equals("polyline_path")) {
                     AbstractData data = ParseArc(child_node);
                     if (data != null) {
                         pollExRules.Add(data);
