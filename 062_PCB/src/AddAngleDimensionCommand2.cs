@@ -282,9 +282,9 @@ sealed class AddAngleDimensionCommand2 : OperationCommand
             // Adding through the history makes the new dimension undoable. When no dictionary is
             // found for the layer, nothing is added.
             dic.Add(angl,pcb.History);
+            return OperationResult.Success;
         }
-        // Failed is returned both after adding a dimension and when the layer's dictionary is
-        // missing.
+        // Failed is returned when the layer's dictionary is missing.
         return OperationResult.Failed;
     }
 
