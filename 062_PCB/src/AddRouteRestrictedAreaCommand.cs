@@ -120,8 +120,9 @@ sealed class AddRouteRestrictedAreaCommand : OperationCommand
             // comes before number.
             RouteRestrictedArea area = new RouteRestrictedArea(value, flag1 , flag2 , number );
             dictionary.Add(area, core.History);
+            return Utility.Type.OperationResult.Success;
         }
-        // Returns Error both when the area is added and when the target ID has no dictionary.
+        // Returns Error when the target ID has no dictionary.
         return Utility.Type.OperationResult.Error ;
     }
 
