@@ -168,19 +168,23 @@ internal sealed class AlignFootPrintsCommand : OperationCommand
             {
                 var members = groups[groupKey];
                 var size = groupSizes[groupKey];
-                // Keyed by reference, so if two footprints in a group share a reference only the
-                // last one gets a cell in this pass.
-                var byReference = new Dictionary<string, FootPrint>();
+                // Keyed by reference; footprints that share a reference are kept together and each
+                // gets its own cell in this pass.
+                var byReference = new Dictionary<string, List<FootPrint>>();
                 foreach (var member in members)
-                    byReference[member.Reference] = member;
+                {
+                    if (!byReference.ContainsKey(member.Reference))
+                        byReference[member.Reference] = new List<FootPrint>();
+
+                    byReference[member.Reference].Add(member);
+                }
 
                 var references = byReference.Keys.ToList();
                 // References are sorted with the reference comparer rather than plain string
                 // order.
                 references.Sort(ReferenceComparer.Instance);
-                foreach (var reference in references)
+                foreach (var footPrint in references.SelectMany(r => byReference[r]))
                 {
-                    var footPrint = byReference[reference];
                     // Row height is the tallest group cell seen in the current row, which matters
                     // when a row spans two groups without classify.
                     if (rowHeight < size.Type2)
@@ -249,13 +253,14 @@ internal sealed class AlignFootPrintsCommand : OperationCommand
             }
             else if (align == Align.MiddleTop)
             {
+                // Board y grows upward: Bottom is the largest y, the board's upper edge.
                 moveX = boardArea.Left;
                 moveY = boardArea.Bottom + margin;
             }
             else if (align == Align.MiddleBottom)
             {
                 // baseY is zero, so this is the accumulated block height; the block is placed that
-                // far plus margin above the board's top.
+                // far plus margin below Top, the board's lower edge.
                 var totalHeight = offsetY - baseY;
                 moveX = boardArea.Left;
                 moveY = boardArea.Top - totalHeight - margin;
