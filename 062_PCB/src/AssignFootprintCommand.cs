@@ -106,8 +106,8 @@ internal sealed class AssignFootprintCommand : OperationCommand
     }
 
     /// <summary>
-    /// Both null checks break into the debugger before returning Err. Past them, the object with
-    /// this ID is assumed to be a FootPrint; any other type leaves parent null.
+    /// Both null checks break into the debugger before returning Err. An ID that is not a
+    /// FootPrint returns Err without a break.
     /// </summary>
     public OperationResult AssignFootprintOnSide(IPCBDataCore window, int ID, string fp, bool isTop, DetailCommandModeManager x)
     {
@@ -125,6 +125,10 @@ internal sealed class AssignFootprintCommand : OperationCommand
         }
         var data = window.DataManager.Objects[ID];
         FootPrint parent = data as FootPrint;
+        if (parent == null)
+        {
+            return OperationResult.Err;
+        }
         // Memorizing starts before any change so the side assignment and attribute updates form a
         // single undo step.
         parent.BeginMemorizing(window, window.History, false);
@@ -159,6 +163,10 @@ internal sealed class AssignFootprintCommand : OperationCommand
         }
         var data = window.DataManager.Objects[ID];
         FootPrint parent = data as FootPrint;
+        if (parent == null)
+        {
+            return OperationResult.Err;
+        }
         // Must precede AssignFootprint, as in the unnamed form, so the change is recorded for
         // undo.
         parent.BeginMemorizing(window, window.History, false);
