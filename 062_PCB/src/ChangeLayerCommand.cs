@@ -182,9 +182,9 @@ internal sealed class ChangeLayerCommand : OperationCommand {
 						if (currentSelectedIDs.Contains(id) && p.DataManager.Objects.AllObjectsContainsKey(new_id)) same_layers.Add(new_id);
 					}
 				}
-				// Copper optimization runs only when something is to be reselected, and only over
-				// the recreated bottom-side objects.
-				if (same_layers.Any()) {
+				// Copper optimization runs when something is to be reselected or bottom-side objects
+				// were recreated, and only over the recreated bottom-side objects.
+				if (same_layers.Any() || assigned.Any()) {
                     NetLogic.Instance.OptimizeCopperObject(p, assigned);
 				}
 				using (p.TempDataManager.SelectedObjects.CreateSection_LazySelectionChanged()) {
