@@ -181,7 +181,7 @@ internal sealed class ChangeObjectsLayerCommand : OperationCommand
             // Copper optimization runs only when something changed or was already on the target
             // layer; the moved lines are passed so their connections are recomputed on the new
             // layer.
-            if (cahgedIDs.Any()) NetLogic.Instance.OptimizeCopperObject(dev, cahgedLines);
+            if (cahgedIDs.Any() || cahgedLines.Any()) NetLogic.Instance.OptimizeCopperObject(dev, cahgedLines);
             
             // Selection-changed events are held back until all handles are added, so listeners are
             // notified once.
