@@ -72,9 +72,9 @@ internal sealed class ClearPathVertexCommand : OperationCommand
         _path.SharedPathVertexes.Clear();
 
         window.CommandManager.Commands.Refresh.Exucecute();
-        // Returns FAILED even after the list has been cleared, so a caller cannot use the result
-        // to tell whether anything changed.
-        return OperationResult.FAILED;
+        // Returns SUCCESS once the list has been cleared, so a caller can use the result
+        // to tell that the change was made.
+        return OperationResult.SUCCESS;
     }
     /// <summary>
     /// 入力を要求すべきかを判断する
