@@ -62,7 +62,7 @@ internal sealed class ClearSharedPointsCommand : OperationCommand {
 		paste.SharedPointXs.Clear();
 		paste.SharedPointYs.Clear();
 
-		return OperationResult.FAILED ;
+		return OperationResult.SUCCESS ;
     }
     public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr) {
         if (anal.Parameters.Count == 1) {
