@@ -56,8 +56,8 @@ internal sealed class ClearanceExemption
         if (isConnected) return true;
 
         if (this.IsUnconnectedPad(source, target)) return true;
-        // This repeats the call above with the same arguments, so it never changes the result.
-        if (this.IsUnconnectedPad(source, target)) return true;
+        // This repeats the call above with the arguments swapped, so a target-side pad is also tested.
+        if (this.IsUnconnectedPad(target, source)) return true;
 
         return false;
     }

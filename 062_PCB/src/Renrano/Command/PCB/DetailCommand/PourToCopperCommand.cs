@@ -140,8 +140,9 @@ namespace Renrano.Command.PCB.DetailCommand
                         {
                             var target = targets[index];
                             // A non-null result at zero clearance counts as contact with a
-                            // same-net object.
-                            if (finder.FindClearanceWithFlag(fillingShape, target, 0, layer, null, null, false) != null)
+                            // same-net object. The strict search keeps a touched pad a contact
+                            // even where it is an unconnected inner pad.
+                            if (finder.FindClearance(fillingShape, target, 0, layer, null, null) != null)
                             {
                                 hitCount++;
                                 // hitCount was just incremented, so the first contact already
