@@ -37,7 +37,8 @@ internal sealed class ClearanceItemFactory2
     /// </summary>
     private static IPcbSameNetItem BreakInDebugger()
     {
-        System.Diagnostics.Debugger.Break();
+        if (System.Diagnostics.Debugger.IsAttached)
+            System.Diagnostics.Debugger.Break();
         return null;
     }
 }
