@@ -318,7 +318,8 @@ internal sealed class ClearanceRouter : RouteBuilderBase
 
         // For an arc's own side, the centre counts as inward when its bearing from the corner is
         // within 90° of the other line's far end.
-        return System.Math.Abs(centerAngle - secondAngle) <= 90000000000L;
+        var angleGap = Math.Instance.NormalizeAngle(centerAngle - secondAngle);
+        return angleGap <= 90000000000L || angleGap >= 270000000000L;
     }
 
     /// <summary>
@@ -423,9 +424,9 @@ internal sealed class ClearanceRouter : RouteBuilderBase
         long calcedAngle;
 
         if (vertic.SharedIsClockwise)
-            calcedAngle = Math.Instance.NormalizeAngle(endAngle - startAngle);
-        else
             calcedAngle = Math.Instance.NormalizeAngle(startAngle - endAngle);
+        else
+            calcedAngle = Math.Instance.NormalizeAngle(endAngle - startAngle);
 
         return System.Math.Abs((long)(vertic.SharedRadius * UnitConverterD.Du2Radian(calcedAngle)));
     }
@@ -585,7 +586,7 @@ internal sealed class ClearanceRouter : RouteBuilderBase
         if (PCBItemType_.IsRoute(p.ItemType))
             return new ArcRoute(p.SharedNetName, crossPoint, radius, point, point2, p.SharedLineThickness, isClockWise, p.SharedLayer) { ParentData = parent };
 
-        return new Arc(crossPoint, radius, point, point2, p.SharedLineType, p.SharedLineThickness, isClockWise, p.SharedLayer, p.SharedLayerType);
+        return new Arc(crossPoint, radius, point, point2, p.SharedLineType, p.SharedLineThickness, isClockWise, p.SharedLayer, p.SharedLayerType) { ParentData = parent };
     }
 
     /// <summary>
