@@ -72,7 +72,7 @@ internal sealed class SetMechanismElementCommand : OperationCommand
 		// undo.
 		data.BeginMemorizing(window, window.History, false);
 		libraryHolder.SetIsLibMecanismElement(value);
-		return OperationResult.Failed;
+		return OperationResult.Success;
 	}
 
 	public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
@@ -150,7 +150,7 @@ internal sealed class SetNoMountCommand : OperationCommand
 		// undo.
 		data.BeginMemorizing(window, window.History, false);
 		libraryHolder.SetIsLibNoMount(value);
-		return OperationResult.Failed;
+		return OperationResult.Success;
 	}
 
 	public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
