@@ -14,8 +14,8 @@ using System.Linq;
 using OperationCommand = Renrano.Command.PCB.Operation.OperationCommand;
 
 /// <summary>
-/// Registered as SetOrigin; two coordinates call SetOrigin, while three click at an offset from the
-/// last edited point.
+/// Registered as SetOrigin; two coordinates call SetOrigin, while three click at the point, offset from
+/// the last edited point when the relative flag is set.
 /// </summary>
 [OperationInfo(nameof(PCBCommand.SetOrigin), false)]
 sealed class CoordinateInputCommand : OperationCommand
@@ -75,13 +75,13 @@ sealed class CoordinateInputCommand : OperationCommand
     }
 
     /// <summary>
-    /// The isRelativePos flag is not read; x and y are always added to LastEditedPoint before the
-    /// click.
+    /// When isRelativePos is true, x and y are added to LastEditedPoint before the click; otherwise
+    /// the click lands at x and y as given.
     /// </summary>
     public OperationResult PlaceAtPoint(IPCBDataCore window, long x, long y, bool isRelativePos, DetailCommandModeManager mgr)
     {
         PointL nc = window.Environment.LastEditedPoint;
-        PointClickCommand.ClickAt(window, x + nc.X, y + nc.Y);
+        PointClickCommand.ClickAt(window, isRelativePos ? x + nc.X : x, isRelativePos ? y + nc.Y : y);
         return OperationResult.UseGUI;
     }
 
