@@ -94,7 +94,7 @@ internal sealed class CopperConnectSettingCommand : OperationCommand
 
         // One refresh after all layers and objects are written.
         core.CommandManager.Commands.Refresh.Exucecute();
-        return OperationResult.ERROR_INVALID;
+        return OperationResult.SUCCESS;
 
     }
 
