@@ -137,8 +137,7 @@ internal sealed class CopyCommand4 : OperationCommand
     public OperationResult CopySelection(IPCBDataCore window, DetailCommandModeManager mgr)
     {
         CopyOrCutSelection(window, mgr, PCBDetailCmdExecuteType.COPY);
-        // Returns FAILED even when the copy was started.
-        return OperationResult.FAILED;
+        return OperationResult.SUCCESS;
     }
     /// <summary>
     /// 入力を要求すべきかを判断する
