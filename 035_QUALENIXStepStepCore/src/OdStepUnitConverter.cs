@@ -73,6 +73,8 @@ public class OdStepUnitConverter : OdDAI_OdUnitConverter {
                 unitName = Marshal.PtrToStringUni(unitNameIntPtr);
             if(unitPrefixIntPtr != unitPrefix_originalIntPtr) 
                 unitPrefix = Marshal.PtrToStringUni(unitPrefixIntPtr);
+            Marshal.FreeCoTaskMem(unitNameIntPtr);
+            Marshal.FreeCoTaskMem(unitPrefixIntPtr);
         }
     }
 
