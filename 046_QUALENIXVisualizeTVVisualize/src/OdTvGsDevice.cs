@@ -567,6 +567,7 @@ public class OdTvGsDevice : OdTvHandledIObject {
 		{
 			sVal = Marshal.PtrToStringUni(tmp_ref_sVal);
 		}
+		Marshal.FreeCoTaskMem(tmp_ref_sVal);
 	}
   }
 
@@ -589,6 +590,7 @@ public class OdTvGsDevice : OdTvHandledIObject {
 		{
 			sVal = Marshal.PtrToStringUni(tmp_ref_sVal);
 		}
+		Marshal.FreeCoTaskMem(tmp_ref_sVal);
 	}
   }
 
