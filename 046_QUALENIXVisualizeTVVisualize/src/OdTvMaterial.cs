@@ -330,8 +330,8 @@ public class OdTvMaterial : OdTvHandledIObject {
     global::System.IntPtr textureSourceFileName_ptrInitial = textureSourceFileName_ptr;
     try
     {
-      // textureSourceFileName_ptr is passed by ref, so after this call it may point to a string
-      // owned by native code.
+      // textureSourceFileName_ptr is passed by ref, so after this call it may point to a new
+      // string from native code.
       int ret = TV_Visualize_GlobalsPINVOKE.OdTvMaterial_getReflectivity__SWIG_0(swigCPtr, out reflectivity, out type, ref textureSourceFileName_ptr);
       if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return (OdTvResult)ret;
@@ -342,6 +342,7 @@ public class OdTvMaterial : OdTvHandledIObject {
       // only when the pointer changed, so an untouched pointer leaves the argument exactly as
       // passed in.
       if (textureSourceFileName_ptr != textureSourceFileName_ptrInitial) textureSourceFileName = Marshal.PtrToStringUni(textureSourceFileName_ptr);
+      Marshal.FreeCoTaskMem(textureSourceFileName_ptr);
     }
   }
 
