@@ -98,5 +98,18 @@ namespace Renrano.AutoRouter.Engine.Tests
             Assert.Equal(new PointL(0, 40), straight[1]);
             Assert.Equal(new PointL(100, 100), straight[straight.Count - 2]);
         }
+
+        [Fact]
+        public void CleanupThatDropsAPointKeepsTheFirstEnd()
+        {
+            var engine = new SAREngine();
+            var route = Prepare(At(2, 5), At(12, 5), new RectangleL[0], new LineF[0]);
+            // At(4, 5) lies in the middle of the first run and goes; the end before it stays.
+            Func<List<PointL>> path = () => new List<PointL> { At(2, 5), At(4, 5), At(6, 5), At(6, 9), At(12, 9), At(12, 5) };
+            var cleaned = new[] { At(2, 5), At(6, 5), At(6, 9), At(12, 9), At(12, 5) };
+
+            Assert.Equal(cleaned, engine.RmSmallUturn(path(), 0));
+            Assert.Equal(cleaned, engine.MoveUturnSegWithError(route, path()));
+        }
     }
 }
