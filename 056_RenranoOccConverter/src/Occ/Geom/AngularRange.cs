@@ -342,6 +342,7 @@ namespace Renrano.OccConverter.Occ.Geom
         /// <returns></returns>
         public static AngularRange operator|(AngularRange r1,AngularRange r2)
         {
+            if (r2.IsNull) return r1;
             return new AngularRange(Angular.Min(r1.Lower, r2.Lower), Angular.Max(r1.Upper, r2.Upper));
         }
 
