@@ -160,6 +160,10 @@ namespace Renrano.OccConverter.Occ.Core
 			protected override void RecoveryTo(Layer dst)
 			{
 				dst._name = _name;
+				foreach (KeyValuePair<Type, object> pair in _elements)
+					History.AddRef(pair.Value);
+				foreach (KeyValuePair<Type, object> pair in dst._elements)
+					History.Release(pair.Value);
 				dst._elements.Clear();
 				foreach (KeyValuePair<Type, object> pair in _elements)
 				{
