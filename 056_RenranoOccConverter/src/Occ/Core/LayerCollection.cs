@@ -98,6 +98,10 @@ namespace Renrano.OccConverter.Occ.Core
 
 			protected override void RecoveryTo(LayerCollection dst)
 			{
+				foreach(KeyValuePair<string,ILayer> pair in _layers)
+					History.AddRef(pair.Value);
+				foreach(KeyValuePair<string,ILayer> pair in dst._layers)
+					History.Release(pair.Value);
 				dst._layers.Clear();
 				foreach(KeyValuePair<string,ILayer> pair in _layers)
 					dst._layers.Add(pair.Key, pair.Value);
