@@ -65,6 +65,11 @@ namespace Renrano.OccConverter.Occ.Core
 
 			protected override void RecoveryTo(MemorableObject<T1> dst)
 			{
+				if (dst._memorable.RefCount > 0)
+				{
+					History.AddRef(_value);
+					History.Release(dst._value);
+				}
 				dst._value = _value;
 			}
 		}
