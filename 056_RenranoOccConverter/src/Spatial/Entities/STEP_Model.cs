@@ -196,9 +196,9 @@ namespace Renrano.OccConverter.Spatial.Entities
             }
         }
         /// <summary>
-        /// Undo restores position and colour together with their written marks, so a restored
-        /// position compares correctly in UpdateEdit; visibility and triangles are not part of the
-        /// backup.
+        /// Undo restores position and colour; the position's written mark keeps the value last
+        /// written, so an undone move is seen as a change in UpdateEdit and is written back;
+        /// visibility and triangles are not part of the backup.
         /// </summary>
         class Backup : OccConverter.Occ.Core.Backup<STEP_Model>
         {
@@ -212,7 +212,6 @@ namespace Renrano.OccConverter.Spatial.Entities
             protected override void RecoveryTo(STEP_Model self)
             {
                 self._codsys    = _codsys;
-                self._codsys_bk = _codsys_bk;
                 self._color     = _color;
                 self._color_bk  = _color_bk;
             }
