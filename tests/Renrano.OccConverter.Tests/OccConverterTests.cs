@@ -7,6 +7,8 @@ using Renrano.Occ;
 using Path = System.IO.Path;
 using OccPath = Renrano.Occ.Path;
 using Xunit;
+using Core = Renrano.OccConverter.Occ.Core;
+using OccGeom = Renrano.OccConverter.Occ.Geom;
 
 namespace Renrano.OccConverter.Tests
 {
@@ -80,6 +82,141 @@ namespace Renrano.OccConverter.Tests
             var file = Path.Combine(_dir, "bad.occ");
             File.WriteAllText(file, content);
             Assert.True(OccData.Read(file) == null, why);
+        }
+
+        /// <summary>
+        /// Undo of an element swap on an entry and a layer hands the history reference back to the
+        /// restored element, so its own edits are recorded and undone again.
+        /// </summary>
+        [Fact]
+        public void Undo_CountsTheRestoredElementsAgain()
+        {
+            var doc = new Core.Document();
+            Core.Document.Current = doc;
+            var entry = doc.Entries.Put(null);
+            var layer = doc.Layers.Add("L");
+            var first = new Core.MemorableObject<int>(1);
+            var second = new Core.MemorableObject<int>(2);
+            entry.SetElement(first);
+            layer.SetElement(first);
+            doc.History.Commit();
+            entry.SetElement(second);
+            layer.SetElement(second);
+            doc.History.Commit();
+            doc.History.Undo();
+            Assert.Equal((2, 0), (first.RefCount, second.RefCount));
+            first.Value = 5;
+            doc.History.Commit();
+            doc.History.Undo();
+            Assert.Equal(1, first.Value);
+        }
+
+        /// <summary>
+        /// Lowering the capacity after two undos keeps the undone episodes undone: they can be
+        /// redone, and nothing older is left to undo.
+        /// </summary>
+        [Fact]
+        public void History_LoweredCapacityKeepsThePositionAfterUndo()
+        {
+            var doc = new Core.Document();
+            Core.Document.Current = doc;
+            var entry = doc.Entries.Put(null);
+            foreach (var caption in new[] { "a", "b", "c" })
+            {
+                doc.History.Commit();
+                entry.Caption = caption;
+            }
+            doc.History.Commit();
+            doc.History.Undo();
+            doc.History.Undo();
+            doc.History.Capacity = 3;
+            doc.History.Undo();
+            Assert.Equal("a", entry.Caption);
+            doc.History.Redo();
+            doc.History.Redo();
+            Assert.Equal("c", entry.Caption);
+        }
+
+        /// <summary>
+        /// A holder referenced twice that switches its source releases the old source fully and
+        /// can be released twice.
+        /// </summary>
+        [Fact]
+        public void Holder_SourceSwitchKeepsReferenceCountsBalanced()
+        {
+            Core.Document.Current = new Core.Document();
+            var holder = new Core.Holder<int>(1);
+            var old = (Core.MemorableObject<int>)holder.Source;
+            holder.AddRef();
+            holder.AddRef();
+            holder.Source = new Core.MemorableObject<int>(2);
+            holder.Release();
+            holder.Release();
+            Assert.Equal(0, old.RefCount);
+        }
+
+        /// <summary>
+        /// A dictionary storage whose Clear was undone hands out new ids after the restored ones,
+        /// and a storage of ints lists its items as objects.
+        /// </summary>
+        [Fact]
+        public void Storage_PutsAfterAnUndoneClearAndListsItemsAsObjects()
+        {
+            var doc = new Core.Document();
+            Core.Document.Current = doc;
+            var body = typeof(Core.Storage<>).Assembly.GetType("Renrano.OccConverter.Occ.Core.Storages.StorageByDictionary`1").MakeGenericType(typeof(string));
+            var names = new Core.Storage<string>((Core.IStorage<string>)Activator.CreateInstance(body, true));
+            names.AddRef();
+            names.Put("a");
+            names.Put("b");
+            doc.History.Commit();
+            names.Clear();
+            doc.History.Commit();
+            doc.History.Undo();
+            Assert.Equal(3, names.Put("c"));
+
+            var ints = new Core.Storage<int>();
+            ints.Put(7);
+            Assert.Equal(7, ((Core.IReadOnlyStorage)ints).Items.Single().Value);
+        }
+
+        /// <summary>
+        /// The test registry scans the converter's own assembly, which holds the generic test base.
+        /// </summary>
+        [Fact]
+        public void TestRegistry_LoadsTheConverterAssembly()
+        {
+            Assert.Null(Record.Exception(() => Renrano.OccConverter.Occ.Testing.TestRegistry.LoadAssembly(typeof(Core.Storage<>).Assembly)));
+        }
+
+        /// <summary>
+        /// Colour and angle values: pure red stays red through HSB, and empty or disjoint angular
+        /// ranges stay empty.
+        /// </summary>
+        [Fact]
+        public void Geometry_ColoursAndAngularRanges()
+        {
+            var red = new OccGeom.HSBColor(System.Drawing.Color.Red).ToColor();
+            Assert.Equal((255, 0, 0), ((int)red.R, (int)red.G, (int)red.B));
+
+            var quarter = new OccGeom.AngularRange(OccGeom.Angle.FromDegree(0), OccGeom.Angle.FromDegree(90));
+            var grown = quarter;
+            grown.Add(OccGeom.AngularRange.Null);
+            Assert.Equal(quarter, grown);
+            Assert.True((quarter & new OccGeom.AngularRange(OccGeom.Angle.FromDegree(180), OccGeom.Angle.FromDegree(270))).IsNull);
+            Assert.True((OccGeom.AngularRange.Null | OccGeom.AngularRange.Null).IsNull);
+        }
+
+        /// <summary>
+        /// A polygon soup moved by Globalize reports the bounding box of its moved polygons.
+        /// </summary>
+        [Fact]
+        public void PolygonSoup_GlobalizeMovesTheBoundingBox()
+        {
+            var soup = new Renrano.OccConverter.Occ.Spatial.Entities.PolygonSoup();
+            soup.Put(new OccGeom.Point3d(0, 0, 0), new OccGeom.Point3d(1, 0, 0), new OccGeom.Point3d(0, 1, 0));
+            soup.Globalize(new OccGeom.CodSys3d(new OccGeom.Point3d(10, 0, 0), OccGeom.Rotation3d.Identity));
+            Assert.Equal((new OccGeom.Point3d(10, 0, 0), new OccGeom.Point3d(11, 1, 0)), (soup.BoundingBox.Lower, soup.BoundingBox.Upper));
         }
     }
 }
