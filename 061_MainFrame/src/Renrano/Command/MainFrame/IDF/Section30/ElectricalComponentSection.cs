@@ -79,9 +79,10 @@ namespace Renrano.Command.MainFrame.IDF.Section30
 
 		        List<string> items = IDFUtility.IdfFilesplit(tmpLine);
 
-		        // Each line must have exactly four fields. On any other line, the line is logged
-		        // in ErrorStings and the read ends without creating a footprint.
-		        if (items.Count() != 4)
+		        // Each line but a property record (PROP name value) must have exactly four fields.
+		        // On any other line, the line is logged in ErrorStings and the read ends without
+		        // creating a footprint.
+		        if (items.Count() != 4 && (loop == 1 || items.Count() == 0 || items[0].ToUpper() != Section30Def.V_PROPERTY_KEYWORD))
 		        {
 			        param.ErrorStings.Add(tmpLine);
 			        return true;
@@ -99,9 +100,9 @@ namespace Renrano.Command.MainFrame.IDF.Section30
 			        continue;
 		        }
 
-		        // Lines whose first field is "P" are skipped. Only the other point lines are kept
-		        // for the outline.
-		        if (items[0].ToUpper() != "P")
+		        // Lines whose first field is "P", and property records, are skipped. Only the other
+		        // point lines are kept for the outline.
+		        if (items[0].ToUpper() != "P" && items[0].ToUpper() != Section30Def.V_PROPERTY_KEYWORD)
 		        {
 			        loops.Add(items);
 		        }
