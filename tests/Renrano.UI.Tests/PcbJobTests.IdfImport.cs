@@ -135,5 +135,53 @@ namespace Renrano.UI.Tests
             var arc = Assert.Single(_board.DataManager.DataDictionary.Objects.OfType<Renrano.Data.PCB.Arc>());
             Assert.Equal((10 * mm, 0L, 10 * mm), (arc.SharedPointX, arc.SharedPointY, arc.SharedRadius));
         }
+
+        [Fact]
+        public void TheIdfImportMovesThePartsOfABoardWhoseLibraryHoldsOutlinesAndFailsOnAPanelFile()
+        {
+            // A pair as another system writes it: the library holds R1's outline, the board places R1 anew. The board
+            // import reads no outline of the library, which is no failure of the import.
+            PlaceForAssembly();
+            Directory.CreateDirectory(_dir);
+            var path = Path.Combine(_dir, "Job.emn");
+            File.WriteAllText(IDFUtility.SearchLibFilePath(path), ".HEADER\nLIBRARY_FILE 3.0 \"MCAD\" 2026/01/01 00:00:00 1\n.END_HEADER\n" +
+                ".ELECTRICAL\n\"R0603\" \"RES\" MM 0.5\n0 -1 -1 0\n0 3 -1 0\n0 3 1 0\n0 -1 1 0\n0 -1 -1 0\n.END_ELECTRICAL\n");
+            string Pair(string file, int x) => $".HEADER\n{file} 3.0 \"MCAD\" 2026/01/01 00:00:00 1\n\"Job\" MM\n.END_HEADER\n" +
+                $".COMPONENT_PLACEMENT\n\"R0603\" \"RES\" R1\n{x} 30 0 0 TOP PLACED\n.END_COMPONENT_PLACEMENT\n";
+            File.WriteAllText(path, Pair("BOARD_FILE", 40));
+
+            Assert.True(ImportIdf(path));
+            Assert.Equal((40 * mm, 30 * mm), (Footprint("inst-r1").SharedPointX, Footprint("inst-r1").SharedPointY));
+
+            // A panel file is no board file: none of it is read, and the import says so.
+            File.WriteAllText(path, Pair("PANEL_FILE", 50));
+            Assert.False(ImportIdf(path));
+            Assert.Equal(40 * mm, Footprint("inst-r1").SharedPointX);
+        }
+
+        [Fact]
+        public void TheIdfViewerImportReadsLibraryPartsWithPropertyRecords()
+        {
+            // An electrical and a mechanical part, each with a property record (three fields) after its outline.
+            Directory.CreateDirectory(_dir);
+            var path = Path.Combine(_dir, "Job.emn");
+            File.WriteAllText(path, ".HEADER\nBOARD_FILE 3.0 \"MCAD\" 2026/01/01 00:00:00 1\n\"Job\" MM\n.END_HEADER\n.COMPONENT_PLACEMENT\n" +
+                "\"R0603\" \"RES\" R1\n20 20 0 0 TOP PLACED\n\"HS\" \"SINK\" H1\n40 20 0 0 TOP PLACED\n.END_COMPONENT_PLACEMENT\n");
+            const string outline = "0 -1 -1 0\n0 3 -1 0\n0 3 1 0\n0 -1 1 0\n0 -1 -1 0\n";
+            File.WriteAllText(IDFUtility.SearchLibFilePath(path), ".HEADER\nLIBRARY_FILE 3.0 \"MCAD\" 2026/01/01 00:00:00 1\n.END_HEADER\n" +
+                ".ELECTRICAL\n\"R0603\" \"RES\" MM 0.5\n" + outline + "PROP RESISTANCE 100\n.END_ELECTRICAL\n" +
+                ".MECHANICAL\n\"HS\" \"SINK\" MM 5\n" + outline + "PROP POWER_MAX 2\n.END_MECHANICAL\n");
+            var core = ManagerFactory.Instance.CreatePCBDataCore(_board.ParentWindow, null, "Job.emn", path, null, null);
+            core.Environment.LayerSetting = new LayerStack();
+            core.Environment.LayerSetting.SetDefaultLayers(2);
+            core.CommandManager.SetCommandExecuteMode(EditType.PCB);
+            var parameter = new IDFParameter { Version = IDFVersionType.IDF_30, Mode = IDFImportType.IMPORT_VIEWER_MODE, LibHeightDictionary = new Dictionary<string, Pair>() };
+
+            Assert.True(new IDFImporter(core, parameter).Execute(path).success);
+
+            Assert.Equal(new[] { ("H1", 40 * mm), ("R1", 20 * mm) },
+                core.DataManager.DataDictionary.Objects.OfType<FootPrint>().Select(p => (p.SharedReference, p.SharedPointX)).OrderBy(p => p.SharedReference));
+            Assert.Empty(parameter.ErrorStings);
+        }
     }
 }
