@@ -76,7 +76,7 @@ namespace Renrano.Command.MainFrame.IDF
             {
                 "" => string.Empty,
                 _ when path.IsEmpty() is true => string.Empty,
-                _ => $"{path.Substring(0, path.Length - Path.GetExtension(path).Length)}-{type.ToDescription()}",
+                _ => $"{path.Substring(0, path.Length - Path.GetExtension(path).Length)}{type.ToDescription()}",
             };
         }
 
@@ -88,7 +88,7 @@ namespace Renrano.Command.MainFrame.IDF
         public override (bool success, string retVal, string lib_file_path) Execute(string file_name)
         {
             // The library path is derived from the board file name, for example "board.emn"
-            // becomes "board-" followed by the description of the library extension type.
+            // becomes "board" followed by the description of the library extension type.
             var lib_file_path = MakeLibFilePath(file_name, IDFParam.LibExtension);
 
             try
