@@ -25,7 +25,7 @@ namespace Renrano.UI.Tests
     /// </summary>
     public partial class PcbJobTests
     {
-        /// <summary>The IDF pair of the assembly board; the library file lies where the import looks for it.</summary>
+        /// <summary>The IDF pair of the assembly board; the library file is written where the import looks for it.</summary>
         private string ExportIdf()
         {
             PlaceForAssembly();
@@ -38,7 +38,7 @@ namespace Renrano.UI.Tests
             var setting = new ExportPcbIDFSetting();
             setting.CreateDefaultSetting();
             var files = Export(ExportFileType.PcbIDF, new ExportPcbIDFOption(Path.Combine(_dir, new ExportIDFOptionOptionGetter(_board).GetFileName(new PcbDocumentContext(_board), setting)), setting));
-            File.Copy(files[1], IDFUtility.SearchLibFilePath(files[0]));
+            Assert.Equal(files[1], IDFUtility.SearchLibFilePath(files[0]));
             // The board header's record and the outline's key line are written from hidden strings, which the stand-in
             // leaves as marks: they are put as IDF 3.0 writes them.
             var lines = File.ReadAllLines(files[0]);
