@@ -92,7 +92,7 @@ internal sealed class AddAssemblyAreaCommand2 : OperationCommand
     public OperationResult AddAssemblyAreaToDictionary(IPCBDataCore window, int ID, long thick, int layer, DetailCommandModeManager mgr)
     {
 
-        // When no group matches the ID, the method adds nothing and still returns Err.
+        // When no group matches the ID, the method adds nothing and returns Err.
         var Parent = GetTargetDataDictionaryCommand.Instance.Execute(window, ID);
 
         if (Parent != null)
@@ -100,6 +100,7 @@ internal sealed class AddAssemblyAreaCommand2 : OperationCommand
             AssemblyArea Dimension = new AssemblyArea(thick, layer);
             // Passing window.History makes the addition undoable.
             Parent.Add(Dimension, window.History);
+            return OperationResult.Success;
         }
 
         return OperationResult.Err;
