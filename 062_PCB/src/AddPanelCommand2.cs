@@ -114,13 +114,14 @@ sealed class AddPanelCommand2 : OperationCommand
     public  Utility.Type.OperationResult AddPanel(IPCBDataCore core, int targetId, string text1, string text2, long x, long y, long value, bool flag, CommandMode.DetailCommandModeManager modeManager)
     {
         // A null dictionary means the target ID resolved to nothing; then nothing is added, and
-        // the result is the same Error as on success.
+        // the result is Error.
         var dictionary = Command.PCB.DetailCommand.GetTargetDataDictionaryCommand.Instance.Execute(core, targetId);
         if (dictionary != null)
         {
             Panel panel = new Panel(core.ProjectPath, text1, text2, x, y, value, flag);
             // Adding through core.History records the panel so it can be undone.
             dictionary.Add(panel, core.History);
+            return Utility.Type.OperationResult.Success;
         }
         return Utility.Type.OperationResult.Error ;
     }
