@@ -117,12 +117,13 @@ sealed class AddPolyRouteCommand2 : OperationCommand
             netName = Command.PCB.DetailCommand.OptimizeDummyNetCommand.GetNewDummyNet(core, true, null);
 
         // A null dictionary means the target ID resolved to nothing; then the route is dropped,
-        // and Error is returned either way.
+        // and Error is returned.
         var dictionary = Command.PCB.DetailCommand.GetTargetDataDictionaryCommand.Instance.Execute(core, targetId);
         if (dictionary != null)
         {
             PolyRoute route = new PolyRoute(netName , width , capType , number );
             dictionary.Add(route, core.History);
+            return Utility.Type.OperationResult.Success;
         }
         return Utility.Type.OperationResult.Error ;
     }
