@@ -114,6 +114,7 @@ sealed class AddPolygonCommand2 : OperationCommand
             // The new polygon starts with no points; points are added later through
             // addPointToPolygon.
             dictionary.Add(polygon, core.History);
+            return Utility.Type.OperationResult.Success;
         }
         return Utility.Type.OperationResult.Error ;
     }
