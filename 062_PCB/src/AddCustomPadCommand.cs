@@ -97,8 +97,7 @@ internal sealed class AddCustomPadCommand : OperationCommand
 			// The pad stack is queued for net-name recalculation, because its pad set has changed.
 			window.NetMap.RecalcNetName.Add(padStack);
 		}
-		// Error is returned even after the pad has been replaced.
-		return OperationResult.Error;
+		return OperationResult.Success;
 	}
 	public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
 	{
