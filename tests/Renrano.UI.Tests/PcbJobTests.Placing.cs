@@ -96,5 +96,24 @@ namespace Renrano.UI.Tests
             Assert.True(Footprint("inst-r2").SharedIsLocked);
             Assert.Equal((30 * mm, 20 * mm), (Footprint("inst-r2").PointX, Footprint("inst-r2").PointY));
         }
+
+        [Fact]
+        public void FootprintsOfOneReferenceAlignedToTheTopTakeACellEachAboveTheBoard()
+        {
+            // R1 and R2 both read "R?", as before annotation; the outline is 60 x 40 mm from (10, 10) mm.
+            AddSilk("inst-r1", "inst-r2");
+            var commands = _board.CommandManager.Commands;
+            foreach (var instance in new[] { "inst-r1", "inst-r2" })
+                commands.SetReference.Exucecute(Footprint(instance).ID, "R?");
+            commands.AddRectangle.Exucecute(60 * mm, 40 * mm, 10 * mm, 10 * mm, 0, false, LineType.Solid, mm / 10, 0, 0, PCBLayerType.Board);
+
+            commands.AlignFootPrints.Exucecute(Align.MiddleTop, 2, false, false);
+
+            // One row of two cells, above the outline's upper edge (50 mm) and the 2 mm margin.
+            var (r1, r2) = (Footprint("inst-r1"), Footprint("inst-r2"));
+            Assert.Equal(r1.PointY, r2.PointY);
+            Assert.True(r1.PointY > 52 * mm);
+            Assert.NotEqual(r1.PointX, r2.PointX);
+        }
     }
 }
