@@ -130,7 +130,8 @@ sealed class RouteClearanceResolver : RouteBuilderBase
 
     internal override CommandDataBase ProcessVoid(AbstractVoid voidData)
     {
-        Debugger.Break();
+        if (Debugger.IsAttached)
+            Debugger.Break();
         Vectors _clearanceVectors = voidData.GetClearanceVectors();
         PolygonVertex[] _vertexes = _clearanceVectors.Select((_vector, _index) => new PolygonVertex(_vector, _clearanceVectors[_index.GetLoopInc(_clearanceVectors.Count)], voidData)).ToArray();
 
