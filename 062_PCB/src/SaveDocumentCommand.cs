@@ -122,7 +122,8 @@ internal sealed class SaveDocumentCommand : OperationCommand
 		// Any dynamic copper that uses a mesh blocks the save.
 		if(p.DataManager.Objects.DynamicCoppers.Where(p2 => p2.SharedUseMesh).Any())
 		{
-			System.Diagnostics.Debugger.Break();
+			if (System.Diagnostics.Debugger.IsAttached)
+				System.Diagnostics.Debugger.Break();
 			return false;
 		}
 
