@@ -592,7 +592,8 @@ namespace Renrano.Command.PCB.DetailCommand
                     continue;
                 }
 
-                System.Diagnostics.Debugger.Break();
+                if (System.Diagnostics.Debugger.IsAttached)
+                    System.Diagnostics.Debugger.Break();
             }
             return new Vectors();
         }
@@ -638,7 +639,8 @@ namespace Renrano.Command.PCB.DetailCommand
                     continue;
                 }
 
-                System.Diagnostics.Debugger.Break();
+                if (System.Diagnostics.Debugger.IsAttached)
+                    System.Diagnostics.Debugger.Break();
             }
             return new Vectors();
         }
