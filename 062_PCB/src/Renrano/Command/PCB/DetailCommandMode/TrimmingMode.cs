@@ -276,7 +276,8 @@ namespace Renrano.Command.PCB.DetailCommandMode
             }
             // Reached only when a Prev/Next trigger arrives in a state not listed in the switches,
             // or when the trigger is not a known value.
-            Debugger.Break();
+            if (Debugger.IsAttached)
+                Debugger.Break();
             return OperationResult.Unprocessed;
         }
 
