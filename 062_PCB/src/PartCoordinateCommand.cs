@@ -165,7 +165,8 @@ internal sealed class ComponentRecord : System.IComparable<ComponentRecord>
             case 255:
                 return LayerSide.Bottom;
             default:
-                Debugger.Break();
+                if (Debugger.IsAttached)
+                    Debugger.Break();
                 return LayerSide.Top;
         }
     }
