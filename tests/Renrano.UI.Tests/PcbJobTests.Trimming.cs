@@ -101,5 +101,48 @@ namespace Renrano.UI.Tests
 
         private IEnumerable<(long, long, long, long)> LineEnds() => _board.DataManager.DataDictionary.Objects.OfType<Line>()
             .Select(l => (l.SharedStartPointX, l.SharedStartPointY, l.SharedEndPointX, l.SharedEndPointY)).OrderBy(p => p.Item1).ThenBy(p => p.Item2).ThenBy(p => p.Item3);
+
+        private (Route, ArcRoute) RoundATrackIntoAnArcTrack(double trackFrom, double centreAt, double arcTo, bool clockwise, long length, Point onTrack, Point onArc)
+        {
+            // A track of N3 from 10 mm off at the bearing trackFrom to the corner (50, 40) mm, and an arc track of N3 of
+            // radius 10 mm from the corner, its centre 10 mm off at the bearing centreAt, to the angle arcTo about it.
+            PointL At(PointL p, double degrees) => new PointL(p.X + (long)(10 * mm * System.Math.Cos(degrees * System.Math.PI / 180)), p.Y + (long)(10 * mm * System.Math.Sin(degrees * System.Math.PI / 180)));
+            var corner = new PointL(50 * mm, 40 * mm);
+            var (far, centre) = (At(corner, trackFrom), At(corner, centreAt));
+            var commands = _board.CommandManager.Commands;
+            commands.AddRoute.Exucecute(-1, "N3", far.X, far.Y, corner.X, corner.Y, mm / 5, LineCapType.Circle, 1);
+            commands.AddArcRoute.Exucecute(-1, "N3", centre.X, centre.Y, 10 * mm, corner.X, corner.Y, At(centre, arcTo).X, At(centre, arcTo).Y, mm / 5, clockwise, 1);
+            var objects = _board.DataManager.DataDictionary.Objects;
+            OpenBoardDocument(new Dictionary<Point, AbstractData> { [onTrack] = objects.OfType<Route>().Single(r => r.SharedNetName == "N3"), [onArc] = objects.OfType<ArcRoute>().Single() });
+            Assert.True(commands.Trimming.Exucecute().IsOprated);
+            _board.Environment.TrimmingType = TrimmingType.Arc;
+            _board.Environment.TrimmingValue = length;
+            // The two clicks offer the rounded corner and a click anywhere keeps it.
+            Click(onTrack.X, onTrack.Y);
+            Click(onArc.X, onArc.Y);
+            Click(70, 70);
+            return (objects.OfType<Route>().Single(r => r.SharedNetName == "N3"), objects.OfType<ArcRoute>().Single(a => a.SharedRadius != 10 * mm));
+        }
+
+        [Theory]
+        [InlineData(300, false, 53)]
+        [InlineData(240, true, 47)]
+        public void RoundingATrackIntoAnArcTrackTakesNoMoreRadiusThanTheArcIsLong(double arcTo, bool clockwise, int arcX)
+        {
+            // A track up into the bottom of the arc, which turns 30 degrees either way from there: 5.236 mm long.
+            var (_, rounding) = RoundATrackIntoAnArcTrack(270, 90, arcTo, clockwise, 8 * mm, new Point(50, 65), new Point(arcX, 60));
+
+            Assert.Equal(10 * System.Math.PI / 6, rounding.SharedRadius / (double)mm, 3);
+        }
+
+        [Fact]
+        public void RoundingATrackIntoAnArcTrackWhoseCentreLiesAcrossTheZeroBearingRoundsInsideTheCorner()
+        {
+            // The track comes in from the bearing 350 degrees and the arc's centre lies at 10 degrees: the rounding arc
+            // sits inside the corner, so the track is cut back from the corner, not drawn on past it.
+            var (track, _) = RoundATrackIntoAnArcTrack(350, 10, 130, true, 2 * mm, new Point(55, 61), new Point(50, 57));
+
+            Assert.InRange(track.SharedEndPointX, 50 * mm, 60 * mm);
+        }
     }
 }
