@@ -216,5 +216,44 @@ namespace Renrano.QFileCreator.Tests
                 host_process.Dispose();
             }
         }
+
+        [Fact]
+        public void QFileAsksTheHelperWhetherAnEntryIsThere()
+        {
+            var root = NewFolder();
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
+            try
+            {
+                var source = Path.Combine(root, "project");
+                Directory.CreateDirectory(source);
+                File.WriteAllText(Path.Combine(source, "a.txt"), "alpha");
+                var archive = Path.Combine(root, "project.qcom");
+                using (var zip = new Ionic.Zip.ZipFile())
+                {
+                    zip.AddDirectory(source);
+                    zip.Save(archive);
+                }
+
+                // The host's own path: QFileHelper starts the helper and QFile asks it.
+                QFileHelper.InitializeQFileCreator();
+                using (var qfile = new QFile(archive))
+                {
+                    Assert.True(qfile.IsEntry("a.txt"));
+                    Assert.False(qfile.IsEntry("b.txt"));
+                }
+            }
+            finally
+            {
+                // QFileHelper has no way to stop; its helper and client go, so other tests can take the port.
+                var helper = typeof(QFileHelper).GetField("_qfile_creator_process", flags).GetValue(null) as Process;
+                if (helper != null && !helper.HasExited)
+                {
+                    helper.Kill();
+                }
+                (typeof(QFileHelper).GetField("_qfile_client", flags).GetValue(null) as QFileClient)?.Dispose();
+                typeof(QFileHelper).GetField("_qfile_client", flags).SetValue(null, null);
+                Directory.Delete(root, true);
+            }
+        }
     }
 }
