@@ -5,6 +5,7 @@ using System.Linq;
 using Moq;
 using Prism.Ioc;
 using Prism.Modularity;
+using Renrano.Command.Helper;
 using Renrano.Command.Project.DetailCommand;
 using Renrano.Data;
 using Renrano.Data.Interface;
@@ -109,6 +110,35 @@ namespace Renrano.UI.Tests
             sheet.CommandManager.Commands.ExportExcelBom.Exucecute();
 
             dialog.Verify(d => d.ShowDialog());
+        }
+
+        [Fact]
+        public void TheTemplatePartListWritesOneColumnPerBracketOfItsLine()
+        {
+            var manager = BomProject(new Mock<IFactory> { DefaultValue = DefaultValue.Mock }, out _);
+            var dir = Path.Combine(Path.GetTempPath(), "renrano-bom-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                // The part list line of the template: the attribute Value (a bracket with no mark) and the quantity ("*").
+                var template = Path.Combine(dir, "list.cfg");
+                File.WriteAllText(template, "@PL@\r\n[Value][*Qty]\r\n");
+                // The text 063's TemplateBomExporter writes (its file's encoding is a hidden name, not here), grouping by value.
+                var symbols = manager.GetSymbolsFromAllSheets().Select(x => x.Type2);
+                var read = new ReadcfgFileCommand(template, Path.Combine(dir, "list.csi"), new ReadcfgFileCommand.PartListParameter(symbols, false, true, false),
+                    new ReadcfgFileCommand.SheetInfoParameter(new ReadcfgFileCommand.SheetInfoParameterForEachSheet[0], manager, ""));
+
+                var rows = new MakeFormatCommand().MakeFormat(read.MakeIntermediateData()).Split(new[] { "@CRLF@" }, StringSplitOptions.None);
+
+                // The column titles, a padding row as wide as each title, then a row per value.
+                Assert.Equal("Value@CSIBL@Qty", rows[0]);
+                Assert.Equal("\0\0\0\0\0@CSIBL@\0\0\0", rows[1]);
+                Assert.Equal(new[] { "100n@CSIBL@1@CSIBL@", "10k@CSIBL@2@CSIBL@" }, rows.Skip(2).Take(2).OrderBy(r => r));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
     }
 }
