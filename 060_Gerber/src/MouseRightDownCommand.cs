@@ -58,7 +58,7 @@ internal sealed class MouseRightDownCommand : OperationCommand
 		window.Environment.IsRightMouseDown = true;
 		// The view is redrawn so anything that depends on the pressed state shows at once.
 		window.CommandManager.Commands.Refresh.Exucecute();
-		return OperationResult.SyntaxError;
+		return OperationResult.Success;
 	}
 
 	public override CommandEntryType IsEntryCatetaker(IGerberDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
