@@ -86,5 +86,19 @@ namespace Renrano.Command.Gerber.Tests
             Assert.Equal(5, _env.OffsetX);
             _document.Verify(d => d.SetOffset(It.IsAny<long>(), It.IsAny<long>()), Times.Never);
         }
+
+        [Fact]
+        public void ScalingAboutTheCentreWithNoDocumentChangesNothing()
+        {
+            var window = new Mock<IGerberDataCore>();
+            window.SetupGet(w => w.Environment).Returns(_env);
+            var manager = new GerberCommandManager(window.Object);
+            window.SetupGet(w => w.CommandManager).Returns(manager);
+            _env.Scale = 3.0;
+
+            manager.Send("SETSCREENS(2,true)");
+
+            Assert.Equal(3.0, _env.Scale);
+        }
     }
 }
