@@ -53,7 +53,7 @@ internal sealed class CreateNetCommand3 : OperationCommand
         // cursor placement.
         x.SetCommandMode(PCBDetailCmdExecuteType.CREATE_NET);
         p.Environment.SnapMode = PCBEnvironment.PCBSnapMode.NONE;
-        return OperationResult.FAILED;
+        return OperationResult.Finished;
     }
 
     public override CommandEntryType IsEntryCatetaker(IPCBDataCore window,CommandAnalyzer anal, DetailCommandModeManager mgr)
