@@ -370,7 +370,7 @@ sealed class DeleteObjectsCommand : OperationCommand
                     // Objects whose nets were cleared through the dialog path are not removed.
                     if (!checkDialog||!canAutoRepair)
                     {
-                        if (splitPolyRoute && h.ItemTypeBit == PCBItemType.BitType.DynamicCopper)
+                        if (splitPolyRoute && h is PolyRoute)
                         {
                             SplitPolyRoute(p, h);
                         }
