@@ -106,9 +106,8 @@ sealed class DeletePadFromPadStackCommand2 : OperationCommand
     /// <returns></returns>
     public override string ToString()
     {
-        // This text differs from the class name and matches the drill command's prefix; it is the
-        // name this command reports.
-        return "DeleteSelectedObjectsPadFromPadStack";
+        // This text is the name this command reports.
+        return "DeletePadFromPadStack";
     }
 
     /// <summary>
