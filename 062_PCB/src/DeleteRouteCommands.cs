@@ -443,7 +443,7 @@ internal sealed class DeleteRouteCommands
             {
                 return null;
             }
-            PointL cursor = ((IDataCoreBase)dataCoreBase).GetScreenPoint(StartPoint);
+            PointL cursor = ((IDataCoreBase)dataCoreBase).GetLogicPoint(StartPoint);
             PointOrderComparer comparer = new PointOrderComparer();
             PointLClass result = null;
             Vectors routeVectors = new RouteVectorBuilder(route).BuildVectors();
@@ -800,7 +800,7 @@ internal sealed class DeleteRouteCommands
                         kept.Reverse();
                     }
                 }
-                else if (kept.FirstOrDefault() == route.GetStartPoint())
+                else if (kept.LastOrDefault() == route.GetStartPoint())
                 {
                     kept.Reverse();
                 }
