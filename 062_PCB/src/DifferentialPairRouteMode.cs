@@ -171,13 +171,13 @@ internal sealed class DifferentialPairRouteMode : PressModeBase
                     differentialPairMultipleInfo.AxisRoutes.SetBasePoint(layer);
                     differentialPairMultipleInfo.SetReferenceLineType(DifferentialPairReferenceLineType.Center);
                     // Each side starts as a zero-length route at its own start point and is
-                    // stretched later by mouse moves. The left node holds both segments at this
-                    // stage, and both go into the temp data so they are drawn at once.
+                    // stretched later by mouse moves. Each segment goes into the node of its own
+                    // side, and both go into the temp data so they are drawn at once.
                     PCBTempDataManager.RouteSegment routeSegment = new PCBTempDataManager.RouteSegment(new Route(sharedNetName, selectPoint.X, selectPoint.Y, selectPoint.X, selectPoint.Y, differentialPairMultipleInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
                     differentialPairMultipleInfo.NodesL.Last<PCBTempDataManager.RouteNode>().EditingSegments.Add(routeSegment);
                     p.TempDataManager.Objects.Add(routeSegment.First<AbstractData>());
                     PCBTempDataManager.RouteSegment routeSegment2 = new PCBTempDataManager.RouteSegment(new Route(pairNetName, pairPoint.X, pairPoint.Y, pairPoint.X, pairPoint.Y, differentialPairMultipleInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
-                    differentialPairMultipleInfo.NodesL.Last<PCBTempDataManager.RouteNode>().EditingSegments.Add(routeSegment2);
+                    differentialPairMultipleInfo.NodesR.Last<PCBTempDataManager.RouteNode>().EditingSegments.Add(routeSegment2);
                     p.TempDataManager.Objects.Add(routeSegment2.First<AbstractData>());
                     // The lengths of routes already on each net are kept so length feedback can
                     // add the new segments to them. A net with no objects counts as an empty list.
