@@ -2203,7 +2203,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             }
             else
             {
-                moveO = opposite > distance ? (long)opposite : 0;
+                moveO = -opposite < distance ? (long)opposite : 0;
             }
         }
         // When the cursor comes back inside the corner, the corner is cut: two leading segments
