@@ -363,7 +363,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
         else if (leftDeg > defDeg && rightDeg >= defDeg)
         {
             target = math.Diagonal(e, plus);
-            realMove = leftDeg;
+            realMove = rightDeg;
             flg = Math.Abs(target * UtilityMath.ToSin(rightDeg)) < miter;
         }
         if (flg)
