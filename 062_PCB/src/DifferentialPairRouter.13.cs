@@ -243,13 +243,12 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             if (Math.Instance.Diagonal(leftEdge.GetStartPoint(), leftLast.GetEndPoint()) > pairInfo.LineThicknessL)
             {
                 // The left arc is centred on the right trace's end with radius equal to the pair
-                // distance. Both arcs are appended to rightSegments, and once the left arc is
-                // added the right check is skipped.
+                // distance. Each arc is appended to its own trace's segment list, and the right
+                // check still runs after the left arc is added.
                 ArcRoute leftArc = new ArcRoute(pairInfo.NetNameL, rightLast.SharedEndPointX, rightLast.SharedEndPointY, pairInfo.AxisRoutes.Distance,
                     leftLast.SharedEndPointX, leftLast.SharedEndPointY, leftEdge.SharedStartPointX, leftEdge.SharedStartPointY,
                     pairInfo.LineThicknessL, true, dataCore.Environment.CurrentLayer);
-                rightSegments.Add(leftArc);
-                return;
+                leftSegments.Add(leftArc);
             }
 
             if (Math.Instance.Diagonal(rightEdge.GetStartPoint(), rightLast.GetEndPoint()) > pairInfo.LineThicknessR)
