@@ -347,9 +347,9 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 					}
 
 					// Each offset radius is the axis radius plus or minus half the pair distance.
-					// The arc pair is drawn only when both stay above -10, so a very tight axis
-					// arc still yields arcs and only a radius of -10 or less skips this arc.
-					if (rad > -1 * 10 && rad2 > -1 * 10)
+					// The arc pair is drawn only when both stay above zero, so a tight axis
+					// arc whose inner radius is zero or less skips this arc.
+					if (rad > 0 && rad2 > 0)
 					{
 						differentialPairInfo.NowDirection = Math.Instance.NormalizeAngle(differentialPairInfo.NowPreDirection + ar.SharedEndAngle - ar.SharedStartAngle);
 						PointL pl = Math.Instance.GetPointOfRightAngledTriangle(ar.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection + hogehogehoge2, false);
