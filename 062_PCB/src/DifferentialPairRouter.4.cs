@@ -238,8 +238,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
         }
         // Building continues from the start of the most recently added segment on each side, since
         // lists grow from the pad outward.
-        item = list.Last<AbstractData>().GetStartPoint();
-        item2 = list2.Last<AbstractData>().GetStartPoint();
+        item = list.Count > 0 ? list.Last<AbstractData>().GetStartPoint() : item;
+        item2 = list2.Count > 0 ? list2.Last<AbstractData>().GetStartPoint() : item2;
         // The final parallel run leaves perpendicular to the current left-to-right line, so both
         // traces stay a pitch apart. Each run is one pitch long.
         num8 = Renrano.Utility.Math.Instance.NormalizeAngle(Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(item, item2) - num2);
