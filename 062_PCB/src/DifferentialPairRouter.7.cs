@@ -96,9 +96,10 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 long angleSelect = diffPairs.AxisRoutes.SelectObject.GetLineAngle();
                 long anglePair = diffPairs.AxisRoutes.PairObject.GetLineAngle();
 
-                // A normalized difference of at most 45 degrees treats the two end lines as
-                // roughly parallel.
-                if (Math.Instance.NormalizeAngle(angleSelect - anglePair) <= angle45)
+                // A normalized difference of at most 45 degrees either way treats the two end
+                // lines as roughly parallel.
+                if (Math.Instance.NormalizeAngle(angleSelect - anglePair) <= angle45 ||
+                    Math.Instance.NormalizeAngle(anglePair - angleSelect) <= angle45)
                 {
                     x = Math.Instance.GetAngleOfRightAngledTriangle(diffPairs.AxisRoutes.PairPoint, orthPoint2.Value);
                     nextDirection = Math.Instance.GetAngleOfRightAngledTriangle(orthPoint2.Value, diffPairs.AxisRoutes.SelectPoint);
