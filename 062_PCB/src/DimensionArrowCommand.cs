@@ -55,7 +55,7 @@ internal sealed class DimensionArrowCommand : OperationCommand
 		data.BeginMemorizing(window, window.History, false);
 		data.SharedDimensionArrowType = index;
 		window.CommandManager.Commands.Refresh.Exucecute();
-		return ResultType.Failure;
+		return ResultType.Success;
 	}
 
 	public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
