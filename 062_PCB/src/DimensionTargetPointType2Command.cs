@@ -82,6 +82,7 @@ sealed class DimensionTargetPointType2Command : OperationCommand
             // board is redrawn.
             p.Environment.Mode.OnPropertyChanged(StringTable.GetString(64463));
             p.CommandManager.Commands.Refresh.Exucecute();
+            return OperationResult.Success;
         }
 
         return OperationResult.Failed;
