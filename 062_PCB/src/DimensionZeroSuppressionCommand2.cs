@@ -74,7 +74,7 @@ internal sealed class DimensionZeroSuppressionCommand2 : OperationCommand
 
         // One refresh after the section closes, rather than one per object.
         core.CommandManager.Commands.Refresh.Exucecute();
-        return OperationResult.ERROR_INVALID;
+        return OperationResult.SUCCESS;
 
     }
 
