@@ -61,7 +61,7 @@ internal sealed class DonutPadToPadStackCommand : OperationCommand
 		// DonutPad receives outer, inner, size and angle first, with num last. This is a different
 		// order from the command's parameters.
 		padStack.SetPad(new DonutPad(outer, inner, size, angle, num));
-		return ResultType.Failure;
+		return ResultType.Success;
 	}
 
 	public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
