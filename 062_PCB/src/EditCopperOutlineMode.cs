@@ -109,9 +109,9 @@ sealed class EditCopperOutlineMode : DetailCommandBase
                         }
 
                         long? direction = null;
-                        // A previous direction exists only when there is more than one committed
-                        // segment; with one or none, the corner type is worked out without it.
-                        if(node.Segments.Count > 1)
+                        // A previous direction exists only when there is at least one committed
+                        // segment; with none, the corner type is worked out without it.
+                        if(node.Segments.Count > 0)
                         {
                             PCBTempDataManager.RouteSegment seg = node.Segments[node.Segments.Count - 1];
                             direction = seg.GetLineAngle();
