@@ -132,15 +132,15 @@ internal sealed class EditObjectCommand : OperationCommand
                             }
 
                             // Automatic pour is turned off while the replace runs. Recalculation
-                            // happens once afterwards through CalcClearance, for the first
-                            // selected ID only.
+                            // happens once afterwards through CalcClearance, for the edited
+                            // copper only.
                             using (PourToCopperCommand.Instance.CreateSectionDisablePourToCopper())
                             {
                                 window.Environment.IsUnCheck_StartArea2MoveObject = false;
                                 command.Do();
                             }
 
-                            if (mustRecalc) window.CommandManager.Commands.CalcClearance.Exucecute(window.TempDataManager.SelectedIDs.FirstOrDefault());
+                            if (mustRecalc) window.CommandManager.Commands.CalcClearance.Exucecute(selectedObject.ID);
                         }
 
                         break;
