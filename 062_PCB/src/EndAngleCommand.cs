@@ -58,7 +58,7 @@ internal sealed class EndAngleCommand : OperationCommand
 		data.BeginMemorizing(window, window.History, false);
 		data.SharedEndAngle = angle;
 		window.CommandManager.Commands.Refresh.Exucecute();
-		return ResultType.Failure;
+		return ResultType.Success;
 	}
 
 	public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
