@@ -79,8 +79,8 @@ sealed class ExportNcDrillCommand : OperationCommand
     }
 
     /// <summary>
-    /// This always returns Fail, even after a successful export, and ExportNcDrill discards that
-    /// result.
+    /// This returns Success after the export and Fail when the dialog is cancelled or an error
+    /// occurs, and ExportNcDrill discards that result.
     /// </summary>
     public OperationResult ExportNcDrillWithDialog(IPCBDataCore window, bool showAfterFileCreate, DetailCommandModeManager mgr)
     {
@@ -99,6 +99,7 @@ sealed class ExportNcDrillCommand : OperationCommand
             {
                 if(showAfterFileCreate) ShowFilesExggerate(window, p, x); 
             });
+            return OperationResult.Success;
         }
         catch(Exception ex)
         {
