@@ -322,10 +322,10 @@ internal sealed class GerberObjectWriter : IDisposable
 					string s5 = formatter.FormatCoordinates(ffx, fxy);
 					writer.WriteLine(string.Format("{0}D02*", formatter.FormatOffsetCoordinates(data.SharedStartPointX, data.SharedStartPointY)));
 					writer.WriteLine(string.Format("{0}{1}{2}D01*",
-						fs, formatter.FormatOffsetCoordinates(data.SharedEndPointX, data.SharedPointY - data.SharedRadius), s5));
+						fs, formatter.FormatOffsetCoordinates(data.SharedPointX + ffx, data.SharedPointY + fxy), s5));
 
 					writer.WriteLine(string.Format("{0}{1}{2}D01*",
-						fs, formatter.FormatOffsetCoordinates(data.SharedStartPointX, data.SharedStartPointY), s5));
+						fs, formatter.FormatOffsetCoordinates(data.SharedStartPointX, data.SharedStartPointY), formatter.FormatCoordinates(-ffx, -fxy)));
 
 				}
 			}
@@ -545,8 +545,8 @@ internal sealed class GerberObjectWriter : IDisposable
 								{
 									if (!(lasx == dg.SharedPointX && lasy == dg.SharedPointY))
 									{
-										writer.WriteLine(string.Format("G01X{0}D01*",
-											formatter.FormatOffsetCoordinates(dg.SharedStartPointX, dg.SharedStartPointY) + df));
+										writer.WriteLine(string.Format("G01X{0}{1}",
+											formatter.FormatOffsetCoordinates(dg.SharedStartPointX, dg.SharedStartPointY), df));
 										lasx = dg.SharedEndPointX;
 										lasy = dg.SharedEndPointY;
 									}
