@@ -502,19 +502,19 @@ internal sealed class Ipc2581Exporter : IDisposable
         lineNode.AddAttribute("lineWidth", assumeObj.SharedLineThickness.Conversion(globalUnit));
         if (assumeObj.SharedLineType.Equals(LineType.Dot))
         {
-            lineNode.AddAttribute("lineEnd", "DOT", false);
+            lineNode.AddAttribute("lineProperty", "DOTTED", false);
         }
         else if (assumeObj.SharedLineType.Equals(LineType.Dash))
         {
-            lineNode.AddAttribute("lineEnd", "DASH", false);
+            lineNode.AddAttribute("lineProperty", "DASHED", false);
         }
         else if (assumeObj.SharedLineType.Equals(LineType.DashDot))
         {
-            lineNode.AddAttribute("lineEnd", "DASHDOT", false);
+            lineNode.AddAttribute("lineProperty", "CENTER", false);
         }
         else if (assumeObj.SharedLineType.Equals(LineType.DashDotDot))
         {
-            lineNode.AddAttribute("lineEnd", "DASHDOTDOT", false);
+            lineNode.AddAttribute("lineProperty", "PHANTOM", false);
         }
     }
 
@@ -683,6 +683,7 @@ internal sealed class Ipc2581Exporter : IDisposable
                     using (var panelNavigator = subNavigator.IncStepCreateSubNavigator())
                     {
                         pcb = content.Type2;
+                        netObjectIndex = new NetObjectIndex(pcb as IPCBDataCore);
                         var errorList = new List<FailedToECOItem>();
                         // A board whose netlist cannot be built is reported in its own dialog and
                         // skipped. panelNo is not advanced for it, so the next board reuses the
@@ -735,6 +736,7 @@ internal sealed class Ipc2581Exporter : IDisposable
                             if (IsEnableLayer(IPCFunctionType.CompDesc.ToDescription()))
                             {
                                 SexpsParserNode componentsNode = stepNode.GetChild("ComponentsRef");
+                                componentsNode.children.Clear();
                                 SetSMDComponents(componentsNode);
                             }
                         }
@@ -2448,7 +2450,7 @@ internal sealed class Ipc2581Exporter : IDisposable
         {
             layerObjects = new Dictionary<LayerNetKey, Dictionary<string, List<AbstractData>>>();
             taperObjects = new Dictionary<LayerNetKey, Dictionary<string, List<AbstractData>>>();
-            // Built once from the whole data core when export starts. Later lookups only read it
+            // Built from the whole data core of the board being exported. Later lookups only read it
             // and never add to it.
             foreach (var layer in dataCore.DataManager.Objects.LayerObjects)
             {
