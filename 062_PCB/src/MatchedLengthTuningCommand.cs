@@ -115,9 +115,9 @@ internal sealed class MatchedLengthTuningCommand : OperationCommand
                         all.Add(y);
                         gr.AddArea(y.GetArea());
                     }
-                    // This compares minLen, which never changes inside the loop, so once any route
-                    // changes the loop either always stops or never stops for this net.
-                    if (minLen >= maxShortInt)
+                    // This compares the current tuned length, so the loop stops once the net
+                    // reaches the lower bound.
+                    if (LenInt >= maxShortInt)
                     {
                         break;
                     }
