@@ -77,8 +77,8 @@ internal sealed class MeasureCommand : OperationCommand
             Renrano.Interface.RenranoModule.UIDialog.MeasureDialog_DoOpen(p);
         }
 
-        // Returns Failure whether or not the mode was entered.
-        return OperationResult.Failure;
+        // Returns Success whether or not the mode was entered.
+        return OperationResult.Success;
     }
 
     /// <summary>
