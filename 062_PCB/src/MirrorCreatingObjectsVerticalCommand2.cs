@@ -132,7 +132,7 @@ internal sealed class MirrorCreatingObjectsVerticalCommand2 : OperationCommand
                         // Moves the footprint across the pivot Y, for example from Y 40 about
                         // pivot 100 by 120 to Y 160, then turns it 180000000000 rotation units so
                         // the side switch ends as a vertical flip.
-                        obj.Move(0, -(obj.SharedPointY - oldPoint.Y) * 2);
+                        obj.Move(0, -(obj.CenterPoint().Y - oldPoint.Y) * 2);
                         obj.Rotate(obj.CenterPoint(), 180000000000L, false);
                         data.FootprintShapeSwitcher.Toggle((FootPrint)obj);
                         data.TempDataManager.Objects.Add(obj);
