@@ -117,7 +117,7 @@ internal sealed class MoveComponentCommand2 : OperationCommand
 
         // The component's current angle is passed along, so only its position changes.
         window.CommandManager.Commands.MoveComponent.Exucecute(reference, x, y, footPrint.SharedAngle);
-		return OperationResult.Failed;
+		return OperationResult.Success;
 	}
 
 	/// <summary>
@@ -169,7 +169,7 @@ internal sealed class MoveComponentCommand2 : OperationCommand
         }
 
 		window.CommandManager.Commands.Refresh.Exucecute();
-		return OperationResult.Failed;
+		return OperationResult.Success;
 	}
 
     //コマンド入力履歴残す？
