@@ -55,13 +55,12 @@ internal sealed class NetlistDifferenceApplier
 	/// </summary>
 	internal List<string> ApplyDifferences(List<AbstractNetlistDifference> p)
 	{
-		// The lookup is keyed by LibraryInstanceID, but the guard tests InstanceID. A footprint
-		// with an InstanceID and no LibraryInstanceID would therefore reach the indexer with a
-		// null key.
+		// The lookup is keyed by LibraryInstanceID, so the guard tests both InstanceID and
+		// LibraryInstanceID before a footprint reaches the indexer.
 		foreach (int symbolID in pcb.DataManager.Objects.SymbolIDs)
 		{
 			FootPrint footPrint = pcb.DataManager.Objects[symbolID] as FootPrint;
-			if (!string.IsNullOrEmpty(footPrint.InstanceID))
+			if (!string.IsNullOrEmpty(footPrint.InstanceID) && !string.IsNullOrEmpty(footPrint.LibraryInstanceID))
 			{
 				// When several footprints share a LibraryInstanceID, the last one enumerated wins.
 				footPrintDictionary[footPrint.LibraryInstanceID] = footPrint;
