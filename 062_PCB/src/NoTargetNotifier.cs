@@ -102,9 +102,8 @@ internal sealed class NoTargetNotifier : OperationCommand
         // type remains.
         ResetHighlightState(p);
         p.Environment.Mode.RouteLengthMode.RouteLengthType = sharedType;
-        // This method returns Failure even when the type was set, so callers cannot use the result
-        // to tell success.
-        return OperationResult.Failure;
+        // This method returns Success once the type is set.
+        return OperationResult.Success;
     }
 
     public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
