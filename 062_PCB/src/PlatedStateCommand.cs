@@ -95,7 +95,7 @@ sealed class PlatedStateCommand : OperationCommand
         data.SharedPlated = plated;
         // Redraws so the changed plating shows at once.
         window.CommandManager.Commands.Refresh.Exucecute();
-        return OperationResult.Failure;
+        return OperationResult.Success;
     }
 
     /// <summary>
