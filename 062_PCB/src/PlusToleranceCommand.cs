@@ -92,7 +92,7 @@ sealed class PlusToleranceCommand : OperationCommand
         data.SharedPlusTolerance = tolerance;
         // Redraws so the new tolerance is reflected on screen.
         window.CommandManager.Commands.Refresh.Exucecute();
-        return OperationResult.Failure;
+        return OperationResult.Success;
     }
 
     /// <summary>
