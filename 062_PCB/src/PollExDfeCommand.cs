@@ -180,8 +180,8 @@ sealed class PollExDfeCommand : OperationCommand
 
         // Error
         Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LanguageMessages.GetResource(LanguageMessages.Message.ERR_INCOMPLETE_PROCESSING), MessageDialog_CaptionType.Information);
-        // Success is returned even after the error message.
-        return OperationResult.Success;
+        // Cancel is returned after the error message.
+        return OperationResult.Cancel;
     }
 
     public override CommandEntryType IsEntryCatetaker(
