@@ -117,7 +117,7 @@ sealed class RectangleDrillCommand : OperationCommand
         // stack once the drill swap is complete.
         FixDimensionTargetsCommand.Execute(window, padStack);
 
-        return OperationResult.Failure;
+        return OperationResult.Success;
     }
 
     /// <summary>
