@@ -91,7 +91,7 @@ sealed class RefusingTearDropCommand : OperationCommand
         data.SharedRefusingTearDrop = refusingTearDrop;
         // Redraws so the change is visible.
         window.CommandManager.Commands.Refresh.Exucecute();
-        return OperationResult.Failure;
+        return OperationResult.Success;
     }
 
     /// <summary>
