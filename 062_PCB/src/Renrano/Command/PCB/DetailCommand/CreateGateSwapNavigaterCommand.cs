@@ -49,11 +49,11 @@ namespace Renrano.Command.PCB.DetailCommand
 					PadStack padStack = window.DataManager.DataDictionary[ navigationProperty.TargetID ] as PadStack ;
 					if ( padStack != null )
 					{
-						if ( padStack.ParentData != null )
+						if ( padStack.ParentData is FootPrint )
 						{
 							var record    = padStack.SharedPadSwapID.ToGateGroup ( ) ;
-							// A parent that is not a FootPrint makes footPrint null, so the loop
-							// below would fail.
+							// Only a FootPrint parent reaches here, so footPrint is not null in
+							// the loop below.
 							var footPrint = padStack.ParentData as FootPrint ;
 
 							foreach ( var id in footPrint.SharedInnerObjects.PadStackIDs )
