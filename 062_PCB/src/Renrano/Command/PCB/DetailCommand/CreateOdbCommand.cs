@@ -171,6 +171,7 @@ namespace Renrano.Command.PCB.DetailCommand
                                 _OdbDesignData.PadNets.Clear();
                                 _OdbDesignData.Packages.Clear();
                                 _OdbDesignData.Coppers.Clear();
+                                _OdbDesignData.PadShapes.Clear();
 
                                 // step フォルダ作成
                                 string steppath = dir + StringTable.GetString(71634) + list.Type1;
