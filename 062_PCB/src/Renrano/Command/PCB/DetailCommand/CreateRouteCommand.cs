@@ -257,7 +257,8 @@ namespace Renrano.Command.PCB.DetailCommand
             else if (ShapeChecker.Instance.IsRouteShape(obj))
             {
                 // The nearer endpoint is preferred when the click lies inside its half-thickness
-                // band. The projection below can still replace this choice.
+                // band. That choice is kept over the projection below.
+                PointL? endpointSnap = null;
                 var startDistance = UtilityMath.Instance.Diagonal(selectedPoint.X, selectedPoint.Y, obj.SharedStartPointX, obj.SharedStartPointY, true);
                 var endDistance = UtilityMath.Instance.Diagonal(selectedPoint.X, selectedPoint.Y, obj.SharedEndPointX, obj.SharedEndPointY, true);
                 if (startDistance < endDistance)
@@ -268,6 +269,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     if (startDistance < obj.SharedLineThickness / 2L)
                     {
                         point = obj.GetStartPoint();
+                        endpointSnap = point;
                     }
                 }
                 else
@@ -276,6 +278,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     if (endDistance < obj.SharedLineThickness / 2L)
                     {
                         point = obj.GetEndPoint();
+                        endpointSnap = point;
                     }
                 }
 
@@ -318,6 +321,11 @@ namespace Renrano.Command.PCB.DetailCommand
                 if (!obj.IsOnLine(point))
                 {
                     point = startDistance < endDistance ? obj.GetStartPoint() : obj.GetEndPoint();
+                }
+
+                if (endpointSnap.HasValue)
+                {
+                    point = endpointSnap.Value;
                 }
             }
             else if (obj.ItemType == PCBItemType.DynamicCopper || obj.ItemType == PCBItemType.StaticCopper)
