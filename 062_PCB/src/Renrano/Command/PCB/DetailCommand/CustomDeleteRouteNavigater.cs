@@ -41,9 +41,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 return false;
             }
 
-            IsExecutableData(window, data);
-
-            return true;
+            return IsExecutableData(window, data);
         }
 
         /// <summary>処理対象判定</summary>
