@@ -311,9 +311,9 @@ namespace Renrano.Command.PCB.DetailCommand
 					return true ;
 				}
 
-				// A parent that is not a FootPrint makes libraryInTarget null, so reading Path
-				// here would fail.
-				if ( !swapLibrary.Path.Equals ( libraryInTarget.Path ) )
+				// A parent that is not a FootPrint makes libraryInTarget null, and such a pad
+				// does not come from the library.
+				if ( libraryInTarget == null || !swapLibrary.Path.Equals ( libraryInTarget.Path ) )
 				{
 					return false ;
 				}
