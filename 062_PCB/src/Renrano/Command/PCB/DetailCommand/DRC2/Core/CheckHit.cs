@@ -312,11 +312,11 @@ namespace Renrano.Command.PCB.DetailCommand.DRC2.Core
             }
             Pair<PointL,int> result = null;
 
-            // Each pass overwrites result, so only the last offset area decides whether an error
-            // is raised.
+            // The first offset area that reports a hit decides that an error is raised.
             foreach (var item in hit_obj.ToOffsetedData().Select(p => p as RouteRestrictedArea))
             {
                 result = new DRCRestrictedAreaCommand().CheckElectric(window.Environment.LayerSetting, item, obj, design_rule_cache.GetRestrectedAreaCache());
+                if (result != null) break;
             }
 
             if (result != null)
@@ -335,11 +335,12 @@ namespace Renrano.Command.PCB.DetailCommand.DRC2.Core
 
             Pair<PointL, int> result = null;
 
-            // As above, only the result for the last offset area is kept.
+            // As above, the first hit among the offset areas is kept.
             foreach (var item in hit_obj.ToOffsetedData().Select(p => p as RouteRestrictedArea))
             {
                 //drilの方では，結線点判定とかしない。
                 result = new DRCRestrictedAreaCommand().CheckDrillForRouteRestrictedArea(item, obj);
+                if (result != null) break;
             }
 
             if (result != null)
@@ -368,6 +369,7 @@ namespace Renrano.Command.PCB.DetailCommand.DRC2.Core
                 foreach(var item in hit_obj.ToOffsetedData().Select(p=>p as DrillRestrictedArea))
                 {
                     result = new DRCRestrictedAreaCommand().CheckDrillForDrillRestrictedArea(item, drill);
+                    if (result != null) break;
                 }
             }
 
@@ -397,6 +399,7 @@ namespace Renrano.Command.PCB.DetailCommand.DRC2.Core
                 foreach (var item in hit_obj.ToOffsetedData().Select(p => p as ComponentRestrictedArea))
                 {
                     result = new DRCRestrictedAreaCommand().CheckPlacement(item, area);
+                    if (result != null) break;
                 }
             }
 
@@ -425,6 +428,7 @@ namespace Renrano.Command.PCB.DetailCommand.DRC2.Core
                 foreach (var item in hit_obj.ToOffsetedData().Select(p => p as HeightLimitArea))
                 {
                     result = new DRCRestrictedAreaCommand().CheckHeightLimit(item, area);
+                    if (result != null) break;
                 }
             }
 
