@@ -75,13 +75,12 @@ namespace Renrano.Command.PCB.DetailCommand.DRC2.DR
         }
 
         /// <summary>
-        /// With no matching map rule, the default setting for the current layer is used, not the
-        /// object's own layer.
+        /// With no matching map rule, the default setting for the object's own layer is used.
         /// </summary>
         RouteSettingLayerSetting RouteSetting(AbstractData netobj)
         {
             return _design_rule.GetRouteSetting(_window.DesignRuleMap, netobj) ??
-                _design_rule.GetDefaultRouteSetting(_window.Environment.CurrentLayer, string.Empty);
+                _design_rule.GetDefaultRouteSetting(netobj.SharedLayer, string.Empty);
         }
 
         //デザインルール異常のエラーメッセージを返します
