@@ -54,7 +54,7 @@ namespace Renrano.Command.PCB.DetailCommand.DRC2
             _ = names.Remove(PCBElectricalClearanceType.None.ToDescription());
             // The joined text becomes argument {4} of the short format, while the distance format
             // uses only {0} to {3}.
-            string types = string.Join("{0} - {1}", names.ToArray());
+            string types = string.Join(" - ", names.ToArray());
             string dists = string.Empty;
             // A null measure counts as zero clearance, which sends the unconnected-pad and default
             // cases to their zero branches.
@@ -91,7 +91,7 @@ namespace Renrano.Command.PCB.DetailCommand.DRC2
             // format.
             if (dists.IsEmpty())
             {
-                return new(string.Format(error, layer_name, error_type.ToDescription(), types), parent_object, hit_object);
+                return new(string.Format(error, layer_name, parent_object.ID, error_type.ToDescription(), hit_object.ID, types), parent_object, hit_object);
             }
             else return new(string.Format(error_with_distance, layer_name, error_type.ToDescription(), types, dists), parent_object, hit_object);
         }
