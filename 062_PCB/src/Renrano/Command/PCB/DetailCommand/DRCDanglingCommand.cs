@@ -33,6 +33,7 @@ namespace Renrano.Command.PCB.DetailCommand
             var routesByNet = new Dictionary<string, List<RouteGroup>>();
             foreach (RouteGroup route in GetConnectedRoutes(dataCore))
             {
+                if (route.PointObjects.Count == 0) continue;
                 string netName = route.NetName;
                 if (!routesByNet.ContainsKey(netName)) routesByNet[netName] = new List<RouteGroup>();
                 routesByNet[netName].Add(route);
