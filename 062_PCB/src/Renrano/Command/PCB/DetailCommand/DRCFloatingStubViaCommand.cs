@@ -443,7 +443,7 @@ namespace Renrano.Command.PCB.DetailCommand
             // touched.
             bool topThre = length.Type1 == 1 && (!touchedList.Contains(1));
             bool bottomThre = length.Type2 == 255 ? (!touchedList.Contains(255)) : false;
-            foreach (var num in threDivisionedSpace.GetHits(po))
+            foreach (var num in threDivisionedSpace.GetHits(area))
             {
                 ThermalLine tl = threLines[num];
                 if (topThre || tl.SharedLayer != 1)
