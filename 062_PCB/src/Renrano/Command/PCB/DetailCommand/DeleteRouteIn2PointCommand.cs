@@ -95,7 +95,7 @@ public class DeleteRouteIn2PointCommand
                                     point))
                             {
                                 isReset = true;
-                                var prev = window.TempDataManager.Objects[sortedIDs[j - 1]];
+                                var prev = window.TempDataManager.Objects[sortedIDs[i + 1]];
                                 if (prev.NetPoints.Contains(currentSource.GetStartPoint()))
                                 {
                                     currentSource.SharedStartPointX = point.X;
