@@ -349,13 +349,13 @@ namespace Renrano.Command.PCB.DetailCommand
                             }
 
                             //CTRL対応システムは今だと余計な配線が発生するらしいので終点にいれといた
-                            if (KeyState.Instance.IsControlKeyDown && pcbData.Environment.SameNetPoints.Count > 0 && !snapedPoint.IsEmpty && pp != snapedPoint)
+                            if (KeyState.Instance.IsControlKeyDown && pcbData.Environment.SameNetPoints.Count > 0 && !snapedPoint.IsEmpty && pp != snapedPoint && pcbData.TempDataManager.Objects.RouteShapeIDs.Any())
                             {
                                 //終点ネーム点ありならばロジック処理配線追加
                                 //最後に追加した配線を参考に配線を追加するので検索
                                 var tid = pcbData.TempDataManager.Objects.RouteShapeIDs.ToArray();
-                                // This reads the last route shape ID without checking that the
-                                // list is non-empty, unlike the auto-connect block above.
+                                // This reads the last route shape ID; the condition above
+                                // ensures the list is non-empty, like the auto-connect block.
                                 var last = pcbData.TempDataManager.Objects[tid[tid.Length - 1]];
                                 var l = RouteLogicAutoRouting.CreateAutoRoutingObjects(pcbData, last, last.GetEndPoint(), snapedPoint, pcbData.Environment.CurrentLayer, last.SharedNetName, last.SharedLineThickness);
                                 // A null result from the auto-routing means no route was found,
