@@ -107,13 +107,13 @@ namespace Renrano.Command.PCB.DetailCommand.DummyNet
         private class VectorCache
         {
             private Dictionary<int, VectorsSet> vectorsSets;
-            private Dictionary<int, Vectors> vectors;
+            private Dictionary<(int, int), Vectors> vectors;
             private Dictionary<int, List<(int, Vectors)>> layerVectors;
 
             public VectorCache()
             {
                 vectorsSets = new Dictionary<int, VectorsSet>();
-                vectors = new Dictionary<int, Vectors>();
+                vectors = new Dictionary<(int, int), Vectors>();
                 layerVectors = new Dictionary<int, List<(int, Vectors)>>();
             }
 
@@ -126,14 +126,14 @@ namespace Renrano.Command.PCB.DetailCommand.DummyNet
             }
 
             /// <summary>
-            /// The cache is keyed only by item ID and ignores the layer. The first layer asked for
-            /// wins, and later calls with another layer get that same outline.
+            /// The cache is keyed by item ID and layer, so each layer asked for gets its own
+            /// outline.
             /// </summary>
             public Vectors GetClearanceVectors2(AbstractData data, int layer)
             {
-                var result = vectors.At(data.ID);
+                var result = vectors.At((data.ID, layer));
                 if (result == null)
-                    vectors[data.ID] = result = data.GetClearanceVectors(layer);
+                    vectors[(data.ID, layer)] = result = data.GetClearanceVectors(layer);
                 return result;
             }
 
@@ -165,7 +165,7 @@ namespace Renrano.Command.PCB.DetailCommand.DummyNet
             public void ClearAll()
             {
                 vectorsSets = new Dictionary<int, VectorsSet>();
-                vectors = new Dictionary<int, Vectors>();
+                vectors = new Dictionary<(int, int), Vectors>();
                 layerVectors = new Dictionary<int, List<(int, Vectors)>>();
             }
         }
@@ -527,8 +527,7 @@ namespace Renrano.Command.PCB.DetailCommand.DummyNet
             if (!layerSetting.IsVisibleElectricInnerLayer(y.SharedLayer, InnerLayerType.PadStack))
                 return false;
 
-            // GetClearanceVectors2 caches by ID alone, so x's outline comes from whichever layer
-            // was asked for first.
+            // GetClearanceVectors2 caches by ID and layer, so x's outline is taken on y's layer.
             if (this.cacheManager.GetClearanceVectors2(x, y.SharedLayer).Contains(y.GetStartPointClass(), true))
                 return true;
             if (this.cacheManager.GetClearanceVectors2(x, y.SharedLayer).Contains(y.GetEndPointClass(), true))
