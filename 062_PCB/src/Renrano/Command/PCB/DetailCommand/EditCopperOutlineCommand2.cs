@@ -206,7 +206,7 @@ namespace Renrano.Command.PCB.DetailCommand
             }
             // The shorter of the two candidate paths is shown as the guide line; on a tie the
             // shared path is kept.
-            var newLine = sharedLength < createdLength ? newCreateVector : newShareVectors;
+            var newLine = createdLength < sharedLength ? newCreateVector : newShareVectors;
             foreach (var x in newLine)
             {
                 p.TempDataManager.NavigationObjects.Add(new NavigationObject(x.ToData(voidd.SharedLineThickness, voidd.SharedLayer, voidd.SharedLayerType)));
