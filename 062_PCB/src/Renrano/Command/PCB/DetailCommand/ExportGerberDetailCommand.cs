@@ -155,6 +155,8 @@ namespace Renrano.Command.PCB.DetailCommand
 
 			private Dictionary<string, FileNameBuilder> fileNames;
 
+			private Dictionary<IExportLayer, FileNameBuilder> layerFileNames;
+
 			/// <summary>
 			/// Building all names at construction time makes the collision suffixes depend on layer
 			/// order, not on which layers are enabled, so the overwrite check and the export
@@ -164,10 +166,14 @@ namespace Renrano.Command.PCB.DetailCommand
 			{
 				IExportLayer[] exportLayers = layers.GetExportLayers().ToArray();
 				HashSet<string> usedFileNames = new HashSet<string>();
-				// Layers are grouped by name and only the last layer of each group gets a builder,
-				// so two layer settings with the same name resolve to one file path and the later
-				// one overwrites the earlier file's name entry.
-				fileNames = exportLayers.GroupBy((IExportLayer layer) => layer.GetName() ?? string.Empty).ToDictionary((IGrouping<string, IExportLayer> group) => group.Key, (IGrouping<string, IExportLayer> group) => new FileNameBuilder(directory ?? string.Empty, prefix, documentName ?? string.Empty, group.Last(), usedFileNames));
+				// Every layer gets its own builder, so two layer settings with the same name
+				// resolve to distinct file paths; the name lookup keeps the last layer of each name.
+				layerFileNames = new Dictionary<IExportLayer, FileNameBuilder>();
+				foreach (IExportLayer exportLayer in exportLayers)
+				{
+					layerFileNames[exportLayer] = new FileNameBuilder(directory ?? string.Empty, prefix, documentName ?? string.Empty, exportLayer, usedFileNames);
+				}
+				fileNames = exportLayers.GroupBy((IExportLayer layer) => layer.GetName() ?? string.Empty).ToDictionary((IGrouping<string, IExportLayer> group) => group.Key, (IGrouping<string, IExportLayer> group) => layerFileNames[group.Last()]);
 			}
 
 			/// <summary>
@@ -179,7 +185,8 @@ namespace Renrano.Command.PCB.DetailCommand
 			{
 				// A layer whose name was not present when the resolver was built yields an empty
 				// path rather than null.
-				string value = IDictionary_.At(fileNames, layer.GetName() ?? string.Empty)?.GetFileName();
+				FileNameBuilder builder;
+				string value = (layerFileNames.TryGetValue(layer, out builder) ? builder : IDictionary_.At(fileNames, layer.GetName() ?? string.Empty))?.GetFileName();
 				if (value == null)
 				{
 					return string.Empty;
