@@ -707,7 +707,7 @@ namespace Renrano.Command.PCB.DetailCommand {
                     sexpsParserNode12.AddAttribute(StringTable.GetString(89756), physicalLayer.SharedNo != -1 ? num++ : physicalLayer.SharedNo);
                     sexpsParserNode12.AddAttribute(StringTable.GetString(88571), physicalLayer.SharedMaterialName, false);
                     sexpsParserNode12.AddAttribute(StringTable.GetString(88552), "", true);
-                    sexpsParserNode12.AddAttribute(StringTable.GetString(88517), physicalLayer.SharedThickness.Conversion(_unit).ToString(), false);
+                    sexpsParserNode12.AddAttribute(StringTable.GetString(88517), physicalLayer.SharedThickness.Conversion(_unit).ToString(CultureInfo.InvariantCulture), false);
                 }
             }
         }
@@ -1357,20 +1357,20 @@ namespace Renrano.Command.PCB.DetailCommand {
                         }
                         SexpsParserNode others = definition.AddChild(StringTable.GetString(83275));
                         foreach (AbstractData copper in clone.SharedInnerObjects.ObjectTypeObjects(PCBItemType.DynamicCopper)) {
-                            // A grid-meshed copper stops the loop over this footprint's coppers
-                            // whatever the outcome. The coppers after it are not written.
+                            // A grid-meshed copper is written as its mesh lines only, and the
+                            // loop moves on to the next copper of this footprint.
                             if (copper.SharedUseMesh && copper.SharedPlaneFilledType == PlaneFilledType.Grid) {
                                 // Copper on a net of this board is skipped here and written with
                                 // the net in WriteNetCoppers instead.
                                 if (_netChunks.Keys.ToList().IndexOf(copper.SharedDisplayNetName) != -1) {
-                                    break;
+                                    continue;
                                 }
                                 int meshColor = GetLayerColor(copper.SharedLayer, StringTable.GetString(83123));
                                 if (meshColor == 0) {
-                                    break;
+                                    continue;
                                 }
                                 WriteMeshLines(others, copper, meshColor);
-                                break;
+                                continue;
                             }
                             foreach (AbstractData shape in ((DynamicCopper)copper).GetFillingAndStaticCoppersForExport()) {
                                 if (_netChunks.Keys.ToList().IndexOf(shape.SharedDisplayNetName) != -1) {
