@@ -47,7 +47,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 if (window.Environment.TempEnv.IsEditMoveObject)
                 {
 
-                    var id = temp.Keys.First();
+                    var id = temp.Keys.First(k => !temp.RatIDs.Contains(k));
                     var ao = temp[id];
                     // Objects owned by a pad stack, and copper, cutout, thermal and attribute text
                     // objects, skip the delete-and-re-add path and fall through to the general
@@ -259,7 +259,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     HashSet<AbstractPathVertex> remove = new HashSet<AbstractPathVertex>();
                     // Current path vertexes are compared by index against the temp ones. Vertexes
                     // beyond the temp count are collected for removal, and temp vertexes beyond
-                    // the current count are not added here.
+                    // the current count are added after the loop.
                     for (int i = 0; i < currentItem.SharedPathVertexes.Count; i++)
                     {
                         var cpv = currentItem.SharedPathVertexes[i];
@@ -304,6 +304,10 @@ namespace Renrano.Command.PCB.DetailCommand
                     foreach (var id_ in remove)
                     {
                         currentItem.SharedPathVertexes.Remove(id_);
+                    }
+                    for (int i = currentItem.SharedPathVertexes.Count; i < item.SharedPathVertexes.Count; i++)
+                    {
+                        currentItem.SharedPathVertexes.Add(item.SharedPathVertexes[i]);
                     }
                 }
 
