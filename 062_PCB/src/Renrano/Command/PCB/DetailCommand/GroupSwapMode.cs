@@ -65,7 +65,7 @@ internal sealed class GroupSwapMode : PressModeBase
 			view_.Environment.SelectSwapPadStack = padStack;
 			view_.Environment.SelectSwapLibrary = padStack.ParentData as FootPrint;
 			// A pad whose parent is not a footprint leaves the mode at None, so the next press
-			// starts over, yet its related pads are still highlighted.
+			// starts over, and no related pads are highlighted for it.
 			if (view_.Environment.SelectSwapLibrary != null)
 			{
 				view_.Environment.CreatingMode = PCBEnvironment.PCBCreatingMode.GroupSwap;
@@ -77,7 +77,11 @@ internal sealed class GroupSwapMode : PressModeBase
 		{
 			FootPrint? footPrint = padStack.ParentData as FootPrint;
 			// Relies on the first press having stored both selections; a pad without a footprint
-			// parent here throws on footPrint!.ID.
+			// parent here is not accepted and the first selection is kept.
+			if (footPrint == null)
+			{
+				break;
+			}
 			DoGroupSwap(view_, view_.Environment.SelectSwapLibrary!.ID, view_.Environment.SelectSwapPadStack!.ID, footPrint!.ID, padStack.ID);
 			// Temporary settings are reset even when DoGroupSwap returned early without swapping.
 			view_.Environment.ResetTempSetting();
@@ -110,7 +114,7 @@ internal sealed class GroupSwapMode : PressModeBase
 			AbstractData tempObject = view_.DataManager.Objects[item];
 			// Pads with no swap ID are skipped; ParentData is assumed non-null for every pad that
 			// has one.
-			if (!string.IsNullOrEmpty(tempObject?.SharedPadSwapID) && tempObject!.ParentData.ID == footPrint!.ID)
+			if (!string.IsNullOrEmpty(tempObject?.SharedPadSwapID) && tempObject!.ParentData.ID == footPrint?.ID)
 			{
 				Pair<string, string, string> gateGroup = tempObject.SharedPadSwapID.ToGateGroup();
 				Pair<string, string, string> gateGroup2 = padStack_.SharedPadSwapID.ToGateGroup();
