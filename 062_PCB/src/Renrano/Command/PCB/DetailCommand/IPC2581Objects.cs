@@ -450,7 +450,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 uint seq = 0;
                 foreach (partClass part_iterator in db)
                 {
-                    if (part_iterator.partname.Equals(name))
+                    if (part_iterator.partname.Equals(seq == 0 ? name : name + "-" + seq))
                     {
                         if (part_iterator.hash.Equals(entityHash.v1))
                         {
@@ -459,8 +459,8 @@ namespace Renrano.Command.PCB.DetailCommand
                         }
                         else
                         {
-                            // Counts existing classes with exactly this name but a different
-                            // geometry hash. The count becomes the suffix of the new class, so one
+                            // Counts existing classes with this name or its earlier suffixed names
+                            // but a different geometry hash. The count becomes the suffix of the new class, so one
                             // such earlier class gives "NAME-1".
                             seq++;
                         }
