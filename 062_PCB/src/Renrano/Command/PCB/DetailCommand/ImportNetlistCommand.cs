@@ -152,6 +152,7 @@ namespace Renrano.Command.PCB.DetailCommand
                 }
 
                 client.CurrentStep = 0.3;
+                bool is_failed_to_read = false;
 
                 // Any exception from the edits below undoes the last command and reports
                 // e.Message; the edits run inside one multi-entry command section, so the single
@@ -185,11 +186,11 @@ namespace Renrano.Command.PCB.DetailCommand
                             // below sees the parts just added, swapped or deleted.
                             Netlist cur_netlist = Netlist.FromPCB(this.pcb, true, failed_items, false);
                             // Any pin that could not be read aborts net updates after placement
-                            // already ran; those edits stay, because the return is not an
-                            // exception and no Undo runs.
+                            // already ran; those edits are undone once the command section closes.
                             if (failed_items.Any())
                             {
                                 Renrano.Interface.RenranoModule.UIDialog.CreateFailedToECODialog(failed_items, this.pcb, null).ShowDialog();
+                                is_failed_to_read = true;
                                 return false;
                             }
                             StartInitPlaceVias(nets_list, cur_netlist, client);
@@ -221,6 +222,10 @@ namespace Renrano.Command.PCB.DetailCommand
                     string msg = String_.F(StringTable.GetString(80212), Renrano_.Message(LanguageMessages.Message.AN0804812), e.Message);
                     Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(msg, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
                     return false;
+                }
+                finally
+                {
+                    if (is_failed_to_read) this.pcb.CommandManager.Commands.Undo.Exucecute();
                 }
             }
             // Runs only on success; every failure path has already returned false.
