@@ -2211,7 +2211,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     for (int j = 1; j < routeCount; j++)
                     {
                         Route next = routsList[j];
-                        if (next == current)
+                        if (next == current || routes.Contains(next))
                         {
                             continue;
                         }
