@@ -315,8 +315,14 @@ namespace Renrano.Command.PCB.DetailCommand.LayerMove
             foreach (AbstractData data in this._unsafeselectedobjs)
             {
                 // Copies are never attached to a parent, so ParentID is always -1 here; a null
-                // from _attribute is passed on as is.
-                objs.Add(new MovedObject(-1, this._attribute(data)));
+                // from _attribute is dropped from the copy.
+                AbstractData o = this._attribute(data);
+                if (o == null)
+                {
+                    continue;
+                }
+
+                objs.Add(new MovedObject(-1, o));
             }
             return objs;
         }
