@@ -388,7 +388,7 @@ namespace Renrano.Command.PCB.DetailCommand
 
     /// <summary>
     /// Drags a void. The void is made the creation target only when it is the single selected
-    /// object. If every handle is a centre pin, or a radius handle the loop skips, det stays true
+    /// object. If every handle is a centre pin, det stays true
     /// and the void is moved as a whole. Any other handle rebuilds the outline vertex by vertex
     /// from the snapshot.
     /// </summary>
@@ -409,7 +409,6 @@ namespace Renrano.Command.PCB.DetailCommand
       {
         if ((t & ItemHandleType.PIN_OBJECT) == 0)
         {
-          if ((t & ItemHandleType.CIRCLE_RADIUS) != 0) continue;
           det = false;
           break;
         }
