@@ -285,6 +285,13 @@ namespace Renrano.Command.PCB.DetailCommand
             var changeStartPointFlag = false;
             var buf = x.GetStartPoint();
             var endBuf = x.GetEndPoint();
+            // The ratio is |dy/dx|. For example, dx = 100 and dy = -50 gives 0.5, which falls in
+            // the band that is snapped to 45 degrees.
+            var leftRatio = offsetY / (double)offsetX;
+            if (leftRatio < 0) leftRatio *= -1;
+            // 45度に近い線は補間しない
+            if (leftRatio >= 0.99 && leftRatio <= 1.01) return;
+
             // When routes continue from the far end and nothing is queued in pointClear, the
             // endpoints are swapped so the adjustment works from the other end.
             // changeStartPointFlag records this so the swap can be undone later.
@@ -296,13 +303,6 @@ namespace Renrano.Command.PCB.DetailCommand
                 x.SharedEndPointY = buf.Y;
                 changeStartPointFlag = true;
             }
-
-            // The ratio is |dy/dx|. For example, dx = 100 and dy = -50 gives 0.5, which falls in
-            // the band that is snapped to 45 degrees.
-            var leftRatio = offsetY / (double)offsetX;
-            if (leftRatio < 0) leftRatio *= -1;
-            // 45度に近い線は補間しない
-            if (leftRatio >= 0.99 && leftRatio <= 1.01) return;
 
             // These bounds sit just above tan 22.5° (about 0.414) and tan 67.5° (about 2.414).
             // Below 0.415 the segment snaps to horizontal, above 2.42 it snaps to vertical, and in
@@ -376,9 +376,6 @@ namespace Renrano.Command.PCB.DetailCommand
                 ifFurther1Route.GetEndPoint(), ItemHandleType.EndPoint);
             p.TempDataManager.Objects.Add(ifFurther2Route);
 
-            // x now points at the temp route. Callers passing by ref get the adjusted segment
-            // instead of the original.
-            x = ifFurther1Route;
             // The swap made earlier is reversed here. The new fill-in segment goes into whichever
             // list names the side it attaches to, replacing what was there.
             if (changeStartPointFlag)
@@ -395,6 +392,9 @@ namespace Renrano.Command.PCB.DetailCommand
                 pointClear.Clear();
                 pointClear.Add(ifFurther2Route);
             }
+            // x now points at the temp route. Callers passing by ref get the adjusted segment
+            // instead of the original.
+            x = ifFurther1Route;
         }
 
         private static bool AreRoutesOverlapping(Route r1, Route r2)
