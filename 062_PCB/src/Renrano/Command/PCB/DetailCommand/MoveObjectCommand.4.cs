@@ -59,8 +59,8 @@ namespace Renrano.Command.PCB.DetailCommand
                     la.Add(ar);
                 }
             }
-            // Stops one short of the end, so a single selected route gives 0, not 1.
-            for (int i = 0; i < lr.Count - 1; i++)
+            // Starts from every route, so a single selected route gives 1.
+            for (int i = 0; i < lr.Count; i++)
             {
                 int c = 1;
                 Route ri = lr[i];
