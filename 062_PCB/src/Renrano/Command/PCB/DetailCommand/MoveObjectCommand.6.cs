@@ -35,7 +35,8 @@ namespace Renrano.Command.PCB.DetailCommand
             {
                 if (viaStack == null) return;
                 var rioLockSize = 40;
-                var rioArea = new RectangleL(viaStack.CenterX, viaStack.CenterY, rioLockSize, rioLockSize);
+                var rioArea = new RectangleL(viaStack.CenterX - rioLockSize / 2, viaStack.CenterY - rioLockSize / 2,
+                    rioLockSize, rioLockSize);
                 CaptureRoutes(sourceRoutes, rioArea);
             }
 
@@ -583,7 +584,7 @@ namespace Renrano.Command.PCB.DetailCommand
                         continue;
 
                     fallbackIndex = i;
-                    fallbackBase = pntPrevious;
+                    fallbackBase = pntNext;
                     fallbackCross.X = crossX;
                     fallbackCross.Y = crossY;
                     hasFallback = true;
@@ -609,6 +610,12 @@ namespace Renrano.Command.PCB.DetailCommand
                         long lineEndX = endX + (endX - startX) * 100;
                         long lineEndY = endY + (endY - startY) * 100;
                         var nearestIndex = FindNearestPointIndex(startX, startY, endX, endY, moveX, moveY);
+                        if (nearestIndex < 0)
+                        {
+                            points[0] = firstPoint;
+                            return false;
+                        }
+
                         var nearestPoint = points[nearestIndex];
 
                         PointL pnt1;
@@ -659,7 +666,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     found = true;
                 }
 
-                // Every path after the early return reaches here, so points[0] is always restored
+                // Every other path after the early return reaches here, so points[0] is restored
                 // from its extended value.
                 points[0] = firstPoint;
                 return found;
