@@ -285,16 +285,19 @@ namespace Renrano.Command.PCB.DetailCommand
                             p1_3.X = p1_3.X - 100 * dx_1_1;
                             p1_3.Y = p1_3.Y - 100 * dy_1_1;
                             bAftFlg = CrossTest.Instance.LineToLine(iX1, iY1, iX2, iY2, p1_3.X, p1_3.Y, p2_3.X, p2_3.Y, out oX, out oY);
-                            // segmentIndex is 1-based, naming the end point of the segment. The
-                            // next segment therefore gets p + 1.
-                            segmentIndex = p + 1;
-                            // Routes are restored before the active segment is rewritten, so only
-                            // the newly chosen segment carries the moved end point.
-                            RestoreRoutes(pcbData);
-                            UpdateActiveRoute(pcbData, oX, oY);
-                            arivelPoint.X = oX; arivelPoint.Y = oY;
-                            ret = true;
-                            break;
+                            if (bAftFlg)
+                            {
+                                // segmentIndex is 1-based, naming the end point of the segment. The
+                                // next segment therefore gets p + 1.
+                                segmentIndex = p + 1;
+                                // Routes are restored before the active segment is rewritten, so only
+                                // the newly chosen segment carries the moved end point.
+                                RestoreRoutes(pcbData);
+                                UpdateActiveRoute(pcbData, oX, oY);
+                                arivelPoint.X = oX; arivelPoint.Y = oY;
+                                ret = true;
+                                break;
+                            }
                         }
                     }
 
