@@ -464,7 +464,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     return;
                 }
 
-                before = (double)sy/ (double)sx;
+                before = (double)(y2 - y1) / (double)(x2 - x1);
                 delta = before;
 
                 if (delta < 0)
