@@ -97,8 +97,8 @@ internal sealed class MoveObjectMode : PressModeBase
 			List<TemporaryEnvironment.IDPair> libraryIDPairs2 = view_.Environment.TempEnv.LibraryIDPairs;
 			MoveObjectCommand.Instance.PasteMovingObjects(view_, PCBDetailCmdExecuteType.MOVE_OBJECT, mode_);
 			TemporaryEnvironment.IDPair placedPair2 = libraryIDPairs2.First();
-			// ParentProject is not checked in this branch and may be null.
-			view_.ParentProject.ProjectEnvironment.PlacedComponentInstanceIDs.Add(placedPair2.SchLibraryInstanceID);
+			// ParentProject may be null in this branch.
+			view_.ParentProject?.ProjectEnvironment.PlacedComponentInstanceIDs.Add(placedPair2.SchLibraryInstanceID);
 			libraryIDPairs2.Remove(placedPair2);
 			if (libraryIDPairs2.IsEmpty())
 			{
