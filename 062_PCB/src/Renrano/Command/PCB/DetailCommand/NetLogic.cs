@@ -1856,7 +1856,7 @@ namespace Renrano.Command.PCB.DetailCommand
             
             foreach (AbstractCopper i in window.DataManager.Objects.DynamicCoppers)
             {
-                if (i == null)
+                if (i == null || !i.GetLayerLength().In(layer) || physicalLayer == null || !physicalLayer.IsVisible)
                 {
                     continue;
                 }
