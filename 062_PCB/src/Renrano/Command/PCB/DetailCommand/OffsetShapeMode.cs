@@ -203,11 +203,10 @@ namespace Renrano.Command.PCB.DetailCommand
                         return OperationResult.Failure;
                     }
                 case PCBEnvironment.PCBCreatingMode.OneOrTwoPoints:
-                    if (!forceToDrc)
                     {
                         // The first commit attempt with a DRC error only reports it; clicking
                         // again commits anyway.
-                        if (new OnlineDRC(p).Check())
+                        if (!forceToDrc && new OnlineDRC(p).Check())
                         {
                             forceToDrc = true;
                             p.CommandManager.Commands.Refresh.Exucecute();
