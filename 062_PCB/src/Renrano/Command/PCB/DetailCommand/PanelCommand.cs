@@ -345,7 +345,7 @@ namespace Renrano.Command.PCB.DetailCommand {
 							continue;
 						}
 						// ここでパネルのレイヤーチェック行い、失敗したらパネルの更新はしない。
-						if(!CopyLayersFromPanel(window, replacePanels.Count == 0 ? new[] { panel.GetPanelKey() } : new string[0], projectOfPanelsDic[key].Core.Environment.LayerSetting)) {
+						if(!CopyLayersFromPanel(window, new[] { panel.GetPanelKey() }, projectOfPanelsDic[key].Core.Environment.LayerSetting)) {
 							cancelPanels.Add(key);
 							continue;
 						}
@@ -460,9 +460,8 @@ namespace Renrano.Command.PCB.DetailCommand {
 					}
 				}
 				foreach (var data in window.DataManager.Objects.Panels) {
-					// The lookup is keyed by panel key, but the value looked up here is the PCB
-					// path.
-					if(updatePanelIdentifier.ContainsKey((data as Panel).PCBPath)) {
+					// The lookup is keyed by panel key.
+					if(updatePanelIdentifier.ContainsKey((data as Panel).GetPanelKey())) {
 						data.ClearCache();
 					}
 				}
