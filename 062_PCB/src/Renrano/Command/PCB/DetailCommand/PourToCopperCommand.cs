@@ -654,15 +654,13 @@ namespace Renrano.Command.PCB.DetailCommand
                     return;
 
                 var remained = new HashSet<ThermalInfo>();
-                foreach (var cutoutVectors in copper.SharedInnerObjects.Cutouts.OfType<Cutout>().Select(t => t.GetClearanceVectors()))
+                var allCutoutVectors = copper.SharedInnerObjects.Cutouts.OfType<Cutout>().Select(t => t.GetClearanceVectors()).ToArray();
+                foreach (var thermal in thermals)
                 {
-                    foreach (var thermal in thermals)
-                    {
-                        var padSidePoint = thermal.ThermalLine.GetPadSidePoint();
-                        if (cutoutVectors.Contains(padSidePoint.X, padSidePoint.Y, true))
-                            continue;
-                        remained.Add(thermal);
-                    }
+                    var padSidePoint = thermal.ThermalLine.GetPadSidePoint();
+                    if (allCutoutVectors.Any(cutoutVectors => cutoutVectors.Contains(padSidePoint.X, padSidePoint.Y, true)))
+                        continue;
+                    remained.Add(thermal);
                 }
                 // thermals is replaced only when the count changed.
                 if (thermals.Length != remained.Count)
