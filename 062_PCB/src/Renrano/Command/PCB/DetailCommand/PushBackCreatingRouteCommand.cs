@@ -97,7 +97,7 @@ namespace Renrano.Command.PCB.DetailCommand
         if (targetBase.IsHaveLengthLine())
         {
           checkVector = targetBase.GetVector();
-          if (!nextTarget.IsHaveLengthLine() || baseVector == nextTarget.GetVector())
+          if (!nextTarget.IsHaveLengthLine() || checkVector == nextTarget.GetVector())
           {
             isReverse = true;
           }
