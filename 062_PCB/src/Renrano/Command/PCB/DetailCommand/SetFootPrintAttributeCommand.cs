@@ -83,6 +83,10 @@ namespace Renrano.Command.PCB.DetailCommand
 				return OperationResult.ArgError;
 			}
 
+			if (!(manager.DataManager.Objects[id] is FootPrint)) {
+				return OperationResult.ArgError;
+			}
+
 			// The section spans both memorizing and the change, so both fall inside one
 			// multi-entry grouping that closes on dispose.
 			using (manager.CreateSection_SheetMultiEntryCommand()) {
