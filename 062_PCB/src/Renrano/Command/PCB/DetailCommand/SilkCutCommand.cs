@@ -208,6 +208,8 @@ namespace Renrano.Command.PCB.DetailCommand
 			private SilkcutTargetObjectType targetObjectType = SilkcutTargetObjectType.ShapeText;
 			public string GetLayerViewName()
 			{
+				if (this.pcb is null || this.myLayer is null)
+					return null;
 				return this.pcb.Environment.LayerSetting.GetLayerViewName(this.myLayer.SharedNo, this.myTargetLayerType);
 			}
 			public SilkCutLayerJob(IPCBDataCore p, SilkCutOption x, int y, HashSet<string> ab, string @as)
