@@ -211,10 +211,10 @@ public class SplitObjectsWithDRArea
 
     private static List<List<PointL>>? SplitPolyWithDRArea(IPCBDataCore window, Pair<PointL, PointL>[] pair, int layer)
     {
-        // CollectAllPointLsFromDR never returns null, so this branch is always taken. When no edge
-        // is hit, the result is a single outline walking every corner.
+        // CollectAllPointLsFromDR never returns null. When no edge is hit it returns an empty
+        // dictionary, and null is returned to mean "no cut".
         Dictionary<int, List<PointL>> dic = CollectAllPointLsFromDR(window, pair, layer);
-        if (dic != null)
+        if (dic.Count > 0)
         {
             List<List<PointL>> result = new();
             List<PointL> arr = new();
