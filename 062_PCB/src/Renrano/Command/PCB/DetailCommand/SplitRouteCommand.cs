@@ -162,11 +162,24 @@ namespace Renrano.Command.PCB.DetailCommand
                         window.CommandManager.Commands.DeleteObject.Exucecute(route.ID);
                         foreach (PolyRoute current in list2)
                         {
+                            if (!need_inner_line && SplitRouteCommand.RunsBetween(current, split_point_1, split_point_2))
+                            {
+                                continue;
+                            }
                             FixTempObjectsCommand.Instance.FixObject(window, -1, current);
                         }
                         break;
                     }
             }
+        }
+        private static bool RunsBetween(PolyRoute part, PointL a, PointL b)
+        {
+            int last = part.SharedPointXs.Count - 1;
+            bool startA = part.SharedPointXs[0] == a.X && part.SharedPointYs[0] == a.Y;
+            bool startB = part.SharedPointXs[0] == b.X && part.SharedPointYs[0] == b.Y;
+            bool endA = part.SharedPointXs[last] == a.X && part.SharedPointYs[last] == a.Y;
+            bool endB = part.SharedPointXs[last] == b.X && part.SharedPointYs[last] == b.Y;
+            return (startA && endB) || (startB && endA);
         }
     }
 }
