@@ -1513,9 +1513,8 @@ namespace Renrano.Command.PCB.DetailCommand
                     }
                 }
 
-                // Unlike the start point, the end point stops being tested once it has been found
-                // inside one shape.
-                if (isEndPointOutside && over.Contains(secondPoint, true))
+                // The end-point flag flips in the same way as the start-point flag.
+                if (over.Contains(secondPoint, true))
                 {
                     if (is_Cclockwise)
                     {
