@@ -897,7 +897,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     // route and pad back in order.
                     UseTree<AbstractData>.BruteForce(layerRoutes[layer], layerPads[layer], delegate (AbstractData first, AbstractData second)
                     {
-                        if (!checkedPairs[first.ID].Add(second.ID))
+                        if (!checkedPairs[System.Math.Min(first.ID, second.ID)].Add(System.Math.Max(first.ID, second.ID)))
                         {
                             return;
                         }
