@@ -380,7 +380,13 @@ namespace Renrano.Command.PCB.DetailCommand
             // When the crossing is off the arc, the end whose angle from the centre is nearer the
             // crossing's angle is chosen.
             if (!p.IsOnLine(x))
-                return System.Math.Abs(ba - db) < System.Math.Abs(aa - db);
+            {
+                PointL sp = p.StartPoint();
+                PointL ep = p.EndPoint();
+                double dx = (double)x.X - cd;
+                double dy = (double)x.Y - za;
+                return dx * ((double)sp.X - cd) + dy * ((double)sp.Y - za) > dx * ((double)ep.X - cd) + dy * ((double)ep.Y - za);
+            }
 
             long eb = Utility.Math.Instance.GetAngleOfRightAngledTriangle(bc, y);
             // When the crossing is on the arc, the side is decided by whether the clicked point's
