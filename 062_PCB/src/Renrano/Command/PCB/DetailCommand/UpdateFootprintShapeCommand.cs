@@ -117,6 +117,10 @@ namespace Renrano.Command.PCB.DetailCommand
             {
                 var id = ids[ii];
                 var pad = replace_sym.SharedInnerObjects[id];
+                if (string.IsNullOrEmpty(pad.SharedPinNo))
+                {
+                    continue;
+                }
                 // New pads whose pin number has no match keep their library net and swap ID.
                 if (net_pair.ContainsKey(pad.SharedPinNo))
                 {
