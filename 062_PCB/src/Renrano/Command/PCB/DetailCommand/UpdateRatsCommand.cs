@@ -469,9 +469,9 @@ namespace Renrano.Command.PCB.DetailCommand
 					{
 						NetGroup netGroup = new NetGroup(obj.SharedNetName);
 						netGroup.AddRatsPoints(new NetGroup.RatPoint(obj.CenterPoint(), obj.GetLayerLength()));
-						// Groups are keyed by display net name, with null mapped to empty. The
+						// Groups are keyed by net name, with null mapped to empty. The
 						// group itself is built from SharedNetName.
-						string netName = obj.SharedDisplayNetName;
+						string netName = obj.SharedNetName;
 						if (netName == null)
 						{ netName = string.Empty; }
 						net_from_currentLayerNetGroup[netName].Add(netGroup);
