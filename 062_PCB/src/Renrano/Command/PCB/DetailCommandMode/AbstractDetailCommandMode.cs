@@ -363,7 +363,10 @@ namespace Renrano.Command.PCB.DetailCommandMode
                 return;
             }
 
-            ResetModelessDialog();
+            if (IsResetModelessDialog)
+            {
+                ResetModelessDialog();
+            }
         }
 
         public virtual void BeginningMode()
