@@ -600,9 +600,9 @@ namespace Renrano.Command.PCB.DetailCommandMode
                                     if (t.ItemType == PCBItemType.DynamicCopper)
                                         PourToCopperCommand.Instance.Excecute(_UIPort, t as AbstractCopper, null, true);
                                 }
-                                // Runs even when t is null, for example a Void with no
+                                // Skipped when t is null, for example a Void with no
                                 // AbstractVoid parent.
-                                t.ClearCache();
+                                t?.ClearCache();
                             }
                         }
                     case PathSegment OA:
