@@ -108,8 +108,9 @@ namespace Renrano.Command.PCB
 
             #region イベント追加
 
-            // The handler is added on every call, including calls that select a manager already
-            // seen. Its property changes are forwarded out through _mode_PropertyChanged.
+            // The handler is removed before it is added, so a manager already seen holds it once.
+            // Its property changes are forwarded out through _mode_PropertyChanged.
+            _mode.PropertyChanged -= _mode_PropertyChanged;
             _mode.PropertyChanged += _mode_PropertyChanged;
 
             #endregion
