@@ -262,9 +262,9 @@ namespace Renrano.Command.PCB
                     textCommand = DetailCommandMode.AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetEditElement("AddText") as AddTextCommand2;
                 }
                 textCommand.AddText(commandManager.Library, targetID, content, fontName, pointX, pointY, textSizeX, textSizeY, angle, thickness, mirror, italic, textType,  textPitch, align, layer, layerType,isReversal,isTextLocked, commandManager.CurrentMode);
-                // Text content and font name go in unescaped. The same '$' framing is used as by
+                // The arguments are escaped as in GetCommandString. The same '$' framing is used as by
                 // the other commands, and the field order matches the Exucecute parameters.
-                var command = "AddTextCommand$" + targetID + "," + content + "," + fontName + "," + pointX + "," + pointY + "," + textSizeX + "," + textSizeY + "," + angle + "," + thickness + "," + mirror + "," + italic + "," + textType + "," + textPitch + "," + align + "," + layer + "," + layerType +  "," + isReversal + "," + isTextLocked+ "$";
+                var command = GetCommandString(targetID, content, fontName, pointX, pointY, textSizeX, textSizeY, angle, thickness, mirror, italic, textType, textPitch, align, layer, layerType, isReversal, isTextLocked);
                 commandManager.Library.Catetaker.EntryCommand(command, CommandEntryType.Command);
                 commandManager.CurrentMode.CurrentMode.After();
                 return CommandResponse.Operated;
