@@ -49,7 +49,7 @@ namespace Renrano.Command.PCB
 
             public string GetCommandString()
             {
-                return "0_SELECTSAMERADIUSCIRCLEOPERATIONCOMMAND";
+                return "O_SELECTSAMERADIUSCIRCLEOPERATIONCOMMAND";
             }
         }
 
@@ -92,7 +92,7 @@ namespace Renrano.Command.PCB
 
             public string GetCommandString()
             {
-                return "0_SELECTSAMERADIUSCIRCLEPOLYGONOPERATIONCOMMAND";
+                return "O_SELECTSAMERADIUSCIRCLEPOLYGONOPERATIONCOMMAND";
             }
 
         }
@@ -131,7 +131,7 @@ namespace Renrano.Command.PCB
 
             public string GetCommandString()
             {
-                return $"0_SELECTSPREADOBJECTSCOMMAND";
+                return $"O_SELECTSPREADOBJECTSCOMMAND";
             }
 
             /// <summary>
