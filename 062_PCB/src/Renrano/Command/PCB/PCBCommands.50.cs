@@ -446,6 +446,7 @@ namespace Renrano.Command.PCB
             private PCBCommandManager commandManager;
             private List<int> editTypeIds;
             private SetTextLineThicknessCommand2 textLineThicknessMode;
+            private SetTextLineThicknessCommand2 centerPadTextLineThicknessMode;
             public SetTextLineThicknessCommand(PCBCommandManager parent)
             {
                 commandManager = parent;
@@ -456,8 +457,8 @@ namespace Renrano.Command.PCB
                 };
             }
             /// <summary>
-            /// The cached mode is shared with the default-thickness overload, so whichever overload
-            /// runs first decides which named mode both use.
+            /// The cached mode is kept apart from the default-thickness overload, so each overload
+            /// uses its own named mode.
             /// </summary>
             public CommandResponse Exucecute(int id, long thickness)
             {
@@ -491,13 +492,13 @@ namespace Renrano.Command.PCB
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    if (textLineThicknessMode == null)
+                    if (centerPadTextLineThicknessMode == null)
                     {
-                        // Resolved under "CenterPadTextLineThicknessCommandMode", but only if the
-                        // per-object overload has not already filled the field.
-                        textLineThicknessMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetDetailCommandMode("CenterPadTextLineThicknessCommandMode") as SetTextLineThicknessCommand2;
+                        // Resolved under "CenterPadTextLineThicknessCommandMode" the first time
+                        // this overload runs.
+                        centerPadTextLineThicknessMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetDetailCommandMode("CenterPadTextLineThicknessCommandMode") as SetTextLineThicknessCommand2;
                     }
-                    textLineThicknessMode.ApplyDefaultTextThickness(commandManager.Library, thickness, commandManager.CurrentMode);
+                    centerPadTextLineThicknessMode.ApplyDefaultTextThickness(commandManager.Library, thickness, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 return CommandResponse.UnOperated;
@@ -522,6 +523,7 @@ namespace Renrano.Command.PCB
             private PCBCommandManager commandManager;
             private List<int> editTypeIds;
             private TextPitchCommand textPitchMode;
+            private TextPitchCommand centerPadTextPitchMode;
             public SetTextPitchCommand(PCBCommandManager parent)
             {
                 commandManager = parent;
@@ -532,8 +534,8 @@ namespace Renrano.Command.PCB
                 };
             }
             /// <summary>
-            /// The field is shared with the apply-to-all overload. The first call fixes the mode
-            /// for both.
+            /// The field is separate from the apply-to-all overload's, so each overload keeps its
+            /// own mode.
             /// </summary>
             public CommandResponse Exucecute(int id, long textPitch)
             {
@@ -567,13 +569,13 @@ namespace Renrano.Command.PCB
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    if (textPitchMode == null)
+                    if (centerPadTextPitchMode == null)
                     {
-                        // Resolved under "CenterPadTextPitchCommandMode" only when the per-object
-                        // overload has not already resolved the field.
-                        textPitchMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetDetailCommandMode("CenterPadTextPitchCommandMode") as TextPitchCommand;
+                        // Resolved under "CenterPadTextPitchCommandMode" the first time this
+                        // overload runs.
+                        centerPadTextPitchMode = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetDetailCommandMode("CenterPadTextPitchCommandMode") as TextPitchCommand;
                     }
-                    textPitchMode.ApplyTextPitchToAll(commandManager.Library, textPitch, commandManager.CurrentMode);
+                    centerPadTextPitchMode.ApplyTextPitchToAll(commandManager.Library, textPitch, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 return CommandResponse.UnOperated;
