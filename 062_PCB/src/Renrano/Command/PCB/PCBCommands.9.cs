@@ -755,9 +755,8 @@ namespace Renrano.Command.PCB
 
             public string GetCommandString(bool withoutCheckingVisibility, bool allHandle, params int[] ids)
             {
-                // No separator string is added between the allHandle value and the escaped ids,
-                // unlike the separator placed after the first flag.
-                return StringTable.GetString(13497) + withoutCheckingVisibility.ToString() + StringTable.GetString(13482) + allHandle.ToString() + CommandAnalyzer.Escape(ids) + StringTable.GetString(13480);
+                // The same separator string is placed after each flag, before the escaped ids.
+                return StringTable.GetString(13497) + withoutCheckingVisibility.ToString() + StringTable.GetString(13482) + allHandle.ToString() + StringTable.GetString(13482) + CommandAnalyzer.Escape(ids) + StringTable.GetString(13480);
             }
 
             public string GetCommandString(bool withoutCheckingVisibility, bool allHandle, bool isStackViaSelected, params int[] ids)
