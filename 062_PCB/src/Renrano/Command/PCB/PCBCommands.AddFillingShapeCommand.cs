@@ -66,9 +66,9 @@ namespace Renrano.Command.PCB
 
             public string GetCommandString(int regionIndex, int groupNumber)
             {
-                // This text puts a ";" right after the method name, before the escaped arguments,
-                // unlike the targeted form below.
-                return "IPCBAddFillingShapeCommand.Exucecute;" + CommandAnalyzer.Escape(regionIndex, groupNumber) + ";";
+                // This text puts the escaped arguments right after the method name,
+                // like the targeted form below.
+                return "IPCBAddFillingShapeCommand.Exucecute" + CommandAnalyzer.Escape(regionIndex, groupNumber) + ";";
             }
 
             public CommandResponse Exucecute(int targetID, int regionIndex, int groupNumber)
