@@ -179,7 +179,7 @@ namespace Renrano.Command.PCB
                 if (i.GetArea().IsHit(area))
                 {
                     CrossTest.Instance.LineToLine(line.StartPointX, line.StartPointY, line.EndPointX, line.EndPointY, i.SharedStartPointX, i.SharedStartPointY, i.SharedEndPointX, i.SharedEndPointY, HiAccuracyCrossTest.CheckOnLineType.LineToLine, out long rx, out long ry);
-                    if (CrossTest.Instance.CheckOnLine(line.StartPointX, line.StartPointY, line.EndPointX, line.EndPointY, rx, ry))
+                    if (CrossTest.Instance.CheckOnLine(line.StartPointX, line.StartPointY, line.EndPointX, line.EndPointY, rx, ry) && CrossTest.Instance.CheckOnLine(i.SharedStartPointX, i.SharedStartPointY, i.SharedEndPointX, i.SharedEndPointY, rx, ry))
                     {
                         points.Add(new PointL(rx - vec.X, ry - vec.Y));
                     }
@@ -471,7 +471,7 @@ namespace Renrano.Command.PCB
                         return new Pair<PointL, ContainedState>(new PointL(), ContainedState.Hit);
                     // Checks the pulled-back position again, since it may now hit a different
                     // obstacle. The end-point state from this level carries through.
-                    Pair<PointL, ContainedState> tryget = GetHitEndPointParallel(window, clearanceAccesser, route, dx2, dy2, getMovedLinePointFunc, ++depth);
+                    Pair<PointL, ContainedState> tryget = GetHitEndPointParallel(window, clearanceAccesser, route, routeAngle, dx2, dy2, getMovedLinePointFunc, getObstacleObjs, ++depth, sameNetClearance);
                     if (tryget != null)
                     {
                         if (returns == ContainedState.ContainedEndPoint) tryget.Type2 = ContainedState.ContainedEndPoint;
