@@ -574,6 +574,10 @@ namespace Renrano.Command.PCB
                                         vectors.Insert(i + 1, arc);
                                     }
                                 }
+                                else
+                                {
+                                    vectors.Insert(i + 1, arc);
+                                }
                                 vectors.Remove(vec);
                             }
                             else
