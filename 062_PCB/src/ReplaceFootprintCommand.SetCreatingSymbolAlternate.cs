@@ -44,7 +44,7 @@ internal sealed class ReplaceFootprintCommand : OperationCommand
         int count = window.TempDataManager.Objects.SymbolIDs.Count();
         if (count != 1) return OperationResult.Succeeded;
 
-        FootPrint footPrint = window.TempDataManager.Objects.FootPrints.First(i => i is FootPrint) as FootPrint;
+        FootPrint footPrint = window.TempDataManager.Objects.FootPrints.FirstOrDefault(i => i is FootPrint) as FootPrint;
         if (footPrint == null) return OperationResult.Succeeded;
 
         FootPrint currentFootPrint = footPrint;
