@@ -105,7 +105,7 @@ sealed class RotateObjectCommand2 : OperationCommand
             cobj.Rotate(new PointL(x, y), angle, false);
             InterpolationRotateCommand.Instance.KeepConnectionForEditedFootprint(window, beforePinPositions, footPrint);
             foreach (var obj2 in cobj.EnumObjects())
-                window.NetMap.RecalcNetName.Remove(obj2);
+                window.NetMap.RecalcNetName.Add(obj2);
         }
         else
         {
