@@ -50,9 +50,10 @@ internal abstract class RouteBuilderBase
 		long num2 = GetVectorAngle(first, reverseFirst, origin);
 		long num3 = GetVectorAngle(second, reverseSecond, origin);
 		long num4 = System.Math.Abs(num2 - num3);
-		// The difference is folded once by 180000000000, so two directions pointing opposite ways
-		// count as the same line; for example a difference of 190000000000 becomes 10000000000.
-		long num5 = ((num4 <= 180000000000L) ? num4 : (num4 - 180000000000L));
+		// The difference is folded once by 180000000000, or taken from the full circle when that is
+		// smaller, so two directions pointing opposite ways count as the same line; for example a
+		// difference of 190000000000 becomes 10000000000.
+		long num5 = ((num4 <= 180000000000L) ? num4 : System.Math.Min(num4 - 180000000000L, 360000000000L - num4));
 		long? num6 = Tolerance;
 		// With no tolerance set the method has already returned false, so a null tolerance never
 		// rejects a pair.
