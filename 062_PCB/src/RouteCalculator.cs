@@ -96,7 +96,7 @@ internal sealed class RouteCalculator : RouteBuilderBase
     internal override CommandDataBase TrimRoute(PolyRoute route, int first, int second)
     {
         if (!CanTrimRoute(route, first, second))
-            return new SegmentRequest(SegmentRequest.SegmentMode.None, new Vertex[] { new NonPolygonVertex(GetSegment(route, first), GetSegment(route, second), route, route) });
+            return new SegmentRequest(SegmentRequest.SegmentMode.None, first == -1 || second == -1 ? new Vertex[0] : new Vertex[] { new NonPolygonVertex(GetSegment(route, first), GetSegment(route, second), route, route) });
 
         (first, second) = SortIndexes(first, second);
 
@@ -106,7 +106,7 @@ internal sealed class RouteCalculator : RouteBuilderBase
         // one as reference points.
         var crossPoint = GetCrossPoint(firstLine, secondLine, firstLine.StartPoint(), secondLine.EndPoint());
 
-        if (ExceedsAngleTolerance(firstLine, secondLine, firstLine.StartPoint().Equals(crossPoint), secondLine.StartPoint().Equals(crossPoint), crossPoint))
+        if (ExceedsAngleTolerance(firstLine, secondLine, false, true, crossPoint))
             return new SegmentRequest(SegmentRequest.SegmentMode.AngleOver, new Vertex[] { new NonPolygonVertex(firstLine, secondLine, route, route) });
 
         // Fixed flags false and true mean the earlier segment is trimmed back towards its start
