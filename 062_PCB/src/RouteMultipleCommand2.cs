@@ -364,14 +364,14 @@ internal sealed class RouteMultipleCommand2 : DetailCommandBase
                     {
                         if (snap.IsEmpty)
                         {
-                            // On a diagonal heading the clearance is scaled by the square root of
+                            // On a diagonal heading the spacing is scaled by the square root of
                             // 2 before it is rounded to the grid.
-                            TD = (long)(TD * 1.41421356);
+                            TD = (long)(spacing * 1.41421356);
                             var waka2 = TD / core.Environment.GridSetting.CurrentSnapStep.X;
                             var waki2 = TD / core.Environment.GridSetting.CurrentSnapStep.Y;
 
-                            snap.X = RoundUpToStep(spacing, waka2, core.Environment.GridSetting.CurrentSnapStep.X);
-                            snap.Y = RoundUpToStep(spacing, waki2, core.Environment.GridSetting.CurrentSnapStep.Y);
+                            snap.X = RoundUpToStep(TD, waka2, core.Environment.GridSetting.CurrentSnapStep.X);
+                            snap.Y = RoundUpToStep(TD, waki2, core.Environment.GridSetting.CurrentSnapStep.Y);
                         }
 
                         if (core.Environment.PCBRouteSetting.RouteMultipleViaPatten.ToRouteMultipulViaPattenType() == RouteMultipulViaPattenType.HoundstoothCheck)
