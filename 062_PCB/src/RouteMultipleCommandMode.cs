@@ -50,9 +50,9 @@ internal sealed class RouteMultipleCommandMode : CreateModeBase
         }
 
         id.GetOldPoint();
-        // Reading the first route's net name throws if the temporary objects hold no route, even
+        // The first route's net name is read only when the temporary objects hold a route, even
         // when other objects exist.
-        _ = id.TempDataManager.Objects[System.Linq.Enumerable.First(id.TempDataManager.Objects.RouteIDs)].SharedNetName;
+        if (System.Linq.Enumerable.Any(id.TempDataManager.Objects.RouteIDs)) _ = id.TempDataManager.Objects[System.Linq.Enumerable.First(id.TempDataManager.Objects.RouteIDs)].SharedNetName;
 
 
 
