@@ -87,9 +87,9 @@ internal sealed class RouteMultipleOnSnapOperation : OperationCommand
 
         // Raising a change on "Mode" lets bound views pick up the new setting.
         p.Environment.Mode.OnPropertyChanged("Mode");
-        // This method returns Failure even when the setting was changed, so callers cannot use the
+        // This method returns Success once the setting has been changed, so callers can use the
         // result to tell success.
-        return OperationResult.Failure;
+        return OperationResult.Success;
     }
 
     public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
