@@ -48,15 +48,15 @@ internal sealed class SaveDocumentCommand : OperationCommand
 
 		public void SetDocumentPath(string path, string name)
 		{
-			cashedPath = path;
-			cashedName = name;
+			cashedPath = core.DocumentPath;
+			cashedName = core.DoucmentName;
 			core.DocumentPath = path;
 			core.DoucmentName = name;
 		}
 
 		/// <summary>
-		/// Nothing happens unless SetDocumentPath ran with a non-empty path and name. A save to the
-		/// current path therefore never touches the document manager here.
+		/// Nothing happens unless SetDocumentPath ran while the document had a path and name; then
+		/// they are put back. A save to the current path therefore never touches the document manager here.
 		/// </summary>
 		public void Dispose()
 		{
@@ -66,6 +66,8 @@ internal sealed class SaveDocumentCommand : OperationCommand
 			if(cashedPath.IsEmpty() || cashedName.IsEmpty())
 				return;
 
+			core.DocumentPath = cashedPath;
+			core.DoucmentName = cashedName;
 			((IRenranoService)core.ParentWindow).DocumentManager.ReplaceDocument(document,cashedPath,cashedName);
 		}
 		/// <summary>
