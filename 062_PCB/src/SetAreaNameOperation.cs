@@ -110,8 +110,8 @@ internal sealed class SetAreaNameOperation : OperationCommand
         }
 
         window.CommandManager.Commands.Refresh.Exucecute();
-        // Error is returned on success as well.
-        return OperationResult.Error;
+        // Success is returned once every selected object is updated.
+        return OperationResult.Success;
     }
 
     /// <summary>
@@ -141,7 +141,7 @@ internal sealed class SetAreaNameOperation : OperationCommand
         }
 
         window.CommandManager.Commands.Refresh.Exucecute();
-        return OperationResult.Error;
+        return OperationResult.Success;
     }
 
     public override CommandEntryType
