@@ -59,7 +59,7 @@ internal sealed class SetFooterCommand2 : OperationCommand
         data.BeginMemorizing(c, c.History);
         data.SharedFooter = footer;
         c.CommandManager.Commands.Refresh.Exucecute();
-        return OperationResult.Cancel;
+        return OperationResult.OK;
     }
 
     public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
