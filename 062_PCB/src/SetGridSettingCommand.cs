@@ -60,8 +60,8 @@ internal sealed class SetGridSettingCommand : OperationCommand
                     return false;
                 }
                 window.CommandManager.Commands.SetGridSnap.Exucecute(name2
-                                                                   , UnitConverterD.SomeUnit2Du(window.Environment.Unit, gridStepX)
-                                                                   , UnitConverterD.SomeUnit2Du(window.Environment.Unit, gridStepY)
+                                                                   , (long)gridStepX
+                                                                   , (long)gridStepY
                                                                    , UnitConverterD.SomeUnit2Du(window.Environment.Unit, snapStepX)
                                                                    , UnitConverterD.SomeUnit2Du(window.Environment.Unit, snapStepY)
                                                                    , UnitConverterD.SomeUnit2Du(window.Environment.Unit, offsetX)
