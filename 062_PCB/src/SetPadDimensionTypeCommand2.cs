@@ -58,7 +58,7 @@ internal sealed class SetPadDimensionTypeCommand2 : OperationCommand
         // The view is refreshed so the new dimension type is drawn.
         data.CommandManager.Commands.Refresh.Exucecute();
 
-        return OperationResult.Failed;
+        return OperationResult.Success;
     }
 
     public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
