@@ -77,7 +77,7 @@ internal sealed class SetPadDimensionTypeCommand3 : OperationCommand
 				break;
 		}
 		
-		return OperationResult.Failed; 
+		return OperationResult.Success;
 	}
 
 	public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
