@@ -57,7 +57,7 @@ internal sealed class SetPadNumberCommand2 : OperationCommand
         // The view is refreshed so the new number is shown.
         data.CommandManager.Commands.Refresh.Exucecute();
 
-        return OperationResult.Failed;
+        return OperationResult.Success;
     }
 
     public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
