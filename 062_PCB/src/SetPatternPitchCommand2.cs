@@ -69,7 +69,7 @@ internal sealed class SetPatternPitchCommand2 : OperationCommand
 
         p.CommandManager.Commands.Refresh.Exucecute();
 
-        return OperationResult.Failed;
+        return OperationResult.Success;
     }
 
     /// <summary>
