@@ -71,7 +71,7 @@ internal sealed class SetPlaneFilledTypeCommand2 : OperationCommand
 
         p.CommandManager.Commands.Refresh.Exucecute();
 
-        return OperationResult.Failed;
+        return OperationResult.Success;
     }
 
     /// <summary>
