@@ -62,7 +62,7 @@ internal sealed class SetReferenceCommand3 : OperationCommand
 
 		window.CommandManager.Commands.Refresh.Exucecute();
 
-		return OperationResult.Failed; 
+		return OperationResult.Success;
 	}
 
 	/// <summary>
