@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
@@ -54,8 +55,8 @@ internal sealed class SetShapePointYCommand : OperationCommand
         List<long> values = new List<long>();
         for (int i = 1; i < anal.Parameters.Count; i++)
         {
-            if (long.TryParse(anal.Parameters[i], out long value))
-                values.Add(UnitConverterD.SomeUnit2Du(window.Environment.Unit, (double)value));
+            if (double.TryParse(anal.Parameters[i], NumberStyles.Float, CultureInfo.InvariantCulture, out double value))
+                values.Add(UnitConverterD.SomeUnit2Du(window.Environment.Unit, value));
         }
 
         if (values.Count == 0)
