@@ -98,7 +98,7 @@ internal sealed class SetStartPointCommand3 : OperationCommand
 
         window.CommandManager.Commands.Refresh.Exucecute();
 
-        return OperationResult.CommandFailed;
+        return OperationResult.Success;
     }
 
 
@@ -173,7 +173,7 @@ internal sealed class SetStartPointCommand3 : OperationCommand
         window.TempDataManager.SelectedObjects.ClearRotatePoint();
 
         window.CommandManager.Commands.Refresh.Exucecute();
-        return OperationResult.CommandFailed;
+        return OperationResult.Success;
     }
 
     /// <summary>
