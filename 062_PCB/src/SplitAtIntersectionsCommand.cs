@@ -554,7 +554,10 @@ internal sealed class SplitAtIntersectionsCommand : OperationCommand
                         var a = (data as IVectorData).GetHit(item as IVectorData);
                         if (a != null)
                         {
-                            res.AddRange(a);
+                            foreach (var p in a)
+                            {
+                                if (!res.Contains(p)) res.Add(p);
+                            }
                         }
                     }
                 }
@@ -608,6 +611,8 @@ internal sealed class SplitAtIntersectionsCommand : OperationCommand
                             //交点が線分の始点座標と一致しなくなるまで行う
                             if (Renrano.Utility.Math.Instance.Diagonal(route.GetStartPoint(), ps[k]) == 0)
                                 continue;
+                            if (i == lstRoutes.Count - 1 && Renrano.Utility.Math.Instance.Diagonal(route.GetEndPoint(), ps[k]) == 0)
+                                continue;
                             var newRoutesj = new List<Route>();
                             listLines.Add(newRoutesj);
                             var newRoutei = route.Clone(false) as Route;
@@ -619,6 +624,8 @@ internal sealed class SplitAtIntersectionsCommand : OperationCommand
                             // Later hits on the same segment are applied to the new, shorter
                             // piece, which assumes ps runs in order from the start point.
                             route = newRoutei;
+                            lstRoutes = newRoutesj;
+                            i = 0;
                         }
                     }
                 }
