@@ -50,6 +50,10 @@ sealed class SplitCopperCommand2 : CreateModeBase
     {
         //ベタがあり得る
         DynamicCopper ac = p.DataManager.Objects[p.Environment.CreatingVoidTargetID] as DynamicCopper;
+        if (ac == null)
+        {
+            return OperationResult.CANCEL;
+        }
 
         List<Vectors> sharedInnerArea = new List<Vectors>();
 
