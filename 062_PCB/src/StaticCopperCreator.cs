@@ -20,7 +20,7 @@ sealed class StaticCopperCreator : ICreatableIsStaticDynamicCopper
 
             foreach (var item in GeoCalculator.EnumAllGeometry(geom, false))
             {
-                yield return new DynamicCopper(geom,base_copper){ IsStatic=true };
+                yield return new DynamicCopper(item,base_copper){ IsStatic=true };
             }
         }
     }
