@@ -54,10 +54,8 @@ sealed class TextSearchReplaceCommand : OperationCommand
         // grouped together.
         using (core.CreateSection_SheetMultiEntryCommand())
         {
-            // Success here depends only on the inner result being CommandResult.None. The inner
-            // method shown returns only Fail or Success, so this branch never sets Success from
-            // it.
-            if (Execute(core, engine, target, selectionOnly) == CommandResult.None) def = OperationResult.Success;
+            // Success here depends only on the inner result being CommandResult.Success.
+            if (Execute(core, engine, target, selectionOnly) == CommandResult.Success) def = OperationResult.Success;
         }
         // A refresh runs only after a successful replace, once and not once per text.
         if (def == OperationResult.Success) core.CommandManager.Commands.Refresh.Exucecute();
