@@ -79,7 +79,7 @@ sealed class TuningShapeTypeCommand : OperationCommand
             p.CommandManager.Commands.MouseMove.Exucecute(p.Environment.OldMousePoint.X, p.Environment.OldMousePoint.Y, true);
             p.Environment.Mode.OnPropertyChanged(nameof(p.Environment.Mode.TuningNetLengthsMode));
         }
-        return OperationResult.Failed;
+        return OperationResult.Success;
     }
 
     /// <summary>
