@@ -60,6 +60,7 @@ sealed class UseMeshCommand : OperationCommand
             data.BeginMemorizing(window, window.History);
             data.SharedUseMesh = useMesh;
             window.CommandManager.Commands.Refresh.Exucecute();
+            return OperationResult.Success;
         }
         return OperationResult.IllegalParameter;
     }
