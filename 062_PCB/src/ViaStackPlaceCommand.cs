@@ -260,7 +260,7 @@ sealed class ViaStackPlaceCommand : OperationCommand
             List<int> FixVia = new List<int>();
             List<ViaStack> toFixStack = new List<ViaStack>();
 
-            foreach (int id in DeleteVIAids)
+            foreach (int id in DeleteVIAids.Distinct())
             {
                 DeleteVia.Add(id);
                 var oldst = window.DataManager.Objects[id];
@@ -282,8 +282,8 @@ sealed class ViaStackPlaceCommand : OperationCommand
                 {
                     FixVia.Add(FixTempObjectsCommand.Instance.FixObject(window, -1, vs));
                 }
-                // A repeated ID in DeleteVIAids is passed to the delete several times, and one
-                // replacement is created for each occurrence.
+                // A repeated ID in DeleteVIAids is passed to the delete once, and one
+                // replacement is created for it.
                 window.CommandManager.Commands.DeleteObjects.Exucecute(false, DeleteVia.ToArray());
                 window.CommandManager.Commands.SelectObjects.Exucecute(FixVia.ToArray());
                 // The summary message appears only when more than one via was replaced.
