@@ -65,8 +65,12 @@ internal sealed class BatchPrintCommand : ProjectCommandBase
     public ProjectOperationResult PrintBatch(IProjectManager manager, string path, int index)
     {
         var schematic_result = RenranoModule.UIDialog.BatchPrint_execute(manager, path, index);
-        // This message is shown after every call, whatever the print result was.
-        RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.AND_Check_Error_14), MessageDialog_CaptionType.Error);
+        // This message is shown only when the print fails.
+        if (!schematic_result)
+        {
+            RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.AND_Check_Error_14), MessageDialog_CaptionType.Error);
+            return ProjectOperationResult.Error;
+        }
 
         return ProjectOperationResult.OK;
     }
