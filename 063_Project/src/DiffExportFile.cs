@@ -202,11 +202,11 @@ internal sealed class DiffExportFile : IExportableFile
                 if (!beforeVariationTemplateBoms.TryGetValue(variationName, out var beforeLocationInfoAscii)) beforeLocationInfoAscii = string.Empty;
                 if (!afterVariationTemplateBoms.TryGetValue(variationName, out var afterLocationInfoAscii)) afterLocationInfoAscii = string.Empty;
 
-                // This map is built from the same top-level comparison items as the main BOM, not
-                // from the per-variation diffs. It is rebuilt for every variation.
-                var variationMatches = revisionCompare.GetItems().GroupBy(_ => _.GetCompareKey()).ToDictionary(
+                // This map is built from the diffs of this variation. A variation with no diff
+                // entry gets an empty map.
+                var variationMatches = revisionCompare.GetVariationDiffs().At(variationName)?.GroupBy(_ => _.GetCompareKey()).ToDictionary(
                     _ => _.Key,
-                    v => v.First());
+                    v => (RevisionDiffItem)v.First()) ?? new Dictionary<BomCompareKey, RevisionDiffItem>();
 
                 var (blb, bla) = MakeTemplateBomFromPair(
                     beforeLocationInfoAscii, afterLocationInfoAscii,
