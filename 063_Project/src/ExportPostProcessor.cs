@@ -133,6 +133,8 @@ internal sealed class ExportPostProcessor {
                     }
                     FileInfo[] files = export_result.ExportFiles.Select(x => new FileInfo(x.ExportPath)).ToArray();
                     HashSet<string> files_directory = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+                    List<KeyValuePair<string, string>> moved_files = new List<KeyValuePair<string, string>>();
+                    try {
                     foreach(var file in files) {
                         string directory_name=file.DirectoryName;
                         if(!string.IsNullOrEmpty(directory_name)) {
@@ -145,11 +147,22 @@ internal sealed class ExportPostProcessor {
                         Directory.CreateDirectory(Path.GetDirectoryName(temp_file_path));
                         // Files are moved, not copied, so the originals are gone once the zip is
                         // written.
+                        string original_path = file.FullName;
                         file.MoveTo(temp_file_path);
+                        moved_files.Add(new KeyValuePair<string, string>(original_path, temp_file_path));
                     }
                     string export_file_name = Path.GetFileNameWithoutExtension(export_excel.FileName);
                     using (QFile zip = new QFile(Path.Combine(base_directory.FullName, export_file_name) + ".zip", QFile.CompressMode.CompressMode_BatchPrint)) {
                         zip.Compress(folder.BaseDir);
+                    }
+                    } catch {
+                        // Put the exported files back before the temporary folder is disposed.
+                        foreach (var moved in moved_files) {
+                            try {
+                                File.Move(moved.Value, moved.Key);
+                            } catch { }
+                        }
+                        throw;
                     }
                     // Runs inside the using block, after the zip is closed, so the temporary
                     // folder is still there while the emptied folders are removed.
