@@ -101,6 +101,7 @@ sealed class MoveSheetCommand : ProjectCommandBase
 			
 			//動作判定
 			AbstractDataIdentifier RemoveIdentifier = RemoveManager.GetIdentifier(RemoveFilePath); 
+			if(RemoveIdentifier == null) return ProjectOperationResult.Error;
 
 			// A project managed as ICpmProjectManager does not accept items whose exact runtime
 			// type is FileIdentifier. Derived file identifiers are not blocked by this check.
