@@ -156,6 +156,7 @@ internal sealed class ReloadLibraryOperation
 
 					var msg = System.LM.GetResource(System.LM.Message.Mes_0024) ;
 					ctx.ShowMessage(msg, MessageDialog_CaptionType.Information) ;
+					return ProjectOperationResult.OK ;
 				}
 			}
 		}
