@@ -55,9 +55,8 @@ namespace Renrano.Command.Project.DetailCommand {
             if(is_refresh) {
                 return 1;
             }
-            // Only the first item of each group is read, so a larger ID later in a group is not
-            // seen; empty groups give null, which parses to -1.
-            int max_match_id = xx.Select(x => x.Select(y => y.GetMatchID()).FirstOrDefault()).Select(_convert_int).DefaultIfEmpty(-1).Max();
+            // Every item of each group is read; empty or non-numeric values parse to -1.
+            int max_match_id = xx.SelectMany(x => x.Select(y => y.GetMatchID())).Select(_convert_int).DefaultIfEmpty(-1).Max();
             // With no positive ID numbering starts at 1, otherwise one past the maximum, e.g.
             // maximum 7 gives 8.
             if(max_match_id<=0) {
