@@ -100,8 +100,9 @@ namespace Renrano.Command.Project.DetailCommand
 
                 RenranoModule.UIDialog.MessageDialog_Show(LM.GetResource(LM.Message.Mes_Export), MessageDialog_CaptionType.Information);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageDialog.Show(ex.Message);
             }
         }
 
