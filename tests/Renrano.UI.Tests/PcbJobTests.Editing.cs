@@ -5,6 +5,7 @@ using Prism.Modularity;
 using Renrano.Data.PCB;
 using Renrano.Interface;
 using Renrano.Interface.Command;
+using Renrano.Type;
 using Xunit;
 
 namespace Renrano.UI.Tests
@@ -64,6 +65,29 @@ namespace Renrano.UI.Tests
 
             Assert.True(commands.Undo.Exucecute().IsOprated);
             Assert.Equal(30 * mm, Footprint("inst-r2").PointX);
+        }
+
+        [Fact]
+        public void TheSelectedSegmentOfAPolyRouteDeletedLeavesTheRouteOnEitherSide()
+        {
+            // A poly route of N3 through (40, 40), (50, 40), (50, 50) and (60, 50) mm, its middle segment selected.
+            var commands = _board.CommandManager.Commands;
+            int id;
+            using (_board.CreateSection_SheetMultiEntryCommand())
+            {
+                commands.AddPolyRoute.Exucecute(-1, "N3", mm / 5, LineCapType.Circle, 1);
+                id = _board.DataManager.Objects.LastAddedID;
+                foreach (var (x, y) in new[] { (40, 40), (50, 40), (50, 50), (60, 50) })
+                    commands.AddPointToPolygon.Exucecute(id, x * mm, y * mm);
+            }
+            _board.TempDataManager.AddPolygonHandle(_board.DataManager.Objects[id], new[] { 1 }, false);
+
+            commands.DeleteSelectedObjects.Exucecute();
+
+            // Only the selected segment goes: the segments before and after it stay (the split was made for copper
+            // fills only, so the whole route went).
+            Assert.Equal(new[] { "40,40 50,40", "50,50 60,50" }, _board.DataManager.DataDictionary.Objects.OfType<PolyRoute>()
+                .Select(r => string.Join(" ", r.SharedPointXs.Zip(r.SharedPointYs, (x, y) => $"{x / mm},{y / mm}"))).OrderBy(t => t));
         }
     }
 }
