@@ -39,6 +39,38 @@ namespace Renrano.UI.Tests
         }
 
         [Fact]
+        public void TheDeleteRouteToolSetToSectionCutsAPolyRouteAtTheFirstClickAndKeepsItsVerticesInOrder()
+        {
+            // A poly route of N3 through (40, 40), (50, 40), (50, 50) and (60, 50) mm goes on as a track up to (70, 50)
+            // mm; the pixels (55, 50) and (65, 50) lie on them.
+            var commands = _board.CommandManager.Commands;
+            int id;
+            using (_board.CreateSection_SheetMultiEntryCommand())
+            {
+                commands.AddPolyRoute.Exucecute(-1, "N3", mm / 5, LineCapType.Circle, 1);
+                id = _board.DataManager.Objects.LastAddedID;
+                foreach (var (x, y) in new[] { (40, 40), (50, 40), (50, 50), (60, 50) })
+                    commands.AddPointToPolygon.Exucecute(id, x * mm, y * mm);
+            }
+            commands.AddRoute.Exucecute(-1, "N3", 60 * mm, 50 * mm, 70 * mm, 50 * mm, mm / 5, LineCapType.Circle, 1);
+            var track = _board.DataManager.DataDictionary.Objects.OfType<Route>().Single(r => r.SharedNetName == "N3");
+            OpenBoardDocument(new Dictionary<Point, AbstractData> { [new Point(55, 50)] = _board.DataManager.Objects[id], [new Point(65, 50)] = track });
+
+            Mock.Get(RenranoModule.UIDialog).Setup(f => f.DeleteRouteTutorialDialog_Create()).Returns(Mock.Of<IDeleteRouteTutorialDialog>());
+            commands.DeleteRoute.Exucecute();
+            _board.CommandManager.SetPropertyValueOfMode(ModePropertyName.DeleteType, DeleteModeType.Section);
+            Click(55, 50);
+            Click(65, 50);
+
+            // What lies between the clicks is gone: the poly route keeps its vertices in order up to the first click
+            // (they were reversed before the cut point was added), the track goes on from the second.
+            var polyRoute = Assert.Single(_board.DataManager.DataDictionary.Objects.OfType<PolyRoute>());
+            Assert.Equal(new[] { (40 * mm, 40 * mm), (50 * mm, 40 * mm), (50 * mm, 50 * mm), (55 * mm, 50 * mm) }, polyRoute.SharedPointXs.Zip(polyRoute.SharedPointYs, (x, y) => (x, y)));
+            var rest = Assert.Single(_board.DataManager.DataDictionary.Objects.OfType<Route>(), r => r.SharedNetName == "N3");
+            Assert.Equal((65 * mm, 50 * mm, 70 * mm, 50 * mm), (rest.SharedStartPointX, rest.SharedStartPointY, rest.SharedEndPointX, rest.SharedEndPointY));
+        }
+
+        [Fact]
         public void TheBatchTrimmingSetToVerticesRoundsTheClickedCornerWithAnArc()
         {
             // An L of N3: (40, 40) to (50, 40) mm, then up to (50, 50) mm; its corner is under the pixel (50, 60).
