@@ -189,8 +189,8 @@ sealed class PollExDfmCommand : OperationCommand
 
         // Error
         Renrano.Interface.RenranoModule.UIDialog.MessageDialog_Show(LanguageMessages.GetResource(LanguageMessages.Message.ERR_INCOMPLETE_PROCESSING), MessageDialog_CaptionType.Information);
-        // Success is returned even after the error message.
-        return OperationResult.Success;
+        // Cancel is returned after the error message.
+        return OperationResult.Cancel;
     }
 
 
