@@ -92,6 +92,25 @@ namespace Renrano.UI.Tests
         }
 
         [Fact]
+        public void TheIpc2581FileGivesADottedLineItsLineStyle()
+        {
+            AddFabricationBoard();
+            // A dotted 0.1 mm line on the top copper, beside the tracks.
+            string layerType = _board.DataManager.DataDictionary.Objects.OfType<Route>().First().SharedLayerType;
+            _board.CommandManager.Commands.AddLine.Exucecute(5 * mm, 35 * mm, 15 * mm, 35 * mm, LineType.Dot, mm / 10, 1, layerType);
+            var setting = new ExportPcbIPC2581BSetting();
+            setting.CreateDefaultSetting();
+            setting.UpdateLayer(LayerStack.CreateLayerStackModel(_board.Environment.LayerSetting));
+            var option = (ExportPcbIPC2581BOption)new ExportOptionGetter2().DispatchPcbExport(ExportFileType.PcbIPC2581B, _board, _dir, setting);
+
+            using (var exporter = new Ipc2581Exporter())
+                Assert.True(exporter.ExportBoard(_board, option.ExportPath, setting.IPCSetting, _board.Environment.Unit, option.IsSilent).BoolResult);
+
+            // The line keeps its round end and takes the IPC-2581 dotted style.
+            Assert.Contains("<LineDesc lineEnd=\"ROUND\" lineWidth=\"0.1\" lineProperty=\"DOTTED\" />", File.ReadAllLines(option.ExportPath).Select(l => l.Trim()));
+        }
+
+        [Fact]
         public void TheOdbDataHasAFeaturesFileForEachCopperLayerWithItsTracksPadsAndTheViasLand()
         {
             AddFabricationBoard();
