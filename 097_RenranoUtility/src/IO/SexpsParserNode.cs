@@ -103,9 +103,7 @@ namespace Renrano.Utility.IO
         {
             if (this.attributes.Keys.Contains(key)) return;
 
-            // double.ToString() uses the current culture, so the decimal separator can vary, e.g.
-            // "1,5" for 1.5.
-            this.attributes.Add(key, value.ToString());
+            this.attributes.Add(key, value.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
         /// <summary>
