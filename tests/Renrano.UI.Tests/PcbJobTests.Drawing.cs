@@ -5,6 +5,7 @@ using Moq;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.UI.Document;
+using Renrano.Type;
 using Xunit;
 
 namespace Renrano.UI.Tests
@@ -65,6 +66,25 @@ namespace Renrano.UI.Tests
             var track = Assert.Single(_board.DataManager.DataDictionary.Objects.OfType<Route>(), r => !before.Contains(r.ID));
             Assert.Equal(new[] { 40 * mm, 50 * mm, 60 * mm, 50 * mm },
                 new[] { track.SharedStartPointX, track.SharedStartPointY, track.SharedEndPointX, track.SharedEndPointY });
+        }
+
+        [Fact]
+        public void TheRouteToolPressedInsideATracksEndBandStartsAtThatEnd()
+        {
+            // A 4 mm wide track of N5 from 40 to 60 mm at 50 mm up, under the pointer at pixel (59, 49): 1 mm from its
+            // end along it and 1 mm across.
+            var document = DrawOnAFakeDocument();
+            var commands = _board.CommandManager.Commands;
+            commands.AddRoute.Exucecute(-1, "N5", 40 * mm, 50 * mm, 60 * mm, 50 * mm, 4 * mm, LineCapType.Circle, 1);
+            var track = _board.DataManager.DataDictionary.Objects.OfType<Route>().Single(r => r.SharedNetName == "N5");
+            document.Setup(d => d.GetSortedPicObjects(It.IsAny<PCBEnvironment>(), It.IsAny<PCBObjects>(), It.IsAny<PCBTempDataManager>(), 59, 49))
+                .Returns(new List<AbstractData> { track });
+
+            commands.Route.Exucecute();
+            Click(59, 49);
+
+            var start = _board.TempDataManager.RouteNodes.SelectMany(n => n.Routes).First();
+            Assert.Equal((60 * mm, 50 * mm), (start.SharedStartPointX, start.SharedStartPointY));
         }
 
         [Fact]
