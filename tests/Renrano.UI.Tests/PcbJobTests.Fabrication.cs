@@ -137,5 +137,27 @@ namespace Renrano.UI.Tests
             Assert.Equal((5, 2), (Trailing(top, 0), Trailing(top, 5)));
             Assert.Equal((1, top.Last()), (Trailing(bottom, 0), bottom.Last()));
         }
+
+        [Fact]
+        public void TheIpc2581PackagesOfAFootprintNameAreOneClassForEachShape()
+        {
+            // R1 with its pads 1 mm either side of its point, R2 and a third part R3 with theirs 2 mm either side.
+            var commands = _board.CommandManager.Commands;
+            commands.AddFootPrint.Exucecute("lib/R0603.fpt", "R0603", 40 * mm, 20 * mm, true, true, false, false, true, 0, false, FootPrintType.FootPrint, "lib", "inst-r3", true);
+            foreach (var (instance, span) in new[] { ("inst-r1", mm), ("inst-r2", 2 * mm), ("inst-r3", 2 * mm) })
+                foreach (var (no, dx) in new[] { ("1", -span), ("2", span) })
+                    using (_board.CreateSection_SheetMultiEntryCommand())
+                    {
+                        commands.AddPadStack.Exucecute(Footprint(instance).ID, "", no, Footprint(instance).SharedPointX + dx, Footprint(instance).SharedPointY, 0, false, false, "", "", 1, 1);
+                        commands.SetRectanglePadToPadStack.Exucecute(Footprint(instance).GetPadStack(no).ID, 1, "Electric", mm, mm, 0, 0, 0);
+                    }
+
+            var db = new IPC2581Objects.partClassDb();
+            var classes = new[] { "inst-r1", "inst-r2", "inst-r3" }.Select(i => db.Add(0, Footprint(i), i)).ToList();
+
+            // R2's shape differs from R1's, so it gets a class of its own under the suffixed name; R3 joins R2's.
+            Assert.Equal(new[] { classes[0].partname, classes[0].partname + "-1" }, db.db.Select(c => c.partname));
+            Assert.Same(classes[1], classes[2]);
+        }
     }
 }
