@@ -1,10 +1,13 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using Moq;
+using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Command;
 using Renrano.Interface.UI.Document;
+using Renrano.Type;
 using Xunit;
 
 namespace Renrano.UI.Tests
@@ -41,6 +44,21 @@ namespace Renrano.UI.Tests
 
             var moved = _board.DataManager.DataDictionary.Objects.OfType<Route>().Single(r => r.SharedNetName == "N2");
             Assert.Equal(10 * mm + 3 * mm / 10 + 2 * mm, moved.SharedEndPointY);
+        }
+
+        [Fact]
+        public void TheChainOfAMovedTracksSegmentsTakesEachSegmentOnce()
+        {
+            // Four segments along y = 10 mm from 0 to 40 mm, listed from the second one on: B, C, D, then A.
+            Route Segment(int from) => new Route("N1", from * mm, 10 * mm, (from + 10) * mm, 10 * mm, mm / 5, LineCapType.Circle, 1);
+            var segments = new List<Route> { Segment(10), Segment(20), Segment(30), Segment(0) };
+
+            var chained = InterpolationMoveRouteCommand.Instance.GetPntsListFromRouteSegs(segments, out var path);
+
+            // The walk from B goes on to C and D; A lies behind B, so no chain is reported rather than one that runs
+            // back over C.
+            Assert.False(chained);
+            Assert.Equal(path.Distinct(), path);
         }
     }
 }
