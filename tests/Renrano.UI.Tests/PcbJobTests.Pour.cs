@@ -1,4 +1,5 @@
 using System.Linq;
+using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data.PCB;
 using Renrano.Type;
 using Xunit;
@@ -37,6 +38,24 @@ namespace Renrano.UI.Tests
             double Area(FillingShape f) => System.Math.Abs(Enumerable.Range(0, f.PointX.Length).Select(i => (i, j: (i + 1) % f.PointX.Length))
                 .Sum(p => (double)f.PointX[p.i] * f.PointY[p.j] - (double)f.PointX[p.j] * f.PointY[p.i])) / 2;
             Assert.Equal(9.8 * 9.8, fillings.Sum(Area) / mm / mm, 6);
+        }
+
+        [Fact]
+        public void TheNetsACopperHitsLeaveOutACopperOnTheOtherLayer()
+        {
+            var commands = _board.CommandManager.Commands;
+            // Coppers of N2 on the top layer and of N1 on the bottom layer, both 40..50 x 30..40 mm.
+            foreach (var (net, layer) in new[] { ("N2", 1), ("N1", 255) })
+                using (_board.CreateSection_SheetMultiEntryCommand())
+                {
+                    commands.AddCopper.Exucecute(-1, net, mm / 5, mm / 5, 0, false, false, PlaneFilledType.Grid, PlaneGridType.Grid, mm, PlanePatternType.Round, 0, false, 0, 0, 0, layer, "");
+                    var copper = _board.DataManager.DataDictionary.Objects.OfType<DynamicCopper>().Single(c => c.SharedNetName == net);
+                    foreach (var (x, y) in new[] { (40, 30), (50, 30), (50, 40), (40, 40) })
+                        commands.AddLinePathVertix.Exucecute(copper.ID, x * mm, y * mm);
+                }
+            var top = _board.DataManager.DataDictionary.Objects.OfType<DynamicCopper>().Single(c => c.SharedNetName == "N2");
+
+            Assert.DoesNotContain("N1", NetLogic.GetNetNamesWhereHitCopperIsVisibleOnly(_board, top));
         }
     }
 }
