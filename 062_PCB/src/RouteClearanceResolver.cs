@@ -92,7 +92,7 @@ sealed class RouteClearanceResolver : RouteBuilderBase
     /// </summary>
     internal override CommandDataBase TrimRoute(PolyRoute existRoute, int existSubID, int essentialID)
     {
-        if (this.IsOverlap(existRoute, existSubID, essentialID) == false) return new SegmentRequest(SegmentRequest.SegmentMode.NoChange, new Vertex[] { new NonPolygonVertex(this.GetVectorLine(existRoute, existSubID), this.GetVectorLine(existRoute, existSubID), existRoute, existRoute) });
+        if (this.IsOverlap(existRoute, existSubID, essentialID) == false) return new SegmentRequest(SegmentRequest.SegmentMode.NoChange, existSubID == -1 || essentialID == -1 ? new Vertex[0] : new Vertex[] { new NonPolygonVertex(this.GetVectorLine(existRoute, existSubID), this.GetVectorLine(existRoute, essentialID), existRoute, existRoute) });
 
         // GetOverlapRoute inserts after the lower index, so the indices must be ascending before
         // the vectors are taken.
