@@ -100,7 +100,7 @@ internal sealed class ClearanceRouter : RouteBuilderBase
     /// </summary>
     internal override CommandDataBase TrimRoute(PolyRoute route, int firstIndex, int secondIndex)
     {
-        return new SegmentRequest(SegmentMode.Trim, new Vertex[] { new NonPolygonVertex(getRouteLine(route, firstIndex), getRouteLine(route, secondIndex), route, route) });
+        return new SegmentRequest(SegmentMode.Trim, firstIndex == -1 || secondIndex == -1 ? new Vertex[0] : new Vertex[] { new NonPolygonVertex(getRouteLine(route, firstIndex), getRouteLine(route, secondIndex), route, route) });
     }
 
     internal override CommandDataBase ProcessVoid(AbstractVoid target)
