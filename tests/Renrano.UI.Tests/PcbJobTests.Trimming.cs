@@ -99,6 +99,30 @@ namespace Renrano.UI.Tests
             Assert.Equal(new[] { (50 * mm, 42 * mm, 50 * mm, 50 * mm), (52 * mm, 40 * mm, 50 * mm, 42 * mm), (52 * mm, 40 * mm, 60 * mm, 40 * mm) }, LineEnds());
         }
 
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void TwoClicksOnAPolylineTrackBeyondTheEndsOfItsSegmentsLeaveItAsItIs(int kind)
+        {
+            // A polyline track of N3 round the corner (50, 40) mm: (40, 40) to (50, 40) to (50, 50) mm. The pixels
+            // (37, 63) and (53, 63) pick it, but lie beyond both its segments' ends, on no segment.
+            var commands = _board.CommandManager.Commands;
+            commands.AddPolyRoute.Exucecute(-1, "N3", mm / 5, LineCapType.Circle, 1);
+            var track = _board.DataManager.DataDictionary.Objects.OfType<PolyRoute>().Single();
+            track.SharedPointXs.AddRange(new[] { 40 * mm, 50 * mm, 50 * mm });
+            track.SharedPointYs.AddRange(new[] { 40 * mm, 40 * mm, 50 * mm });
+            OpenBoardDocument(new Dictionary<Point, AbstractData> { [new Point(37, 63)] = track, [new Point(53, 63)] = track });
+            Assert.True(commands.Trimming.Exucecute().IsOprated);
+            _board.Environment.TrimmingType = new[] { TrimmingType.Orthogonal, TrimmingType.Degree45, TrimmingType.Arc }[kind];
+            _board.Environment.TrimmingValue = 2 * mm;
+            Click(37, 63);
+            Click(53, 63);
+
+            Assert.Equal(new[] { 40 * mm, 50 * mm, 50 * mm }, track.SharedPointXs);
+            Assert.Equal(new[] { 40 * mm, 40 * mm, 50 * mm }, track.SharedPointYs);
+        }
+
         private IEnumerable<(long, long, long, long)> LineEnds() => _board.DataManager.DataDictionary.Objects.OfType<Line>()
             .Select(l => (l.SharedStartPointX, l.SharedStartPointY, l.SharedEndPointX, l.SharedEndPointY)).OrderBy(p => p.Item1).ThenBy(p => p.Item2).ThenBy(p => p.Item3);
 
