@@ -69,5 +69,18 @@ namespace Renrano.UI.Tests
             Assert.Equal(new[] { 40 * mm, 50 * mm, 60 * mm, 50 * mm },
                 new[] { track.SharedStartPointX, track.SharedStartPointY, track.SharedEndPointX, track.SharedEndPointY });
         }
+
+        [Fact]
+        public void AGridDefinedInTheUsersUnitHasALineEveryIntervalOfSnaps()
+        {
+            // The grid setting command given its nine arguments in the user's unit (millimetres), as the command line
+            // hands them on: a 1 mm snap and a line every 4 snaps. The board's unit is mm, as a new board takes it.
+            _board.Environment.Unit = Renrano.Type.UnitType.mm.ToString();
+            Assert.True(Renrano.Utility.Command.CommandAnalyzer.Instance.Send("Grid", "Every4", 4, 4, 1, 1, 0, 0, "", true));
+            Assert.True(new SetGridSettingCommand().ExecuteAtUnitConsideration(_board, Renrano.Utility.Command.CommandAnalyzer.Instance, null));
+
+            var grid = _board.Environment.GridSetting.GetGridSetting("Every4");
+            Assert.Equal((4 * mm, 4 * mm, mm), (grid.GridStepX, grid.GridStepY, grid.SnapStepX));
+        }
     }
 }
