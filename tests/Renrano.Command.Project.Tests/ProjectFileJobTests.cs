@@ -72,6 +72,16 @@ namespace Renrano.Command.Project.Tests
         }
 
         [Fact]
+        public void ABatchPrintThatSucceedsShowsNoError()
+        {
+            ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
+            _dialogs.Setup(d => d.BatchPrint_execute(_project.Object, _folder, 0)).Returns(true);
+
+            Assert.True(_manager.Send(Script(BatchPrintCommand.Instance().ToString(), _folder, 0)));
+            Assert.DoesNotContain(_dialogs.Invocations, i => i.Method.Name == "MessageDialog_Show");
+        }
+
+        [Fact]
         public void AScriptWithAKeyNoCommandHasRunsNothing()
         {
             // The parser's own result is returned for a key that is not registered.
