@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using Renrano.Command.PCB.CommandMode;
 using Renrano.Command.PCB.Operation;
 using Renrano.Data.Memento;
@@ -54,10 +55,8 @@ internal sealed class SetShapePointXCommand : OperationCommand
         List<long> values = new List<long>();
         for (int i = 1; i < anal.Parameters.Count; i++)
         {
-            // Only whole numbers are accepted here, because parsing is to long before the cast to
-            // double for conversion.
-            if (long.TryParse(anal.Parameters[i], out long value))
-                values.Add(UnitConverterD.SomeUnit2Du(window.Environment.Unit, (double)value));
+            if (double.TryParse(anal.Parameters[i], NumberStyles.Float, CultureInfo.InvariantCulture, out double value))
+                values.Add(UnitConverterD.SomeUnit2Du(window.Environment.Unit, value));
         }
 
         if (values.Count == 0)
