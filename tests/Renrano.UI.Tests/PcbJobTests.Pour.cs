@@ -57,5 +57,21 @@ namespace Renrano.UI.Tests
 
             Assert.DoesNotContain("N1", NetLogic.GetNetNamesWhereHitCopperIsVisibleOnly(_board, top));
         }
+
+        [Fact]
+        public void AFillGroupInTwoPiecesBecomesTwoStaticCoppersOneForEachPiece()
+        {
+            // A copper of N2 whose one fill group lies in two squares apart: 40..45 and 50..55 mm across.
+            var copper = new DynamicCopper("N2", mm / 5, mm / 5, false, 1);
+            foreach (var (id, x) in new[] { (1, 40 * mm), (2, 50 * mm) })
+                copper.SharedInnerObjects.Add(new FillingShape(id, 0, 1, new[] { x, x + 5 * mm, x + 5 * mm, x }, new[] { 30 * mm, 30 * mm, 35 * mm, 35 * mm }));
+
+            // What the dynamic-to-static replacement fixes on the board: one static copper round each piece (the fill
+            // widened by half the 0.2 mm outline).
+            var made = new StaticCopperCreator().CreateIsStacticDynamicCopper(copper).ToList();
+            Assert.All(made, c => Assert.True(c.IsStatic));
+            Assert.Equal(new[] { (40 * mm - mm / 10, 45 * mm + mm / 10), (50 * mm - mm / 10, 55 * mm + mm / 10) },
+                made.Select(c => (c.SharedPathVertexes.Min(v => v.SharedPointX), c.SharedPathVertexes.Max(v => v.SharedPointX))).OrderBy(r => r.Item1));
+        }
     }
 }
