@@ -134,17 +134,17 @@ namespace Renrano.Command.Project.DetailCommand
         }
 
         /// <summary>
-        /// Maps a stored column name back to the attribute name used as a key: "RevisionMark(A)"
-        /// gives "A", and a bare "RevisionMark" gives the localized revision name. Names without
-        /// the prefix give an empty string.
+        /// Maps a stored column name back to the attribute name used as a key: "改訂(A)" gives "A",
+        /// and a bare "改訂" gives the localized revision name. Names without the prefix give an
+        /// empty string.
         /// </summary>
         private string GetNormalizedAttributeName( string attribute_name )
         {
-            var notRevisionRecord = "RevisionMark";
+            var notRevisionRecord = Renrano.Type.DefinitionedAttribute.PREFIX_REVISION_ATTRIBUTE;
 
             if( attribute_name.StartsWith( notRevisionRecord ) )
             {
-                // Needs at least one character between the parentheses. "RevisionMark()" falls
+                // Needs at least one character between the parentheses. "改訂()" falls
                 // through to the default name.
                 if( attribute_name.Length > notRevisionRecord.Length + 2 )
                 {
@@ -167,13 +167,13 @@ namespace Renrano.Command.Project.DetailCommand
         /// </summary>
         private string GetRevisionColumnName( string mark )
         {
-            var ret = "リスト";
+            var ret = Renrano.Type.DefinitionedAttribute.PREFIX_REVISION_ATTRIBUTE;
 
             if( mark.IsEmpty() == false )
             {
                 if( mark != Renrano_.Message( LM.String.Str_Setting_RevisionHistory ) )
                 {
-                    return string.Format( "{0}{1}" , ret , mark );
+                    return string.Format( Renrano.Type.DefinitionedAttribute.FORMAT_VARIATION_REVISION_ATTRIBUTE , ret , mark );
                 }
             }
 
@@ -253,7 +253,7 @@ namespace Renrano.Command.Project.DetailCommand
 
                         return mark == null ? string.Empty : mark;
                     } )
-                    .Where( x => x.IsEmpty() )
+                    .Where( x => x.IsEmpty() == false )
                     .ToArray();
             var collection = new Dictionary<string, HashSet<string>>();
             var allSymbols = this.m_Project.GetNetLibraryCalculator( true ).GetAllSymbols();
