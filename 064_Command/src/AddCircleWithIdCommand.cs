@@ -106,9 +106,8 @@ internal sealed class AddCircleWithIdCommand : OperationCommand
     /// </summary>
     public OperationResult CreateCircle(IDataCore dataCore, int id, int groupId, LineType lineType, FilledType filledType, uint lineColor, uint fillColor, long lineWidth, long centerX, long centerY, long radius, DetailCommandModeManager modeManager)
     {
-        // The id check looks only at top-level objects, while the group lookup below searches all
-        // objects.
-        if (dataCore.DataManager.Objects.ContainsKey(id))
+        // The id check and the group lookup below both search all objects.
+        if (dataCore.DataManager.AllObjectsContainsKey(id))
         {
             return OperationResult.Failed;
         }
