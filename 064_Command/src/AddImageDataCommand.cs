@@ -61,11 +61,10 @@ internal sealed class AddImageDataCommand : OperationCommand
         try
         {
             // The trailing 0 is passed to Image as it stands. An exception thrown while building
-            // or adding the image is shown to the user, but the method still goes on to return
-            // Success.
+            // or adding the image is shown to the user, and the method then returns Fail.
             window.DataManager.Objects.Add(new Image(id, File, Explanation, LocationX, LocationY, Height, Width, 0), window.History);
         }
-        catch (Exception ex) { ExceptionTool.Trap_ShowMessage(ex); }
+        catch (Exception ex) { ExceptionTool.Trap_ShowMessage(ex); return OperationResult.Fail; }
         return OperationResult.Success;
     }
     #endregion
