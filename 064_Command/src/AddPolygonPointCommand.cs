@@ -62,6 +62,7 @@ class AddPolygonPointCommand : OperationCommand
                 o.SharedPointYs.Add(y);
                 // The cache is cleared so derived geometry is rebuilt from the new point lists.
                 o.ClearCache();
+                return OperationResult.Success;
             }
             return OperationResult.IllegalArguments;
         }
