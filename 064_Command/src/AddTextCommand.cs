@@ -88,9 +88,9 @@ internal sealed class AddTextCommand : OperationCommand
 
 	public OperationResult AddTextObject(IDataCore window, int id, int groupId, string text, string fontName, long size, uint color, bool bold, bool italic, bool underline, bool strikeout, long x, long y, long angle, Align align, DetailCommandModeManager mgr)
 	{
-		// An ID already present in Objects is rejected, so the new text never reuses it. The group
-		// itself is looked up among all objects instead.
-		bool exists = window.DataManager.Objects.ContainsKey(id);
+		// An ID already present among all objects, nested ones included, is rejected, so the new
+		// text never reuses it. The group itself is looked up among all objects as well.
+		bool exists = window.DataManager.Objects.AllObjectsContainsKey(id);
 		if (!exists)
 		{
 			if (!window.DataManager.Objects.AllObjectsContainsKey(groupId))
