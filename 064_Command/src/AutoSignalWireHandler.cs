@@ -67,9 +67,8 @@ sealed class AutoSignalWireHandler : PointCommandBase
                     PointL lPointLStart = lSchematicDocument.Route.LogicStart;
                     if (!lPointLStart.IsEmpty)
                     {
-                        // The count is always at least zero, so this check always passes. An empty
-                        // list would throw at First().
-                        if (ioDataCore.ActiveDocument.TempDataManager.Objects.SignalWireIDs.Count >= 0)
+                        // Only redraw when a temporary signal wire exists, since First() needs one.
+                        if (ioDataCore.ActiveDocument.TempDataManager.Objects.SignalWireIDs.Count > 0)
                         {
                             ioDataCore.ActiveDocument.BeforeDrawTemporary();
                             // The first temporary wire is stretched from the real route start to
