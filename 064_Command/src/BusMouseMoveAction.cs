@@ -31,15 +31,14 @@ internal sealed class BusMouseMoveAction
         var delta = dataCore.GetDxy(new Point(x, y));
         if (delta.IsEmpty) return CommandResult.Continue;
         var logicPoint = dataCore.GetLogicPoint(new Point(x, y));
-        // A bend needs a started bus. Before the first click, or with no bus segment, the move is
-        // ignored.
-        if (dataCore.DocConfig.CreatingMode == CreatingMode.Defalut || dataCore.TempDataManager.Objects.BusIDs.Count <= 0)
+        // A bend needs a started bus. Before the first click, or with fewer than two bus segments,
+        // the move is ignored.
+        if (dataCore.DocConfig.CreatingMode == CreatingMode.Defalut || dataCore.TempDataManager.Objects.BusIDs.Count < 2)
             return CommandResult.Continue;
 
         var setting = dataCore.SchematicEnvironment.GetModeSetting(dataCore.CommandManager.CurrentType);
 
-        // GetPreTailIndex assumes at least two bus segments exist. A count above zero alone does
-        // not guarantee that.
+        // GetPreTailIndex needs at least two bus segments, which the check above ensures.
         var previousLine =
             dataCore.TempDataManager.Objects[
                 dataCore.TempDataManager.Objects.BusIDs.GetPreTailIndex()];
