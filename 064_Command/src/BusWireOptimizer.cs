@@ -876,7 +876,7 @@ internal sealed class BusWireOptimizer
 	}
 
 	/// <summary>
-	/// A shared end point counts as collinear on its own, whatever the angle. Callers rely on this
+	/// A shared end point counts as collinear when both lines run parallel. Callers rely on this
 	/// to pair buses that meet at a point.
 	/// </summary>
 	private bool IsLiner(AbstractData line1, AbstractData line2)
@@ -889,7 +889,7 @@ internal sealed class BusWireOptimizer
 		bool result;
 		if (sharesEndpoint)
 		{
-			result = true;
+			result = (decimal)(line1.SharedEndPointX - line1.SharedStartPointX) * (line2.SharedEndPointY - line2.SharedStartPointY) == (decimal)(line2.SharedEndPointX - line2.SharedStartPointX) * (line1.SharedEndPointY - line1.SharedStartPointY);
 		}
 		else
 		{
