@@ -76,6 +76,10 @@ sealed class ChangeSymbolToPartCommand : OperationCommand
             using (var d = window.ParentWindow.LimitObserver.CreateSection_Off())
             using (window.CreateSection_ProjectMultiEntryCommand())
             {
+                // Memorizing starts before the enumeration below renames the library gates, so
+                // those changes are recorded in the window history too.
+                foreach (var assignedLibrary in iChangeSymbolToPartDialog.AssignedList.Keys)
+                    assignedLibrary.BeginMemorizing(window, window.History);
                 // ToArray runs the whole lazy enumeration first, so every clone is built and every
                 // library gate is updated before any sheet is changed by ReplaceSymbol.
                 foreach (var item in EnumerateSymbolReplacements(iChangeSymbolToPartDialog).ToArray())
