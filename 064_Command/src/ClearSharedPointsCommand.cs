@@ -70,7 +70,7 @@ internal sealed class ClearSharedPointsCommand : OperationCommand
 		line.BeginMemorizing(window, window.History);
 		line.SharedPointXs.Clear();
 		line.SharedPointYs.Clear();
-		return OperationResult.Failure;
+		return OperationResult.Success;
 	}
 
 	public override CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
