@@ -45,8 +45,8 @@ internal sealed class ClockwiseCommand : OperationCommand
         obj.BeginMemorizing(window, window.History);
         obj.SharedIsClockwise = isClockwise;
         ViewRefreshCommand.GetInstance().Execute(window);
-        // This returns Failed even when the flag was set, so callers cannot rely on the result.
-        return OperationResult.Failed;
+        // The flag was set and recorded, so the command reports success.
+        return OperationResult.Success;
     }
 
     public override CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
