@@ -55,7 +55,7 @@ internal sealed partial class CommitCommand
             {
                 // The mask clears the NONE_SELECTED and SELECTED bits, so the cursor is drawn only
                 // while some other command type is active.
-                if ((~(DetailCmdExecuteType.NONE_SELECTED.ToBit() | DetailCmdExecuteType.SELECTED.ToBit()) & core.CommandManager.CurrentType.ToBit()) != BigInteger.Zero)
+                if ((~(DetailCmdExecuteType.NONE_SELECTED.ToBit() | DetailCmdExecuteType.SELECTED.ToBit()) & (core.CommandManager.CurrentType ?? DetailCmdExecuteType.NONE_SELECTED).ToBit()) != BigInteger.Zero)
                 {
                     core.ActiveDocument.SetCursor(pos.X, pos.Y, core.SchematicEnvironment.Colors.CursorColor);
                     doc.SetDevice();
@@ -91,9 +91,9 @@ internal sealed partial class CommitCommand
         long newY = pos.Y;
 
         var snapEnabled = core.SchematicEnvironment?.SnapEnabled ?? false;
-        // Snapping applies only when the snap mode is None; with any other mode the raw logical
+        // Snapping applies only when the snap mode is not None; with mode None the raw logical
         // point goes to the status bar.
-        if (core.DocConfig.GetSnapMode(snapEnabled) == SnapMode.None)
+        if (core.DocConfig.GetSnapMode(snapEnabled) != SnapMode.None)
         {
             newX = CoordinatesConverter.Instance.SnapPoint(newX, core.SchematicEnvironment.SnapStep);
             newY = CoordinatesConverter.Instance.SnapPoint(newY, core.SchematicEnvironment.SnapStep);
