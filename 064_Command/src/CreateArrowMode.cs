@@ -51,6 +51,7 @@ internal sealed partial class CreateArrowMode : DetailCommandHandler
                 core.TempDataManager.Objects.Add(new Arrow(setting.SharedLineType, core.DocConfig.SharedTempLineColor, setting.SharedThickness, core.SchematicEnvironment.Layer, point.X, point.Y, point.X, point.Y));
                 core.DocConfig.CreatingMode = CreatingMode.NOW;
                 ViewRefreshCommand.GetInstance().Execute(core);
+                result = OperationResult.OK;
                 break;
             }
             case CreatingMode.NOW:
@@ -62,6 +63,7 @@ internal sealed partial class CreateArrowMode : DetailCommandHandler
                 core.TempDataManager.Clear();
                 ViewRefreshCommand.GetInstance().Execute(core);
                 core.DocConfig.CreatingMode = CreatingMode.PRE;
+                result = OperationResult.OK;
                 break;
             }
         }
