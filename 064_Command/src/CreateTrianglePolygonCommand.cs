@@ -109,7 +109,7 @@ sealed class CreateTrianglePolygonCommand : OperationCommand
         mgr.SetCommandMode(DetailCmdExecuteType.CREATE_TRIANGLE_POLYGON);
         ViewRefreshCommand.GetInstance().Execute(window);
 
-        return OperationResult.EXE_FAILED;
+        return OperationResult.EXE_END;
     }
 
     #endregion
