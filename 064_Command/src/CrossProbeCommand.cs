@@ -140,11 +140,13 @@ internal sealed class CrossProbeCommand : OperationCommand
             {
                 if (pcb.DataManager.Objects.ContainsKey(id) || pcb.DataManager.Objects.AllPadStackIDs.Contains(id))
                 {
-                    // For a pad stack ID this lookup may give null, and GetArea would then be
-                    // called on it.
+                    // For a pad stack ID this lookup may give null, so such IDs add no area.
                     AbstractData data = pcb.DataManager.Objects[id];
 
-                    builder.AddArea(data.GetArea());
+                    if (data is not null)
+                    {
+                        builder.AddArea(data.GetArea());
+                    }
                 }
             }
             // Union of all target areas; if none were added, IsEmpty holds and the pan is skipped.
