@@ -73,9 +73,10 @@ internal sealed class ChangeObjectIdCommand : OperationCommand
     }
     public OperationResult ChangeObjectId(IDataCore sender, int oldID, int newID, DetailCommandModeManager mgr)
     {
-        var hasOld = sender.DataManager.Objects.Keys.Contains(oldID);
+        var hasOld = sender.DataManager.Objects.Keys.Contains(oldID) && !sender.DataManager.Objects.Keys.Contains(newID);
         // The loop body runs at most once because of the trailing break, so it acts as an "if the
-        // old ID is present" block. A missing old ID leaves the collection untouched.
+        // old ID is present and the new ID is free" block. A missing old ID, or a new ID already
+        // in use, leaves the collection untouched.
         while (hasOld)
         {
             var buf = sender.DataManager.Objects[oldID];
