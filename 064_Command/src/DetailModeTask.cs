@@ -909,7 +909,9 @@ internal sealed class MoveLineCommand
 
         var logicalPoint = dataCore.GetLogicPoint(new Point(pointX, pointY));
 
-        var preObj = dataCore.TempDataManager.Objects[dataCore.TempDataManager.Objects.LineIDs.GetPreTailIndex()];
+        var preObj = dataCore.TempDataManager.Objects[dataCore.TempDataManager.Objects.LineIDs.Count > 1
+            ? dataCore.TempDataManager.Objects.LineIDs.GetPreTailIndex()
+            : dataCore.TempDataManager.Objects.LineIDs.GetTailIndex()];
 
         var obj = dataCore.TempDataManager.Objects[dataCore.TempDataManager.Objects.LineIDs.GetTailIndex()];
 
@@ -922,22 +924,25 @@ internal sealed class MoveLineCommand
         obj.SharedEndPointX = logicalPoint.X;
         obj.SharedEndPointY = logicalPoint.Y;
 
-        // The bend type is worked out again from the origin, the previous end and the new cursor
-        // point before the bend is placed. It is written back into the mode setting, so the next
-        // move starts from this type.
-        settingInfo.SharedLineBrokenType = Utility.Extension.LineBrokenType_.GetIndicatedBrokenTypeForSchematic(settingInfo.SharedLineBrokenType, orgPoint, oldPoint, newPoint);
+        if (dataCore.TempDataManager.Objects.LineIDs.Count > 1)
+        {
+            // The bend type is worked out again from the origin, the previous end and the new cursor
+            // point before the bend is placed. It is written back into the mode setting, so the next
+            // move starts from this type.
+            settingInfo.SharedLineBrokenType = Utility.Extension.LineBrokenType_.GetIndicatedBrokenTypeForSchematic(settingInfo.SharedLineBrokenType, orgPoint, oldPoint, newPoint);
 
-        var brokenPoint = Utility.Math.Instance.GetBrokenPoint(preObj.SharedStartPointX, preObj.SharedStartPointY, obj.SharedEndPointX, obj.SharedEndPointY, settingInfo.SharedLineBrokenType.ToString());
+            var brokenPoint = Utility.Math.Instance.GetBrokenPoint(preObj.SharedStartPointX, preObj.SharedStartPointY, obj.SharedEndPointX, obj.SharedEndPointY, settingInfo.SharedLineBrokenType.ToString());
 
-        // The pre-tail end and the tail start both take the bend point, which keeps the two
-        // segments connected as the cursor moves.
-        preObj.SharedEndPointX = brokenPoint.X;
+            // The pre-tail end and the tail start both take the bend point, which keeps the two
+            // segments connected as the cursor moves.
+            preObj.SharedEndPointX = brokenPoint.X;
 
-        preObj.SharedEndPointY = brokenPoint.Y;
+            preObj.SharedEndPointY = brokenPoint.Y;
 
-        obj.SharedStartPointX = brokenPoint.X;
+            obj.SharedStartPointX = brokenPoint.X;
 
-        obj.SharedStartPointY = brokenPoint.Y;
+            obj.SharedStartPointY = brokenPoint.Y;
+        }
 
         dataCore.ActiveDocument.DrawTempObjects(dataCore.SchematicEnvironment, dataCore.DataManager, dataCore.TempDataManager);
 
