@@ -73,7 +73,7 @@ internal sealed class GroupToGroupCommand : OperationCommand
     {
         if (dataCore.DataManager.Objects.AllObjectsContainsKey(groupId))
         {
-            if (!dataCore.DataManager.Objects.AllObjectsContainsKey(childId))
+            if (childId == groupId || !dataCore.DataManager.Objects.AllObjectsContainsKey(childId))
             {
                 return OperationResult.Failed;
             }
