@@ -48,7 +48,7 @@ internal sealed class HidePopupMenuCommand : OperationCommand
         composition.ParentWindow.HidePopup();
 
 
-        return OperationResult.Argumenterror;
+        return OperationResult.Success;
     }
 
     public override CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
