@@ -160,6 +160,8 @@ internal sealed class LibraryAttributeCommand : OperationCommand
         }
 
         var targetLib = baseLibrary.Library;
+        //アンドゥ登録
+        targetLib.BeginMemorizing(doc, doc.History);
         //ゴミ削除
         for (var i = 0; i < length; i++)
         {
@@ -208,7 +210,7 @@ internal sealed class LibraryAttributeCommand : OperationCommand
         //アンドゥ
         baseLibrary.Library.BeginMemorizing(doc, doc.History);
 
-        foreach (var att in baseLibrary.Library.Attributes)
+        foreach (var att in baseLibrary.Library.GetAttributesFromQID(qid))
         {
             att.TouchGC();
         }
@@ -245,6 +247,9 @@ internal sealed class LibraryAttributeCommand : OperationCommand
         {
             return OperationResult.CommandAnalyzeErrorResult;
         }
+
+        //アンドゥ登録
+        baseLibrary.Library.BeginMemorizing(doc, doc.History);
 
         //ゴミ削除
         foreach (var att in baseLibrary.Library
