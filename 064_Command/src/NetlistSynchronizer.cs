@@ -290,9 +290,9 @@ internal sealed class NetlistSynchronizer
 
 	private List<AbstractNetlistDifference> CompareNetlists()
 	{
-		// Starts a fresh list each pass. The dialog later adds the differences the user disabled,
+		// Carries the list over between passes. The dialog later adds the differences the user disabled,
 		// and the comparison reads them through NotApplys.
-		notApplyDifferences = new List<AbstractNetlistDifference>();
+		notApplyDifferences = new List<AbstractNetlistDifference>(notApplyDifferences);
 		CompareDifference compareDifference = new CompareDifference
 		{
 			IsSilence = isSilence,
