@@ -58,8 +58,8 @@ internal sealed class PortAutoFitAlignCommand : OperationCommand
             }
         }
         ViewRefreshCommand.GetInstance().Execute(window);
-        // Returns BadSyntax even after the change has been applied and the view refreshed.
-        return OperationResult.BadSyntax;
+        // Returns Success once the change has been applied and the view refreshed.
+        return OperationResult.Success;
     }
 
     public override CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
