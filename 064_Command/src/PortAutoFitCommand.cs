@@ -59,8 +59,8 @@ internal sealed class PortAutoFitCommand : OperationCommand
             }
         }
         ViewRefreshCommand.GetInstance().Execute(window);
-        // Returns BadSyntax even after the update has been applied.
-        return OperationResult.BadSyntax;
+        // Returns Success once the update has been applied.
+        return OperationResult.Success;
     }
 
     public override CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
