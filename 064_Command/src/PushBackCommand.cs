@@ -71,6 +71,7 @@ internal sealed class PushBackCommand : OperationCommand {
                         BrokenLineEditCommand.GetInstance().Execute(core, core.DocConfig.OldMousePoint.X, core.DocConfig.OldMousePoint.Y);
                         // The polygon's cache is cleared because its vertices changed.
                         polygon.ClearCache();
+                        result = OperationResult.Success;
                     }
                 }
                 break;
