@@ -85,6 +85,7 @@ internal sealed class RemoveLibraryCommand : OperationCommand
             // ProjectHasLibraries inside this loop and a live enumeration would be invalidated by
             // that removal.
             var relations = project.ProjectHasLibraries.ToArray();
+            var removed = false;
             for (int i = 0; i < relations.Length; i++)
             {
                 var relation = relations[i];
@@ -108,8 +109,13 @@ internal sealed class RemoveLibraryCommand : OperationCommand
                     if (relation.Library.InstanceID == libraryId)
                     {
                         project.ProjectHasLibraries.Remove(relation);
+                        removed = true;
                     }
                 }
+            }
+            if (removed)
+            {
+                return OperationResult.Success;
             }
         }
         return OperationResult.Failed;
