@@ -108,9 +108,9 @@ internal sealed class RemoveLibraryPinCommand : OperationCommand
                 dataCoreInfo.CommandManager.Commands.Touch.Exucecute();
         }
 
-        // This path returns Failure even after the pins and assignments have been removed and the
+        // This path returns Success once the pins and assignments have been removed and the
         // sheets refreshed.
-        return OperationResult.Failure;
+        return OperationResult.Success;
     }
 
     /// <summary>
