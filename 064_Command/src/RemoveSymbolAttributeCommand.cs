@@ -84,6 +84,8 @@ using Renrano.Data.Memento;
 			}
 
 			Symbol symbol = window.DataManager.Objects[symbolID] as Symbol;
+			if(symbol == null)
+				return OperationResult.Failed;
 			// Memorizing must start before the collection changes so the undo history holds the
 			// attributes as they were.
 			symbol.BeginMemorizing(window, window.History);
@@ -103,6 +105,8 @@ using Renrano.Data.Memento;
 			}
 
 			Symbol symbol = window.DataManager.Objects[symbolID] as Symbol;
+			if(symbol == null)
+				return OperationResult.Failed;
 			symbol.BeginMemorizing(window, window.History);
 			// Only the first attribute with a matching name is removed; the method returns
 			// straight away, so the collection is never changed again while the loop is still
