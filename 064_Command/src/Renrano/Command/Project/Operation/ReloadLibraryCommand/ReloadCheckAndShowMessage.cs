@@ -108,8 +108,8 @@ namespace Renrano.Command.Project.Operation.ReloadLibraryCommand
                     msg.AddMessage(MessageCaptionType.None, member_no_value, reference_value);
                 }
                 var pushed = msg.ShowDialog();
-                // Only Cancel stops the reload; any other result, including No, returns true.
-                if (pushed == System.Windows.MessageBoxResult.Cancel)
+                // No or Cancel stops the reload; any other result returns true.
+                if (pushed == System.Windows.MessageBoxResult.Cancel || pushed == System.Windows.MessageBoxResult.No)
                 {
                     return false;
 				}
@@ -174,8 +174,8 @@ namespace Renrano.Command.Project.Operation.ReloadLibraryCommand
             if (cm.IsValidListMessages)
             {
                 var pushed = cm.ShowDialog();
-                // As above, only Cancel stops the reload.
-                if (pushed == System.Windows.MessageBoxResult.Cancel)
+                // As above, No or Cancel stops the reload.
+                if (pushed == System.Windows.MessageBoxResult.Cancel || pushed == System.Windows.MessageBoxResult.No)
                     return false;
             }
 			return true;
