@@ -118,7 +118,11 @@ namespace Renrano.Command.Schematic.Command.Annotate
 
 		public OperationResult AnnotateReferenceDirect(IDataCore window, bool isTargetSelectedLibrary, string sheetName, int startIndex, int increment, Renrano.Type.AnnotateReferenceDirection direction, string assignedReference, long rangeX, long rangeY, DetailCommandModeManager mgr)
 		{
-			// ParentProject is not checked for null here, unlike the automatic path.
+			// ParentProject is checked for null here, as on the automatic path.
+			if (window.ParentProject == null)
+			{
+				return OperationResult.Failed;
+			}
 			window.ParentProject.Commands.AnnotateReference.Exucecute(isTargetSelectedLibrary, sheetName, startIndex, increment, direction, assignedReference, rangeX, rangeY);
 			return OperationResult.Failed;
 		}
