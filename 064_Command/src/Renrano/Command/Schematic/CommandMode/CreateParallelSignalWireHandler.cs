@@ -306,7 +306,7 @@ namespace Renrano.Command.Schematic.CommandMode
 				{
 					PinPoint pinPoint = pin.SharedInnerObjects.GetObjects<PinPoint>().FirstOrDefault<PinPoint>();
 					// The pin point, not the pin body, must lie inside the box.
-					bool flag4 = !pinPoint.IsConnected && rectangleL.Contains(pinPoint.CenterPoint());
+					bool flag4 = pinPoint != null && !pinPoint.IsConnected && rectangleL.Contains(pinPoint.CenterPoint());
 					if (flag4)
 					{
 						Symbol symbol = pin.GetParentObject() as Symbol;
