@@ -58,9 +58,9 @@ namespace Renrano.Command.Schematic.CommandType.AddSubCommand
 
 		public OperationResult AddPinPoint(IDataCore window, int id, int groupId, long x, long y, DetailCommandModeManager mgr)
 		{
-			// The id must not already be in use among top-level objects, and the group is looked
-			// up across all objects, including nested ones.
-			if (window.DataManager.Objects.ContainsKey(id))
+			// The id must not already be in use among any objects, including nested ones, and the
+			// group is looked up across all objects, including nested ones.
+			if (window.DataManager.AllObjectsContainsKey(id))
 				return OperationResult.Failed;
 			if (!window.DataManager.AllObjectsContainsKey(groupId))
 				return OperationResult.Failed;
