@@ -110,7 +110,7 @@ namespace Renrano.Command.Schematic.CommandType.AddSubCommand
 
 		public override string ToString()
 		{
-			return "AddRectangleToGroup";
+			return "AddRectangleToGroupWithID";
 		}
 
 
