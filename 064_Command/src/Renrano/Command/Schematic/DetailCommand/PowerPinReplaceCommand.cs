@@ -27,14 +27,15 @@ namespace Renrano.Command.Schematic.DetailCommand
     {
         /// <summary>
         /// Swaps every listed power pin for a clone of target_, window by window, inside one
-        /// multi-entry command section. Returns false as soon as a pin yields no mirror/angle info,
-        /// and does so before that window's temp objects are fixed, so the remaining pins and
-        /// windows are left as they were.
+        /// multi-entry command section. Returns false before any change when a pin yields no
+        /// mirror/angle info, so every pin and window is left as it was.
         /// </summary>
         private bool ReplacePowerPins(IDataCore window_, IEnumerable<(IDataCore, PowerPin[])> datas_, PowerPin target_, int id_)
         {
             using (window_.CreateSection_ProjectMultiEntryCommand())
             {
+                if (datas_.Any(d => d.Item2.Any(a => a.GetVirtualMirrorAngleTypeAndPoint() == null))) return false;
+
                 foreach (var (window, targets) in datas_)
                 {
                     // Temp data is shared with the fix step below, so it must start empty for each
