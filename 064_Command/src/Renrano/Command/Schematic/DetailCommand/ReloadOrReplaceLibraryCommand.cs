@@ -57,6 +57,8 @@ namespace Renrano.Command.Schematic.DetailCommand
 
             Initialize();
 
+            if (_before_l is null || _after_l is null) return;
+
             // Both lookups use the old library's active group ID, so the new library keeps the
             // same group when it has one and otherwise falls back to its first group.
             _before_sg = _before_l.GetLibraryHasSymbolGroup(_before_l.ActiveSymbolGroupInstanceID);
@@ -726,6 +728,12 @@ namespace Renrano.Command.Schematic.DetailCommand
         private static void _AddMissingAttributes(Data.Library library, Dictionary<QID, List<AttributeInfo>> attributeInfoDictionary)
         {
             var orginalLibraryHasAttributes = library.Attributes.ToArray();
+
+            foreach (var lha in orginalLibraryHasAttributes)
+            {
+                if (lha.QID.IsEmpty())
+                    library.Attributes.Remove(lha);
+            }
 
             foreach (var kvp in attributeInfoDictionary)
             {
