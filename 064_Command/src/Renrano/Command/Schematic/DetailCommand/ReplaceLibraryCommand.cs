@@ -756,8 +756,8 @@ namespace Renrano.Command.Schematic.DetailCommand
             new_gate.SharedPointY = old_gate1.SharedPointY;
             new_gate.SetParentLibrary(gate, false);
             new_gate.SetParentLibraryToInnerAttributes(modeSetting);
-            // The visibility is copied onto the passed-in symbol, not onto the returned clone.
-            old_gate1.CopyInnerAttributesVisibleTo(new_gate1);
+            // The visibility is copied onto the returned clone.
+            old_gate1.CopyInnerAttributesVisibleTo(new_gate);
             return new_gate;
         }
         /// <summary>
