@@ -94,9 +94,9 @@ namespace Renrano.Command.Schematic.DetailCommand
             }
 
             // CheckBoxの名前設定で変わらない場合、処理は行わない
-            if (cobj.CanSetNameTo(value))
+            if (!cobj.CanSetNameTo(value))
             {
-                // Here a true result from CanSetNameTo stops the rename and returns Failed.
+                // Here a false result from CanSetNameTo stops the rename and returns Failed.
                 return OperationResult.Failed;
             }
 
