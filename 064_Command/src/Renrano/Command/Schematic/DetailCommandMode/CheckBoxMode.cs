@@ -220,9 +220,9 @@ namespace Renrano.Command.Schematic.DetailCommandMode
 
                 switch (mode)
                 {
-                    // Only the ready state shows the live thickness and offset; every other state
-                    // asks for a start point.
-                    case CreatingMode.Ready:
+                    // Only the ready state asks for a start point; every other state shows the
+                    // live thickness and offset.
+                    default:
                         var document = _parent.LibraryManager.SchematicEnvironment;
                         var currentPoint = _parent.LibraryManager.GetOldPoint();
 
@@ -252,7 +252,7 @@ namespace Renrano.Command.Schematic.DetailCommandMode
                                 UnitConverterD.Du2SomeUnit(document.Unit, currentPoint.Y - currentStartPoint.Y)
                             }
                         );
-                    default:
+                    case CreatingMode.Ready:
                         return LM.GetResource(Message.CREATEAUTOSIGNAL_STARTPOINT);
                 }
             }
@@ -386,9 +386,9 @@ namespace Renrano.Command.Schematic.DetailCommandMode
             {
                 switch (_parent.LibraryManager.DocConfig.CreatingMode)
                 {
-                    // Only the parallel-width state asks for a start point; all others ask for the
+                    // Only the ready state asks for a start point; all others ask for the
                     // end point.
-                    case CreatingMode.OnChangeParallelWidth:
+                    case CreatingMode.Ready:
                         return LM.GetResource(Message.CREATEFREELINE_STARTPOINT);
                     default:
                         return LM.GetResource(Message.CREATEARROW_ENDPOINT);
