@@ -479,7 +479,7 @@ namespace Renrano.Command.Schematic
             {
                 PointL center = item.CenterPoint();
 
-                if (ObjectChecker.IsPinObject(item))
+                if (ObjectChecker.IsPinObject(item) && item.SharedInnerObjects.PinPointIDs.Count > 0)
                 {
                     // Uses the pin's first pin point as the anchor. Both the start and the target
                     // move by the same shift, so the drag distance stays the same.
