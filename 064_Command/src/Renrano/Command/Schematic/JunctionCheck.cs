@@ -162,9 +162,8 @@ namespace Renrano.Command.Schematic
                     }
                 }
 
-                // With fewer than two crossing points, the method returns at once and adds no
-                // dots, including for wires not yet visited.
-                if (points.Count < 2) return;
+                // With fewer than two crossing points, this wire is skipped and adds no dots.
+                if (points.Count < 2) continue;
                 points.Sort(PointLComparer.Instance);
 
                 var center = new PointL(checkObj.SharedStartPointX, checkObj.SharedStartPointY);
