@@ -306,7 +306,7 @@ namespace Renrano.Command.Schematic
             PointL p = pt - g;
             PointL q = d - g;
 
-            // Integer projection factor of pt onto the wire line: t = (q·p)/(q·q). For a wire from
+            // Projection factor of pt onto the wire line: t = (q·p)/(q·q). For a wire from
             // (0,0) to (10,0) and pt (4,3), t = 40/100 = 0.4 and the foot is (4,0). A zero-length
             // wire makes the divisor zero.
             double t = (Long_.Mul(q.X, p.X) + Long_.Mul(q.Y, p.Y)) / (Long_.Mul(q.X, q.X) + Long_.Mul(q.Y, q.Y));
@@ -431,11 +431,10 @@ namespace Renrano.Command.Schematic
                             objects.AddRange(Instance.GetNetObjectsConnectedPoint(window.DataManager.Objects, net_name, point, true, false));
 
                         //その座標上にジャンクションが存在したら処理をしない
-                        foreach (int id in window.DataManager.Objects.ConnectionPointIDs)
-                            if (window.DataManager.Objects[id].CenterPoint() == point) return;
+                        if (window.DataManager.Objects.ConnectionPointIDs.Any((id) => window.DataManager.Objects[id].CenterPoint() == point)) continue;
 
                         //ネット名をまとめて
-                        if (!((NetNameLogic)window.NetNameLogic).MargeNetObjects(objects)) return;
+                        if (!((NetNameLogic)window.NetNameLogic).MargeNetObjects(objects)) continue;
 
                         //ジャンクションを配置する
                         foreach (string net_name in net_names)
