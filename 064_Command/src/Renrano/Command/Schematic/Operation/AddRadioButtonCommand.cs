@@ -75,8 +75,8 @@ namespace Renrano.Command.Schematic.Operation
                 groupName = Data.RadioButton.EnsureName(window, groupName);
 
                 // The passed isCheckedFlag is always overwritten: the button starts checked only
-                // when no existing radio button's GroupName equals this button's name.
-                isCheckedFlag = !RadioButton.AllRadioButtons(window).Any(a => a.GroupName == name);
+                // when no existing radio button's GroupName equals this button's group name.
+                isCheckedFlag = !RadioButton.AllRadioButtons(window).Any(a => a.GroupName == groupName);
 
                 // Adding through window.History records the insertion for undo.
                 window.DataManager.Objects.Add(new Data.RadioButton(id, name, groupName, isCheckedFlag, checkedText, refX, refY, width, height, edgeColor, surfaceColor, unitDirID, checkedStyleID), window.History);
@@ -84,8 +84,9 @@ namespace Renrano.Command.Schematic.Operation
             }
             catch (Exception ex)
             {
-                // An exception is shown to the user, yet Success is still returned.
+                // An exception is shown to the user and Failed is returned.
                 Utility.ExceptionTool.Trap_ShowMessage(ex);
+                return OperationResult.Failed;
             }
             return OperationResult.Success;
         }
