@@ -24,7 +24,7 @@ namespace Renrano.Command.Schematic.Operation
         /// Scales a label's distance from the wire start by the ratio between the old wire length
         /// and the new end, then lets GetCrossPoint snap the result onto the edited clone. For
         /// example, start (0,0), old end (10,0), new end (20,0) and label (2,0) give dist 10, s
-        /// 0.2, np (-4,0), so the point passed in is (16,0).
+        /// 0.2, np (-4,0), so the point passed in is (4,0).
         /// </summary>
         private PointL calcConnectToNetPoint(AbstractData line, AbstractData connect, PointL confirmPoint)
         {
@@ -50,7 +50,7 @@ namespace Renrano.Command.Schematic.Operation
             // The casts to long truncate toward zero.
             PointL np = new PointL((long)(s * proportionalPointV1p.X), (long)(s * proportionalPointV1p.Y));
 
-            var resultPoint = NetLogic.Instance.GetCrossPoint(l, (confirmPoint + np));
+            var resultPoint = NetLogic.Instance.GetCrossPoint(l, (confirmAPoint - np));
 
             return new PointL(resultPoint.X, resultPoint.Y);
         }
