@@ -51,10 +51,9 @@ namespace Renrano.Command.Schematic.Operation
         public OperationResult PlaceSelectedPcbImage(IDataCore dataCore, DetailCommandModeManager mgr)
         {
             var imageIds = dataCore.TempDataManager.SelectedObjects.PcbImageIDs;
-            // First() throws when no selected ID resolves to a PCBImage, so the null check below
-            // never sees an empty selection; FirstOrDefault would be needed for that check to
-            // apply.
-            var pcbImage = imageIds.Select(a => dataCore.DataManager.Objects[a] as PCBImage).Where(a => a != null).First();
+            // FirstOrDefault yields null when no selected ID resolves to a PCBImage, so the null
+            // check below handles an empty selection.
+            var pcbImage = imageIds.Select(a => dataCore.DataManager.Objects[a] as PCBImage).Where(a => a != null).FirstOrDefault();
             if (pcbImage == null)
             {
                 return OperationResult.Failed;
