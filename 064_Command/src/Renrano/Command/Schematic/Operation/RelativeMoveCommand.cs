@@ -84,7 +84,10 @@ namespace Renrano.Command.Schematic.Operation
                 // Ids no longer present in the document are removed from the selection before the
                 // limit check, so they are not counted.
                 if (!window.DataManager.Objects.AllObjectsContainsKey(id))
+                {
                     window.TempDataManager.SelectedObjects.Remove(window.TempDataManager.SelectedObjects[id]);
+                    continue;
+                }
 
                 #region 回路図とフレーム回路図のコピーが同時にできないようにする。disable
 
