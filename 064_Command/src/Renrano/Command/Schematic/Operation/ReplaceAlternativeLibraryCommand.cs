@@ -75,7 +75,7 @@ namespace Renrano.Command.Schematic.Operation
             // before any check.
             Symbol[] symbols = window.TempDataManager.SelectedObjects.GetObjects<Symbol>().Where(p => !p.LibraryInstanceID.IsEmpty()).ToArray();
             var libraries = symbols.Select(p => new ValueTuple<Symbol, ProjectHasLibrary>(p, window.ParentProject.GetProjectHasLibrary(p.LibraryInstanceID))).Where(p => p.Item2 != null && p.Item2.Library != null).ToArray();
-            ProjectHasLibrary[] temp = libraries.Select(p => p.Item2).ToArray();
+            ProjectHasLibrary[] temp = libraries.Select(p => p.Item2).Distinct().ToArray();
             if (!CheckInstanceLibrary(temp))
                 return OperationResult.Cancel;
             // The part needs a CCM ID, because the dialog uses it to list the alternatives.
