@@ -75,6 +75,7 @@ namespace Renrano.Command.Schematic.Operation
                 // Clearing the lock selects linked moves. This sets the flag rather than toggling
                 // it, so repeated calls leave the same state.
                 window.ActiveDocument.LibraryManager.DocConfig.IsLockMoveMode = false;
+                return OperationResult.Success;
             }
             return OperationResult.ArgError;
         }
