@@ -93,7 +93,7 @@ namespace Renrano.Command.Schematic.Operation
                 // The refresh comes last so the redraw shows the new mode and the cleared
                 // temporary data.
                 window.CommandManager.Commands.Refresh.Exucecute();
-                return OperationResult.Failure;
+                return OperationResult.Success;
             }
             return OperationResult.ArgError;
         }
