@@ -78,7 +78,7 @@ namespace Renrano.Command.Schematic
 					// parses this text.
 					string text = string.Concat(new string[]
 					{
-						"SchematicAddImage id=",
+						"SchematicAddImageWithID id::int=",
 						id.ToString(),
 						" path=",
 						path,
@@ -109,9 +109,9 @@ namespace Renrano.Command.Schematic
 
 			public string GetCommandString(int id, string path, string imageName, long width, long height, long pointX, long pointY)
 			{
-				// Unlike the other commands, this prefix carries a typed id key followed by " = "
-				// ahead of the escaped argument list.
-				return "SchematicAddImageWithId id::int = " + CommandAnalyzer.Escape(new object[]
+				// As in the other commands, the prefix is the command name alone, ahead of the
+				// escaped argument list.
+				return "SchematicAddImageWithID" + CommandAnalyzer.Escape(new object[]
 				{
 					id,
 					path,
@@ -237,7 +237,7 @@ namespace Renrano.Command.Schematic
 						"SchematicAddJunctionToGroupWithID id::int="
 						,
 						id.ToString(),
-						"GroupId::int="
+						" GroupId::int="
 						,
 						groupId.ToString(),
 						" pointX::int="
