@@ -744,7 +744,7 @@ namespace Renrano.Command.Schematic
 
             public string GetCommandString(Type.UnitType unitType)
             {
-                return Resources.StringCommand.StringCommandResource.commands["SetUnitOnLibrary"] + Utility.Command.CommandAnalyzer.Escape(unitType) + Resources.StringCommand.StringCommandResource.commandsEnd;
+                return Resources.StringCommand.StringCommandResource.commands["SetUnitOnThisDesign"] + Utility.Command.CommandAnalyzer.Escape(unitType) + Resources.StringCommand.StringCommandResource.commandsEnd;
             }
 
         }
