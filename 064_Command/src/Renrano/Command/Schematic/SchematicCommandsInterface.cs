@@ -389,7 +389,7 @@ namespace Renrano.Command.Schematic
                 // Only path, name, the point coordinates and netName carry a label in this text.
                 // The port fields between them are positional, so their order must match whatever
                 // reads this text back.
-                commandStr = "SchematicEditAddPortPinWithID," + id + ",path," + path + ",name," + name
+                commandStr = "{AddPortPinWithID," + id + ",path," + path + ",name," + name
                     + ",pointX," + pointX + ",pointY," + pointY + "," + portIOType + "," + isAutoFit + "," + portLength + "," + isAutoFitAlign + "," + portAlign + ",netName," + netName + "}";
 
                 // コマンドを履歴に追記
