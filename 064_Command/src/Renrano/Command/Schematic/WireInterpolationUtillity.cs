@@ -219,10 +219,7 @@ namespace Renrano.Command.Schematic
                 {
                     var child = mgr.AllObjectsGetObject(c);
 
-                    // Each pin is added as a child twice; only the second node gets its connection
-                    // point.
-                    node.AddChild(new NetNode(c, node));
-
+                    // Each pin is added as a child once, together with its connection point.
                     var con = GetConnectPoint(pwire, child);
 
                     var childNode = new NetNode(c, node);
@@ -290,8 +287,6 @@ namespace Renrano.Command.Schematic
                 foreach (var c in pinpList)
                 {
                     var child = mgr.AllObjectsGetObject(c);
-
-                    node.AddChild(new NetNode(c, node));
 
                     var con = GetConnectPoint(pwire, child);
 
@@ -457,7 +452,7 @@ namespace Renrano.Command.Schematic
 
             // The step grows with the pin's smaller side: size 45 and step 10 gives 4.5+0.9, cast
             // to 5, so step becomes 50. Below two no scaling happens.
-            var dist = (int)((long)size / step + 0.9);
+            var dist = (int)((double)size / step + 0.9);
             if (dist > 1)
             {
                 step *= dist;
