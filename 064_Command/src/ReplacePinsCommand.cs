@@ -44,9 +44,9 @@ internal sealed class ReplacePinsCommand
             {
                 var old = item.GetVirtualMirrorAngleTypeAndPoint();
 
-                // Returns on the first pin with no orientation data, so pins already handled in
+                // Stops at the first pin with no orientation data, so pins already handled in
                 // this loop stay replaced while the rest are left as they were.
-                if (old == null) return false;
+                if (old == null) break;
 
                 // Each target gets its own clone, so the loaded library pin is never placed
                 // directly.
