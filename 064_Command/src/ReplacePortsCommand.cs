@@ -35,6 +35,8 @@ internal sealed class ReplacePortsCommand
     {
         using (window.CreateSection_SheetMultiEntryCommand())
         {
+            if (dataCores.Any(d => d.pin.Any(p => p.GetVirtualMirrorAngleTypeAndPoint() == null))) return false;
+
             foreach (var both in dataCores)
             {
                 var core = both.dataCore;
@@ -45,8 +47,8 @@ internal sealed class ReplacePortsCommand
                 {
                     var old = item.GetVirtualMirrorAngleTypeAndPoint();
 
-                    // Returns on the first port with no orientation data, so sheets and ports
-                    // already handled stay changed.
+                    // Ports with no orientation data are found before any change, so no sheet or
+                    // port is left changed.
                     if (old == null) return false;
 
                     //座標が合うように修正
@@ -293,9 +295,9 @@ internal sealed class ReplacePortsCommand
                             {
                                 if (dialog2.ReplaceSameNet)
                                 {
-                                    // The project sheets usually include the current sheet, so the
-                                    // selected port can appear twice; by then it has been deleted
-                                    // and replaced.
+                                    // The project sheets usually include the current sheet, but
+                                    // GetSameObjects leaves the selected port out of the matches,
+                                    // so it does not appear twice.
                                     dataCoresPins = dataCoresPins.Concat(dataCorePins).ToArray();
                                 }
                                 else if (dialog2.ReplaceSameForm)
