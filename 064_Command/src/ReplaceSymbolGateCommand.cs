@@ -66,6 +66,8 @@ using Renrano.Data.Memento;
 				return OperationResult.Failed;
 
 			Symbol symbol = window.DataManager.Objects[symbolID] as Symbol;
+			if(symbol == null)
+				return OperationResult.Failed;
 			// A symbol with no library instance ID has no old gate to detach, so only the new link
 			// is set.
 			if(symbol != null && symbol.LibraryInstanceID.IsEmpty() == false)
