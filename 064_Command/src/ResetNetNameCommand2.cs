@@ -91,6 +91,7 @@ using Renrano.Data.Memento;
                     AbstractData data = tempDataArray[i];
                     window.TempDataManager.Objects.ResetNetName(data, netName, resetName);
                 }
+                return OperationResult.Succeeded;
             }
            
             return OperationResult.Failed;
