@@ -429,7 +429,7 @@ sealed class SchematicSelector
         // Unlike lines, notes always go through the memo layer check, including notes with no
         // layer. A note is also skipped when its layer appears in the project's hidden memo layer
         // list.
-        if ( !core.ParentProject.VisibleMemoLayers.Contains( data.SharedLayer ) )
+        if ( core.ParentProject?.VisibleMemoLayers.Contains( data.SharedLayer ) == false )
             return;
 
         if ( !AbstractConfig.SchematicSelectFilterConfig.CanSelect( data ) )
@@ -1050,12 +1050,12 @@ sealed class SchematicSelector
                     }
                     else if ( startInside )
                     {
-                        core.TempDataManager.AddHandle( data, ItemHandleType.EndPoint );
+                        core.TempDataManager.AddHandle( data, ItemHandleType.StartPoint );
                         return;
                     }
                     else if ( endInside )
                     {
-                        core.TempDataManager.AddHandle( data, ItemHandleType.Line );
+                        core.TempDataManager.AddHandle( data, ItemHandleType.EndPoint );
                         return;
                     }
                     else
