@@ -42,8 +42,9 @@ internal sealed class SelectSameLibraryCommand : OperationCommand
                 set.Add((symbol.ParentLibrary as AbstractEditData).Path);
         }
 
-        // ParentProject is used without a null check here, unlike the attribute and pin commands.
-        foreach (var sheet in window.ParentProject.Sheets)
+        // Without a project, only the current window is searched, as in the attribute and pin
+        // commands.
+        foreach (var sheet in window.ParentProject?.Sheets ?? new[] { window })
         {
             using (sheet.TempDataManager.SelectedObjects.CreateSection_LazySelectionChanged())
             using (sheet.CreateSection_SheetMultiEntryCommand())
