@@ -96,7 +96,7 @@ sealed class SetCreatingLineBrokenTypeCommand : OperationCommand
         }
         else if (mgr.CurrentType.Equals(DetailCmdExecuteType.CREATE_POLYGON))
         {
-            if (window.TempDataManager.Objects.PolygonIDs.Count < 2)
+            if (window.TempDataManager.Objects.PolygonIDs.Count < 1)
                 return OperationResult.Success;
             AbstractData data = window.TempDataManager.Objects[window.TempDataManager.Objects.PolygonIDs.GetTailIndex()];
             // Needs at least three points: the corner being moved is the second-to-last point,
