@@ -89,9 +89,9 @@ internal sealed class SetCreatingObjectsLineColorCommand : OperationCommand
             // applied.
             if (!userControl.CreateDialog().ShowDialog().GetValueOrDefault())
                 return OperationResult.CANCEL;
-            // The picked colour is applied through the same path as an explicit value, but its
-            // result is ignored and CANCEL is returned even after a successful apply.
-            ApplyLineColor(window, userControl.SelectedColor.ToUint(), mgr);
+            // The picked colour is applied through the same path as an explicit value, and its
+            // result is returned.
+            return ApplyLineColor(window, userControl.SelectedColor.ToUint(), mgr);
         }
         return OperationResult.CANCEL;
     }
