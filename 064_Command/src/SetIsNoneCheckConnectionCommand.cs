@@ -83,8 +83,8 @@ sealed class SetIsNoneCheckConnectionCommand:OperationCommand
             obj.BeginMemorizing(s, s.History);
         obj.SharedIsNoneCheckConnection = t;
 
-        // The result is IllegalArguments on every path, including after the flag has been set.
-        return OperationResult.IllegalArguments;
+        // The result is Success once the flag has been set.
+        return OperationResult.Success;
     }
     public override CommandEntryType IsEntryCatetaker(
         IDataCore window,
