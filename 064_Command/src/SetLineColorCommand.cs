@@ -16,8 +16,8 @@ using Renrano.Utility.Type;
 using Renrano.Utility.Extension;
 
 /// <summary>
-/// Sets the line color of one object by ID. For a signal wire in a project, the color is applied to
-/// its whole net.
+/// Sets the line color of one object by ID. For a signal wire in a project with propagation on, the
+/// color is applied to its whole net.
 /// </summary>
 internal sealed class SetLineColorCommand : OperationCommand {
 	// DataManager.SetLineColor(ID,Color,Bool,Bool,SessioInfo)
@@ -74,7 +74,7 @@ internal sealed class SetLineColorCommand : OperationCommand {
 			// A signal wire's net name is first turned into its defined name, so that the color is
 			// applied to the net as a whole. That command then handles the redraw, so the view is
 			// refreshed here only in the other branch.
-			if(window.ParentProject != null && abstractData.ObjectType == ItemType.SignalWireItem) {
+			if(propagation && window.ParentProject != null && abstractData.ObjectType == ItemType.SignalWireItem) {
 				string netName = window.ParentProject.GetNetCalculator(false).ToDefinedNetName(abstractData.SharedNetName);
 				window.ParentProject.Commands.SetNetColor.Exucecute(netName,color);
 			} else {
