@@ -360,7 +360,7 @@ internal sealed class ImagePathCommand : OperationCommand
 
     public override bool IsEnable(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
     {
-        return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny();
+        return !mgr.CurrentMode.DetailCmdExecuteType.EqualsAny(DetailCmdExecuteType.MOVE_OBJECT);
     }
 
     public override ApplicationRole.LimitStateType LimitLevel => ApplicationRole.LimitStateType.ViewerLimit;
