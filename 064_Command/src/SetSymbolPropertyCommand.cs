@@ -290,7 +290,7 @@ internal sealed class SetVisibleCommand : OperationCommand {
                 if(window.CreateIdsetInFrameObject().Contains(attributeText.ID)) {
                     // IndexOf returning 0 means the name starts with the prefix; a match elsewhere
                     // in the name does not count.
-                    if(attributeText.SharedAttribute.IndexOf(DefinitionedAttributePrefixs.Project_.ToString()) is 0) {
+                    if(attributeText.SharedAttribute.IndexOf(DefinitionedAttributePrefixs.Project_.ToString()) is 0 && window.ParentProject is not null) {
                         foreach(var id in window.ParentProject.Sheets) {
                             foreach(var elem in id.CreateIdsetInFrameObject()) {
                                 // The target is skipped here because it is set after the loops.
