@@ -211,7 +211,7 @@ internal sealed class SetTextCommand : OperationCommand
     {
         int length = anal.Parameters.Count;
         int type = 2;
-        if (length == type)
+        if (length != type)
         {
             return CommandEntryType.Illegal;
         }
