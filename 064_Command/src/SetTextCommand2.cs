@@ -136,9 +136,8 @@ sealed class SetTextCommand2 : OperationCommand
 
 	public OperationResult ApplyText(IDataCore window, int id, DetailCommandModeManager mgr)
 	{
-		ApplyText(window, id, string.Empty, mgr);
-		// Returns Failed even though the empty content was applied.
-		return OperationResult.Failed;
+		// Returns the result of applying the empty content.
+		return ApplyText(window, id, string.Empty, mgr);
 	}
 
 	public override CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
