@@ -65,8 +65,8 @@ internal sealed class SetUseBottomFootprintToLibraryCommand : OperationCommand
         }
 
         ViewRefreshCommand.GetInstance().Execute(windows);
-        // Returns ParseArgumentFailed on every path, including after a successful change.
-        return OperationResult.ParseArgumentFailed;
+        // Returns Success once the id is known and the view has been refreshed.
+        return OperationResult.Success;
     }
 
     public override CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
