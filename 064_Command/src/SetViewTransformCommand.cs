@@ -62,9 +62,8 @@ sealed class SetViewTransformCommand : OperationCommand
 
         //再描写
         _window.CommandManager.Commands.Refresh.Exucecute();
-        // The result is Unsuccess even after the transform has been applied; callers checking for
-        // Success will see this as a failure.
-        return OperationResult.Unsuccess;
+        // The result is Success once the transform has been applied.
+        return OperationResult.Success;
     }
 
     public override Data.Memento.CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, CommandMode.DetailCommandModeManager mgr)
