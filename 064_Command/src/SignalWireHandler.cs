@@ -49,7 +49,7 @@ sealed class SignalWireHandler : DetailCommandHandler2
             PointSet lBusConnectData = this.GetBusConnectData(ioDataCore, iDetailCommandMode);
             // Fewer than two points means no usable connection data, for example when no temporary
             // wire exists, so nothing is fixed and the temporary objects are left in place.
-            if (lBusConnectData.GetPointSet().Count <= 1) return OperationResult.ERROR;
+            if (lBusConnectData.GetPointList().Count <= 1) return OperationResult.ERROR;
 
             // The end point is read before the temporary objects are fixed, because fixing them
             // may change the stored point.
