@@ -136,8 +136,8 @@ sealed class SplitAtIntersectionsCommand : OperationCommand {
 						switch(cross.Type1) {
 							case ItemShape.Line:
 								// A line-crossing point is dropped only if it is at distance zero
-								// from both ends at once.
-								if(startdiag == 0 && enddiag == 0)
+								// from either end.
+								if(startdiag == 0 || enddiag == 0)
 									removelist.Add(cross);
 								break;
 							case ItemShape.Curve:
