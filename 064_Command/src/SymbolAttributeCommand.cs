@@ -26,8 +26,8 @@ class SymbolAttributeCommand : OperationCommand
 
     /// <summary>
     /// Shared by the three- and four-parameter forms, and the three-parameter form passes an empty
-    /// valueNameFormat. Returns FAILE when there is no data manager or when ID is not a key in
-    /// Objects.
+    /// valueNameFormat. Returns FAILE when there is no data manager, when ID is not a key in
+    /// Objects, or when the object is not a Symbol.
     /// </summary>
     private OperationResult SetSymbolAttribute(IDataCore dm, int ID, string key, string value, string valueNameFormat)
     {
@@ -40,6 +40,8 @@ class SymbolAttributeCommand : OperationCommand
             return OperationResult.FAILE;
         }
         var symbol = dm.DataManager.Objects[ID] as Renrano.Data.Symbol;
+        if (symbol == null)
+            return OperationResult.FAILE;
         // Memorizing starts before the change, so the history can hold the symbol's state from
         // before the attribute is written.
         symbol.BeginMemorizing(dm, dm.History);
