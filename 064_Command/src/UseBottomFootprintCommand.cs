@@ -58,8 +58,8 @@ internal sealed class UseBottomFootprintCommand : OperationCommand
             }
         }
         ViewRefreshCommand.GetInstance().Execute(window);
-        // Returns BadSyntax even though the change was applied.
-        return OperationResult.BadSyntax;
+        // Returns Success once the change was applied.
+        return OperationResult.Success;
     }
 
     public override CommandEntryType IsEntryCatetaker(IDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
