@@ -177,9 +177,9 @@ internal sealed class AddLibraryAttributeCommand : OperationCommand
             result = true;
         }
 
-        // This add runs whether or not the loop above found and updated an attribute of the same
-        // name.
-        library.Attributes.Add(new LibraryHasAttribute(attributeName, value, visible) { QID = qid, IsSecret = isSecret });
+        // This add runs only when the loop above found no attribute of the same name.
+        if (!result)
+            library.Attributes.Add(new LibraryHasAttribute(attributeName, value, visible) { QID = qid, IsSecret = isSecret });
 
         result = true;
 
