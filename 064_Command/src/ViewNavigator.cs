@@ -171,17 +171,17 @@ internal sealed class ViewNavigator
         // the requested size.
         double heightRatio = (double)minHeight / zoomArea.Height;
         double widthRatio = (double)minWidth / zoomArea.Width;
-        if (0d < heightRatio || 0d < widthRatio)
+        if (1d < heightRatio || 1d < widthRatio)
         {
             if (widthRatio < heightRatio)
             {
-                // The result of ToScaleTransform is not assigned here, as it is on the other
+                // The result of ToScaleTransform is assigned here, as it is on the other
                 // calls.
-                zoomArea.ToScaleTransform(heightRatio);
+                zoomArea = zoomArea.ToScaleTransform(heightRatio);
             }
             else
             {
-                zoomArea.ToScaleTransform(widthRatio);
+                zoomArea = zoomArea.ToScaleTransform(widthRatio);
             }
         }
 
