@@ -76,13 +76,9 @@ internal sealed class WireBusAligner
 		}
 		if (signalWire != null)
 		{
-			// With isDelete the stub is committed through the command manager; otherwise it stays
-			// in the temporary data as a preview.
-			if (isDelete)
-			{
-				TempObjectFixCommand.Instance().FixSignalWire(sheet, signalWire);
-			}
-			else
+			// With isDelete the stub has already been committed through the command manager;
+			// otherwise it stays in the temporary data as a preview.
+			if (!isDelete)
 			{
 				sheet.TempDataManager.Objects.Add(signalWire);
 			}
@@ -167,7 +163,7 @@ internal sealed class WireBusAligner
 		if (lineVector2 == lineVector)
 		{
 			PointL pointL2 = ((wire.GetStartPoint() != pl) ? wire.GetStartPoint() : wire.GetEndPoint());
-			List<AbstractData> list = NetLogic.Instance.GetConnectSignalWire(sheet.TempDataManager.Objects, wire).ToList();
+			List<AbstractData> list = NetLogic.Instance.GetConnectSignalWire(isDelete ? sheet.DataManager.Objects : sheet.TempDataManager.Objects, wire).ToList();
 			list.Remove(wire);
 			bool flag3 = false;
 			foreach (AbstractData item in list)
