@@ -738,6 +738,7 @@ internal sealed class WireMoveInterpolator
                 }
 
                 result.Add( terminated );
+                return result;
             }
 
             if ( isBus )
