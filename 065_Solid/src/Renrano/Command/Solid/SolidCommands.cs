@@ -1118,9 +1118,9 @@ namespace Renrano.Command.Solid
 
             public string GetCommandString()
             {
-                // This returns "ViewParts", the same text as ViewPartsCommand, so a parsed line
-                // maps back to the parts toggle rather than to layer colour.
-                return "ViewParts\n";
+                // This returns "ViewLayerColor", distinct from ViewPartsCommand, so a parsed line
+                // maps back to the layer colour toggle.
+                return "ViewLayerColor\n";
             }
         }
 
@@ -1800,7 +1800,7 @@ namespace Renrano.Command.Solid
         }
         private Interface.Command.ISolidViewFrontCommand _ViewFront;
         /// <summary>
-        /// ViewLayerColor hands out a command whose recorded text is "ViewParts". See its
+        /// ViewLayerColor hands out a command whose recorded text is "ViewLayerColor". See its
         /// GetCommandString.
         /// </summary>
         Interface.Command.ISolidViewLayerColorCommand Interface.Command.ISolidCommands.ViewLayerColor
