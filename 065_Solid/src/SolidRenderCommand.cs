@@ -1087,10 +1087,10 @@ internal sealed partial class SolidRenderCommand : OperationCommand
                                                Triangulation.RenderingType.RENDERING_PAD);
                                 Vectors c2 = ic.GetClearanceVectors(ic.SharedLayer);
 
-                                if (ddc.DrillLayer != null)
+                                if (ddc.DrillLayer != null && ddc.Vectors != null)
                                 {
-                                    // This branch checks only DrillLayer. ddc.Vectors may still be
-                                    // null here, unlike in the branch above.
+                                    // This branch checks DrillLayer and ddc.Vectors, as in the
+                                    // branch above.
                                     if (ddc.Vectors.ContainsOrOnlineAllVector(c2, false) || ddc.Vectors.IsHit(c2))
                                         continue;
 
