@@ -639,7 +639,7 @@ internal sealed class ViewFitCommand : OperationCommand
         x.DataManager.SolidScene.CamAnimation.AnimationMode = AnimationMode.ANIMATION_ZOOM;
         // The zoom direction compares the distance before the top-view switch with the target
         // distance. Equal distances count as ZOOMOUT.
-        if (currentFitDistance < modeledDitance)
+        if (currentFitDistance > modeledDitance)
         {
             x.DataManager.SolidScene.CamAnimation.ZoomType = ZOOMTYPE.ZOOMIN;
         }
