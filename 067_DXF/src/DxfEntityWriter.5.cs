@@ -47,8 +47,7 @@ internal sealed partial class DxfEntityWriter
                     {
                         var px = UnitConverterD.Du2Mm(vertex.SharedPointX);
                         var py = UnitConverterD.Du2Mm(vertex.SharedPointY);
-                        // Straight vertices carry zero width here, while the arc helpers are given
-                        // the route thickness.
+                        // Straight vertices carry zero width here, as do the arc segments below.
                         var width = 0;
                         var point = new OdGePoint2d(px, py);
                         polyline.addVertexAt(index, point, 0, width, width);
@@ -60,9 +59,9 @@ internal sealed partial class DxfEntityWriter
                         // drawn as a whole circle around the vertex point; any other angle becomes
                         // an arc segment from start to end point.
                         if (centerAngle == 0 || centerAngle == 360_000_000_000)
-                            AddBulgedSegmentPolyline(polyline, index, vertex.SharedPointX, vertex.SharedPointY, vertex.SharedRadius, data.SharedLineThickness);
+                            AddBulgedSegmentPolyline(polyline, index, vertex.SharedPointX, vertex.SharedPointY, vertex.SharedRadius, 0);
                         else
-                            AddArcSegment(polyline, index, vertex.SharedStartPointX, vertex.SharedStartPointY, vertex.SharedEndPointX, vertex.SharedEndPointY, centerAngle, vertex.SharedIsClockwise, data.SharedLineThickness);
+                            AddArcSegment(polyline, index, vertex.SharedStartPointX, vertex.SharedStartPointY, vertex.SharedEndPointX, vertex.SharedEndPointY, centerAngle, vertex.SharedIsClockwise, 0);
                     }
                 }
                 // Closing joins the last vertex back to the first, and the wrap-around step above
