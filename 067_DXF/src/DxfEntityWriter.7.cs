@@ -129,11 +129,11 @@ internal sealed partial class DxfEntityWriter
                         default:
                             break;
                     }
-                    // The center is set from the start point and then added again, so the drawn
-                    // start sits at twice the start coordinates. A start of (1, 2) mm lands at
-                    // Mm2Du of (2, 4) before rotation.
-                    var p1 = new PointLClass(startx_du + centerX, starty_du + centerY);
-                    var p2 = new PointLClass(endx_du + centerX, endy_du + centerY);
+                    // The endpoints are taken relative to the center, which is the start point, and
+                    // RotatePoint moves them back onto it. A start of (1, 2) mm lands at Mm2Du of
+                    // (1, 2) with no rotation.
+                    var p1 = new PointLClass(startx_du - centerX, starty_du - centerY);
+                    var p2 = new PointLClass(endx_du - centerX, endy_du - centerY);
                     var p1_rot = RotatePoint(p1, data.RotationAngle.Value, centerX, centerY);
                     var p2_rot = RotatePoint(p2, data.RotationAngle.Value, centerX, centerY);
 
@@ -200,9 +200,9 @@ internal sealed partial class DxfEntityWriter
 
                             for (int loop = 0; loop < data.PointsX.Length; loop++)
                             {
-                                // Every iteration reads index 0, so the path holds PointsX.Length
-                                // copies of the first vertex.
-                                path.Add(new PointLClass(UnitConverterD.Mm2Du((double)data.PointsX[0]), UnitConverterD.Mm2Du((double)data.PointsY[0])));
+                                // Each iteration reads the vertex at index loop, relative to the
+                                // rotation center, so the path holds every vertex in order.
+                                path.Add(new PointLClass(UnitConverterD.Mm2Du((double)data.PointsX[loop]) - centerX, UnitConverterD.Mm2Du((double)data.PointsY[loop]) - centerY));
                             }
                             break;
                         case UNIT.INCH:
@@ -211,13 +211,14 @@ internal sealed partial class DxfEntityWriter
 
                             for (int loop = 0; loop < data.PointsX.Length; loop++)
                             {
-                                path.Add(new PointLClass(UnitConverterD.Inch2Du((double)data.PointsX[0]), UnitConverterD.Inch2Du((double)data.PointsY[0])));
+                                path.Add(new PointLClass(UnitConverterD.Inch2Du((double)data.PointsX[loop]) - centerX, UnitConverterD.Inch2Du((double)data.PointsY[loop]) - centerY));
                             }
                             break;
                     }
-                    // The rotated path is assigned to a local and is never added to the polyline,
-                    // so this case draws nothing.
+                    // The rotated path is added to the polyline as its vertices.
                     path = RotatePoints(path, data.RotationAngle.Value, centerX, centerY);
+                    for (int loop = 0; loop < path.Count; loop++)
+                        polyline.addVertexAt((uint)loop, new OdGePoint2d(UnitConverterD.Du2Mm(path[loop].X), UnitConverterD.Du2Mm(path[loop].Y)));
 
                     break;
                 }
@@ -254,14 +255,16 @@ internal sealed partial class DxfEntityWriter
                 for (int loop = 0; loop < data_polygon.NumOfSides; loop++)
                 {
                     var angle = rotation_du + (loop * division_angle.Value);
-                    // Each vertex lies at radius from the center at angle step loop times
-                    // division_angle, starting at angle zero.
-                    var add_point = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle((PointL)new PointLClass(centerX, centerY), radius, angle, false);
+                    // Each vertex lies at radius from the origin at angle step loop times
+                    // division_angle, starting at angle zero; RotatePoints moves it onto the center.
+                    var add_point = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle((PointL)new PointLClass(0, 0), radius, angle, false);
                     path_polygon.Add(new PointLClass(add_point.X, add_point.Y));
                 }
-                // The return value is discarded and path_polygon is never written to the polyline,
-                // so this case adds no vertices.
-                RotatePoints(path_polygon, data_polygon.RotationAngle.Value, centerX, centerY);
+                // The rotated vertices are written to the polyline, which is then closed.
+                path_polygon = RotatePoints(path_polygon, data_polygon.RotationAngle.Value, centerX, centerY);
+                for (int loop = 0; loop < path_polygon.Count; loop++)
+                    polyline.addVertexAt((uint)loop, new OdGePoint2d(UnitConverterD.Du2Mm(path_polygon[loop].X), UnitConverterD.Du2Mm(path_polygon[loop].Y)));
+                polyline.setClosed(true);
                 break;
             case APERTURE_MACRO_TYPE.MACRO_07: //moire(未サポート)
                 {
