@@ -116,16 +116,21 @@ internal sealed partial class DxfEntityWriter
 
                                     var list2 = new List<PointLClass>();
 
-                                    // Vertices lie on the circumscribed circle of radius cr,
-                                    // starting at angle1. They are then rotated about the centre
-                                    // by the macro rotation.
+                                    // Vertices lie on the circumscribed circle of radius cr around
+                                    // the origin, starting at angle1. They are then rotated by the
+                                    // macro rotation and moved onto the centre.
                                     for (int i = 0; i < data.NumOfSides; i++)
                                     {
-                                        var p = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(new PointLClass(cx, cy), cr, angle1 + i * param_num.Value, false);
+                                        var p = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(new PointLClass(0, 0), cr, angle1 + i * param_num.Value, false);
                                         list2.Add(new PointLClass(p.X, p.Y));
                                     }
 
-                                    this.RotatePoints(list2, (double)data.RotationAngle, cx, cy);
+                                    list2 = this.RotatePoints(list2, (double)data.RotationAngle, cx, cy);
+                                    for (int i = 0; i < list2.Count; i++)
+                                    {
+                                        tmpPolyline.addVertexAt((uint)i, new OdGePoint2d(UnitConverterD.Du2Mm((double)list2[i].X), UnitConverterD.Du2Mm((double)list2[i].Y)));
+                                    }
+                                    tmpPolyline.setClosed(true);
                                     break;
                                 }
                             //直線
@@ -143,7 +148,7 @@ internal sealed partial class DxfEntityWriter
                                             startX = UnitConverterD.Mm2Du((double)data.StartX);
                                             startY = UnitConverterD.Mm2Du((double)data.StartY);
                                             endX = UnitConverterD.Mm2Du((double)data.EndX);
-                                            endY = UnitConverterD.Mm2Du((double)data.EndX);
+                                            endY = UnitConverterD.Mm2Du((double)data.EndY);
                                             cx = element.X_ADJ + UnitConverterD.Mm2Du((double)data.StartX);
                                             cy = element.Y_ADJ + UnitConverterD.Mm2Du((double)data.StartY);
                                             cr = UnitConverterD.Mm2Du((double)data.Width);
@@ -152,7 +157,7 @@ internal sealed partial class DxfEntityWriter
                                             startX = UnitConverterD.Inch2Du((double)data.StartX);
                                             startY = UnitConverterD.Inch2Du((double)data.StartY);
                                             endX = UnitConverterD.Inch2Du((double)data.EndX);
-                                            endY = UnitConverterD.Inch2Du((double)data.EndX);
+                                            endY = UnitConverterD.Inch2Du((double)data.EndY);
                                             cx = element.X_ADJ + UnitConverterD.Inch2Du((double)data.StartX);
                                             cy = element.Y_ADJ + UnitConverterD.Inch2Du((double)data.StartY);
                                             cr = UnitConverterD.Inch2Du((double)data.Width);
@@ -160,10 +165,11 @@ internal sealed partial class DxfEntityWriter
                                     }
 
 
-                                    // Both ends are offset by the start position cx and cy, which
-                                    // already include the flash adjustment.
-                                    var point1 = new PointLClass(startX + cx, startY + cy);
-                                    var point2 = new PointLClass(endX + cx, endY + cy);
+                                    // Both ends are offset by the flash adjustment and taken
+                                    // relative to the start position cx and cy, which RotatePoint
+                                    // adds back.
+                                    var point1 = new PointLClass(startX + element.X_ADJ - cx, startY + element.Y_ADJ - cy);
+                                    var point2 = new PointLClass(endX + element.X_ADJ - cx, endY + element.Y_ADJ - cy);
 
                                     //回転分
 
@@ -307,28 +313,33 @@ internal sealed partial class DxfEntityWriter
                                     switch (element.SetupSetting.Unit)
                                     {
                                         case UNIT.MILIMETER:
-                                            // The first outline point is the rotation pivot. An
-                                            // empty point array throws here.
-                                            cx = UnitConverterD.Mm2Du(data.PointsX[0]);
-                                            cy = UnitConverterD.Mm2Du(data.PointsY[0]);
+                                            // The first outline point, at the flash position, is
+                                            // the rotation pivot, and the points are taken relative
+                                            // to it. An empty point array throws here.
+                                            cx = element.X_ADJ + UnitConverterD.Mm2Du(data.PointsX[0]);
+                                            cy = element.Y_ADJ + UnitConverterD.Mm2Du(data.PointsY[0]);
 
                                             for (int i = 0; i < data.PointsX.Length; i++)
                                             {
-                                                list.Add(new PointLClass(UnitConverterD.Mm2Du(data.PointsX[0]), UnitConverterD.Mm2Du(data.PointsY[0])));
+                                                list.Add(new PointLClass(UnitConverterD.Mm2Du(data.PointsX[i]) + element.X_ADJ - cx, UnitConverterD.Mm2Du(data.PointsY[i]) + element.Y_ADJ - cy));
                                             }
                                             break;
                                         case UNIT.INCHES:
-                                            cx = UnitConverterD.Inch2Du(data.PointsX[0]);
-                                            cy = UnitConverterD.Inch2Du(data.PointsY[0]);
+                                            cx = element.X_ADJ + UnitConverterD.Inch2Du(data.PointsX[0]);
+                                            cy = element.Y_ADJ + UnitConverterD.Inch2Du(data.PointsY[0]);
 
                                             for (int i = 0; i < data.PointsX.Length; i++)
                                             {
-                                                list.Add(new PointLClass(UnitConverterD.Inch2Du(data.PointsX[0]), UnitConverterD.Inch2Du(data.PointsY[0])));
+                                                list.Add(new PointLClass(UnitConverterD.Inch2Du(data.PointsX[i]) + element.X_ADJ - cx, UnitConverterD.Inch2Du(data.PointsY[i]) + element.Y_ADJ - cy));
                                             }
                                             break;
                                     }
 
-                                    this.RotatePoints(list, (double)data.RotationAngle, cx, cy);
+                                    list = this.RotatePoints(list, (double)data.RotationAngle, cx, cy);
+                                    for (int i = 0; i < list.Count; i++)
+                                    {
+                                        tmpPolyline.addVertexAt((uint)i, new OdGePoint2d(UnitConverterD.Du2Mm((double)list[i].X), UnitConverterD.Du2Mm((double)list[i].Y)));
+                                    }
 
                                     break;
                                 }
