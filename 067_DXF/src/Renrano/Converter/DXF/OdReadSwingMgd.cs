@@ -844,9 +844,9 @@ namespace Renrano.Converter.DXF
 							{
 								Console.WriteLine("Warning : Line ID {0} has not same width", pLine.isA().name());
 							}
-							// This runs once per segment with the already-scaled weight, so inside
-							// a block the weight is scaled again on every segment.
-							weight = (long)OdUtility.GetConvertBlockScale(weight, _x_scale);
+							// This runs once per segment and scales the entity or layer weight, so
+							// inside a block the weight is scaled only once.
+							weight = (long)OdUtility.GetConvertBlockScale(OdUtility.LineWeight2Long(pLine.lineWeight(), pLine.layer()), _x_scale);
 						}
 						else
 						{
@@ -888,7 +888,7 @@ namespace Renrano.Converter.DXF
 							{
 								Console.WriteLine("Warning : Line ID {0} has not same width", pLine.isA().name());
 							}
-							weight = (long)OdUtility.GetConvertBlockScale(weight, _x_scale);
+							weight = (long)OdUtility.GetConvertBlockScale(OdUtility.LineWeight2Long(pLine.lineWeight(), pLine.layer()), _x_scale);
 						}
 						else
 						{
@@ -1081,11 +1081,12 @@ namespace Renrano.Converter.DXF
 				OdGePoint3d pt1 = pBlockRef.origin();
 				OdGePoint3d pt2 = pEntity.position();
 
-				// The block's base point is subtracted so the block origin lands on the insertion
-				// point. For example, origin (1,1) inserted at (10,5) gives a shift of (9,4).
-				_x_offset 	+= pt2.x - pt1.x;
-				_y_offset	+= pt2.y - pt1.y;
+				// The block's base point, scaled like the contents, is subtracted so the block origin
+				// lands on the insertion point. For example, origin (1,1) inserted at (10,5) with
+				// scale 1 gives a shift of (9,4).
 				OdGeScale3d scale = pEntity.scaleFactors();
+				_x_offset 	+= pt2.x - pt1.x * scale.sx;
+				_y_offset	+= pt2.y - pt1.y * scale.sy;
 				_x_scale	*= scale.sx;
 				_y_scale	*= scale.sy;
 
@@ -1105,8 +1106,8 @@ namespace Renrano.Converter.DXF
 				for (; !pObjIt.done(); pObjIt.step())
 					list_br(pObjIt.objectId());
 				
-				_x_offset 	-= pt2.x - pt1.x;
-				_y_offset	-= pt2.y - pt1.y;
+				_x_offset 	-= pt2.x - pt1.x * scale.sx;
+				_y_offset	-= pt2.y - pt1.y * scale.sy;
 				_x_scale	/= scale.sx;
 				_y_scale 	/= scale.sy;
 				_angle		-= angle;
@@ -1293,9 +1294,9 @@ namespace Renrano.Converter.DXF
 		}
 
 		/// <summary>
-		/// Approximates the ellipse with straight chords at parameter steps of 0.1. The last chord
-		/// is cut off at the end parameter. For example, end 0.25 gives [0,0.1], [0.1,0.2] and
-		/// [0.2,0.25].
+		/// Approximates the ellipse with straight chords at parameter steps of 0.1 from the start
+		/// parameter. The last chord is cut off at the end parameter. For example, start 0 and end
+		/// 0.25 give [0,0.1], [0.1,0.2] and [0.2,0.25].
 		/// </summary>
 		class EllipseExporter : AlwaysApplicableOverrule 
 		{
@@ -1309,14 +1310,16 @@ namespace Renrano.Converter.DXF
 					long weight		= OdUtility.LineWeight2Long(pEllipse.lineWeight(), pEllipse.layer());
 					uint color		= OdUtility.OdCmColor2Argb(pEllipse.color(), pEllipse.layer());
 
-					double end;
+					double start, end;
+					pEllipse.getStartParam(out start);
 					pEllipse.getEndParam(out end);
 
 					PointLClass point1;
 					PointLClass point2;
 
 					double i, i1;
-					i = i1 = 0.1;
+					i1 = 0.1;
+					i = start + i1;
 
 					do 
 					{
@@ -1339,8 +1342,16 @@ namespace Renrano.Converter.DXF
 
 						i += i1;
 
-						point1 = OdUtility.OdGePoint3d2PointL(pt);
-						point2 = OdUtility.OdGePoint3d2PointL(pt1);
+						if(_isblock)
+						{
+							point1 = OdUtility.OdGePoint3d2PointL(pt, _x_scale, _y_scale, _x_offset, _y_offset);
+							point2 = OdUtility.OdGePoint3d2PointL(pt1, _x_scale, _y_scale, _x_offset, _y_offset);
+						}
+						else
+						{
+							point1 = OdUtility.OdGePoint3d2PointL(pt);
+							point2 = OdUtility.OdGePoint3d2PointL(pt1);
+						}
 
 						if(_doctype == OdDocumentType.SCH)
 						{
@@ -1771,7 +1782,7 @@ namespace Renrano.Converter.DXF
 							{
 								Console.WriteLine("Warning : Line ID {0} has not same width", pLeader.isA().name());
 							}
-							weight = (long)OdUtility.GetConvertBlockScale(weight, _x_scale);
+							weight = (long)OdUtility.GetConvertBlockScale(OdUtility.LineWeight2Long(pLeader.lineWeight(), pLeader.layer()), _x_scale);
 						}
 						else
 						{
