@@ -669,7 +669,7 @@ namespace Renrano.QualenixDrawings.DxfConverter
         static public string GetUnicodeString(string text)
         {
             // \U+XXXX
-            return Regex.Replace(text, @"\\U\+[0-9A-F]{4}", m => string.Format("&#{0};", (int)m.Value[0]));
+            return Regex.Replace(text, @"\\U\+[0-9A-F]{4}", m => string.Format("&#{0};", Convert.ToInt32(m.Value.Substring(3), 16)));
         }
 
         // Gets the string with the specified substitution string.
@@ -849,9 +849,10 @@ namespace Renrano.QualenixDrawings.DxfConverter
                 case Type.PCBItemType.BitType.DXF:
                     return (BigInteger)(-1);
                 default:
-                    // Unlisted item types stop in the debugger and print their type, then get the
-                    // same all-bits result as DXF.
-                    System.Diagnostics.Debugger.Break();
+                    // Unlisted item types stop in the debugger when one is attached and print their
+                    // type, then get the same all-bits result as DXF.
+                    if (System.Diagnostics.Debugger.IsAttached)
+                        System.Diagnostics.Debugger.Break();
                     Console.WriteLine(obj.ItemType.ToString());
                     return (BigInteger)(-1);
             }
