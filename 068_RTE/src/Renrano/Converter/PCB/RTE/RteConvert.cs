@@ -28,6 +28,7 @@ namespace Renrano.Converter.PCB.RTE
         /// </summary>
         public Dictionary<string, List<AbstractData>> ToNetObjects(IPCBDataCore window, string filepath)
         {
+            data = new Dictionary<string, List<AbstractData>>();
             var reader = new BoardLoader();
 
             var aaa = reader.Load(filepath);
@@ -46,8 +47,8 @@ namespace Renrano.Converter.PCB.RTE
 
             if (aaa.Sections != null)
             {
-                // Every section title must name a physical layer, because ToRoute indexes
-                // layerDictionary by name without a fallback.
+                // Every section title must name a physical layer, because ToRoute looks up
+                // layerDictionary by name.
                 var LayerKeyNotLayerName = aaa.Sections.Sections.Where(x => !layerDictionary.ContainsKey(x.Title)).Select(t => t.Title).ToList();
                 if (LayerKeyNotLayerName.Any())
                 {
@@ -60,8 +61,8 @@ namespace Renrano.Converter.PCB.RTE
             RteUnit.UnitName = aaa.Code.Code;
             RteUnit.UnitScale = aaa.Code.Level;
             var routeSetting = window.Environment.DesignRule.Route.GetDefaultSetting() as RouteSetting;
-            // Via stacks are appended, not replaced, so a second call on the same instance keeps
-            // the earlier stacks at the front.
+            // Via stacks are replaced on every call so stacks from an earlier design do not linger.
+            viaStacks.Clear();
             viaStacks.AddRange(routeSetting.ViaStacks);
             foreach (var t in aaa.Objects.Objects)
                 data.Add(t.ObjectName, ToNetObject(t));
@@ -107,13 +108,20 @@ namespace Renrano.Converter.PCB.RTE
                     }
                 }
 
-                int layerNo = layerDictionary[w.Value];
+                // A file without sections skips the layer check above, so a wire on a layer the
+                // board lacks is skipped here with a warning.
+                if (!layerDictionary.TryGetValue(w.Value, out int layerNo))
+                {
+                    warnings.Add(System.Renrano_.Message(System.LM.Message.Mes_RteNotfoundLayer).F(w.Value));
+                    continue;
+                }
                 long lineWidth = RteUnit.ToDatabaseUnits(w.Seed);
                 List<long> xs = new List<long>();
                 List<long> ys = new List<long>();
 
-                // Numbers are x,y pairs. With an odd count the last index reads past the end
-                // before the count check below can run.
+                // Numbers are x,y pairs. An entry with an odd count is skipped.
+                if (w.Numbers.Count % 2 != 0)
+                    continue;
                 for (int i = 0; i < w.Numbers.Count; i += 2)
                 {
                     xs.Add(RteUnit.ToDatabaseUnits(w.Numbers[i]));
@@ -180,14 +188,17 @@ internal static class RteUnit
                 {
                     return UnitConverterD.Inch2Du(d);
                 }
-            // "0.0" selects mils, "0.00" selects inches, and any other code, including µm, is
-            // treated as millimetres.
+            // "0.0" selects mils, "0.00" selects inches, µm selects micrometres, and any other
+            // code is treated as millimetres.
             case "0.0":
                 {
                     return UnitConverterD.Mil2Du(d);
                 }
             case "um":
             case "μm":
+                {
+                    return UnitConverterD.Mm2Du(d / 1000);
+                }
             default:
                 {
                     return UnitConverterD.Mm2Du(d);
