@@ -78,15 +78,17 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
 
         /// <summary>
         /// The centre is where the perpendicular bisectors of start-to-middle and middle-to-end
-        /// cross. E.g. start (0,10), middle (10,0), end (0,-10) gives slopes a=1, b=-1, midpoints
+        /// cross. E.g. start (0,10), middle (10,0), end (0,-10) gives chords (10,-10) and (-10,-10), midpoints
         /// (5,5) and (5,-5), centre (0,0), radius 10.
         /// </summary>
         public override List<AbstractData> ToObjects()
         {
-            // Equal Y values between two consecutive points make the denominator zero, and equal
-            // bisector slopes make a-b zero, so such inputs yield infinite or NaN centres.
-            double a = -(this.StartPoint.PointX - this.SecondPoint.PointX) / (this.StartPoint.PointY - this.SecondPoint.PointY);
-            double b = -(this.SecondPoint.PointX - this.EndPoint.PointX) / (this.SecondPoint.PointY - this.EndPoint.PointY);
+            // Collinear points make the determinant det zero, so such inputs yield infinite or NaN
+            // centres.
+            double p = this.SecondPoint.PointX - this.StartPoint.PointX;
+            double q = this.SecondPoint.PointY - this.StartPoint.PointY;
+            double r = this.EndPoint.PointX - this.SecondPoint.PointX;
+            double s = this.EndPoint.PointY - this.SecondPoint.PointY;
 
             double c = (this.StartPoint.PointX + this.SecondPoint.PointX) / 2;
             double d = (this.StartPoint.PointY + this.SecondPoint.PointY) / 2;
@@ -94,8 +96,11 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
             double e = (this.SecondPoint.PointX + this.EndPoint.PointX) / 2;
             double f = (this.SecondPoint.PointY + this.EndPoint.PointY) / 2;
             double g, h; 
-            g = (f - b * e - (d - a * c)) / (a - b);
-            h = (a * (f - b * e) - b * (d - a * c)) / (a - b);
+            double det = p * s - r * q;
+            double t = p * c + q * d;
+            double u = r * e + s * f;
+            g = (t * s - u * q) / det;
+            h = (p * u - r * t) / det;
 
             double i = g - this.StartPoint.PointX;
             double j = h - this.StartPoint.PointY;
