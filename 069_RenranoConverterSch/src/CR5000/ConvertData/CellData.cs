@@ -167,11 +167,11 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
             ProjectHasLibrary ProjectHasLibrary;
             Header_objs MasHeader;
 
-            // CellType is assumed set here; a null value throws. A pcbsch cell becomes only signal
+            // A null CellType is treated as not pcbsch. A pcbsch cell becomes only signal
             // wires joining consecutive symbol pin centres, using the style of the first line in
             // the view, or solid, colour 0 and thickness 0 if there is none. For n pins, n - 1
             // wires are made.
-            if (CellType.ToLower() == "pcbsch")
+            if (CellType?.ToLower() == "pcbsch")
             {
                 foreach (var view in ViewList)
                 {
@@ -307,12 +307,12 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
         }
 
         /// <summary>
-        /// Only componentsch cells take part; port types and power nets are set for schematic views
-        /// only.
+        /// Only componentsch cells take part; a cell without a cell type is skipped. Port types and
+        /// power nets are set for schematic views only.
         /// </summary>
         public void SetPortProperty()
         {
-            if(CellType.ToLower() != "componentsch")
+            if(CellType?.ToLower() != "componentsch")
             {
                 return;
             }
