@@ -436,9 +436,9 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
 
         public double GetTextSize()
         {
-            // The multiply and divide are done in integers before rounding, so the result is
-            // truncated. For example, 1500 gives 4500/1000 = 4, not 5.
-            return (double)Math.Round((decimal)(this.TextHeight * 3 / 1000), 0, MidpointRounding.AwayFromZero);
+            // The multiply and divide are done in decimal before rounding half away from zero.
+            // For example, 1500 gives 4500/1000 = 4.5, which rounds to 5.
+            return (double)Math.Round((decimal)this.TextHeight * 3 / 1000, 0, MidpointRounding.AwayFromZero);
         }
 
         /// <summary>
