@@ -72,16 +72,16 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
 						{
 							if(cmdKey == Renrano.Converter.Sch.CR5000.Const.ScrCommandList.Color)
 							{
-								if(prop.Propertys != null && prop.Propertys.Count > 3)
+								if(prop.Propertys != null && prop.Propertys.Count > 3
+									&& int.TryParse(prop.Propertys[1].Data, out var red)
+									&& int.TryParse(prop.Propertys[2].Data, out var green)
+									&& int.TryParse(prop.Propertys[3].Data, out var blue))
 								{
-									var red = int.Parse(prop.Propertys[1].Data);
-									var green = int.Parse(prop.Propertys[2].Data);
-									var blue = int.Parse(prop.Propertys[3].Data);
 									// Each channel is scaled from 0..100 to 0..255 by rounding up,
 									// then packed as ARGB with alpha fixed at 0xFF. Example:
 									// 100,50,0 gives 255,128,0, so 0xFF000000 + 255*65536 +
-									// 128*256 + 0 = 0xFFFF8000. int.Parse throws on a non-numeric
-									// channel.
+									// 128*256 + 0 = 0xFFFF8000. A non-numeric channel is reported
+									// as an error.
 									var color = 4278190080d
 										+ System.Math.Ceiling(red * 2.55) * System.Math.Pow(2, 16)
 										+ System.Math.Ceiling(green * 2.55) * System.Math.Pow(2, 8) + System.Math.Ceiling(blue * 2.55);
