@@ -442,9 +442,8 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                     {
                         if (Renrano.Utility.Extension.String_.IsEmpty(data.SharedPinName))
                         {
-                            // An empty shared pin name is filled with the pin number, not the pin
-                            // name.
-                            data.SharedPinName = pinInfo.pinNo;
+                            // An empty shared pin name is filled with the pin name.
+                            data.SharedPinName = pinInfo.pinName;
                         }
 
                         if (Renrano.Utility.Extension.String_.IsEmpty(data.SharedPinNo))
@@ -1185,7 +1184,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
 
                     portPin.SharedPinName = pinName;
                     portPin.SharedPortIOType = pin.SharedPortIOType;
-                    portNameSetofOneDevice.Add(pin.SharedPinName);
+                    portNameSetofOneDevice.Add(pinName);
                     disconnectedPins.Add(portPin);
                     // The new port pin takes the original pin's info under its own ID. After the
                     // list swap below, ConvertPin and the angle map look pins up by the new ID.
@@ -1310,11 +1309,14 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
             var removable = new HashSet<Renrano.Data.AbstractData>();
             foreach (var abstractData in abstractDatas)
             {
-                abstractData.SharedLibraryName = cellContainer.Name.GetNameString();
+                if (cellContainer != null)
+                {
+                    abstractData.SharedLibraryName = cellContainer.Name.GetNameString();
+                }
                 var rotationPoint = abstractData.CenterPoint();
                 // For this cell type the transform is applied about the origin instead of each
                 // object's centre.
-                if (cellContainer.CellType.ToLower() == ao.ase(24468))
+                if (cellContainer != null && cellContainer.CellType.ToLower() == ao.ase(24468))
                 {
                     rotationPoint = new System.Drawing.PointL(0L, 0L);
                 }
@@ -1376,7 +1378,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
 
                 // The wire endpoints are recorded per page as off-page points. The wire is then
                 // moved to the ripper list and dropped from the output.
-                if (cellContainer.CellType.ToLower() == ao.ase(24468) &&
+                if (cellContainer != null && cellContainer.CellType.ToLower() == ao.ase(24468) &&
                     abstractData.ObjectType == Renrano.Type.ItemType.SignalWireItem)
                 {
                     if (!Utility.CR5000FileHelper.Instance.OffPagePinPoint.ContainsKey(abstractData
