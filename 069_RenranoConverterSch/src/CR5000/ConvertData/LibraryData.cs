@@ -146,14 +146,10 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                             }
                         case ParsecDefine.Command_Cell:
                             {
-                                // Cell entries use the same handling as library entries and also
-                                // set Name, not a cell.
-                                if (ParsecData.Commands[property.GetTypeName()].Excecute(property, data.GetTypeName()) is NameData obj)
+                                // Cell entries are converted to cells and added to CellList.
+                                if (ParsecData.Commands[property.GetTypeName()].Excecute(property, data.GetTypeName()) is CellData obj)
                                 {
-                                    if (!string.IsNullOrEmpty(obj.SystemName))
-                                    {
-                                        this.Name = obj;
-                                    }
+                                    this.CellList.Add(obj);
                                 }
                                 else
                                 {
