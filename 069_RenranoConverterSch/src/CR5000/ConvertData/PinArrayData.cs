@@ -59,14 +59,15 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                         else if (string.Equals(type,"BitCount"))
                         {
                             var result = ParsecData.Commands[type].Excecute(p, data.GetTypeName());
-                            // A BitCount entry that evaluates to NameData overwrites Name, not
-                            // BitCount; BitCount is set only by the numeric branch below.
-                            if (result is NameData)
+                            // A BitCount entry sets BitCount from a numeric result or a numeric name.
+                            int count;
+                            if (result is IntegerData)
                             {
-                                if (!string.IsNullOrEmpty((result as NameData).SystemName))
-                                {
-                                    Name = result as NameData;
-                                }
+                                BitCount = (result as IntegerData).Value;
+                            }
+                            else if (result is NameData && int.TryParse((result as NameData).SystemName, out count))
+                            {
+                                BitCount = count;
                             }
                             else
                             {
