@@ -310,14 +310,14 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                         {
                             // 既存との結合処理
                             this.ToPinNameAttribute((AttributeText)property, pinNoAttribute);
-                            if (string.IsNullOrEmpty(property.SharedText))
+                            if (string.IsNullOrEmpty(pinNoAttribute.SharedText))
                             {
                                 // When the merged number text is empty, the pin name's text is
                                 // used and hidden, so the number attribute always carries some
                                 // text. This requires pinNameAttribute to have been set by the
                                 // name or property steps before it.
-                                property.SharedText = pinNameAttribute.SharedText;
-                                property.SharedVisible = false;
+                                pinNoAttribute.SharedText = pinNameAttribute.SharedText;
+                                pinNoAttribute.SharedVisible = false;
                             }
                         }
                         else
@@ -353,13 +353,13 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                     {
                         // 既存との結合処理
                         this.ToPinNameAttribute((AttributeText)pinNoPropertyData, pinNoAttribute);
-                        if (string.IsNullOrEmpty(pinNoPropertyData.SharedText))
+                        if (string.IsNullOrEmpty(pinNoAttribute.SharedText))
                         {
                             // This follows the same rule as for a number property. The designator
                             // is applied after the properties, so its style and position win over
                             // a number given as a property.
-                            pinNoPropertyData.SharedText = pinNameAttribute.SharedText;
-                            pinNoPropertyData.SharedVisible = false;
+                            pinNoAttribute.SharedText = pinNameAttribute.SharedText;
+                            pinNoAttribute.SharedVisible = false;
                         }
                     }
                     else
