@@ -311,7 +311,7 @@ namespace Renrano.Converter.Sch.CR5000.Utility
 
             // 同じ失敗文が未登録の場合のみ追加
             if (this.failedMessageHash.Add(String_.F(
-                    "Message.FailedConvert",
+                    "Message.FailedConvert\n{0}\n{1}\n{2}",
                     convertError,
                     state,
                     convertDetail)))
