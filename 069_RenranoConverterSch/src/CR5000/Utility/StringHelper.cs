@@ -14,7 +14,7 @@ public partial class StringHelper
     /// text after each match. When no closing delimiter or no integer is found, the rest of the
     /// text is returned unchanged.
     /// </summary>
-    private static string ConvertCodeToHex(string inputTextThere)
+    private static string ConvertCodeToHex(string inputTextThere, Encoding encoding)
     {
         string stringThere = string.Empty;
         int num = inputTextThere.IndexOf(ao.ase(10257));
@@ -39,10 +39,18 @@ public partial class StringHelper
 
         text = Convert.ToString(result, 16);
         // A single hex digit gets a different opening marker, so every code ends up as two digits.
-        // For example, 9 becomes "9" padded to two characters.
-        text = ((text.Length < 2) ? (ao.ase(10259) + text + ao.ase(10257)) : (ao.ase(10257) + text + ao.ase(10257)));
+        // For example, 9 becomes "9" padded to two characters. A code of three or more hex digits
+        // is written as the bytes of its character in the decoding encoding, two digits each.
+        if (text.Length > 2)
+        {
+            text = string.Concat(encoding.GetBytes(char.ConvertFromUtf32(result)).Select(b => ao.ase(10257) + b.ToString("x2") + ao.ase(10257)));
+        }
+        else
+        {
+            text = ((text.Length < 2) ? (ao.ase(10259) + text + ao.ase(10257)) : (ao.ase(10257) + text + ao.ase(10257)));
+        }
         stringThere = inputTextThere.Substring(0, num) + text;
-        inputTextThere = ConvertCodeToHex(inputTextThere.Substring(num2 + 1));
+        inputTextThere = ConvertCodeToHex(inputTextThere.Substring(num2 + 1), encoding);
         return stringThere + inputTextThere;
     }
 
@@ -138,7 +146,7 @@ public partial class StringHelper
         Encoding encoding = Encoding.GetEncoding(ao.ase(10264));
         try
         {
-            stringThere = ConvertCodeToHex(stringData);
+            stringThere = ConvertCodeToHex(stringData, encoding);
             stringThere = UrlDecode(stringThere, encoding);
         }
         catch (XmlInvalidStringException)
