@@ -259,7 +259,7 @@ namespace Renrano.Converter.Sch.CR5000.ViewModels
                         IDataCoreInfo sheet = library.GetLibraryHasGates().FirstOrDefault(c => c?.SymbolLink?.BelongDataCore != null)?.SymbolLink?.BelongDataCore;
                         Renrano.Converter.Sch.CR5000.Utility.FailedMessageList.Instance.SetFailedConvert(
                             Renrano.Converter.Sch.CR5000.Utility.FailedMessageList.FailedType.CorrectDuplicateReference,
-                            sheet.DocumentName, reference, convertMessageReference);
+                            sheet?.DocumentName ?? string.Empty, reference, convertMessageReference);
                         break;
                     }
                     // Once a duplicate has been handled, the original reference is not added
