@@ -89,21 +89,23 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
 
         public override List<AbstractData> ToObjects()
         {
-            // These are the negative inverse slopes of the chords start-second and second-end, so
-            // each is the slope of that chord's perpendicular bisector. If both points of a chord
-            // share the same Y, this divides by zero and gives an infinity or NaN.
-            double iClickTheta1 = -1d * (this.StartPoint.PointX - this.SecondPoint.PointX) / (this.StartPoint.PointY - this.SecondPoint.PointY);
-            double iClickTheta2 = -1d * (this.SecondPoint.PointX - this.EndPoint.PointX) / (this.SecondPoint.PointY - this.EndPoint.PointY);
-
             //クリック点１と２の中点を通る線から垂直な線と2点を通る線
             double midX0 = (this.StartPoint.PointX + this.SecondPoint.PointX) / 2d;
             double midY0 = (this.StartPoint.PointY + this.SecondPoint.PointY) / 2d;
             double midX1 = (this.SecondPoint.PointX + this.EndPoint.PointX) / 2d;
             double midY1 = (this.SecondPoint.PointY + this.EndPoint.PointY) / 2d;
-            // The centre is where the two perpendicular bisectors cross. Collinear points give
-            // equal slopes, so the division is by zero here.
-            double centerX = (midY1 - iClickTheta2 * midX1 - (midY0 - iClickTheta1 * midX0)) / (iClickTheta1 - iClickTheta2);
-            double centerY = (iClickTheta1 * (midY1 - iClickTheta2 * midX1) - iClickTheta2 * (midY0 - iClickTheta1 * midX0)) / (iClickTheta1 - iClickTheta2);
+            // The centre is where the two perpendicular bisectors cross, each written as
+            // chordX * x + chordY * y = c. Collinear points give a zero determinant, so the
+            // division is by zero here.
+            double chordX0 = this.SecondPoint.PointX - this.StartPoint.PointX;
+            double chordY0 = this.SecondPoint.PointY - this.StartPoint.PointY;
+            double chordX1 = this.EndPoint.PointX - this.SecondPoint.PointX;
+            double chordY1 = this.EndPoint.PointY - this.SecondPoint.PointY;
+            double bisect0 = chordX0 * midX0 + chordY0 * midY0;
+            double bisect1 = chordX1 * midX1 + chordY1 * midY1;
+            double det = chordX0 * chordY1 - chordY0 * chordX1;
+            double centerX = (bisect0 * chordY1 - chordY0 * bisect1) / det;
+            double centerY = (chordX0 * bisect1 - bisect0 * chordX1) / det;
             double _dX0 = centerX - this.StartPoint.PointX;
             double _dY0 = centerY - this.StartPoint.PointY;
             double radius;
