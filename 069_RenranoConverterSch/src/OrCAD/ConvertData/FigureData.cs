@@ -105,7 +105,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                     string childDataCommandName = childData.GetTypeName();
                     // Skips the entry's own type token and the child already taken as the name, so
                     // neither is parsed as geometry.
-                    if (childDataCommandName == data.GetTypeName() || this.Name == childData.Data)
+                    if (childDataCommandName == data.GetTypeName() || (this.Name != null && this.Name == childData.Data))
                     {
                         continue;
                     }
