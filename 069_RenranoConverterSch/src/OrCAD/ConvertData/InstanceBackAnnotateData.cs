@@ -90,8 +90,6 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                                 }
                             }
                         }
-                        // This runs for every child, including ones handled successfully above.
-                        CommandCheck.Instance.SetErrorCommand(parsec, data.GetTypeName());
                     }
                 }
                 else
