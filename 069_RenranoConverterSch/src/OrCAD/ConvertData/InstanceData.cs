@@ -367,7 +367,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                         }
                     }
                 }
-                if (cellData != null)
+                if (cellData != null && viewData != null)
                 {
                     // The cell name is used as the base only when no cell property gave a name;
                     // the reference is appended to it below.
@@ -613,6 +613,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                                     // pin assignment.
                                     foreach (int id in symbolLink.SharedInnerObjects.PinIDs)
                                     {
+                                        if (!names.ContainsKey(id)) { continue; }
                                         var pin = symbolLink.SharedInnerObjects[id] as IUnLinkedPin;
                                         bool found = false;
                                         foreach (var pin2 in projectHasLibrary.Library.Pins)
@@ -773,7 +774,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                                         pins[sheet].Clear();
                                         pins[sheet].AddRange(list);
                                     }
-                                    FailedMessageList.Instance.SetFailedConvert(FailedMessageList.FailedType.DeviceBlock, reference.SharedText);
+                                    FailedMessageList.Instance.SetFailedConvert(FailedMessageList.FailedType.DeviceBlock, reference?.SharedText ?? Designator.GetString());
                                     //部品をデバイスブロック形式（複数の端子であらわされた）で置いたときにおこる  
                                     continue; //ひとまず読まない
                                 }
