@@ -65,10 +65,6 @@ public class NetBackAnnotateData : AbstractParsecData
                         }
                     }
                 }
-
-                // Every entry that reaches this point is reported, including one that was parsed
-                // successfully.
-                CommandCheck.Instance.SetErrorCommand(subData, data.GetTypeName());
             }
         }
         else
