@@ -77,6 +77,10 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                             {
                                 this.Angle = OrientationHelper.ToAngleType("r90").ToString();
                             }
+                            else if (value.Contains("r180"))
+                            {
+                                this.Angle = OrientationHelper.ToAngleType("r180").ToString();
+                            }
                             else if (value.Contains("r270"))
                             {
                                 this.Angle = OrientationHelper.ToAngleType("r270").ToString();
