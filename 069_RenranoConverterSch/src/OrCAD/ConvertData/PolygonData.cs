@@ -110,8 +110,10 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
         /// <returns>クラスのディープコピー</returns>
         public virtual PolygonData Clone()
         {
-            // MemberwiseClone makes the clone share the vertex collection with the original.
-            return (PolygonData)this.MemberwiseClone();
+            // The clone gets its own vertex collection, separate from the original.
+            PolygonData clone = (PolygonData)this.MemberwiseClone();
+            clone.pointList = this.pointList == null ? null : new ObservableCollection<PointData>(this.pointList);
+            return clone;
         }
 
         #endregion
