@@ -227,9 +227,12 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                             }
                             // Only reached when the designator's own pin-number text is empty: it
                             // takes the text of the pin-name attribute and is hidden. If the pin
-                            // has no name attribute and this record gave none, nameAttribute is
-                            // null at this point.
-                            data.SharedText = nameAttribute.SharedText;
+                            // has no name attribute and this record gave none, the text stays
+                            // empty.
+                            if (nameAttribute != null)
+                            {
+                                data.SharedText = nameAttribute.SharedText;
+                            }
                             data.SharedVisible = false;
                             continue;
                         }
