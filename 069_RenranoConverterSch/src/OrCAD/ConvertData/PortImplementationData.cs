@@ -389,7 +389,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                                 {
                                     OrCADFileHelper.Instance.NetPins[currentLongCellName][this.Name.SystemName] = new HashSet<AbstractData>();
                                 }
-                                OrCADFileHelper.Instance.NetPins[currentLongCellName][this.Name.SystemName].Add(item);
+                                if (string.IsNullOrEmpty(this.Name.SystemName) == false) OrCADFileHelper.Instance.NetPins[currentLongCellName][this.Name.SystemName].Add(item);
                             }
 
                             // A missing name text is not fatal; it is only logged with the
