@@ -234,7 +234,8 @@ public class PortRefData : AbstractParsecData
         // device does not have gives an empty string.
         if (!string.IsNullOrEmpty(InstanceName.InstanceName))
         {
-            if (OrCADFileHelper.Instance.DevicePorts.ContainsKey(InstanceName.InstanceName) &&
+            if (PortRefName != null &&
+                OrCADFileHelper.Instance.DevicePorts.ContainsKey(InstanceName.InstanceName) &&
                 OrCADFileHelper.Instance.DevicePorts[InstanceName.InstanceName].ContainsKey(PortRefName))
             {
 
