@@ -71,7 +71,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                         {
                             // An owner entry needs a non-empty second value, otherwise Owner keeps
                             // its previous value.
-                            if (plot.Propertys.Count > 1 && !string.IsNullOrEmpty(plot.Propertys[1].Data))
+                            if (plot.Propertys != null && plot.Propertys.Count > 1 && !string.IsNullOrEmpty(plot.Propertys[1].Data))
                             {
                                 Owner = plot.Propertys[1].Data;
                             }
@@ -79,14 +79,12 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                         else if (string.Equals(type, Resource1.Id_Dot001TextColor))
                         {
                             // A colour needs entries 1 to 3 for red, green and blue; a shorter
-                            // entry is logged instead.
-                            if (plot.Propertys != null && plot.Propertys.Count > 3)
+                            // or non-numeric entry is logged instead.
+                            if (plot.Propertys != null && plot.Propertys.Count > 3
+                                && int.TryParse(plot.Propertys[1].Data, out int r)
+                                && int.TryParse(plot.Propertys[2].Data, out int g)
+                                && int.TryParse(plot.Propertys[3].Data, out int b))
                             {
-                                // int.Parse throws FormatException on non-numeric text, and that
-                                // exception is not caught here.
-                                int r = int.Parse(plot.Propertys[1].Data);
-                                int g = int.Parse(plot.Propertys[2].Data);
-                                int b = int.Parse(plot.Propertys[3].Data);
 
                                 // Each channel is scaled from percent to 0-255 and rounded up,
                                 // then packed as opaque ARGB: 100, 50, 0 gives 255, 128, 0, which
