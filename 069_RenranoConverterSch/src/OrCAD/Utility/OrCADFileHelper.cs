@@ -542,12 +542,11 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
                                 // outline is not changed.
                                 if (busArea.ContainsWithoutOnline(cross.X, cross.Y) && !netStart.Equals(cross) && !netEnd.Equals(cross))
                                 {//斜めネットとの交差座標に動かす
-                                    // The distance to each endpoint is a signed sum of the X and Y
-                                    // offsets, not a true length, so the comparison can pick
-                                    // either end when the offsets have mixed signs. Example: a
-                                    // start offset of (-5, 3) sums to -2 and an end offset of (1,
-                                    // 1) sums to 2, so the start is moved.
-                                    if ((netStart.X - cross.X) + (netStart.Y - cross.Y) < (netEnd.X - cross.X) + (netEnd.Y - cross.Y))
+                                    // The distance to each endpoint is the sum of the absolute X
+                                    // and Y offsets, so the endpoint nearer to the crossing is
+                                    // moved. Example: a start offset of (-5, 3) gives 8 and an
+                                    // end offset of (1, 1) gives 2, so the end is moved.
+                                    if (System.Math.Abs(netStart.X - cross.X) + System.Math.Abs(netStart.Y - cross.Y) < System.Math.Abs(netEnd.X - cross.X) + System.Math.Abs(netEnd.Y - cross.Y))
                                     {//netの始点側に近い場合はnetの始点を動かす
                                         // The chosen endpoint is moved only when it also lies
                                         // strictly inside the bus area; otherwise this net is not
