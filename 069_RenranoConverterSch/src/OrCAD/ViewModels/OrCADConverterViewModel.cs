@@ -350,12 +350,12 @@ namespace Renrano.Converter.Sch.OrCAD.ViewModels
                         {
                             projectHasLibrary.Library.Reference = correctReference;
                             references.Add(correctReference);
-                            // The warning names the sheet of the first gate that has a symbol, and
-                            // the original reference together with the new one.
+                            // The warning names the sheet of the first gate that has a symbol (empty
+                            // when no gate has one), and the original reference together with the new one.
                             var gate = projectHasLibrary.Library.GetLibraryHasGates().FirstOrDefault(x => x.SymbolLink != null);
-                            var symbol = gate.SymbolLink;
-                            var sheet = symbol.BelongDataCore;
-                            FailedMessageList.Instance.SetFailedConvert(FailedMessageList.FailedType.CorrectDuplicateReference, sheet.DocumentName, reference, correctReference);
+                            var symbol = gate?.SymbolLink;
+                            var sheet = symbol?.BelongDataCore;
+                            FailedMessageList.Instance.SetFailedConvert(FailedMessageList.FailedType.CorrectDuplicateReference, sheet?.DocumentName ?? string.Empty, reference, correctReference);
                             break;
                         }
                     }
