@@ -9,9 +9,6 @@ namespace Renrano.Converter.Sch.Protel.Command
         {
             return ProtelToBaseConvert.GetInstance().To_Image(data);
         }
-        /// <summary>
-        /// JunctionCommand uses this same key.
-        /// </summary>
         protected override string _key => "SHEETSYMBOL";
     }
 }

@@ -10,8 +10,8 @@ namespace Renrano.Converter.Sch.Protel.Command
             return ProtelToBaseConvert.GetInstance().To_Junction(data);
         }
         /// <summary>
-        /// Same key as ImageCommand although the conversion differs.
+        /// Key of the junction record.
         /// </summary>
-        protected override string _key => "SHEETSYMBOL";
+        protected override string _key => "JUNCTION";
     }
 }

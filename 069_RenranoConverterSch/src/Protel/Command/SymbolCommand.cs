@@ -10,7 +10,7 @@ namespace Renrano.Converter.Sch.Protel.Command
             return ProtelToBaseConvert.GetInstance().To_OffPageSymbol(data);
         }
         /// <summary>
-        /// Kept distinct from SHEETSYMBOL, which ImageCommand and JunctionCommand use.
+        /// Kept distinct from SHEETSYMBOL, which ImageCommand uses.
         /// </summary>
         protected override string _key => "SHEETSYMBOLTYPERECORD";
     }
