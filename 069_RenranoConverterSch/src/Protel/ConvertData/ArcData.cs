@@ -4,6 +4,7 @@ using Renrano.Type;
 using Renrano.Utility.Converter;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using Math = Renrano.Utility.Math;
@@ -68,11 +69,16 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
 
             // The fraction is padded to 5 digits because GetRadius reads it as
             // hundred-thousandths. For example 1.25 gives "1" and "25000", which reads back as 1 +
-            // 25000/100000 = 1.25. More than 5 digits are not trimmed.
+            // 25000/100000 = 1.25. More than 5 digits are cut to 5.
             while (Radius_Frac.Length < 5)
             {
                 //小数点以下は0を入れる
                 Radius_Frac += ("0");
+            }
+
+            if (Radius_Frac.Length > 5)
+            {
+                Radius_Frac = Radius_Frac.Substring(0, 5);
             }
         }
 
@@ -208,7 +214,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                 else if (string.Equals(type, "STARTANGLE"))
                 {
                     // A bad angle is reported and the previous value is kept, 0 by default.
-                    if (double.TryParse(property.Data, out double startAngle))
+                    if (double.TryParse(property.Data, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double startAngle))
                     {
                         StartAngle = startAngle;
                     }
@@ -219,7 +225,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                 }
                 else if (string.Equals(type, "ENDANGLE"))
                 {
-                    if (double.TryParse(property.Data, out double endAngle))
+                    if (double.TryParse(property.Data, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double endAngle))
                     {
                         EndAngle = endAngle;
                     }
@@ -230,7 +236,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                 }
                 else if (string.Equals(type, "LINEWIDTH"))
                 {
-                    if (double.TryParse(property.Data, out double lineWidth))
+                    if (double.TryParse(property.Data, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double lineWidth))
                     {
                         LineWidth = lineWidth;
                     }
