@@ -105,12 +105,12 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                         }
                     }
                 }
-                // With more than two vertices, suffixes are sorted as strings, so "10" sorts
-                // before "2"; with two or fewer, dictionary order is used.
+                // With more than two vertices, suffixes are sorted by their numeric value when
+                // both parse as numbers; with two or fewer, dictionary order is used.
                 if (dictionary.Count > 2)
                 {
                     List<string> list = Enumerable.ToList<string>(dictionary.Keys);
-                    list.Sort();
+                    list.Sort(CompareSuffix);
                     foreach (string key in list)
                     {
                         this.PointList.Add(dictionary[key]);
@@ -122,6 +122,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                     this.PointList.Add(dictionary[key]);
                 }
             }
+        }
+        private static int CompareSuffix(string a, string b)
+        {
+            int na, nb;
+            if (int.TryParse(a, out na) && int.TryParse(b, out nb))
+            {
+                return na.CompareTo(nb);
+            }
+            return string.Compare(a, b);
         }
         /// <summary>
         /// Emits one bus segment per consecutive vertex pair, so n vertices give n-1 segments and
