@@ -72,7 +72,10 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                 char c = source[i];
                 if (isFraction)
                 {
-                    Radius_Frac += c.ToString();
+                    if (Radius_Frac.Length < 5)
+                    {
+                        Radius_Frac += c.ToString();
+                    }
                     continue;
                 }
                 if (c == '.')
@@ -108,7 +111,10 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                 char c = source[i];
                 if (isFraction)
                 {
-                    SecondaryRadius_Frac += c.ToString();
+                    if (SecondaryRadius_Frac.Length < 5)
+                    {
+                        SecondaryRadius_Frac += c.ToString();
+                    }
                     continue;
                 }
                 if (c == '.')
