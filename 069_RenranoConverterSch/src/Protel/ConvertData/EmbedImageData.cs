@@ -52,9 +52,9 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
             CommandCheck.Instance.SetErrorCommand(property, data.GetTypeName());
           }
         }
-        else if(string.Equals(property_name, "RECTANGLE"))
+        else if(string.Equals(property_name, "DATA"))
         {
-          // The RECTANGLE property holds the hex-encoded, compressed image bytes that ToObjects
+          // The DATA property holds the hex-encoded, compressed image bytes that ToObjects
           // later decodes.
           this.Data = property.Data;
         }
