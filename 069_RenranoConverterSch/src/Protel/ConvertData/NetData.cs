@@ -427,10 +427,10 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
 
 		/// <summary>
 		/// Splits path segments so both paths share a vertex wherever they meet. If points[point]
-		/// lies on a segment of an existing wire or bus, it is inserted into that segment. If an
-		/// endpoint of an existing segment lies between points[point] and the next point, that
-		/// endpoint is inserted into the new path. The return value is the index of the last point
-		/// inserted into the new path.
+		/// lies on a segment of an existing wire or bus and is not one of its endpoints, it is
+		/// inserted into that segment. If an endpoint of an existing segment lies strictly between
+		/// points[point] and the next point, that endpoint is inserted into the new path. The return
+		/// value is the index of points[point], so the caller examines inserted points next.
 		/// </summary>
 		private int AddPoint(ObservableCollection<PointData> points, int point)
 		{
@@ -452,7 +452,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
 					var p1 = data.PointList[i];
 					var p2 = data.PointList[i + 1];
 
-					if (IsInner(conPoint, conX, conY, p1, p2))
+					if (IsInnerExcludingEnds(conPoint, p1, p2))
 					{
 						data.PointList.Insert(i + 1, conPoint);
 						// The skip moves past the point just inserted, so the same point is never
@@ -461,18 +461,18 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
 					}
 					else if(nextPoint != null)
 					{
-						if (IsInner(p1, p1.GetPointX(), p1.GetPointY(), conPoint, nextPoint))
+						if (IsInnerExcludingEnds(p1, conPoint, nextPoint))
 						{
 							points.Insert(point + 1, p1);
-							// Later matches are inserted after this one, and nextPoint is not
-							// updated. For a straight segment they land in the wrong order, which
-							// matters if several existing vertices lie on the same new segment.
-							point += 1;
+							// nextPoint moves to this match, so later matches in this call lie
+							// before it and are inserted ahead of it. Vertices beyond it are found
+							// when the caller examines it.
+							nextPoint = p1;
 						}
-						else if (IsInner(p2, p2.GetPointX(), p2.GetPointY(), conPoint, nextPoint))
+						else if (IsInnerExcludingEnds(p2, conPoint, nextPoint))
 						{
 							points.Insert(point + 1, p2);
-							point += 1;
+							nextPoint = p2;
 						}
 					}
 				}
@@ -485,27 +485,35 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                     var p1 = data.PointList[i];
                     var p2 = data.PointList[i + 1];
 
-                    if (IsInner(conPoint, conX, conY, p1, p2))
+                    if (IsInnerExcludingEnds(conPoint, p1, p2))
                     {
                         data.PointList.Insert(i + 1, conPoint);
                         i += 1;
                     }
                     else if (nextPoint != null)
                     {
-                        if (IsInner(p1, p1.GetPointX(), p1.GetPointY(), conPoint, nextPoint))
+                        if (IsInnerExcludingEnds(p1, conPoint, nextPoint))
                         {
                             points.Insert(point + 1, p1);
-                            point += 1;
+                            nextPoint = p1;
                         }
-                        else if (IsInner(p2, p2.GetPointX(), p2.GetPointY(), conPoint, nextPoint))
+                        else if (IsInnerExcludingEnds(p2, conPoint, nextPoint))
                         {
                             points.Insert(point + 1, p2);
-                            point += 1;
+                            nextPoint = p2;
                         }
                     }
                 }
             }
             return point;
+		}
+
+		/// <summary>
+		/// True when p lies on the segment sp-ep but equals neither endpoint.
+		/// </summary>
+		private static bool IsInnerExcludingEnds(PointData p, PointData sp, PointData ep)
+		{
+			return IsInner(p, p.GetPointX(), p.GetPointY(), sp, ep) && !p.PointEquals(sp) && !p.PointEquals(ep);
 		}
 
 		public bool IsHitPoint2Sig( PointData point )
