@@ -218,9 +218,9 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
 				if (Dictionary.SymbolDictionary.ContainsKey(SymbolInnerEdge))
 				{
 					pin.SharedInnerObjects.Objects.AddRange(GetIEEESymbols(num, Location.GetPointY(), SymbolInnerEdge, filled: false));
+					text2 += Dictionary.SymbolDictionary[SymbolInnerEdge].GetType().Name.Replace("IEEE", "");
 				}
 				num -= 6.0;
-				text2 += Dictionary.SymbolDictionary[SymbolInnerEdge].GetType().Name.Replace("IEEE", "");
 			}
 			if (!string.IsNullOrEmpty(SymbolInner))
 			{
@@ -246,16 +246,19 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
 				{
 					num -= 6.0;
 				}
-				text2 = Dictionary.SymbolDictionary[SymbolInner].GetType().Name.Replace("IEEE", "") + text2;
+				if (Dictionary.SymbolDictionary.ContainsKey(SymbolInner))
+				{
+					text2 = Dictionary.SymbolDictionary[SymbolInner].GetType().Name.Replace("IEEE", "") + text2;
+				}
 			}
 			if (!string.IsNullOrEmpty(SymbolOuterEdge))
 			{
 				if (Dictionary.SymbolDictionary.ContainsKey(SymbolOuterEdge))
 				{
 					pin.SharedInnerObjects.Objects.AddRange(GetIEEESymbols(num2, Location.GetPointY(), SymbolOuterEdge, filled: true));
+					text2 += Dictionary.SymbolDictionary[SymbolOuterEdge].GetType().Name.Replace("IEEE", "");
 				}
 				num2 += 6.0;
-				text2 += Dictionary.SymbolDictionary[SymbolOuterEdge].GetType().Name.Replace("IEEE", "");
 			}
 			// With the electric-symbol option on, a pin with no outer symbol gets one chosen from
 			// its electric type.
@@ -279,9 +282,9 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
 				if (Dictionary.SymbolDictionary.ContainsKey(SymbolOuter))
 				{
 					pin.SharedInnerObjects.Objects.AddRange(GetIEEESymbols(num2 + 1.0, Location.GetPointY(), SymbolOuter, filled: true));
+					text2 += Dictionary.SymbolDictionary[SymbolOuter].GetType().Name.Replace("IEEE", "");
 				}
 				num2 += 6.0;
-				text2 += Dictionary.SymbolDictionary[SymbolOuter].GetType().Name.Replace("IEEE", "");
 			}
 			if (string.IsNullOrEmpty(text2))
 			{
