@@ -78,15 +78,24 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                     }
                 }
             }
-            // Only one "0" is appended, not padded to five digits: 12.5 gives X_Frac "50", which
-            // GetPointX later reads as 50/100000, not 0.5.
-            if(X_Frac.Length < 5)
+            // The fraction is padded or cut to five digits: 12.5 gives X_Frac "50000", which
+            // GetPointX later reads as 50000/100000, i.e. 0.5. A negative value gives the fraction
+            // its sign too: -12.5 gives X "-12" and X_Frac "-50000".
+            if(X_Frac.Length != 5)
             {
-                X_Frac += "0";
+                X_Frac = X_Frac.PadRight(5, '0').Substring(0, 5);
             }
-            if(Y_Frac.Length < 5)
+            if(X.StartsWith("-") && X_Frac.Trim('0').Length != 0)
             {
-                Y_Frac += "0";
+                X_Frac = "-" + X_Frac;
+            }
+            if(Y_Frac.Length != 5)
+            {
+                Y_Frac = Y_Frac.PadRight(5, '0').Substring(0, 5);
+            }
+            if(Y.StartsWith("-") && Y_Frac.Trim('0').Length != 0)
+            {
+                Y_Frac = "-" + Y_Frac;
             }
         }
 
@@ -237,11 +246,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                 }
             }
 
-            // Same single-zero append as the constructor; a value with no fraction, e.g. 3.0
-            // printed as "3", ends with X_Frac "0".
-            if (X_Frac.Length < 5)
+            // Same five-digit padding and sign as the constructor; a value with no fraction, e.g.
+            // 3.0 printed as "3", ends with X_Frac "00000".
+            if (X_Frac.Length != 5)
             {
-                X_Frac += "0";
+                X_Frac = X_Frac.PadRight(5, '0').Substring(0, 5);
+            }
+            if (X.StartsWith("-") && X_Frac.Trim('0').Length != 0)
+            {
+                X_Frac = "-" + X_Frac;
             }
         }
 
@@ -280,9 +293,13 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                 }
             }
 
-            if (Y_Frac.Length < 5)
+            if (Y_Frac.Length != 5)
             {
-                Y_Frac += "0";
+                Y_Frac = Y_Frac.PadRight(5, '0').Substring(0, 5);
+            }
+            if (Y.StartsWith("-") && Y_Frac.Trim('0').Length != 0)
+            {
+                Y_Frac = "-" + Y_Frac;
             }
         }
 
@@ -305,13 +322,9 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
             // 12.34567.
             if (double.TryParse(X_Frac, out xf))
             {
-                // The fraction is added only when the whole part is larger than it, so for zero or
-                // negative whole parts the fraction is dropped, e.g. X "0", X_Frac "50000" gives
-                // 0, not 0.5.
-                if (x > xf / 100000)
-                {
-                    x = x + (xf / 100000);
-                }
+                // The fraction carries its own sign and is added to the whole part, e.g. X "0",
+                // X_Frac "50000" gives 0.5 and X "-12", X_Frac "-50000" gives -12.5.
+                x = x + (xf / 100000);
             }
 
             return x;
@@ -326,7 +339,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
             double yf;
 
             // Same rules as GetPointX: bad whole part becomes 0, fraction is 1/100000 units and
-            // only added when y exceeds it.
+            // carries its own sign.
             if (!double.TryParse(Y, out y))
             {
                 y = 0;
@@ -334,10 +347,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
 
             if (double.TryParse(Y_Frac, out yf))
             {
-                if (y > yf / 100000)
-                {
-                    y = y + (yf / 100000);
-                }
+                y = y + (yf / 100000);
             }
             return y;
         }
