@@ -266,6 +266,8 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                                         Filled = item.Data == "T";
                                         break;
                                     case "UNIONINDEX":
+                                        break;
+                                    case "OWNERPARTDISPLAYMODE":
                                         if (int.TryParse(item.Data, out var x4))
                                         {
                                             OwernerDisplayMode = x4;
