@@ -58,7 +58,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                     string readline = reader.ReadLine();
                     var delreadline = _get_dict(readline.ToCharArray());
 
-                    if (readline.IndexOf("|RECORD=") == 0 || delreadline.ContainsKey("Pragma"))
+                    if (readline.IndexOf("|RECORD=") == 0 || delreadline.ContainsKey("Pragma") || delreadline.ContainsKey("HEADER"))
                     {
                         readlntext = readline;
                     }
