@@ -200,12 +200,20 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                         CommandCheck.Instance.SetErrorCommand(child, data.GetRecord());
                     }
                 }
-                // With more than two vertices, the keys are sorted as strings. Sorting is
-                // culture-aware, not numeric, so "10" comes before "2".
+                // With more than two vertices, numeric keys are sorted by value, so "2" comes
+                // before "10"; any other keys follow, sorted as strings.
                 if (indexDict.Count > 2)
                 {
                     var keys = indexDict.Keys.ToList();
-                    keys.Sort();
+                    keys.Sort((a, b) =>
+                    {
+                        int na, nb;
+                        bool pa = Int32.TryParse(a, out na);
+                        bool pb = Int32.TryParse(b, out nb);
+                        if (pa && pb) return na.CompareTo(nb);
+                        if (pa != pb) return pa ? -1 : 1;
+                        return String.Compare(a, b);
+                    });
                     foreach (var index in keys)
                     {
                         PointList.Add(indexDict[index]);
