@@ -57,7 +57,7 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
                             // A child with the parent's own record name is converted only if it
                             // has nested properties. This keeps the self-entry out while still
                             // allowing nested frames of the same kind.
-                            if (data.GetRecord() != childData.GetRecord() || childData.Propertys.Count != 0)
+                            if (data.GetRecord() != childData.GetRecord() || (childData.Propertys != null && childData.Propertys.Count != 0))
                             {
                                 List<AbstractParsecData> convData= childData.ToConvertData(data.GetTypeName());
                                 foreach (var item in convData)
