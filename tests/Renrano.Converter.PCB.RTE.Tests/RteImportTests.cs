@@ -104,5 +104,19 @@ namespace Renrano.Converter.PCB.RTE.Tests
             }
             finally { RteUnit.UnitName = name; RteUnit.UnitScale = scale; }
         }
+
+        [Fact]
+        public void A_micrometre_unit_code_reads_values_as_micrometres()
+        {
+            var name = RteUnit.UnitName; var scale = RteUnit.UnitScale;
+            try
+            {
+                RteUnit.UnitScale = 100000;
+                RteUnit.UnitName = "um";
+                // 2.5 um is 0.0025 mm, not 2.5 mm.
+                Assert.Equal(UnitConverterD.Mm2Du(0.0025), RteUnit.ToDatabaseUnits(250000));
+            }
+            finally { RteUnit.UnitName = name; RteUnit.UnitScale = scale; }
+        }
     }
 }
