@@ -210,10 +210,10 @@ internal sealed partial class ApertureMacroDrawer
                     dbUnitWidth = Converter.UnitConverterD.Inch2Du(vectorHeader.Width.Value);
                 }
 
-                // Start and end are added onto the pivot, which already holds the start
-                // coordinates.
-                PointLClass vpoints = new PointLClass(dbUnitVStartX + dbUnitCenterPointX, dbUnitVStartY + dbUnitCenterPointY);
-                PointLClass vpoints2 = new PointLClass(dbUnitVEndX + dbUnitCenterPointX, dbUnitVEndY + dbUnitCenterPointY);
+                // Start and end are taken relative to the pivot, which holds the start coordinates;
+                // RotatePoint adds it back.
+                PointLClass vpoints = new PointLClass(dbUnitVStartX - dbUnitCenterPointX, dbUnitVStartY - dbUnitCenterPointY);
+                PointLClass vpoints2 = new PointLClass(dbUnitVEndX - dbUnitCenterPointX, dbUnitVEndY - dbUnitCenterPointY);
 
                 var rvpoints = RotatePoint(vpoints, vectorHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
                 var rvpoints2 = RotatePoint(vpoints2, vectorHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
@@ -241,7 +241,7 @@ internal sealed partial class ApertureMacroDrawer
 
                     for (int i = 0; i < outlineHeader.PointsX.Length; i++)
                     {
-                        outlinePoints.Add(new PointLClass(Converter.UnitConverterD.Mm2Du(outlineHeader.PointsX[i]), Converter.UnitConverterD.Mm2Du(outlineHeader.PointsY[i])));
+                        outlinePoints.Add(new PointLClass(Converter.UnitConverterD.Mm2Du(outlineHeader.PointsX[i]) - dbUnitCenterPointX, Converter.UnitConverterD.Mm2Du(outlineHeader.PointsY[i]) - dbUnitCenterPointY));
                     }
                 }
                 else if (unit == UNIT.INCH)
@@ -251,11 +251,15 @@ internal sealed partial class ApertureMacroDrawer
 
                     for (int i = 0; i < outlineHeader.PointsX.Length; i++)
                     {
-                        outlinePoints.Add(new PointLClass(Converter.UnitConverterD.Inch2Du(outlineHeader.PointsX[i]), Converter.UnitConverterD.Inch2Du(outlineHeader.PointsY[i])));
+                        outlinePoints.Add(new PointLClass(Converter.UnitConverterD.Inch2Du(outlineHeader.PointsX[i]) - dbUnitCenterPointX, Converter.UnitConverterD.Inch2Du(outlineHeader.PointsY[i]) - dbUnitCenterPointY));
                     }
                 }
 
-                RotatePoints(outlinePoints, outlineHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
+                // The points are taken relative to the first one, the pivot, and the rotated
+                // points are written to the polyline.
+                outlinePoints = RotatePoints(outlinePoints, outlineHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
+                for (int i = 0; i < outlinePoints.Count; i++)
+                    polyline.addVertexAt((uint)i, new OdGePoint2d(Converter.UnitConverterD.Du2Mm(outlinePoints[i].X), Converter.UnitConverterD.Du2Mm(outlinePoints[i].Y)));
 
                 break;
 
@@ -296,16 +300,20 @@ internal sealed partial class ApertureMacroDrawer
                 {
 
                     // Vertex i lies at i steps from the start angle. Each vertex is placed at the
-                    // radius from the centre by GetPointOfRightAngledTriangle.
+                    // radius from the origin by GetPointOfRightAngledTriangle; RotatePoints moves it
+                    // onto the centre.
                     long RotatedAngle = LastRotateAngle + i * angleStep.Value;
 
-                    PointL nextPointl = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(new PointLClass(dbUnitCenterPointX, dbUnitCenterPointY), dbUnitWidth, RotatedAngle, false);
+                    PointL nextPointl = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(new PointLClass(0, 0), dbUnitWidth, RotatedAngle, false);
                     CurrentPt2.Add(new PointLClass(nextPointl.X, nextPointl.Y));
                 }
 
-                // After that, the whole vertex ring is rotated about the polygon centre by the
-                // macro's rotation angle.
-                RotatePoints(CurrentPt2, polygonHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
+                // After that, the whole vertex ring is rotated by the macro's rotation angle, moved
+                // onto the polygon centre and written to the closed polyline.
+                CurrentPt2 = RotatePoints(CurrentPt2, polygonHeader.RotationAngle.Value, dbUnitCenterPointX, dbUnitCenterPointY);
+                for (int i = 0; i < CurrentPt2.Count; i++)
+                    polyline.addVertexAt((uint)i, new OdGePoint2d(Converter.UnitConverterD.Du2Mm(CurrentPt2[i].X), Converter.UnitConverterD.Du2Mm(CurrentPt2[i].Y)));
+                polyline.setClosed(true);
 
 
                 break;
