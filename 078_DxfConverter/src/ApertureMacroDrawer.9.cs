@@ -236,12 +236,12 @@ internal sealed partial class ApertureMacroDrawer
                 }
             }
 
-            // Both end points are rotated about the start point, which already includes the
-            // element offset.
+            // Both end points are taken relative to the start point, which already includes the
+            // element offset, and RotatePoint adds it back.
             void drawLine()
             {
-                PointLClass startPoint = new PointLClass(startX + lowerLeftX, startY + lowerLeftY);
-                PointLClass endPoint = new PointLClass(endX + lowerLeftX, endY + lowerLeftY);
+                PointLClass startPoint = new PointLClass(startX + adjX - lowerLeftX, startY + adjY - lowerLeftY);
+                PointLClass endPoint = new PointLClass(endX + adjX - lowerLeftX, endY + adjY - lowerLeftY);
                 startPoint = RotatePoint(startPoint, (double)vectorLine.RotationAngle, lowerLeftX, lowerLeftY);
                 endPoint = RotatePoint(endPoint, (double)vectorLine.RotationAngle, lowerLeftX, lowerLeftY);
                 AddLineVertices(poly, 0, startPoint.X, startPoint.Y, endPoint.X, endPoint.Y, width);
@@ -258,29 +258,31 @@ internal sealed partial class ApertureMacroDrawer
         void drawOutLineData(ApertrueMacroOutLineData outLine)
         {
             long lowerLeftX = default, lowerLeftY = default;
+            var adjX = rs274XElement.X_ADJ;
+            var adjY = rs274XElement.Y_ADJ;
             var pointList = new List<PointLClass>();
-            // Coordinates are converted to Du before rotation. The first point serves as the
-            // pivot.
+            // Coordinates are converted to Du before rotation. The first point, at the element
+            // offset, serves as the pivot, and the points are taken relative to it.
             void setOriginPointList()
             {
                 switch (rs274XElement.SetupSetting.Unit)
                 {
                     case UNIT.MM:
-                        lowerLeftX = UnitConverterD.Mm2Du((double)outLine.PointsX[0]);
-                        lowerLeftY = UnitConverterD.Mm2Du((double)outLine.PointsY[0]);
+                        lowerLeftX = adjX + UnitConverterD.Mm2Du((double)outLine.PointsX[0]);
+                        lowerLeftY = adjY + UnitConverterD.Mm2Du((double)outLine.PointsY[0]);
 
                         for (int i = 0; i < outLine.PointsX.Length; i++)
                         {
-                            pointList.Add(new PointLClass(UnitConverterD.Mm2Du((double)outLine.PointsX[0]), UnitConverterD.Mm2Du((double)outLine.PointsY[0])));
+                            pointList.Add(new PointLClass(UnitConverterD.Mm2Du((double)outLine.PointsX[i]) + adjX - lowerLeftX, UnitConverterD.Mm2Du((double)outLine.PointsY[i]) + adjY - lowerLeftY));
                         }
                         break;
                     case UNIT.INCH:
-                        lowerLeftX = UnitConverterD.Inch2Du((double)outLine.PointsX[0]);
-                        lowerLeftY = UnitConverterD.Inch2Du((double)outLine.PointsY[0]);
+                        lowerLeftX = adjX + UnitConverterD.Inch2Du((double)outLine.PointsX[0]);
+                        lowerLeftY = adjY + UnitConverterD.Inch2Du((double)outLine.PointsY[0]);
 
                         for (int i = 0; i < outLine.PointsX.Length; i++)
                         {
-                            pointList.Add(new PointLClass(UnitConverterD.Inch2Du((double)outLine.PointsX[0]), UnitConverterD.Inch2Du((double)outLine.PointsY[0])));
+                            pointList.Add(new PointLClass(UnitConverterD.Inch2Du((double)outLine.PointsX[i]) + adjX - lowerLeftX, UnitConverterD.Inch2Du((double)outLine.PointsY[i]) + adjY - lowerLeftY));
                         }
                         break;
                     default:
@@ -292,6 +294,8 @@ internal sealed partial class ApertureMacroDrawer
             void setPointList()
             {
                 pointList = RotatePoints(pointList, (double)outLine.RotationAngle, lowerLeftX, lowerLeftY);
+                for (int i = 0; i < pointList.Count; i++)
+                    poly.addVertexAt((uint)i, new OdGePoint2d(UnitConverterD.Du2Mm(pointList[i].X), UnitConverterD.Du2Mm(pointList[i].Y)));
             }
 
             setOriginPointList();
@@ -338,18 +342,21 @@ internal sealed partial class ApertureMacroDrawer
             void getEachPoint()
             {
 
-                // Vertices are placed counting from stAngle, which is 0. Rotation by RotationAngle
-                // is applied afterwards, about the centre.
+                // Vertices are placed around the origin counting from stAngle, which is 0. Rotation
+                // by RotationAngle is applied afterwards, with the move onto the centre.
                 for (int i = 0; i < polygon.NumOfSides; i++)
                 {
                     long currentAngle = stAngle + i * eachAngle.Value;
-                    PointL currentPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle((PointL)new PointLClass(centerX, centerY), diameter, currentAngle, false);
+                    PointL currentPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle((PointL)new PointLClass(0, 0), diameter, currentAngle, false);
                     pointList.Add(new PointLClass(currentPoint.X, currentPoint.Y));
                 }
 
                 void drawPolygon()
                 {
                     pointList = RotatePoints(pointList, (double)polygon.RotationAngle, centerX, centerY);
+                    for (int i = 0; i < pointList.Count; i++)
+                        poly.addVertexAt((uint)i, new OdGePoint2d(UnitConverterD.Du2Mm(pointList[i].X), UnitConverterD.Du2Mm(pointList[i].Y)));
+                    poly.setClosed(true);
                 }
 
                 drawPolygon();
