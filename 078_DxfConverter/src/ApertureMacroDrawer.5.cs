@@ -177,11 +177,11 @@ internal sealed partial class ApertureMacroDrawer
                                     // from its centre and radius instead.
                                     if (centerAngle == 0L || centerAngle == 360000000000L)
                                     {
-                                        this.AddQuadVertices(odDbPolyline, num, abstractPathVertex.SharedPointX, abstractPathVertex.SharedPointY, abstractPathVertex.SharedRadius, y.SharedLineThickness);
+                                        this.AddQuadVertices(odDbPolyline, num, abstractPathVertex.SharedPointX, abstractPathVertex.SharedPointY, abstractPathVertex.SharedRadius, 0L);
                                     }
                                     else
                                     {
-                                        this.AddArcVertices(odDbPolyline, num, abstractPathVertex.SharedStartPointX, abstractPathVertex.SharedStartPointY, abstractPathVertex.SharedEndPointX, abstractPathVertex.SharedEndPointY, centerAngle, abstractPathVertex.SharedIsClockwise, y.SharedLineThickness);
+                                        this.AddArcVertices(odDbPolyline, num, abstractPathVertex.SharedStartPointX, abstractPathVertex.SharedStartPointY, abstractPathVertex.SharedEndPointX, abstractPathVertex.SharedEndPointY, centerAngle, abstractPathVertex.SharedIsClockwise, 0L);
                                     }
                                 }
                             }
