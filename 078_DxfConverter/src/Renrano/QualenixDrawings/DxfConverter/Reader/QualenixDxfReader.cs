@@ -906,9 +906,9 @@ namespace Renrano.QualenixDrawings.DxfConverter.Reader
                         var cod1 = OdUtility.OdGePoint3d2PointL(vList[i].position(), _currentsx, _currentsy, _currentx, _currenty);
 
                         if (_currentsx != _currentsy) Console.WriteLine("----- {0} -----  XY軸スケール違いあり", poly.isA().name());
-                        // This reassigns lw on every segment, so with a block scale other than 1
-                        // the width is compounded once per segment.
-                        lw = (long)OdUtility.GetConvertBlockScale(lw, _currentsx);
+                        // The entity or layer weight is scaled on every segment, so the width is
+                        // scaled only once.
+                        lw = (long)OdUtility.GetConvertBlockScale(OdUtility.LineWeight2Long(poly.lineWeight(), poly.layer()), _currentsx);
 
                         if (GetDocumentType() == OdDocumentType.SCH)
                         {
@@ -955,7 +955,7 @@ namespace Renrano.QualenixDrawings.DxfConverter.Reader
                         var cod1 = OdUtility.OdGePoint3d2PointL(vList[0].position(), _currentsx, _currentsy, _currentx, _currenty);
 
                         if (_currentsx != _currentsy) Console.WriteLine("----- {0} -----  XY軸スケール違いあり", poly.isA().name());
-                        lw = (long)OdUtility.GetConvertBlockScale(lw, _currentsx);
+                        lw = (long)OdUtility.GetConvertBlockScale(OdUtility.LineWeight2Long(poly.lineWeight(), poly.layer()), _currentsx);
 
 
                         if (GetDocumentType() == OdDocumentType.SCH)
@@ -1154,12 +1154,13 @@ namespace Renrano.QualenixDrawings.DxfConverter.Reader
                 var blockBasePt = pBlockTableRecord.origin(); //始点
                 var blockPt = pBlockRef.position(); //挿入点
 
-                // The insertion point is relative to the block's base point. A base of (1,1)
-                // inserted at (11,6) shifts the children by (10,5).
-                _currentx += blockPt.x - blockBasePt.x;
-                _currenty += blockPt.y - blockBasePt.y;
-
+                // The insertion point is relative to the block's base point, scaled like the
+                // children. A base of (1,1) inserted at (11,6) with scale 1 shifts the children by
+                // (10,5).
                 var scale = pBlockRef.scaleFactors();
+                _currentx += blockPt.x - blockBasePt.x * scale.sx;
+                _currenty += blockPt.y - blockBasePt.y * scale.sy;
+
                 _currentsx *= scale.sx;
                 _currentsy *= scale.sy;
 
@@ -1185,8 +1186,8 @@ namespace Renrano.QualenixDrawings.DxfConverter.Reader
 
                 // The exact offset, scale and rotation added above are removed again, so siblings
                 // of this reference see the parent's state.
-                _currentx -= blockPt.x - blockBasePt.x;
-                _currenty -= blockPt.y - blockBasePt.y;
+                _currentx -= blockPt.x - blockBasePt.x * scale.sx;
+                _currenty -= blockPt.y - blockBasePt.y * scale.sy;
 
                 _currentsx /= scale.sx;
                 _currentsy /= scale.sy;
@@ -1399,6 +1400,12 @@ namespace Renrano.QualenixDrawings.DxfConverter.Reader
                 var prev = new OdGePoint3d();
                 ent.getPointAtParam(st, prev);
                 var lines = new List<DwgLine>();
+                // Inside a block the chords take the block's scale and offset, as other entities do.
+                var block = GetApplyBlockTransform();
+                var bsx = block ? _currentsx : 1.0;
+                var bsy = block ? _currentsy : 1.0;
+                var box = block ? _currentx : 0.0;
+                var boy = block ? _currenty : 0.0;
                 // The last chord is shortened to end exactly at the end parameter; the 1e-12
                 // margin stops a near-zero chord from being added.
                 while (t < ed - 1e-12)
@@ -1408,9 +1415,7 @@ namespace Renrano.QualenixDrawings.DxfConverter.Reader
 
                     var cur = new OdGePoint3d();
                     ent.getPointAtParam(next, cur);
-                    // Chords are built from raw ellipse points, which carry no block offset or
-                    // scale.
-                    lines.Add(new DwgLine { StartX = prev.x, StartY = prev.y, EndX = cur.x, EndY = cur.y });
+                    lines.Add(new DwgLine { StartX = prev.x * bsx + box, StartY = prev.y * bsy + boy, EndX = cur.x * bsx + box, EndY = cur.y * bsy + boy });
                     t = next;
                     prev = cur;
                 }
@@ -1878,7 +1883,7 @@ namespace Renrano.QualenixDrawings.DxfConverter.Reader
                         cod1 = OdUtility.OdGePoint3d2PointL(line.vertexAt(n), _currentsx, _currentsy, _currentx, _currenty);
 
                         if (_currentsx != _currentsy) Console.WriteLine("----- {0} -----  XY軸スケール違いあり", line.isA().name());
-                        lw = (long)OdUtility.GetConvertBlockScale(lw, _currentsx);
+                        lw = (long)OdUtility.GetConvertBlockScale(OdUtility.LineWeight2Long(line.lineWeight(), line.layer()), _currentsx);
                     }
                     else
                     {
