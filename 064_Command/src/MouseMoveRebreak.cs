@@ -43,9 +43,9 @@ internal sealed class MouseMoveRebreak
             // An empty device offset cancels the command before any temporary drawing starts.
             if (posL.IsEmpty) return CommandResult.Cancel;
 
-        // Nothing is redrawn unless creation is in progress and at least one signal wire exists.
+        // Nothing is redrawn unless creation is in progress and at least two signal wires exist.
         if (core.DocConfig.CreatingMode == CreatingMode.None ||
-            core.TempDataManager.Objects.SignalWireIDs.Count <= 0) return CommandResult.Normal;
+            core.TempDataManager.Objects.SignalWireIDs.Count < 2) return CommandResult.Normal;
 
         var modeSetting = core.SchematicEnvironment.GetModeSetting(core.CommandManager.CurrentType);
 
