@@ -95,12 +95,12 @@ internal sealed class AddLineWithIdCommand2 : OperationCommand
 
     #region  固有実装メソッド
     /// <summary>
-    /// Fails with no change when the id is taken among top-level objects, the group is unknown, or
-    /// the target holds no inner objects.
+    /// Fails with no change when the id is taken among all objects, the group is unknown, or the
+    /// target holds no inner objects.
     /// </summary>
     public OperationResult CreateLine(IDataCore dataCore, int id, int groupId, LineType lineType, uint lineColor, long lineWidth, long startX, long startY, long endX, long endY, DetailCommandModeManager modeManager)
     {
-        if (dataCore.DataManager.Objects.ContainsKey(id))
+        if (dataCore.DataManager.AllObjectsContainsKey(id))
         {
             return OperationResult.Failed;
         }
