@@ -61,10 +61,10 @@ namespace Renrano.Command.Schematic.Operation
             long layerID,
             DetailCommandModeManager mgr)
         {
-            // Three checks run in order before anything changes: the new id must be unused,
-            // layerTableID must exist among all objects, and that object must expose a
+            // Three checks run in order before anything changes: the new id must be unused among
+            // all objects, layerTableID must exist among all objects, and that object must expose a
             // SharedInnerObjects collection.
-            if (core.DataManager.Objects.ContainsKey(id))
+            if (core.DataManager.AllObjectsContainsKey(id))
             {
                 return OperationResult.PARAMATERROR;
             }
