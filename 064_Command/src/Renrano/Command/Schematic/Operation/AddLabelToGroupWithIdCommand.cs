@@ -91,10 +91,10 @@ namespace Renrano.Command.Schematic.Operation
             Align align,
             DetailCommandModeManager mgr)
         {
-            // The ID must be unused in Objects, the container must exist among all objects, and it
-            // must have a SharedInnerObjects collection; any failed check returns before anything
-            // changes.
-            if (core.DataManager.Objects.ContainsKey(id))
+            // The ID must be unused among all objects, the container must exist among all objects,
+            // and it must have a SharedInnerObjects collection; any failed check returns before
+            // anything changes.
+            if (core.DataManager.AllObjectsContainsKey(id))
             {
                 return OperationResult.PARAMATERROR;
             }
