@@ -89,9 +89,8 @@ namespace Renrano.Command.Schematic.CommandType.AddSubCommand
 		public OperationResult AddPolygon(IDataCore window, int id, int groupId, Type.LineType lineType, Type.FilledType filledType, uint lineColor, uint fillColor,
 			long lineWidth, long x1, long y1, long x2, long y2, long x3, long y3, DetailCommandModeManager mgr)
 		{
-			// The id is checked against top-level objects, while the group is looked up through
-			// the wider all-objects search.
-			if (window.DataManager.Objects.ContainsKey(id))
+			// The id and the group are both looked up through the all-objects search.
+			if (window.DataManager.Objects.AllObjectsContainsKey(id))
 				return OperationResult.Failed;
 			if (!window.DataManager.Objects.AllObjectsContainsKey(groupId))
 				return OperationResult.Failed;
