@@ -83,8 +83,8 @@ namespace Renrano.Command.Schematic.CommandType.AddSubCommand
 		public OperationResult AddRectangle(IDataCore window, int id, int groupId, Type.LineType lineType, Type.FilledType filledType, uint lineColor, uint fillColor,
 			long lineWidth, long x1, long y1, long x2, long y2, DetailCommandModeManager mgr)
 		{
-			// Fails if the id is already used at the top level or if the group cannot be found.
-			if (window.DataManager.Objects.ContainsKey(id))
+			// Fails if the id is already used among all objects or if the group cannot be found.
+			if (window.DataManager.AllObjectsContainsKey(id))
 				return OperationResult.Failed;
 			if (!window.DataManager.AllObjectsContainsKey(groupId))
 				return OperationResult.Failed;
