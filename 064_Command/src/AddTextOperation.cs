@@ -237,9 +237,9 @@ internal sealed class ArcCommand : OperationCommand
     /// </summary>
     public OperationResult CreateArc(IDataCore window, int id, int conn, CircleType ctype, LineType ltype, FilledType ftype, uint rgb, uint bcolor, long sx, long sy, long r, long cx, long cy, long angle, bool filled, DetailCommandModeManager mgr)
     {
-        // Duplicate IDs are checked only against the top-level objects, while the group itself is
-        // looked up among all objects.
-        if (window.DataManager.Objects.ContainsKey(id))
+        // Duplicate IDs are checked against all objects, as the group itself is looked up among
+        // all objects.
+        if (window.DataManager.AllObjectsContainsKey(id))
             return OperationResult.Noexecuted;
 
         // The target must exist somewhere in the drawing, including nested objects. An unknown
@@ -416,9 +416,9 @@ internal sealed class AttributeTextCommand2 : OperationCommand
     /// </summary>
     public OperationResult CreateAttributeText(IDataCore window, int id, int conn, string str, string text, string font, long size, uint rgb, bool enableBold, bool enableUnderline, bool enableItalic, bool enableStrikeOut, bool enableAttribute, long posx, long posy, long angle, Align align, DetailCommandModeManager mgr)
     {
-        // An ID already used at the top level rejects the whole command before the group is
+        // An ID already used among all objects rejects the whole command before the group is
         // examined.
-        if (window.DataManager.Objects.ContainsKey(id))
+        if (window.DataManager.AllObjectsContainsKey(id))
             return OperationResult.Noexecuted;
 
         // A missing target group ends the command with no change and nothing recorded for undo.
