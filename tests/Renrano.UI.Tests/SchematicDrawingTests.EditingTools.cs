@@ -1,5 +1,6 @@
 using System.Linq;
 using Renrano.Data;
+using Renrano.Interface.Command;
 using Renrano.Type;
 using Renrano.Utility.Const;
 using Xunit;
@@ -89,6 +90,22 @@ namespace Renrano.UI.Tests
 
             Assert.Equal(new[] { (1000000L, 3000000L, 3000000L, 3000000L), (1000000L, 2000000L, 3000000L, 2000000L) },
                 sheet.DataManager.Objects.GetObjects<Bus>().OrderBy(b => b.ID).Select(b => (b.StartX, b.StartY, b.EndX, b.EndY)));
+        }
+
+        [Fact]
+        public void DeletingABusKeepsABusThatMeetsASlantedBusAtItsEnd()
+        {
+            var sheet = Sheet(DetailCmdExecuteType.CREATE_BUS, out _);
+            var commands = sheet.CommandManager.Commands;
+            // A slanted bus from (1, 1) to (3, 3) millions, a bus from its lower end straight up to (1, 2) millions, and a
+            // bus away from both.
+            commands.AddBusWithID.Exucecute(201, LineType.Solid, 0xFF000000u, 2000, 1000000, 1000000, 3000000, 3000000);
+            commands.AddBusWithID.Exucecute(202, LineType.Solid, 0xFF000000u, 2000, 1000000, 1000000, 1000000, 2000000);
+            commands.AddBusWithID.Exucecute(203, LineType.Solid, 0xFF000000u, 2000, 5000000, 1000000, 5000000, 2000000);
+
+            ((ISchematicCommandsExpansion)commands).DeleteObjects.Exucecute(true, 203);
+
+            Assert.Equal(new[] { 201, 202 }, sheet.DataManager.Objects.BusIDs.OrderBy(id => id).ToArray());
         }
 
         [Fact]
