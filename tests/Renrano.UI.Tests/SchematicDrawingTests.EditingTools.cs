@@ -109,6 +109,19 @@ namespace Renrano.UI.Tests
         }
 
         [Fact]
+        public void AnIdChangedToOneAnotherWireHoldsLeavesBothWiresOnTheSheet()
+        {
+            var sheet = Sheet(DetailCmdExecuteType.CREATE_SIGNALWIRE, out _);
+            var commands = sheet.CommandManager.Commands;
+            commands.AddSignalWireWithID.Exucecute(101, LineType.Solid, 0xFF0000u, 2000, 0, 0, 10000, 0, "N1");
+            commands.AddSignalWireWithID.Exucecute(102, LineType.Solid, 0xFF0000u, 2000, 0, 20000, 10000, 20000, "N2");
+
+            commands.SetID.Exucecute(101, 102);
+
+            Assert.Equal(new[] { 101, 102 }, sheet.DataManager.Objects.Keys.OrderBy(id => id).ToArray());
+        }
+
+        [Fact]
         public void AnArrowDrawnWithTheToolIsStoredFromItsFirstClickToItsSecond()
         {
             var sheet = Sheet(DetailCmdExecuteType.CREATE_ARROW, out _);
