@@ -107,7 +107,7 @@ namespace Renrano.Command.Schematic.CommandType.AddSubCommand
 
 		public override string ToString()
 		{
-			return "AddRectangleToGroupWithId";
+			return "AddRectangleToGroup";
 		}
 
 
