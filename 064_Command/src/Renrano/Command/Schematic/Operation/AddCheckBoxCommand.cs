@@ -90,9 +90,9 @@ namespace Renrano.Command.Schematic.Operation
             }
             catch (Exception ex)
             {
-                // An exception is shown to the user, but the method still returns Success, so
-                // callers cannot tell it from a real add.
+                // An exception is shown to the user and Failed is returned.
                 Utility.ExceptionTool.Trap_ShowMessage(ex);
+                return OperationResult.Failed;
             }
             return OperationResult.Success;
         }
