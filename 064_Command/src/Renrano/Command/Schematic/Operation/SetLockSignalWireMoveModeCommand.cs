@@ -75,6 +75,7 @@ namespace Renrano.Command.Schematic.Operation
                 // Setting the lock selects locked moves. This sets the flag rather than toggling
                 // it, so repeated calls leave the same state.
                 window.ActiveDocument.LibraryManager.DocConfig.IsLockMoveMode = true;
+                return OperationResult.Success;
             }
             return OperationResult.ArgError;
         }
