@@ -10,8 +10,8 @@ using Xunit;
 namespace Renrano.UI.Tests
 {
     /// <summary>
-    /// Sheet editing through the sheet's commands: move, delete of the selection, arcs (and the licence gate on them), and
-    /// pin numbers in a symbol's core.
+    /// Sheet editing through the sheet's commands: move, delete of the selection, arcs (and the licence gate on them), pin
+    /// numbers in a symbol's core, and a wire's end moved with a label on it.
     /// </summary>
     public partial class SchematicSheetTests
     {
@@ -75,6 +75,24 @@ namespace Renrano.UI.Tests
             commands.SetPinNo.Exucecute(301, "7");
 
             Assert.Equal("7", ((AbstractPin)symbol.DataManager.Objects[301]).SharedPinNo);
+        }
+
+        [Fact]
+        public void MovingAWiresEndKeepsALabelOnItAtTheSameShareOfItsLength()
+        {
+            ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
+            var sheet = NewSheet();
+            var commands = sheet.CommandManager.Commands;
+            // A wire from (0, 0) to (100000, 0) with a label a fifth of the way along.
+            commands.AddSignalWireWithID.Exucecute(103, LineType.Solid, 0xFF0000u, 2000, 0, 0, 100000, 0, "N1");
+            commands.AddLabelWithID.Exucecute(104, "N1", "N1", "Arial", 1000, 0u, false, false, false, false, 20000, 0, 0, Align.LeftBottom);
+            // A click on the wire selects it (no Ctrl held: the key state is the screen's).
+            sheet.TempDataManager.AddHandle(sheet.DataManager.Objects[103], ItemHandleType.Move, false);
+
+            commands.SetSelectedObjectsEndPoint.Exucecute(200000, 0);
+
+            var label = sheet.DataManager.Objects[104];
+            Assert.Equal((40000L, 0L), (label.SharedPointX, label.SharedPointY));
         }
     }
 }
