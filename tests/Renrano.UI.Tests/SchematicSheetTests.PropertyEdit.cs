@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using Moq;
+using Renrano.Command.Schematic.DetailCommand;
 using Renrano.Data;
 using Renrano.Data.Manager;
 using Renrano.Data.Serialize.Config;
@@ -12,6 +13,7 @@ using Renrano.Type;
 using Renrano.UI.Factory;
 using Renrano.Utility.Checker;
 using Renrano.Utility.Const;
+using Renrano.Utility.Type;
 using Xunit;
 
 namespace Renrano.UI.Tests
@@ -20,6 +22,7 @@ namespace Renrano.UI.Tests
     /// Object properties edited through the sheet's commands, licence held, each undone: on a sheet of a new project a
     /// rectangle's fill and a text's font as the property panel (095 SchDetailProperty) sends them and a note's expansion as a
     /// click sends it; in a symbol's core a selected pin's electric type (the SetSelectedObjectElectricType script's command).
+    /// A check box's name as the batch edit dialog sets it.
     /// </summary>
     public partial class SchematicSheetTests
     {
@@ -108,6 +111,19 @@ namespace Renrano.UI.Tests
 
             commands.Undo.Exucecute();
             Assert.Equal(expanded, sheet.DataManager.Objects[401].SharedExpansion);
+        }
+
+        [Fact]
+        public void ACheckBoxsNameFromTheBatchEditDialogIsSet()
+        {
+            ApplicationRole.LimitState = ApplicationRole.LimitStateType.None;
+            var sheet = PropertySheet();
+            sheet.CommandManager.Commands.AddCheckBox.Exucecute(501, "CheckBox_1", false, "ON", 0, 0u, 360000, 240000u, 0, 0, 3, 1);
+
+            // The batch edit dialog's name cell (089 BatchEditCheckBoxesDialog) renames the row's check box by its id.
+            var result = new SetCheckableObjectNameCommand().Execute(sheet, 501, "Enable");
+
+            Assert.Equal((OperationResult.Success, "Enable"), (result, ((CheckBox)sheet.DataManager.Objects[501]).Name));
         }
     }
 }
