@@ -69,7 +69,7 @@ sealed class SetTextCommand2 : OperationCommand
 				{
 					// A Project_ prefix fans the change out to matching attributes on every sheet
 					// of the project, marking each changed sheet dirty.
-					if (at.SharedAttribute.IndexOf(DefinitionedAttributePrefixs.Project_.ToString()) == 0)
+					if (at.SharedAttribute.IndexOf(DefinitionedAttributePrefixs.Project_.ToString()) == 0 && window.ParentProject != null)
 					{
 						//Projectなら同じ不可をもつシートの内容も変更する
 						foreach (var item in window.ParentProject.Sheets)
