@@ -35,6 +35,20 @@ namespace Renrano.UI.Tests
 
             Assert.Equal("10k", ValueText().SharedText);
         }
+
+        [Fact]
+        public void AddingALibraryAttributeOfANameItHasSetsItsValueWithoutASecondOne()
+        {
+            var sheet = Sheet(DetailCmdExecuteType.CREATE_LINE, out var manager);
+            var library = NetListTests.AddLibrary(manager);
+            library.Attributes.Add(new LibraryHasAttribute("Value", "1k", false));
+            NetListTests.Place(sheet, library, "R1");
+
+            sheet.CommandManager.Commands.AddLibraryHasAttribute.Exucecute(library.InstanceID, "Value", "10k", true, false);
+
+            var value = Assert.Single(library.Attributes, a => a.Name == "Value");
+            Assert.Equal(("10k", true), (value.Value, value.Visible));
+        }
     }
 
     /// <summary>
