@@ -30,6 +30,21 @@ namespace Renrano.UI.Tests
         }
 
         [Fact]
+        public void AWiresColourSetWithoutPropagationLeavesItsNetsColourAlone()
+        {
+            var sheet = Sheet(DetailCmdExecuteType.CREATE_SIGNALWIRE, out var manager);
+            sheet.TempDataManager.Objects.Add(new SignalWire(LineType.Solid, 0xFF0000u, 2000, 1000000, 3000000, 3000000, 3000000, "N1"));
+            Renrano.Command.Schematic.DetailCommand.TempObjectFixCommand.Instance().Execute(sheet);
+            sheet.TempDataManager.Clear();
+            var wire = sheet.DataManager.Objects.GetObjects<SignalWire>().Single();
+
+            sheet.CommandManager.Commands.SetLineColor.Exucecute(wire.ID, 0xFF00FF00u, false);
+
+            Assert.Equal(0xFF00FF00u, wire.SharedLineColor);
+            Assert.Null(manager.ProjectEnvironment.PCBDirection.GetNet("N1"));
+        }
+
+        [Fact]
         public void TheParallelWireToolOverTwoPinsDrawsTwoWiresAPitchApart()
         {
             var sheet = Sheet(DetailCmdExecuteType.CREATE_PARALLELSIGNALWIRE, out var manager);
