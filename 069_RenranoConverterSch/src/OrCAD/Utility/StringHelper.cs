@@ -69,7 +69,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
 		/// recursively over whatever follows each pair. An unpaired delimiter leaves the rest of
 		/// the text as it is.
 		/// </summary>
-		private static string ConvertCharCode(string text)
+		private static string ConvertCharCode(string text, Encoding encoding)
 		{
 			string returnStr = string.Empty;
 			int index = text.IndexOf(ao.ase(13500));
@@ -89,10 +89,15 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
 			{
 				conText = Convert.ToString(code, 16);
 				// A single hex digit gets a different prefix than longer ones. For example, 9
-				// becomes "9", while 65 becomes "41".
+				// becomes "9", while 65 becomes "41". A code of three or more hex digits is written
+				// as the bytes of its character in the decoding encoding, two digits each.
 				if(conText.Length < 2)
 				{
 					conText = ao.ase(13502) + conText;
+				}
+				else if(conText.Length > 2)
+				{
+					conText = string.Concat(encoding.GetBytes(char.ConvertFromUtf32(code)).Select(b => ao.ase(13500) + b.ToString("x2")));
 				}
 				else
 				{
@@ -106,7 +111,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
 			returnStr = text.Substring(0, index) + conText;
 			// Recurses on the remainder, so nesting depth grows with the number of encoded
 			// characters.
-			text = ConvertCharCode(text.Substring(lastIndex + 1));
+			text = ConvertCharCode(text.Substring(lastIndex + 1), encoding);
 
 			return returnStr + text;
 		}
@@ -173,7 +178,7 @@ namespace Renrano.Converter.Sch.OrCAD.Utility
 			{
 				// The order is fixed: character codes are turned into hex first, then the percent
 				// escapes are decoded, then doubled backslashes are collapsed.
-				text = ConvertCharCode(stringData);
+				text = ConvertCharCode(stringData, utf8Encode);
 				text = UrlDecode(text, utf8Encode);
 				text = text.Replace("\\\\", "\\");
 			}
