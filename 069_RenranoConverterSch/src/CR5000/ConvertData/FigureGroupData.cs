@@ -246,13 +246,13 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
 
                     if (string.Equals(type, THGEAGCDLCBSJJCA.LLBBGCGPIHEHCKDN))
                     {
-                        if (check.Propertys != null && check.Propertys.Count > 3)
+                        if (check.Propertys != null && check.Propertys.Count > 3
+                            && int.TryParse(check.Propertys[1].Data, out int r)
+                            && int.TryParse(check.Propertys[2].Data, out int g)
+                            && int.TryParse(check.Propertys[3].Data, out int b))
                         {
-                            // The r, g and b components are on a 0–100 scale. int.Parse throws on
-                            // non-numeric text rather than reporting an error.
-                            int r = int.Parse(check.Propertys[1].Data);
-                            int g = int.Parse(check.Propertys[2].Data);
-                            int b = int.Parse(check.Propertys[3].Data);
+                            // The r, g and b components are on a 0–100 scale. Non-numeric text is
+                            // reported as an error.
                             // Each component is scaled to 0–255 by ×2.55, rounding up, and packed
                             // as opaque ARGB. For example, 100,50,0 gives 255,128,0, which is
                             // 0xFFFF8000.
