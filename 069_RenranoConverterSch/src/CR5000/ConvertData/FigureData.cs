@@ -104,7 +104,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                     string type = check.GetTypeName();
                     // Skips the node's own type entry and the child already used as the name. Any
                     // other child whose text equals the name is skipped too.
-                    if (type == data.GetTypeName() || this.Name == check.Data)
+                    if (type == data.GetTypeName() || (this.Name != null && this.Name == check.Data))
                     {
                         continue;
                     }
