@@ -1316,7 +1316,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                 var rotationPoint = abstractData.CenterPoint();
                 // For this cell type the transform is applied about the origin instead of each
                 // object's centre.
-                if (cellContainer != null && cellContainer.CellType.ToLower() == ao.ase(24468))
+                if (cellContainer != null && cellContainer.CellType?.ToLower() == ao.ase(24468))
                 {
                     rotationPoint = new System.Drawing.PointL(0L, 0L);
                 }
@@ -1378,7 +1378,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
 
                 // The wire endpoints are recorded per page as off-page points. The wire is then
                 // moved to the ripper list and dropped from the output.
-                if (cellContainer != null && cellContainer.CellType.ToLower() == ao.ase(24468) &&
+                if (cellContainer != null && cellContainer.CellType?.ToLower() == ao.ase(24468) &&
                     abstractData.ObjectType == Renrano.Type.ItemType.SignalWireItem)
                 {
                     if (!Utility.CR5000FileHelper.Instance.OffPagePinPoint.ContainsKey(abstractData
