@@ -265,7 +265,7 @@ namespace Renrano.Converter.Sch.Protel.ViewModels
             // The message names the document of the first gate that has a symbol with a data core.
             var dc = phl.Library.GetLibraryHasGates().FirstOrDefault(a => a?.SymbolLink?.BelongDataCore != null)?.SymbolLink?.BelongDataCore;
             FailedMessageList.Instance.SetFailedConvert(FailedMessageList.FailedType.CorrectDuplicateReference,
-                                                        dc.DocumentName,
+                                                        dc?.DocumentName ?? string.Empty,
                                                         lib_reference,
                                                         new_reference);
             break;
