@@ -759,7 +759,7 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
                                             port.UpdatePortLength();
                                             checks.Add(pin.SharedPinName);
                                             list.Add(port);
-                                            names[port.ID] = names[pin.ID];
+                                            if (names.ContainsKey(pin.ID)) { names[port.ID] = names[pin.ID]; }
                                             resultData.Add(port);
                                             foreach (var area in frames.Keys)
                                             {
