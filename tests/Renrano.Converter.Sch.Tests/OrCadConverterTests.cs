@@ -48,6 +48,13 @@ namespace Renrano.Converter.Sch.Tests
         }
 
         [Fact]
+        public void Orientation_reads_the_half_turn()
+        {
+            var turned = Assert.IsType<OrientationData>(Assert.Single(Bracket("(Orientation r180)").ToConvertData(string.Empty)));
+            Assert.Equal(180L * 1000000000L, turned.DuAngle);
+        }
+
+        [Fact]
         public void Property_takes_its_text_and_number_from_the_records_named_by_their_data_types()
         {
             var property = Assert.IsType<PropertyData>(Assert.Single(
