@@ -55,6 +55,15 @@ namespace Renrano.Converter.Sch.Tests
         }
 
         [Fact]
+        public void Figure_without_a_name_keeps_its_geometry()
+        {
+            var figure = Assert.IsType<FigureData>(Assert.Single(
+                Bracket("(Figure (Arc (pt 0 10) (pt 10 0) (pt 0 -10)))").ToConvertData(string.Empty)));
+
+            Assert.IsType<ArcData>(Assert.Single(figure.Geometry));
+        }
+
+        [Fact]
         public void Property_takes_its_text_and_number_from_the_records_named_by_their_data_types()
         {
             var property = Assert.IsType<PropertyData>(Assert.Single(
