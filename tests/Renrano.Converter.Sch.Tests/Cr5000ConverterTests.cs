@@ -61,6 +61,26 @@ namespace Renrano.Converter.Sch.Tests
         }
 
         [Fact]
+        public void Arc_whose_first_chord_is_level_gets_its_centre_and_radius()
+        {
+            var file = new CR5000FileReader_pcf(Write("design.edf", Design));
+            file.Setup();
+
+            using (CR5000FileHelper.CreateSection_CR5000FileHelperInstance())
+            {
+                Assert.Single(file.ParsecData.LibraryList).ToObjects();
+                // Start and middle lie at the same height; all three points are 10 mm from the origin.
+                var arcData = Assert.IsType<ArcData>(Assert.Single(Bracket("(arc (pt -6 8) (pt 6 8) (pt 8 -6))").ToConvertData(string.Empty)));
+
+                var arc = Assert.IsType<Renrano.Data.Arc>(Assert.Single(arcData.ToObjects()));
+
+                Assert.Equal(0, arc.SharedPointX);
+                Assert.Equal(0, arc.SharedPointY);
+                Assert.Equal(UnitConverterD.Mm2DuRound(10), arc.SharedRadius);
+            }
+        }
+
+        [Fact]
         public void Orientation_word_gives_the_quarter_turn_and_the_mirror_axis()
         {
             var orientation = Assert.IsType<OrientationData>(Assert.Single(Bracket("(orientation MYR90)").ToConvertData(string.Empty)));
