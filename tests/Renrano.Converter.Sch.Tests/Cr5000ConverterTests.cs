@@ -94,6 +94,13 @@ namespace Renrano.Converter.Sch.Tests
             Assert.Equal("none", plain.Mirror);
         }
 
+        [Fact]
+        public void Text_size_rounds_the_scaled_height_half_away_from_zero()
+        {
+            // 1500 * 3 / 1000 = 4.5.
+            Assert.Equal(5d, new FigureGroupData { TextHeight = 1500 }.GetTextSize());
+        }
+
         [Theory]
         [InlineData("(pcb DESIGN (edifVersion 2 0 0))")]
         [InlineData("(edif DESIGN (edifVersion 2 0 0)")]
