@@ -133,7 +133,7 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
             }
             if(!string.IsNullOrEmpty(InstanceName.InstanceName))
             {
-                if (CR5000FileHelper.Instance.DevicePorts.ContainsKey(InstanceName.InstanceName))
+                if (PortRefName != null && CR5000FileHelper.Instance.DevicePorts.ContainsKey(InstanceName.InstanceName))
                 {
                     if (CR5000FileHelper.Instance.DevicePorts[InstanceName.InstanceName].ContainsKey(PortRefName))
                     {
