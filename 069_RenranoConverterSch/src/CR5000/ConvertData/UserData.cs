@@ -77,11 +77,11 @@ namespace Renrano.Converter.Sch.CR5000.ConvertData
                         }
                         else if (string.Equals(key, ParsecKind.Color))
                         {
-                            if (cechildData.Propertys != null && cechildData.Propertys.Count > 3)
+                            if (cechildData.Propertys != null && cechildData.Propertys.Count > 3
+                                && int.TryParse(cechildData.Propertys[1].Data, out int abvalue)
+                                && int.TryParse(cechildData.Propertys[2].Data, out int rgbrvalue)
+                                && int.TryParse(cechildData.Propertys[3].Data, out int gvalue))
                             {
-                                int abvalue = int.Parse(cechildData.Propertys[1].Data);
-                                int rgbrvalue = int.Parse(cechildData.Propertys[2].Data);
-                                int gvalue = int.Parse(cechildData.Propertys[3].Data);
                                 var convertTo = 4278190080d;
                                 var tempcolor = convertTo + (Math.Ceiling(abvalue * 2.55) * 256 + Math.Ceiling(rgbrvalue * 2.55)) * 256 + Math.Ceiling(gvalue * 2.55);
 
