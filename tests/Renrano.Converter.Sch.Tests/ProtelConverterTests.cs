@@ -75,6 +75,21 @@ namespace Renrano.Converter.Sch.Tests
         }
 
         [Fact]
+        public void A_file_opening_with_its_header_line_is_read()
+        {
+            var file = new ProtelFileReader_pcf(Write("sheet.sch",
+                "|HEADER=Protel for Windows - Schematic Capture Ascii File Version 5.0|WEIGHT=1\r\n" +
+                "|RECORD=12|LOCATION.X=100|LOCATION.Y=200|RADIUS=50\r\n"));
+            file.Setup();
+
+            using (ProtelFileHelper.CreateSection_ProtelFileHelperInstance())
+            {
+                var arc = Assert.IsType<Renrano.Data.Arc>(Assert.Single(file.ParsecData.ToObjects()));
+                Assert.Equal(UnitConverterD.Inch2Du(1.0), arc.CenterX);
+            }
+        }
+
+        [Fact]
         public void A_line_before_any_record_is_an_invalid_format()
         {
             var file = new ProtelFileReader_pcf(Write("sheet.sch", "LOCATION.X=100\r\n|RECORD=12|RADIUS=50\r\n"));
