@@ -90,6 +90,17 @@ namespace Renrano.Converter.Sch.Tests
         }
 
         [Fact]
+        public void Junction_record_is_kept_as_a_junction_of_the_sheet()
+        {
+            var file = new ProtelFileReader_pcf(Write("sheet.sch", "|RECORD=29|LOCATION.X=100|LOCATION.Y=50\r\n"));
+            file.Setup();
+
+            var sheet = Assert.IsType<SheetData>(file.ParsecData);
+            var junction = Assert.Single(sheet.JunctionList);
+            Assert.Equal(100, junction.Point.GetPointX());
+        }
+
+        [Fact]
         public void A_line_before_any_record_is_an_invalid_format()
         {
             var file = new ProtelFileReader_pcf(Write("sheet.sch", "LOCATION.X=100\r\n|RECORD=12|RADIUS=50\r\n"));
