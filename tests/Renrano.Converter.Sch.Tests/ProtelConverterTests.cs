@@ -101,6 +101,21 @@ namespace Renrano.Converter.Sch.Tests
         }
 
         [Fact]
+        public void Fraction_of_a_location_is_added_to_a_zero_whole_part()
+        {
+            var file = new ProtelFileReader_pcf(Write("sheet.sch",
+                "|RECORD=12|LOCATION.X=0|LOCATION.X_FRAC=50000|LOCATION.Y=200|RADIUS=50\r\n"));
+            file.Setup();
+
+            using (ProtelFileHelper.CreateSection_ProtelFileHelperInstance())
+            {
+                var arc = Assert.IsType<Renrano.Data.Arc>(Assert.Single(file.ParsecData.ToObjects()));
+                // 0 and 50000/100000 hundredths of an inch.
+                Assert.Equal(UnitConverterD.Inch2Du(0.005), arc.CenterX);
+            }
+        }
+
+        [Fact]
         public void A_line_before_any_record_is_an_invalid_format()
         {
             var file = new ProtelFileReader_pcf(Write("sheet.sch", "LOCATION.X=100\r\n|RECORD=12|RADIUS=50\r\n"));
