@@ -48,7 +48,7 @@ internal sealed class MoveObjectToGroupCommand : OperationCommand {
     public OperationResult MoveObjectIntoGroup(IDataCore core, int objectId, int groupId, DetailCommandModeManager commandMode) {
         // The object must be a top-level entry, while the group is looked up with
         // AllObjectsContainsKey.
-        if(!core.DataManager.Objects.ContainsKey(objectId))
+        if(objectId == groupId || !core.DataManager.Objects.ContainsKey(objectId))
             return OperationResult.Failure;
         if(!core.DataManager.Objects.AllObjectsContainsKey(groupId))
             return OperationResult.Failure;
