@@ -122,6 +122,18 @@ namespace Renrano.UI.Tests
         }
 
         [Fact]
+        public void APartGivenAsItsOwnGroupInTheGroupToGroupCommandStaysOnTheSheet()
+        {
+            var sheet = Sheet(DetailCmdExecuteType.CREATE_LINE, out var manager);
+            var r1 = NetListTests.Place(sheet, NetListTests.AddLibrary(manager), "R1");
+
+            // The same id for the group and the object to move into it.
+            sheet.CommandManager.Commands.AddGroupToGroup.Exucecute(r1.ID, r1.ID);
+
+            Assert.Same(r1, sheet.DataManager.Objects.GetObjects<Symbol>().Single());
+        }
+
+        [Fact]
         public void AnArrowDrawnWithTheToolIsStoredFromItsFirstClickToItsSecond()
         {
             var sheet = Sheet(DetailCmdExecuteType.CREATE_ARROW, out _);
