@@ -65,5 +65,21 @@ namespace Renrano.UI.Tests
             Assert.Equal(new[] { net, net }, PinNets());
             Assert.Equal(new[] { net + "; R1.2 R2.1" }, Listed().Select(l => string.Join(" ", l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))));
         }
+
+        [Fact]
+        public void ANamedLibraryAttributeRemovedAndUndoneIsBackInTheLibrary()
+        {
+            var sheet = Sheet(DetailCmdExecuteType.CREATE_LINE, out var manager);
+            var library = NetListTests.AddLibrary(manager);
+            library.Attributes.Add(new LibraryHasAttribute("Tolerance", "5%", true, ""));
+            var commands = sheet.CommandManager.Commands;
+
+            // The three-argument form: the library, the attribute's name, the symbol qid (none).
+            commands.RemoveLibraryHasAttribute.Exucecute(library.InstanceID, "Tolerance", "");
+            Assert.DoesNotContain(library.Attributes, a => a.Name == "Tolerance");
+            commands.Undo.Exucecute();
+
+            Assert.Equal("5%", Assert.Single(library.Attributes, a => a.Name == "Tolerance").Value);
+        }
     }
 }
