@@ -67,6 +67,25 @@ namespace Renrano.UI.Tests
             }
         }
 
+        [Fact]
+        public void ADragAroundABussStartOnlyTakesItsStartPoint()
+        {
+            var sheet = Sheet(DetailCmdExecuteType.CREATE_BUS, out _);
+            var commands = sheet.CommandManager.Commands;
+            // A bus from (400, 100) to (600, 100) on the view, 600 pixels high, one pixel 10,000 units.
+            Assert.True(commands.AddBusWithID.Exucecute(IDManager.Instance.GetUniqueID(), LineType.Solid, 0xFF000000u, 2000, 4000000, 5000000, 6000000, 5000000).IsOprated);
+
+            // The select tool: pressed below left of the bus's start, dragged over it and released above right of it.
+            commands.Select.Exucecute();
+            commands.MouseMove.Exucecute(380, 120);
+            commands.LeftMouseDown.Exucecute(380, 120);
+            commands.MouseMove.Exucecute(400, 100);
+            commands.MouseMove.Exucecute(420, 80);
+            commands.LeftMouseUp.Exucecute(420, 80);
+
+            Assert.Equal(ItemHandleType.StartPoint, sheet.DataManager.Objects.GetObjects<Bus>().Single().HandleType);
+        }
+
         /// <summary>
         /// The bus job on a sheet: a part of two pins a grid step apart placed, a bus drawn above it with the bus tool, each
         /// pin wired up to the bus with the wire tool (which ends a wire on a bus with a bus entry), the wires named by the
