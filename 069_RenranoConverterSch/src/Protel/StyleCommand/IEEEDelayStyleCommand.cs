@@ -32,9 +32,12 @@ namespace Renrano.Converter.Sch.Protel.StyleCommand
                 X = 0,
                 Y = -2d * size / 10d,
             });
-            // Unlike the other two paths, this one is not given lineColor, so the right bar keeps
-            // PathData's default colour.
-            var path2 = new PathData();
+            // Like the other two paths, this one is given lineColor, so the right bar matches
+            // the rest of the symbol.
+            var path2 = new PathData()
+            {
+                LineColor = lineColor
+            };
             path2.PointList.Add(new PointData()
             {
                 X = 20d * size / 10d,
