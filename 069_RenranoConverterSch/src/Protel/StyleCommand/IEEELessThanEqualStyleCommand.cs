@@ -17,9 +17,9 @@ namespace Renrano.Converter.Sch.Protel.StyleCommand
 
 			PathData pd1 = new PathData();
 			pd1.LineColor = lineColor;
-			// The chevron tip sits at the origin; with size 10 the arms end at (-6,6) and (12,6),
-			// so the arms are unequal in length.
-			pd1.PointList.Add(new PointData(-6.0*size/10, 6.0*size/10));
+			// The chevron tip sits at the origin; with size 10 the arms end at (12,-6) and (12,6),
+			// so the arms are equal in length.
+			pd1.PointList.Add(new PointData(12.0*size/10, -6.0*size/10));
 			pd1.PointList.Add(new PointData(0, 0));
 			pd1.PointList.Add(new PointData(12.0*size/10, 6.0*size/10));
 
