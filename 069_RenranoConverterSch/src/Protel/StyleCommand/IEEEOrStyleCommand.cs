@@ -56,6 +56,7 @@ namespace Renrano.Converter.Sch.Protel.StyleCommand
 			pd1.PointList.Add(new PointData(30.0 * size / 10, 20.0 * size / 10));
 
 			PathData pd2 = new PathData();
+			pd2.LineColor = lineColor;
 			pd2.PointList.Add(new PointData(0, -20.0 * size / 10));
 			pd2.PointList.Add(new PointData(30.0 * size / 10, -20.0 * size / 10));
 
@@ -66,6 +67,7 @@ namespace Renrano.Converter.Sch.Protel.StyleCommand
 			pd3.PointList.Add(new PointData(6.5 * size / 10, 10.0 * size / 10));
 
 			PathData pd4 = new PathData();
+			pd4.LineColor = lineColor;
 			pd4.PointList.Add(new PointData(0, -10.0 * size / 10));
 			pd4.PointList.Add(new PointData(6.5 * size / 10, -10.0 * size / 10));
 
