@@ -28,7 +28,7 @@ namespace Renrano.Converter.Sch.Protel.StyleCommand
             path1.PointList.Add(new PointData(-3d * size / 10, 3d * size / 10));
             path1.PointList.Add(new PointData(-2d * size / 10, 0d));
             path1.PointList.Add(new PointData(-4d * size / 10, -4d * size / 10));
-            path1.PointList.Add(new PointData(1d * size / 10, 4d * size / 10));
+            path1.PointList.Add(new PointData(1d * size / 10, -4d * size / 10));
             path1.PointList.Add(new PointData(2d * size / 10, -3d * size / 10));
             // Only the outline is emitted; fillColor, angle, align and attribute are not used by
             // this shape.
