@@ -329,7 +329,12 @@ namespace Renrano.Converter.Sch.Protel.Utility
 
       // Second pass: a block whose parent file is itself a block key becomes a child of every
       // block sharing that key; otherwise it is a root of ElementTree.
-      foreach(var pages in tmpBlocks.Keys)
+      // Deeper keys are handled first, so a block already holds its own children when it is
+      // cloned into its parents.
+      int Depth(string key) => tmpBlocks[key]
+        .Select(d => tmpBlocks.ContainsKey(d.ParentFileName) ? Depth(d.ParentFileName) + 1 : 0)
+        .DefaultIfEmpty(0).Max();
+      foreach(var pages in tmpBlocks.Keys.OrderByDescending(k => Depth(k)))
       {
         foreach(var device in tmpBlocks[pages])
         {
@@ -484,7 +489,7 @@ namespace Renrano.Converter.Sch.Protel.Utility
       {
         // Roots here still carry their block's original reference; objects on the parent page are
         // renamed to match any suffixed reference before sheets are built.
-        if (item.DeviceBlock is null) continue;
+        if (item.DeviceBlock is null || item.ParentFileName != parentPageName) continue;
         var reference = item.DeviceBlock.GetReference();
         foreach (var obj in parentCore.DataManager.Objects.Objects)
         {
