@@ -699,7 +699,7 @@ namespace Renrano.Converter.UL
             }
 
             var reference = symbol.GetValue(ULXmlNode_SCHSymbol.Field.REFERENCE);
-            if (reference != null)
+            if (!string.IsNullOrEmpty(reference))
             {
                 yield return new LibraryHasSpiceAttribute()
                 {
