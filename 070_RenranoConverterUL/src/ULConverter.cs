@@ -502,7 +502,7 @@ namespace Renrano.Converter.UL
                                 case "Information":
                                     // A missing Name attribute gives null, which falls to default
                                     // and leaves result unchanged.
-                                    switch (reader.GetAttribute("Name"))
+                                    switch (reader.GetAttribute("Name") ?? reader.GetAttribute("Creator_Name"))
                                     {
                                         case CREATOR_NAME_TOSHIBA:
                                             result = LibraryProviders.Toshiba_Electronic_Devices_and_Storage;
@@ -549,10 +549,14 @@ namespace Renrano.Converter.UL
             string ftDBpath = $"{partsDir?.ToString()}{@"\catalog\PCB.db"}";
             string compDBpath = $"{partsDir?.ToString()}{@"\catalog\Component.db"}";
 
-            // If any one of the three catalogs exists, none is rebuilt and the ID generators from
-            // the constructor stay in use. Delete all three to force a rebuild.
+            // If any one of the three catalogs exists, none is rebuilt; each existing catalog backs
+            // its ID generator, and the constructor's generator stays for a missing one. Delete
+            // all three to force a rebuild.
             if (File.Exists(symDBpath) || File.Exists(ftDBpath) || File.Exists(compDBpath))
             {
+                if (File.Exists(symDBpath)) this.symbolIDGen = new QMongoIDGen(symDBpath);
+                if (File.Exists(ftDBpath)) this.footPrintIDGen = new QMongoIDGen(ftDBpath);
+                if (File.Exists(compDBpath)) this.componentIDGen = new QMongoIDGen(compDBpath);
                 return;
             }
 
