@@ -275,9 +275,9 @@ namespace Renrano.Converter.UL
 
             var tmp_list = new List<string>();
             var tmp_buffer = new StringBuilder();
-            // Starts at 1 and stops before the last character to skip the leading and trailing \0
-            // sentinels. An empty block between two separators is still added as "".
-            for (int i = 1; i < tmp_string.Length - 1; i++)
+            // Starts at 1 to skip the leading \0 sentinel, and stops before the last character when
+            // it is the trailing \0 sentinel. An empty block between two separators is still added as "".
+            for (int i = 1; i < tmp_string.Length - (tmp_string[tmp_string.Length - 1] == '\0' ? 1 : 0); i++)
             {
                 var c = tmp_string[i];
                 if (c == '\0')
@@ -487,6 +487,7 @@ namespace Renrano.Converter.UL
                     {
                         case 'a':
                             if (attr_name == "Part") return "pid_partnumber";
+                            if (attr_name == "Date") return "CreateDate";
                             break;
                         case 'o':
                             if (attr_name == "Date") return "CreateDate";
@@ -785,7 +786,7 @@ namespace Renrano.Converter.UL
             if (s.ItemType == PCBItemType.CustomPad)
             {
                 string id = obj.PadID;
-                return "CSH".F(id);
+                return "CSH{0}".F(id);
             }
 
             // Truncates to 3 decimals in mils, and the 0.### format drops trailing zeros. A 60 by
