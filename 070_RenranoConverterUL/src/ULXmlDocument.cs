@@ -176,8 +176,10 @@ namespace Renrano.Converter.UL
             using (var fs = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             using (var xr = XmlReader.Create(fs))
             {
-                while (xr.Read())
+                var read = true;
+                while (read ? xr.Read() : !xr.EOF)
                 {
+                    read = true;
                     switch (xr.NodeType)
                     {
                         case XmlNodeType.XmlDeclaration:
@@ -212,6 +214,7 @@ namespace Renrano.Converter.UL
                                             // this switch and hit the throw below.
                                             rtn.Creator = ULXmlNode_Creator.Create(xr);
                                             xr.Skip();
+                                            read = false;
                                             // Only these creator names change the provider; any
                                             // other name keeps the value the root element set.
                                             switch (rtn.Creator.Name)
@@ -234,6 +237,7 @@ namespace Renrano.Converter.UL
                                         {
                                             rtn.Setting = ULXmlNode_Setting.Create(xr);
                                             xr.Skip();
+                                            read = false;
                                         }
                                         continue;
                                     case "LayerStyle":
@@ -241,12 +245,14 @@ namespace Renrano.Converter.UL
                                         {
                                             rtn.LayerStyles.Add(ULXmlNode_LayerStyle.Create(xr).Required());
                                             xr.Skip();
+                                            read = false;
                                         }
                                         continue;
                                     case "TextStyle":
                                         {
                                             rtn.TextStyles.Add(ULXmlNode_TextStyle.Create(xr).Required());
                                             xr.Skip();
+                                            read = false;
                                         }
                                         continue;
                                     case "PadStyle":
@@ -254,6 +260,7 @@ namespace Renrano.Converter.UL
                                         {
                                             rtn.PadStyles.Add(ULXmlNode_PCBPadStyle.Create(xr).Required());
                                             xr.Skip();
+                                            read = false;
                                         }
                                         continue;
                                     case "FootPrint":
@@ -261,6 +268,7 @@ namespace Renrano.Converter.UL
                                         {
                                             rtn.FootPrints.Add(ULXmlNode_PCBFootPrint.Create(xr).Required());
                                             xr.Skip();
+                                            read = false;
                                         }
                                         continue;
                                     case "Symbol":
@@ -268,12 +276,14 @@ namespace Renrano.Converter.UL
                                         {
                                             rtn.Symbols.Add(ULXmlNode_SCHSymbol.Create(xr).Required());
                                             xr.Skip();
+                                            read = false;
                                         }
                                         continue;
                                     case "Component":
                                         {
                                             rtn.Components.Add(ULXmlNode_SCHComponent.Create(xr).Required());
                                             xr.Skip();
+                                            read = false;
                                         }
                                         continue;
                                 }
