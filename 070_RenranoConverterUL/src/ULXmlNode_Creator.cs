@@ -16,17 +16,17 @@ namespace Renrano.Converter.UL
             using (var subTree = reader.ReadSubtree())
             {
                 subTree.MoveToContent();
-                // Both "Creator" and "creator" are accepted because Serialize writes "CREATOR" and
-                // lowercase attribute names.
-                if (subTree.LocalName != "Creator" && subTree.LocalName != "creator")
+                // "Creator", "creator" and "CREATOR" are accepted, as are capitalised or lowercase
+                // attribute names, because Serialize writes "CREATOR" and lowercase attribute names.
+                if (subTree.LocalName != "Creator" && subTree.LocalName != "creator" && subTree.LocalName != "CREATOR")
                 {
                     throw new Exception(string.Format("Cannot create Creator data from \"{0}\" element.", subTree.LocalName));
                 }
                 return new ULXmlNode_Creator() {
-                    Name = subTree.GetAttribute("Name"),
-                    Major = subTree.GetAttribute("Major"),
-                    Minor = subTree.GetAttribute("Minor"),
-                    Revision = subTree.GetAttribute("Revision"),
+                    Name = subTree.GetAttribute("Name") ?? subTree.GetAttribute("name"),
+                    Major = subTree.GetAttribute("Major") ?? subTree.GetAttribute("major"),
+                    Minor = subTree.GetAttribute("Minor") ?? subTree.GetAttribute("minor"),
+                    Revision = subTree.GetAttribute("Revision") ?? subTree.GetAttribute("revision"),
                 };
             }
         }
