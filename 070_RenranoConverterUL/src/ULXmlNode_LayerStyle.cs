@@ -15,9 +15,9 @@ namespace Renrano.Converter.UL
 
         public bool IsUserLayer()
         {
-            // Throws when Function is null, for example when a LAYER element has no function
+            // Returns false when Function is null, for example when a LAYER element has no function
             // attribute.
-            return Function.Equals("user", StringComparison.OrdinalIgnoreCase);
+            return string.Equals(Function, "user", StringComparison.OrdinalIgnoreCase);
         }
 
         public static ULXmlNode_LayerStyle Create(XmlReader reader)
