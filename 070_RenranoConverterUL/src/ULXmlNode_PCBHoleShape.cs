@@ -19,14 +19,14 @@ namespace Renrano.Converter.UL
             using (var subTree = reader.ReadSubtree())
             {
                 subTree.MoveToContent();
-                if (subTree.LocalName != "HoleShape")
+                if (!string.Equals(subTree.LocalName, "HoleShape", StringComparison.OrdinalIgnoreCase))
                 {
                     throw new Exception(string.Format("Cannot create PCB.HoleShape data from \"{0}\" element.", subTree.LocalName));
                 }
                 return new ULXmlNode_PCBHoleShape() {
-                    Shape = subTree.GetAttribute("Shape").Required(),
-                    Width = subTree.GetAttribute("Width").Required().OrDefault<double>(0),
-                    Height = subTree.GetAttribute("Height").Required().OrDefault<double>(0),
+                    Shape = (subTree.GetAttribute("Shape") ?? subTree.GetAttribute("shape")).Required(),
+                    Width = (subTree.GetAttribute("Width") ?? subTree.GetAttribute("width")).Required().OrDefault<double>(0),
+                    Height = (subTree.GetAttribute("Height") ?? subTree.GetAttribute("height")).Required().OrDefault<double>(0),
                 };
             }
         }
