@@ -105,9 +105,9 @@ namespace Renrano.Converter.UL
                             (long @sharedStartAngle, long @sharedEndAngle) = (obj.SharedStartAngle, obj.SharedEndAngle);
                             {
                                 // 終点角度のほうが小さければ360度増やす
-                                if (@sharedStartAngle > @sharedEndAngle && obj.IsClockwise == false)
+                                if (@sharedStartAngle > @sharedEndAngle)
                                 {
-                                    // Counter-clockwise arcs that wrap past zero get one full turn
+                                    // Arcs that wrap past zero get one full turn
                                     // added in source angle units, so the sweep stays positive;
                                     // for example start 300 degrees and end 30 degrees give a
                                     // sweep of 90 degrees.
@@ -124,7 +124,7 @@ namespace Renrano.Converter.UL
 
                         // 時計回りだったとき角度を-360度しておく
                         {
-                            // Clockwise arcs skip the wrap step, so one full turn is taken off the
+                            // For clockwise arcs one full turn is taken off the positive
                             // sweep here; a sweep of 90 becomes -270, and the sign carries the
                             // direction.
                             if (obj.IsClockwise)
