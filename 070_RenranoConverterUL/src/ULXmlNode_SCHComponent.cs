@@ -187,9 +187,9 @@ namespace Renrano.Converter.UL
                             } // ピンマップ
                             // Pin maps always use the first symbol group; PinAssigns must have at
                             // least as many entries as Pins, and a library with no symbol group
-                            // fails here.
+                            // gets no pin maps.
                             var pinSymbol = obj.SymbolGroups.FirstOrDefault();
-                            for (int index = 0; index < obj.Pins.Count; index++)
+                            for (int index = 0; pinSymbol != null && index < obj.Pins.Count; index++)
                             {
                                 var pin = obj.Pins[index];
                                 var assign = pinSymbol.PinAssigns[index];
