@@ -206,11 +206,10 @@ namespace Renrano.Converter.UL
                 else if (c_obj.ObjectType == ItemType.RectangleItem)
                 {
                     // A rectangle has no element of its own, so it is split into line segments.
-                    // Each segment takes the symbol's thickness, since the rectangle's own is not
-                    // used here.
+                    // Each segment takes the rectangle's own thickness.
                     foreach (DrawingObjectBuilder.LineSegment line in (c_obj as Rectangle).GetLineSegments())
                     {
-                        p.Add(ULXmlNode_SCHLine.Create(line.P1, line.P2, obj.SharedThickness).Required());
+                        p.Add(ULXmlNode_SCHLine.Create(line.P1, line.P2, (c_obj as Rectangle).SharedThickness).Required());
                     }
                 }
                 else if (c_obj.ObjectType == ItemType.ArcItem)
