@@ -32,10 +32,9 @@ namespace Renrano.Converter.UL
 
         public void Serialize(XmlWriter writer)
         {
-            writer.WriteStartElement("Setting");
-            // Writes "Unit" with a capital, but the reader asks for the lowercase "unit"
-            // attribute.
-            writer.WriteAttributeString("Unit", "", Unit.ToString());
+            writer.WriteStartElement("setting");
+            // Writes the lowercase "unit" attribute that the reader asks for.
+            writer.WriteAttributeString("unit", "", Unit.ToString());
             writer.WriteEndElement();
         }
 
