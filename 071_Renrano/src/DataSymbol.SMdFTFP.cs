@@ -171,7 +171,7 @@ internal sealed class DimensionCalculator {
             case "3":
                 return 0.099;
             case "4":
-                return 0.125;
+                return 0.112;
             case "6":
                 return 0.138;
             case "8":
