@@ -321,17 +321,16 @@ internal static class FootprintBuilder
         if (dimens.T2.Max > dimens.T1.Max)
         {
             // A T2 longer than T1 lengthens Y1 by the difference if the gap still meets minG.
-            // Otherwise only the slack above minG is added. The rounded results are not stored, so
-            // Y1 stays unchanged.
+            // Otherwise only the slack above minG is added. The rounded result is stored in Y1.
             double y1dimension = DimensionCalculator.RoundToFiveDecimals(dimens.T2.Max - dimens.T1.Max);
             double hste = DimensionCalculator.RoundToFiveDecimals(ls.G1min - y1dimension);
             if (hste >= rules.minG)
             {
-                DimensionCalculator.RoundToFiveDecimals(ls.Y1 + y1dimension);
+                ls.Y1 = DimensionCalculator.RoundToFiveDecimals(ls.Y1 + y1dimension);
             }
             else
             {
-                DimensionCalculator.RoundToFiveDecimals(ls.Y1 + DimensionCalculator.RoundToFiveDecimals(ls.G1min - rules.minG));
+                ls.Y1 = DimensionCalculator.RoundToFiveDecimals(ls.Y1 + DimensionCalculator.RoundToFiveDecimals(ls.G1min - rules.minG));
             }
         }
         ls.halfC1 = DimensionCalculator.RoundToFiveDecimals((double)ls.C1 / 2);
@@ -799,10 +798,10 @@ internal static class FootprintBuilder
 
         if (s.G1min > tmp_d)
         {
-            // R1 is the space left inside the gap after one pad clearance and two line widths,
+            // R1 is the space left inside the gap after a pad clearance on each side and two line widths,
             // rounded down so that the silk never moves toward the pads. R2 follows the chosen
             // body height.
-            tmp_d = rules.Silk2Pad + (2 * drafting.SilkLn);
+            tmp_d = (2 * rules.Silk2Pad) + (2 * drafting.SilkLn);
             double tmp_dim = s.G1min - tmp_d;
             s.R1 = DimensionCalculator.RoundDown(tmp_dim, drafting.SilkRnd);
             s.R2 = DimensionCalculator.RoundNearest(Targe_Size.H, drafting.SilkRnd);
