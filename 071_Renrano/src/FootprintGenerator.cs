@@ -76,7 +76,7 @@ internal static class FootprintGenerator
         lndDim.H = cmpDim.H1.Max;
         lndDim.VE = cmpDim.H1.Max + cmpDim.K.Min;
 
-        var pitchValue = lndDim.PitchRow < lndDim.PitchCol ? cmpDim.PitchRow : cmpDim.PitchCol;
+        var pitchValue = cmpDim.PitchRow < cmpDim.PitchCol ? cmpDim.PitchRow : cmpDim.PitchCol;
         var cond = cmpDim.Ball * lnd2blaAdj;
         lndDim.MatlCond.Nom = DimensionCalculator.RoundNearest(cmpDim.Ball + cond, gaSettings.XYRounding);
         lndDim.MatlCond.Max = lndDim.MatlCond.Nom + gaSettings.LandVar.PlusTol;
