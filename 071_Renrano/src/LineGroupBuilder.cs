@@ -108,12 +108,16 @@ internal sealed class LineGroupBuilder
         _analyze_group_list[group_id] = new List<OutlineSegment>();
 
         // Add each line to the closed group.
+        OutlineSegment prev = null;
         foreach (var temp_guid in target_id_list)
         {
-          // Find returns the first segment with that guid in the pool.
-          var line = reversible.Find(w => w.GetLineGuid() == temp_guid);
+          // Find returns the copy with that guid that continues from the previous segment of the path.
+          var line = prev == null ? start : reversible.Find(w => w.GetLineGuid() == temp_guid && w.KeyPointNear(prev.GetNextPoint(), _tolerance));
+          // The first copy with that guid is marked too, so a forward copy is not taken as a seed again.
+          reversible.Find(w => w.GetLineGuid() == temp_guid).SetClosedGroupGuid(group_id);
           line.SetClosedGroupGuid(group_id);
           _analyze_group_list[group_id].Add(line);
+          prev = line;
         }
 
         return true;
