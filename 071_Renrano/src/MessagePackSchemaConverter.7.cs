@@ -279,7 +279,7 @@ internal sealed partial class MessagePackSchemaConverter: global::Renrano.Data.I
         switch (a)
         {
             case global::Renrano.Data.Web.UserProfile us:
-                return ToSchemaNodeProfile(us);
+                return global::UserProfileConverter.Instance().Convert(us);
             case global::Renrano.Data.Web.SectionProfile sec:
                 return ToSchemaSectionProfile(sec);
             case global::Renrano.Data.Web.TeamProfile te:
@@ -311,7 +311,7 @@ internal sealed partial class MessagePackSchemaConverter: global::Renrano.Data.I
         switch (a)
         {
             case global::Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaUserProfile us:
-                return FromSchemaNodeProfile(us);
+                return global::UserProfileConverter.Instance().Convert(us);
             case global::Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaSectionProfile sec:
                 return FromSchemaSectionProfile(sec);
             case global::Renrano.Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaTeamProfile te:
