@@ -103,7 +103,8 @@ internal sealed class NCDrillChartSettingConverter
             TextPitch = item.TextPitch,
             Margin = item.Margin,
             MarkSize = item.MarkSize,
-            VisibleColumns = new System.Collections.ObjectModel.ObservableCollection<string>(item.VisibleColumns),
+            VisibleColumns = new System.Collections.ObjectModel.ObservableCollection<string>(
+                item.VisibleColumns ?? Enumerable.Empty<string>()),
             MarkTable = new System.Collections.ObjectModel.ObservableCollection<NCDrillChartSettingMarkTable>(
                 item.MarkTable?.Select(Convert) ?? Enumerable.Empty<NCDrillChartSettingMarkTable>()),
             Unit = item.Unit,
