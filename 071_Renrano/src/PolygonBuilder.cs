@@ -48,9 +48,10 @@ internal sealed class PolygonBuilder
         var geos = base_geo_check();
         var base_geo = geos.Item1;
         var inner_geos = geos.Item2;
-        // Only rings whose linework overlaps the base outline need cutting. A ring lying fully
-        // inside the base stays a plain hole.
-        var valid_inner_geos = inner_geos.Where(ggg => ggg.Overlaps(base_geo)).ToArray();
+        // Only rings whose linework overlaps the base outline, or whose area reaches outside the base,
+        // need cutting. A ring lying fully inside the base stays a plain hole.
+        bool reaches_outside(LinearRing ggg) => GeoCalculator.Factory.CreatePolygon(ggg).Overlaps(GeoCalculator.Factory.CreatePolygon(base_geo));
+        var valid_inner_geos = inner_geos.Where(ggg => ggg.Overlaps(base_geo) || reaches_outside(ggg)).ToArray();
         if (!valid_inner_geos.Any())
         {
             // When nothing crosses the outline, every remaining ring becomes a hole of one
@@ -61,7 +62,10 @@ internal sealed class PolygonBuilder
         var reachable_inner_geo = valid_inner_geos.First();
         // The cutting ring is removed so that the recursive calls never cut with it again.
         inner_geos.Remove(reachable_inner_geo);
-        var differences = to_ring(base_geo, reachable_inner_geo).ToArray();
+        // A ring reaching outside the base is cut from it as an area, which leaves out the part outside.
+        var differences = (reaches_outside(reachable_inner_geo)
+            ? GeoCalculator.EnumeratePolygons(GeoCalculator.Factory.CreatePolygon(base_geo).Difference(GeoCalculator.Factory.CreatePolygon(reachable_inner_geo))).Select(ggg => ggg.Shell)
+            : to_ring(base_geo, reachable_inner_geo)).ToArray();
         //1ピース毎に交差処理を行う
         foreach (var difference_geometry in differences)
         {
@@ -131,7 +135,7 @@ internal sealed class PolygonBuilder
         var remaining_lines = multi.Geometries.ToList();
         var line_groups = new List<List<Geometry>>();
         // Lines are chained greedily. Each pass takes the first remaining line that touches the
-        // line added last.
+        // free end of the line added last.
         while (remaining_lines.Any())
         {
             var first_line = remaining_lines.First();
@@ -139,6 +143,8 @@ internal sealed class PolygonBuilder
             var current = new RingSegment(first_line);
             remaining_lines.Remove(first_line);
             group.Add(first_line);
+            var start = first_line.Coordinates.First();
+            var free_end = first_line.Coordinates.Last();
 
             bool found;
             do
@@ -147,18 +153,21 @@ internal sealed class PolygonBuilder
                 foreach (var line in remaining_lines.ToArray())
                 {
                     var segment = new RingSegment(line);
+                    var line_start = line.Coordinates.First();
+                    var line_end = line.Coordinates.Last();
                     // Endpoints are compared in any combination, so the direction of a line does
                     // not matter here.
-                    if (segment.ConnectsTo(current))
+                    if (segment.ConnectsTo(current) && (line_start.Equals(free_end) || line_end.Equals(free_end)))
                     {
                         group.Add(line);
                         remaining_lines.Remove(line);
                         current = segment;
+                        free_end = line_start.Equals(free_end) ? line_end : line_start;
                         found = true;
                         break;
                     }
                 }
-            } while (found);
+            } while (found && !free_end.Equals(start));
 
             // Starting from the group's last line also checks that the chain closes back on its
             // first line. A gap throws.
