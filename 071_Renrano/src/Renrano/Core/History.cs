@@ -144,7 +144,7 @@ namespace Renrano.Core
 		/// With pending changes, CanUndo can be true while _now is -1, which would make _now - 1
 		/// and _now index out of range.
 		/// </summary>
-		public IEnumerable<int> UndoTargetIds => this.CanUndo
+		public IEnumerable<int> UndoTargetIds => this.CanUndo && _now >= 0
 			? _now == 0
 				? _history[_now].TargetIds.Distinct()
 				: _history[_now - 1].TargetIds.Distinct()
