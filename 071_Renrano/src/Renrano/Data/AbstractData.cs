@@ -1825,7 +1825,7 @@ namespace Renrano.Data
                 return SharedNetName;
             }
 
-            if( Parent != null )
+            if( Parent is AbstractData )
             {
                 return ( Parent as AbstractData ).SharedNetName;
             }
