@@ -141,7 +141,7 @@ namespace Renrano.Data
             {
                 v.ID = AbstractHeader.GenerateNewId();
 
-                var fpp = Renrano.Data.IO.Parts.Header.Create(ParentProject.FixPath, null)
+                var fpp = ParentProject == null ? null : Renrano.Data.IO.Parts.Header.Create(ParentProject.FixPath, null)
                     as Header_projects;
                 if (fpp != null) v.Path = fpp.CreateNodes(v.ID).Path; //自分のFixPathではなく、本来あるべき場所を入れる
             }
@@ -192,7 +192,7 @@ namespace Renrano.Data
         public virtual void Save(IPartsIO io, TransactionChain tran = null)
         {
             var ppj = ParentProject;
-            ppj.__n5af0acca57065538ce20fc86();
+            __n5af0acca57065538ce20fc86();
             var n = Name;
 
             using (var ppb = io.CreateSQLite())
@@ -484,7 +484,7 @@ namespace Renrano.Data
         {
             if (Header != null)
             {
-                DefaultIO.Delete(Header);
+                GetIO().Delete(Header);
             }
         }
 
