@@ -104,7 +104,7 @@ namespace Renrano.Data
                 }
                 csv_builder.WriteLine();
 
-                // This is taken once, after the header line is written.
+                // The starting number is taken once, after the header line is written.
                 var count = csv_builder.List.Count - 1;
 
                 foreach (var group in record_group)
@@ -122,6 +122,7 @@ namespace Renrano.Data
                         }
                     }
                     csv_builder.WriteLine();
+                    count++;
                 }
 
                 csv_builder.ExportCSVFile(bom_option.ExportPath);
