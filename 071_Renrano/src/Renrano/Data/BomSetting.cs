@@ -479,11 +479,14 @@ namespace Renrano.Data
 					foreach (var item in old.AsEnumerable())
 					{
 						var v = item.AttributeName ?? "";
-						if (v5.Contains(v))
+						if (v1.Contains(v))
 						{
 							continue;
 						}
-						item.IsVisible = true;
+						if (!v5.Contains(v))
+						{
+							item.IsVisible = true;
+						}
 						target.AttributeHeader.Add(item);
 					}
 				}
