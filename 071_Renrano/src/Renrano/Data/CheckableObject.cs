@@ -447,6 +447,7 @@ namespace Renrano.Data {
                 case nameof( PointY ):
                 case "Underline":
                 case "Strikeout":
+                    _doRecalcLineSegments = true;
                     OnVisualPositionChanged();
                     OnVisualDrawingChanged();
                     break;
