@@ -289,6 +289,7 @@ namespace Renrano.Data
 
         for (var i = 0; i < _line_segments.Length; i++)
           _line_segments[i].Move(moveX, moveY);
+        this._doRecalcLineSegments = true;
       }
     }
 
