@@ -104,14 +104,15 @@ public class SetPinSwapID : AbstractNetlistDifference
 				}
 			}
 			split_list.Remove(item.PinNo);
-			// This side effect happens even when the merge later returns null. Every entry it has
-			// looked at is already marked as not applying to the schematic, including entries seen
-			// before an early return.
-			item.ApplicableToSCH = false;
 		}
 		if (split_list.Any() || diff2 == null)
 		{
 			return null;
+		}
+		// Only once the merge succeeds are the merged entries marked as not applying to the schematic.
+		foreach (SetPinSwapID item in diff_list.Where((AbstractNetlistDifference a) => a is SetPinSwapID).Select((AbstractNetlistDifference a) => a as SetPinSwapID))
+		{
+			item.ApplicableToSCH = false;
 		}
 		return new SetPinSwapID(diff2.InstanceID, pin.ToPinNet(), pin.No, diff2.FromSwapID, diff2.ToSwapID)
 		{
