@@ -95,6 +95,21 @@ namespace Renrano.Data
             if (AddNetName != null)
                 AddNetName(this, value);
         }
+
+        private void SetNetNamesField(RaiseEventList<string> value)
+        {
+            if (_initalized && netNamesField != null)
+            {
+                netNamesField.AddValue -= OnAddNetName;
+                netNamesField.RemoveValue -= OnRemoveNetName;
+            }
+            netNamesField = value;
+            if (_initalized && netNamesField != null)
+            {
+                netNamesField.AddValue += OnAddNetName;
+                netNamesField.RemoveValue += OnRemoveNetName;
+            }
+        }
         
 
         [ProtoIgnore]
@@ -250,9 +265,9 @@ namespace Renrano.Data
             var pos = CenterPoint();
             return new EntityHash
             {
-                v1 = string.Format("circle:cp={0},r={1}", pos),
-                v2 = string.Format("circle:cp={0},r={1}", pos),
-                v3 = string.Format("circle:cp={0},r={1}", pos)
+                v1 = string.Format("circle:cp={0},r={1}", pos, UnitConverterD.Mm2Du(0.5)),
+                v2 = string.Format("circle:cp={0},r={1}", pos, UnitConverterD.Mm2Du(0.5)),
+                v3 = string.Format("circle:cp={0},r={1}", pos, UnitConverterD.Mm2Du(0.5))
             };
         }
 
@@ -311,14 +326,14 @@ namespace Renrano.Data
                     if (!netNamesField.Equals(value))
                     {
                         OnBeforePropertyChanged("NetNames", this);
-                        netNamesField = value;
+                        SetNetNamesField(value);
                         OnAfterPropertyChanged("NetNames", this);
                     }
                 }
                 else
                 {
                     OnBeforePropertyChanged("NetNames", this);
-                    netNamesField = value;
+                    SetNetNamesField(value);
                     OnAfterPropertyChanged("NetNames", this);
                 }
             }
