@@ -96,7 +96,7 @@ namespace Renrano.Data {
 
         public override AbstractData Clone(bool refreshID){
 			if(refreshID){
-				IDManager.Instance.GetUniqueID();
+				return new ControlPoint(SharedPointX,SharedPointY,this.ControlPointType){ID = IDManager.Instance.GetUniqueID(), InstanceID = this.InstanceID};
             }
             else{
 				var test = this.ID;
