@@ -1544,6 +1544,10 @@ namespace Renrano.Data
                     {
                         type = ItemType.AttributeItem;
                     }
+                    else if (typeof(Arrow) == typeof(T))
+                    {
+                        type = ItemType.ArrowItem;
+                    }
                     else if (typeof(Bus) == typeof(T))
                     {
                         type = ItemType.BusItem;
@@ -1599,6 +1603,10 @@ namespace Renrano.Data
                     else if (typeof(Frame) == typeof(T))
                     {
                         type = ItemType.FrameItem;
+                    }
+                    else if (typeof(FreeLine) == typeof(T))
+                    {
+                        type = ItemType.FreeLineItem;
                     }
                     else if (typeof(Image) == typeof(T))
                     {
