@@ -176,8 +176,8 @@ namespace Renrano.Data.DataSymbol
                             _Data = new BgaData(this);
                         }
                         break;
-                    // The Other category creates no data, so _Data keeps its earlier value.
-                    case EnumCategory.Other:
+                    // Any other category creates no data, so _Data keeps its earlier value.
+                    default:
                         break;
                 }
                 break;//Loop
