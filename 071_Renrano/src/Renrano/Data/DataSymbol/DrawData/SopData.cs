@@ -137,7 +137,7 @@ namespace Renrano.Data.DataSymbol.DrawData
                     // again on the next read.
                     foreach (Data.Serialize.Config.DataSymbolCalcSettingsConfig item in ((Data.Serialize.Config.DataSymbolSMDSettingsConfig)DataSymbolEnv.DataSymbolSMDSettings.DeepClone_Extend()).DataSymbolSMDSettings)
                     {
-                        if (item.SymbolTypeWrap == Type.DataSymbolType.SMD_QuadFlatPack)
+                        if (item.SymbolTypeWrap == Type.DataSymbolType.SMD_SmallOutlinePackage)
                         {
                             this._Calc = item;
                         }
