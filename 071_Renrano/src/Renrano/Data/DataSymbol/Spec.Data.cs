@@ -245,9 +245,9 @@ namespace Renrano.Data.DataSymbol {
         /// matched, nothing changes.
         /// </summary>
         public void ChangeUnit(UnitType from, UnitType to) {
-            // Each assignment goes through its setter, so with change tracking on, converting Min
-            // first rederives the tolerances from a new Min and an old Max before Max itself is
-            // set.
+            // Each assignment goes through its setter, but the sync handler is blocked while
+            // converting, so every field is converted once and none is rederived from another.
+            using (BlockPropertyEvent.CreateSection_Change(true)) {
             if (from == UnitType.mm) {
                 if (to == UnitType.mil) {
                     Min = Renrano.Utility.Converter.UnitConverterD.Mm2Mil(Min);
@@ -302,6 +302,7 @@ namespace Renrano.Data.DataSymbol {
                     Half = Renrano.Utility.Converter.UnitConverterD.Inch2Mil(Half);
                     Range = Renrano.Utility.Converter.UnitConverterD.Inch2Mil(Range);
                 }
+            }
             }
         }
 
