@@ -202,10 +202,26 @@ namespace Renrano.Data.DataSymbol
             extentsA = DimensionCalculator.RoundToFiveDecimals((pitchA * (pinsA - 1)) + PadWidth);
             extentsB = DimensionCalculator.RoundToFiveDecimals((pitchB * (pinsB - 1)) + PadWidth);
             Basic = CalcDimens(dg);
-            // When either axis falls short of minSpcG, nothing is widened here: Basic is set but
-            // gmin and Best are left as before.
+            // When either axis falls short of minSpcG, Start on both axes is stepped up by xyRnd
+            // until both meet it or the range up to Ref.End runs out; gmin and Best then take
+            // the last attempt.
             if (Basic.StartX >= minSpcG & Basic.StartY >= minSpcG) Basic.trim = false;
-            else return;
+            else
+            {
+                dg.StartX = Math.Max(dg.StartX, minSpcG);
+                dg.StartY = Math.Max(dg.StartY, minSpcG);
+                do
+                {
+                    Basic = CalcDimens(dg);
+                    if (Basic.StartX >= minSpcG & Basic.StartY >= minSpcG)
+                    {
+                        Basic.trim = true;
+                        break;
+                    }
+                    dg.StartX = DimensionCalculator.RoundToFiveDecimals(dg.StartX + xyRnd);
+                    dg.StartY = DimensionCalculator.RoundToFiveDecimals(dg.StartY + xyRnd);
+                } while (dg.StartX <= Ref.EndX & dg.StartY <= Ref.EndY);
+            }
 
             gmin = Basic.StartX;
             this.Best = Copy(this.Basic);
