@@ -332,8 +332,8 @@ namespace Renrano.Data.DesignPersistence.Converter.V1
         #region AlignmentComponent
 
         /// <summary>
-        /// Chooses the record shape from the runtime type of the object. CheckBox goes through the
-        /// shared CheckBoxConverter instance, and everything else falls through to the base record.
+        /// Chooses the record shape from the runtime type of the object. CheckBox and RadioButton go
+        /// through their shared converter instances, and everything else falls through to the base record.
         /// </summary>
         MessagePackSerializeSchemaCheckableObject WriteCheckableObject(CheckableObject obj)
         {
@@ -345,7 +345,7 @@ namespace Renrano.Data.DesignPersistence.Converter.V1
                     // The case order matters: a switch on type takes the first match, so any more
                     // specific subtype must be listed before a broader one, and the default arm
                     // must stay last.
-                    return WriteCheckableObject(radioButton);
+                    return RadioButtonConverter.GetInstance().Convert(radioButton);
                 case null:
                     // A null object breaks into the debugger through Setting.Break() and then
                     // writes a null record. Execution continues, so a null entry ends up as null
