@@ -106,7 +106,7 @@ namespace Renrano.Data {
                 if (GetInnerAttributeText(DefinitionedAttribute.DeviceBlockName) is { } a)
                     a.Content = value;
                 else
-                    AddInnerAttributeText(DefinitionedAttribute.Reference.ToString(), value, true, null);
+                    AddInnerAttributeText(DefinitionedAttribute.DeviceBlockName.ToString(), value, true, null);
             }
         }
 
