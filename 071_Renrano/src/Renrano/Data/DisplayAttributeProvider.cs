@@ -41,7 +41,7 @@ namespace Renrano.Data
 			foreach (string attribute_name in _option.Setting.DisplayOrder)
 			{
 				// DisplayOrder names absent from the attributes are skipped.
-				if (!_option.Setting.HiddenAttributes.Contains(attribute_name) && propdef_dictionary.ContainsKey(attribute_name))
+				if (!_option.Setting.HiddenAttributes.Contains(attribute_name) && !_option.ForcedHiddenAttributes.Contains(attribute_name) && propdef_dictionary.ContainsKey(attribute_name))
 				{
 					result.Add(propdef_dictionary[attribute_name]);
 					pushed_attributes.Add(attribute_name);
