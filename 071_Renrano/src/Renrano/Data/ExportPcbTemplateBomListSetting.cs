@@ -33,7 +33,7 @@ namespace Renrano.Data
         {
             _exportSettingOption = dto.ExportSettingOption.ClonePrototype();
             var from = dto.Setting;
-            Update(from.IsGroupingSameAttribute, from.IsExportNoMountLibrary, from.IsGroupingSameAttribute, from.SettingPath);
+            Update(from.IsCountNoMountParts, from.IsExportNoMountLibrary, from.IsGroupingSameAttribute, from.SettingPath);
         }
 
         public ExportPcbTemplateBomListSetting()
@@ -42,15 +42,12 @@ namespace Renrano.Data
         }
 
         /// <summary>
-        /// Holds the first validation result. Every later call returns that same report, even if
-        /// SettingPath has changed since.
+        /// Holds the latest validation result. Every call builds a fresh report from the current
+        /// SettingPath.
         /// </summary>
         private Interface.IValidationReport _report;
         public Interface.IValidationReport Validate()
         {
-            if (_report != null)
-                return _report;
-
             _report = new ValidationReport();
 
             // An empty path stops validation here, so the file check never runs on a blank path.
