@@ -49,9 +49,9 @@ namespace Renrano.Data
             _SettingOption = dto.ExportSettingOption.ClonePrototype();
             //選択肢入りの表設定は、ローカルに記録されているので、現在の設定を使う。
             var setting = dto.Setting;
-            // The first argument passes IsGroupingSameAttribute where the base constructor takes
-            // the count-no-mount flag, and the third repeats it.
-            this.Update(setting.IsGroupingSameAttribute, setting.IsExportNoMountLibrary, setting.IsGroupingSameAttribute, setting.SettingPath);
+            // The arguments follow the base constructor order: count-no-mount flag, export-no-mount
+            // flag, grouping flag, template path.
+            this.Update(setting.IsCountNoMountParts, setting.IsExportNoMountLibrary, setting.IsGroupingSameAttribute, setting.SettingPath);
 
         }
 
