@@ -651,7 +651,7 @@ namespace Renrano.Data.Extension
         {
           project_node_.Path = hheader.Path;
           project_node_.ProjectID = hheader.ID;
-          project_node_.Version = hheader.Version;
+          project_node_.ProjectVersion = hheader.Version;
           project_node_.ID = hheader.SubID;
         }
       }
