@@ -72,7 +72,7 @@ namespace Renrano.Data
             {
                 if (file_info.Exists)
                 {
-                    using (var stream = new FileStream(file_info.FullName, FileMode.Open))
+                    using (var stream = new FileStream(file_info.FullName, FileMode.Open, FileAccess.Read))
                     {
                         // Passing true lets read errors reach the surrounding catch, which then
                         // returns null.
