@@ -205,7 +205,7 @@ namespace Renrano.Data {
 					ms = this.Header.LoadTemporaryMemoryStore(GetIO(true));
 				}
 				ms = ms ?? TempBinary;
-				if(ms.Length >= 0) {
+				if(ms != null && ms.Length >= 0) {
 					node.Hash = ms.ToMD5();
 					node.SetSaveableBinary(ms);
 					return true;
