@@ -84,7 +84,7 @@ namespace Renrano.Data
             }
         }
 
-        public string ActivePath => Assigns[ActiveIndex].FootPrintPath;
+        public string ActivePath => Assigns.Count == 0 ? null : Assigns[ActiveIndex].FootPrintPath;
 
         [ProtoBuf.ProtoIgnore]
         [IgnoreDataMember]
@@ -223,7 +223,10 @@ namespace Renrano.Data
             QID.Path actvePath = GetActivePath();
             Assigns.Remove(assignedFootprint);
 
-            SetActivePath(actvePath);
+            if (!SetActivePath(actvePath) && ActiveIndex >= AssignedFootprints.Count)
+            {
+                ActiveIndex = 0;
+            }
         }
 
 
