@@ -49,7 +49,11 @@ namespace Renrano.Data
         public void SetModel<T>(T model) where T : class, ISettingModel
             => SettingModels[model.GetSettingModelKey()] = model;
 
-        void IDisposable.Dispose() => base.Dispose();
+        void IDisposable.Dispose()
+        {
+            Dispose();
+            base.Dispose();
+        }
 
         #endregion implements
 
