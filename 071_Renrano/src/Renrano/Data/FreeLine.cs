@@ -384,7 +384,7 @@ namespace Renrano.Data
         }
 
         public override bool IsValidatePosition()
-            => this.pointXField.Count >= 2;
+            => (this.pointXField?.Count ?? 0) >= 2;
 
         public override bool IsValidateObject()
         {
@@ -482,8 +482,11 @@ namespace Renrano.Data
                 x += this.PointX[i];
                 y += this.PointY[i];
             }
-            x /= this.PointX.Count;
-            y /= this.PointY.Count;
+            if (this.PointX.Count > 0)
+            {
+                x /= this.PointX.Count;
+                y /= this.PointY.Count;
+            }
             return new PointL(x, y);
         }
 
