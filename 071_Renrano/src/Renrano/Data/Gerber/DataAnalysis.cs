@@ -229,6 +229,8 @@ namespace Renrano.Data.Gerber
                                 {
                                     //マクロ要素の描画開始
                                     RectangleL rect = FunctionMacro(ele, data1);
+                                    if (rect.Equals(RectangleL.Empty))
+                                        continue;
                                     //サイズを比較
                                     rightMax = Math.Max(rect.Right, rightMax);
                                     leftMin = Math.Min(rect.Left, leftMin);
@@ -466,8 +468,8 @@ namespace Renrano.Data.Gerber
                     return builder.Build();
             }
 
-            // Primitive types not handled here return RectangleL.Empty, which the caller still
-            // merges into the min/max.
+            // Primitive types not handled here return RectangleL.Empty, which the caller skips
+            // when merging into the min/max.
             return RectangleL.Empty;
         }
 
@@ -505,8 +507,9 @@ namespace Renrano.Data.Gerber
             if (endAngle <= startAngle)
                 endAngle += 360000000000;
             long signpost = endAngle - startAngle;
-            // A clockwise sweep is the complement of the counter-clockwise one.
-            if (clockwise) signpost = 360000000000 - (endAngle - startAngle);
+            // A clockwise sweep is the complement of the counter-clockwise one, except for a full
+            // circle.
+            if (clockwise && signpost != 360000000000) signpost = 360000000000 - (endAngle - startAngle);
             long div = signpost / n;
             int minDiv = 3;
             if (radius > 10000000000) minDiv = 10;
