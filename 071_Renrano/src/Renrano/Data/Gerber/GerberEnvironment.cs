@@ -174,9 +174,9 @@ namespace Renrano.Data.Gerber
         public long GridStep
         {
             // Zero means no grid. Values of 100 or more are used as they are; smaller ones become
-            // Grid / Snap, e.g. Grid 50 and Snap 10 give 5. With Snap at 0 a small Grid throws a
-            // divide-by-zero.
-            get { return (Grid == 0) ? 0 : (Grid >= 100) ? Grid : Grid / Snap; }
+            // Grid / Snap, e.g. Grid 50 and Snap 10 give 5. With Snap at 0 a small Grid is used as
+            // it is.
+            get { return (Grid == 0) ? 0 : (Grid >= 100 || Snap == 0) ? Grid : Grid / Snap; }
             // The setter stores the raw value, so reading it back can give a different number than
             // was set.
             set { Grid = value; }
