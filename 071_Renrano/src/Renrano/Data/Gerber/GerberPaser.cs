@@ -174,11 +174,11 @@ namespace Renrano.Data.Gerber
             var XLen = p.X;
             var YLen = p.Y;
 
-            // Half the aperture size is rotated by the stroke direction. The result is subtracted
-            // from the start and added to the end, which widens the stroke by the aperture. The
-            // polygon is still passed as two corners, so ToRectPolygon yields a rectangle aligned
-            // to the axes.
-            return ToRectPolygon(startPoint.X - XLen, startPoint.Y - YLen, endPoint.X + XLen, endPoint.Y + YLen, layer, layerType);
+            // The aperture rectangle is swept from the start to the end. The outline takes the
+            // trailing corners at the start and the leading corners at the end.
+            var halfX = (endPoint.X < startPoint.X) ? -XA : XA;
+            var halfY = (endPoint.Y < startPoint.Y) ? -YA : YA;
+            return ToPCBData(new PointL[] { new PointL(startPoint.X - halfX, startPoint.Y - halfY), new PointL(startPoint.X + halfX, startPoint.Y - halfY), new PointL(endPoint.X + halfX, endPoint.Y - halfY), new PointL(endPoint.X + halfX, endPoint.Y + halfY), new PointL(endPoint.X - halfX, endPoint.Y + halfY), new PointL(startPoint.X - halfX, startPoint.Y + halfY) }.ToList(), layer, layerType);
         }
 
         private static Polygon ToPCBData(RS274XElement[] objList, int layer, string layerType)
@@ -436,13 +436,13 @@ namespace Renrano.Data.Gerber
                         ReturnList.Add(oval_elem3H);
                         break;
                     }
-                    // An equal-sided oval is just a circle. It is emitted as a stroked Circle
-                    // whose stroke size equals the full width, not as a filled polygon.
+                    // An equal-sided oval is just a circle. It is emitted as a filled disc whose
+                    // radius is half the width.
                     if (wOval == hOval)
                     {
                         var ovalsize = wOval;
                         oval_radius = wOval / 2;
-                        ReturnList.Add(ToPCBData(posX2Oval, posY2Oval, oval_radius, ovalsize, layer, layerType));
+                        ReturnList.Add(ToPCBData(posX2Oval, posY2Oval, oval_radius, layer, layerType));
                     }
                     break;
 
@@ -629,11 +629,11 @@ namespace Renrano.Data.Gerber
                             break;
                     }
 
-                    var vsp = new PointL(vsx + ovpx, vsy + ovpy);
-                    var vep = new PointL(vex + ovpx, vey + ovpy);
+                    var vsp = new PointL(vsx, vsy);
+                    var vep = new PointL(vex, vey);
 
-                    var vstart = GetPointOfRotation(vsp, (double)VectorLine.RotationAngle, ovpx, ovpy);
-                    var vend = GetPointOfRotation(vep, (double)VectorLine.RotationAngle, ovpx, ovpy);
+                    var vstart = GetPointOfRotation(vsp, (double)VectorLine.RotationAngle, posVL, posVLY);
+                    var vend = GetPointOfRotation(vep, (double)VectorLine.RotationAngle, posVL, posVLY);
 
                     return ToLinePolygon(vstart.X, vstart.Y, vend.X, vend.Y, velw, layer, layerType);
 
@@ -713,7 +713,7 @@ namespace Renrano.Data.Gerber
                     for (int i = 0; i < POLY.NumOfSides; i++)
                     {
                         var ang = polyStartAngle + (i * polySideAngle.Value);
-                        var point = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(new PointL(polyCenX, polyCenY), polyRadius, ang, false);
+                        var point = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(new PointL(), polyRadius, ang, false);
                         polyPoints.Add(new PointL(point.X, point.Y));
                     }
 
