@@ -25,9 +25,9 @@ namespace Renrano.Data.Gerber.NC
         
         public RectangleLClass GetArea()
         {
-            // The area is a square of side Size anchored at (X, Y); the centre point is taken from
+            // The area is a square of side Size centred on (X, Y); the centre point is taken from
             // it.
-            return new RectangleLClass(new PointL(X, Y), new SizeL(Size, Size));
+            return new RectangleLClass(new PointL(X - Size / 2, Y - Size / 2), new SizeL(Size, Size));
         }
 
         public PointL CenterPoint()
