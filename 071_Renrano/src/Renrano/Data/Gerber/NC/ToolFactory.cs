@@ -85,7 +85,7 @@ namespace Renrano.Data.Gerber.NC
                             return new NCTool()
                             {
                                 ID = int.Parse(id_mc[0].Value.Replace("T", string.Empty)),
-                                Size = double.Parse(dsize_mc[0].Value.Replace("C", string.Empty))
+                                Size = double.Parse(dsize_mc[0].Value.Replace("C", string.Empty), System.Globalization.CultureInfo.InvariantCulture)
                             };
                         }
                     } 
