@@ -400,7 +400,7 @@ namespace Renrano.Data.Gerber.RS274X
             }
         }
 
-        public virtual double? CrossHairThickness
+        public override double? CrossHairThickness
         {
             get
             {
@@ -408,7 +408,7 @@ namespace Renrano.Data.Gerber.RS274X
             }
         }
 
-        public virtual double? CrossHairLength
+        public override double? CrossHairLength
         {
             get
             {
@@ -435,10 +435,10 @@ namespace Renrano.Data.Gerber.RS274X
         }
 
         /// <summary>
-        /// This is declared virtual and not override. It hides the base member, so a call through
-        /// an ApertrueMacroData reference does not reach this getter.
+        /// This overrides the base member, so a call through an ApertrueMacroData reference reaches
+        /// this getter.
         /// </summary>
-        public virtual APERTURE_MACRO_TYPE MacroType
+        public override APERTURE_MACRO_TYPE MacroType
         {
             get
             {
@@ -470,7 +470,7 @@ namespace Renrano.Data.Gerber.RS274X
             }
         }
 
-        public virtual double? OutsideDiameter
+        public override double? OutsideDiameter
         {
             get
             {
@@ -478,7 +478,7 @@ namespace Renrano.Data.Gerber.RS274X
             }
         }
 
-        public virtual double? InsideDiameter
+        public override double? InsideDiameter
         {
             get
             {
@@ -486,7 +486,7 @@ namespace Renrano.Data.Gerber.RS274X
             }
         }
 
-        public virtual double? GapThickness
+        public override double? GapThickness
         {
             get
             {
