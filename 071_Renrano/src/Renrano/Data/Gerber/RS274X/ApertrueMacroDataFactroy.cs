@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace Renrano.Data.Gerber.RS274X
 {
     public class ApertrueMacroDataFactroy
@@ -24,7 +26,7 @@ namespace Renrano.Data.Gerber.RS274X
                         {
                             // A token that fails to parse leaves 0.0 in its slot and does not
                             // reject the primitive.
-                            if (double.TryParse(p[num3], out double num))
+                            if (double.TryParse(p[num3], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double num))
                             {
                                 array[num3 - 1] = num;
                             }
