@@ -1,5 +1,6 @@
 using Renrano.Data.Extension;
 using System;
+using System.Globalization;
 
 namespace Renrano.Data.Gerber.RS274X
 {
@@ -26,10 +27,9 @@ namespace Renrano.Data.Gerber.RS274X
                 int length = _cmds.Length;
                 if (length == 1)
                 {
-                    // double.Parse follows the current culture and throws FormatException on a bad
-                    // token. So on a machine whose decimal separator is a comma, "0.5" may not
-                    // parse as intended.
-                    Diameter = double.Parse(_cmds[0]);
+                    // double.Parse uses the invariant culture and throws FormatException on a bad
+                    // token.
+                    Diameter = double.Parse(_cmds[0], CultureInfo.InvariantCulture);
                     return;
                 }
                 else if (length == 2)
