@@ -165,8 +165,9 @@ namespace Renrano.Data.Gerber.RS274X
                                 string amname = mini.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries)[0].Remove(0, 3);
                                 // The macro body runs from the part after the name up to a lone
                                 // "%" part; every part in between is stored under that macro name.
-                                while (cummand[i++] != "%")
+                                while (i + 1 < cummand.Length && cummand[i + 1] != "%")
                                 {
+                                    i++;
                                     _macroDic.Add(amname, cummand[i].Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
                                 }
 
@@ -263,10 +264,14 @@ namespace Renrano.Data.Gerber.RS274X
 
                         GerberObject oneCircle = NextElements();
 
-                        // An object with no elements means the element list is used up, so the
-                        // loop stops.
+                        // An object with no elements is skipped; the loop stops once the element
+                        // list is used up.
                         if (oneCircle.Data.Length == 0)
-                            break;
+                        {
+                            if (_currentLine >= _list.Count)
+                                break;
+                            continue;
+                        }
 
                         _ess.Add(oneCircle);
 
