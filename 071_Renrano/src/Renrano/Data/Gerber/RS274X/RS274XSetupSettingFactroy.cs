@@ -164,9 +164,9 @@ namespace Renrano.Data.Gerber.RS274X
                     switch (str[0])
                     {
                         case 'A':
-                            setting.Axis_A = modifier[1]; break;
+                            setting.Axis_A = str[1]; break;
                         case 'B':
-                            setting.Axis_B = modifier[1]; break;
+                            setting.Axis_B = str[1]; break;
                     }
                 }
 
@@ -313,12 +313,11 @@ namespace Renrano.Data.Gerber.RS274X
 
             List<string> result = new List<string>();
 
-            switch (modifier)
+            string rest = modifier.Replace("*", String.Empty);
+            while (rest.Length >= 2)
             {
-                case "*":
-                    result.Add(modifier.Substring(2));
-                    modifier.Remove(0, 2);
-                    break;
+                result.Add(rest.Substring(0, 2));
+                rest = rest.Remove(0, 2);
             }
 
             return result;
