@@ -524,8 +524,8 @@ namespace Renrano.Data.IO
 
         private string Quote(string rhs)
         {
-            // Values are wrapped in double quotes only; quotes inside a value are not escaped.
-            return string.Concat("\"", rhs, "\"");
+            // Values are wrapped in double quotes; quotes inside a value are doubled.
+            return string.Concat("\"", rhs?.Replace("\"", "\"\""), "\"");
         }
 
         private string CreateLine(Library lib)
