@@ -111,11 +111,19 @@ namespace Renrano.Data.IO
             {
                 // The loop body runs at most once; it stands in for a null check on the icon.
                 var bmp = new Bitmap(ico.ToBitmap(), bmpSize, bmpSize);
-                return Imaging.CreateBitmapSourceFromHBitmap(
-                    bmp.GetHbitmap(),
-                    IntPtr.Zero,
-                    System.Windows.Int32Rect.Empty,
-                    BitmapSizeOptions.FromEmptyOptions());
+                var hBitmap = bmp.GetHbitmap();
+                try
+                {
+                    return Imaging.CreateBitmapSourceFromHBitmap(
+                        hBitmap,
+                        IntPtr.Zero,
+                        System.Windows.Int32Rect.Empty,
+                        BitmapSizeOptions.FromEmptyOptions());
+                }
+                finally
+                {
+                    Renrano.Win32.GDI32.DeleteObject(hBitmap);
+                }
             }
 
             return null;
