@@ -235,6 +235,7 @@ namespace Renrano.Data.IO
                         if (row is null)
                             continue;
 
+                        var inserted_row = false;
                         try
                         {
                             // A failure while reading the cached header is handled by the catch
@@ -246,6 +247,7 @@ namespace Renrano.Data.IO
                             if (a?.Item1 is null) continue;
 
                             __insert_into(dst, row, file as Web.Library, a.Value.Item2);
+                            inserted_row = true;
 
                             // For a part, the alternates of each linked symbol are recorded. For a
                             // symbol row, the symbol's own alternates are recorded.
@@ -270,10 +272,11 @@ namespace Renrano.Data.IO
                         }
                         catch
                         {
-                            // The fallback inserts only when file is a library. For symbol or
+                            // The fallback inserts only when file is a library and its row was not
+                            // already inserted above. For symbol or
                             // footprint rows, a failure adds no objects row, but a part still gets
                             // its symbol alternates below.
-                            if (file is Web.Library)
+                            if (file is Web.Library && !inserted_row)
                             {
                                 __insert_into(dst, row, file as Web.Library, string.Empty);
                             }
