@@ -250,7 +250,7 @@ namespace Renrano.Data.IO
                 var index = this.ExecuteScalarInt32("select _ROWID_ from {0} where id = @id".F(cache_key), new SQLiteParameter() { ParameterName = "id", DbType = DbType.String, Value = target_id.ToString() });
                 // -1 is taken to mean the target id is not in the table, and the limit is then
                 // left unchanged.
-                if (index != -1)
+                if (index != -1 && 0 < limit)
                 {
                     if (desc)
                     {
