@@ -144,9 +144,10 @@ namespace Renrano.Data.IO
                                 : new Parts.Header_settings(spatials);
                             break;
                         default:
-                            // Enum.Parse throws on a subtype name that is not a SubTypes member,
-                            // so such paths raise an exception here instead of returning null.
-                            SubTypes subTypes = (SubTypes)Enum.Parse(typeof(SubTypes), subtype);
+                            // A subtype name that is not a SubTypes member leaves the result null.
+                            SubTypes subTypes;
+                            if (!Enum.TryParse<SubTypes>(subtype, out subTypes))
+                                break;
                             result = IsPresent(id)
                                 ? new Parts.Header_objs(spatials, subTypes, id, null)
                                 : new Parts.Header_objs(spatials, subTypes);
