@@ -424,7 +424,9 @@ namespace Renrano.Data.IO
 				if (_cached_store.Value != null && _cached_store.Value.ContainsKey(key))
 				{
 					// Hands out a clone of the cached value. A cached null stays null.
-					return (_cached_store.Value[key] as Renrano.Data.PCB.AbstractData)?.Clone() as Renrano.Data.PCB.AbstractData;
+					abstractData = (_cached_store.Value[key] as Renrano.Data.PCB.AbstractData)?.Clone() as Renrano.Data.PCB.AbstractData;
+					(abstractData as Renrano.Data.PCB.FootPrint)?.Migration();
+					return abstractData;
 				}
 				abstractData = io.LoadPcbBodyToPlace(path, is_apply_component_height, null, load_top_place_path, force_unuse_bottom);
 				if (_cached_store.Value != null)
@@ -459,7 +461,9 @@ namespace Renrano.Data.IO
 				string key = $"LoadPcbBodyToPreview({path})";
 				if (_cached_store.Value != null && _cached_store.Value.ContainsKey(key))
 				{
-					return (_cached_store.Value[key] as Renrano.Data.PCB.AbstractData)?.Clone() as Renrano.Data.PCB.AbstractData;
+					abstractData = (_cached_store.Value[key] as Renrano.Data.PCB.AbstractData)?.Clone() as Renrano.Data.PCB.AbstractData;
+					(abstractData as Renrano.Data.PCB.FootPrint)?.Migration();
+					return abstractData;
 				}
 				abstractData = io.LoadPcbBodyToPreview(path, null);
 				if (_cached_store.Value != null)
