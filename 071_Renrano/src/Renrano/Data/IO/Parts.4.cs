@@ -155,6 +155,9 @@ namespace Renrano.Data.IO
 
                     case Header.Spatials.qproj:
                         rest_rows.Add(SQLite.ObjectKey.Create(ioheader) ?? SQLite.ObjectKey.Empty);
+                        // qproj rows are not batched below, so the null entry is dropped and
+                        // CachedDbAt reads them from the store on first use.
+                        _cached_rows.Remove(path);
                         break;
 
                     default:
