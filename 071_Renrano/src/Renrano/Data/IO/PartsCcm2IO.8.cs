@@ -474,7 +474,7 @@ namespace Renrano.Data.IO
                 if (File.Exists(pcc.Path + "_QCEX\\AssetLibrary.pcc_Ccm2.thumbnail"))
                 {
                     var coms = CheckThumbnail(pcc.Path + "_QCEX\\AssetLibrary.pcc_Ccm2.thumbnail", pcc.BodyDirPath + "AssetLibrary.thumbnail");
-                    if (coms.Item1 == null || coms.Item2 == false)
+                    if (coms.Item1 == null && coms.Item2 == false)
                         if (StockThumbnail(pcc.Path + "_QCEX\\AssetLibrary.pcc_Ccm2.thumbnail", pcc.BodyDirPath + "AssetLibrary.thumbnail") != null)
                             return false;
                 }
@@ -490,7 +490,7 @@ namespace Renrano.Data.IO
                         var file_info = new FileInfo(file_path);
                         var data_path = $"{Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)}\\RENRANO\\_NOWUSE_QCEX\\pcb\\{board.Path}\\QCV1\\asset_library\\{file_info.Name}";
                         var coms = CheckThumbnail(file_path, data_path);
-                        if (coms.Item1 == null || coms.Item2 == false)
+                        if (coms.Item1 == null && coms.Item2 == false)
                             if (StockThumbnail(file_path, data_path) != null)
                                 return false;
                     }
@@ -540,8 +540,8 @@ namespace Renrano.Data.IO
         }
 
         /// <summary>
-        /// Returns the validation result from the server; an exception thrown by the call also
-        /// yields null.
+        /// Returns the validation result from the server; an exception thrown by the call is
+        /// returned as the result.
         /// </summary>
         public static Exception ValidateItems(ValidateQFileParameterCollection arg)
         {
@@ -549,9 +549,9 @@ namespace Renrano.Data.IO
             {
                 return API.ValidateQFile(arg);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                return null; 
+                return ex; 
             }
         }
         #endregion
