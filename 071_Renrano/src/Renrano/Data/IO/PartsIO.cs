@@ -381,9 +381,9 @@ namespace Renrano.Data.IO
 			PartsDefaultMultiIO partsDefaultMultiIO = DefaultIO as PartsDefaultMultiIO;
 			if (partsDefaultMultiIO != null)
 			{
-				// The local preference is written to the combined source's master-conflict
-				// setting, so it replaces whatever the master setting stored there last.
-				partsDefaultMultiIO.UseMasterIfConflictFound = new StateCondition_withThreadLocal<bool>(UseLocalIfConflictFound, (string)null);
+				// The local preference is written to the combined source's local-conflict
+				// setting.
+				partsDefaultMultiIO.UseLocalIfConflictFound = new StateCondition_withThreadLocal<bool>(UseLocalIfConflictFound, (string)null);
 			}
 		}
 
