@@ -315,7 +315,7 @@ namespace Renrano.Data.IO
                 }
             }
             if (!orderby.IsEmpty())
-                sql = @"{0} order by lower({1})".F(sql, orderby);
+                sql = @"{0} order by case typeof({1}) when 'text' then lower({1}) else {1} end".F(sql, orderby);
 
             // The placeholders are replaced only after every join has been spliced in. All the
             // Replace calls above depend on the literal "[main]" still being present.
