@@ -408,9 +408,9 @@ namespace Renrano.Data.IO
                             {
                                 ExecuteNonQuery("alter table objects rename to objects_tmp");
                                 RebuildSchema();
-                                // The column list leaves out tag, so tags are not carried into the
+                                // The column list includes tag, so tags are carried into the
                                 // rebuilt objects table.
-                                ExecuteNonQuery("insert into objects (id, model, directory, type, name, breath, modified_at, modified_sig, created_at, owned_sig, auth) select id, model, directory, type, name, breath, modified_at, modified_sig, created_at, owned_sig, auth from objects_tmp");
+                                ExecuteNonQuery("insert into objects (id, model, directory, type, name, breath, tag, modified_at, modified_sig, created_at, owned_sig, auth) select id, model, directory, type, name, breath, tag, modified_at, modified_sig, created_at, owned_sig, auth from objects_tmp");
 
                                 ExecuteNonQuery("drop table objects_tmp");
 
