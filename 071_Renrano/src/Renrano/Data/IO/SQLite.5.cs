@@ -107,6 +107,7 @@ namespace Renrano.Data.IO
 						ExecuteNonQuery(String_.F("create temporary table import_dir as select {1} from {0}.directories", src.signature, COLUMNS_DIRECTORIES));
 						ExecuteNonQuery("delete from directories where id in (select id from import_dir)");
 						int insertedDirectories = ExecuteNonQuery(String_.F("insert into directories ({0}) select {0} from import_dir", COLUMNS_DIRECTORIES));
+						ExecuteNonQuery("drop table import_dir");
 						if (insertedDirectories > 0)
 						{
 							Touch("directories", false);
