@@ -57,12 +57,13 @@ namespace Renrano.Data.IO
         }
         catch (InvalidDBVersionException)
         {
-          // A version mismatch reaches the caller. Any other failure returns whatever lists were
-          // filled up to that point.
+          // A version mismatch reaches the caller. Any other failure also reaches the caller
+          // rather than returning partially filled lists.
           throw;
         }
         catch
         {
+          throw;
         }
 
         return ret;
