@@ -201,6 +201,7 @@ namespace Renrano.Data.IO
                         new SQLiteParameter() { DbType = System.Data.DbType.String, ParameterName = "id", Value = new ObjectKey(ioheader.ID, ioheader.Version) },
                         new SQLiteParameter() { DbType = System.Data.DbType.String, ParameterName = "signature", Value = signature });
                 }
+                return true;
                 
             }
             catch { }
@@ -273,10 +274,11 @@ namespace Renrano.Data.IO
                         
                     }
                     c.Commit();
+                    return true;
                 }
             }
             catch { }
-            return true;
+            return false;
         }
 
         #endregion
@@ -768,7 +770,7 @@ namespace Renrano.Data.IO
             {
                 using (var command = this.Connection.CreateCommand())
                 {
-                    command.CommandText = "select name from objects where parent=@id and id=@sub";
+                    command.CommandText = "select name from objects where id=@id";
                     if (!query.IsEmpty())
                     {
                         // A caller's query replaces the default text, but only @id is bound, so
