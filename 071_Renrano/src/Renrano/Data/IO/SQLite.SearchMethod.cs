@@ -373,7 +373,7 @@ namespace Renrano.Data.IO
                 case IPartsIO_SearchArgs.operations.group_by_pincounts:
                     {
                         List<SearchResult> results = new List<SearchResult>();
-                        foreach (var item in this.Connection.ExecuteReader("select name, count(*) as count from metas where name like 'Vendor'"))
+                        foreach (var item in this.Connection.ExecuteReader("select name, count(*) as count from metas where name like 'PinCount'"))
                         {
                             results.Add(SearchResult.GroupBy.CreateFromDb(item, "PinCount"));
                         }
