@@ -491,7 +491,7 @@ namespace Renrano.Data.IO
                         // returns two rows with the same pair.
                         dict.Add(new ObjectKey(ret.ID, ret.Version), ret);
                         if (ret.SharedProjectNodes != null)
-                            foreach (var r in Connection.ExecuteReaderHatena(String.F("select {0} from project_nodes where parent = ?", COLUMNS_PROJECT_NODES), ret.ID))
+                            foreach (var r in Connection.ExecuteReaderHatena(String.F("select {0} from project_nodes where parent = ?", COLUMNS_PROJECT_NODES), new ObjectKey(ret.ID, ret.Version)))
                             {
                                 var node = ProjectNode.CreateFromDb(r);
                                 if (node != null) ret.SharedProjectNodes.Add(node);
