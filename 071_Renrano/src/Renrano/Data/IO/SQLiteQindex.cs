@@ -214,7 +214,7 @@ namespace Renrano.Data.IO
 
                         // A record with an empty ID is stored with a newly generated one.
                         var id = record.ID.IsEmpty() ? AbstractHeader.GenerateNewId() : record.ID;
-                        var name = record.Name.IsEmpty() ? "''" : record.Name;
+                        var name = record.Name.IsEmpty() ? string.Empty : record.Name;
 
                         ExecuteSQLite_(db, "insert into {0} (key, renrano_id, name) values (?, ?, ?)".F(table), key, id, name);
                     }
