@@ -687,7 +687,7 @@ namespace Renrano.Data.IO
 
                             // objects
                             dst.Connection.ExecuteNonQueryHatena(String_.F(@"insert into {3} ({0}) select {1} from oo.{3} where id in ({2})",
-                                    "id, model, directory, type, name, breath, tag, conflict_id, modified_at, modified_sig, modified_id, created_at, owned_sig, owned_id, auth",
+                                    "id, model, directory, type, name, breath, tag, conflict_id, modified_at, modified_sig, created_at, owned_sig, auth",
                                     ccc,
                                     string.Join(",", ek.Formats<ObjectKey>("?").ToArray()),
                                     tbl),
@@ -1274,7 +1274,7 @@ namespace Renrano.Data.IO
                             _create_searched_ids_table(CurrentState, args.subtypes, query, ss2, ss);
 
                             var res = new List<SearchResult>();
-                            foreach (var reader in Connection.ExecuteReader(@"select {0} from search_ids inner join oo.objects o on search_ids.id = o.id"))
+                            foreach (var reader in Connection.ExecuteReader(@"select {0} from searched_ids inner join oo.objects o using (id)".F(COLUMNS_OBJECTS)))
                             {
                                 var me = SearchResult.Object.CreateFromDb(reader);
                                 if (me is not null)
@@ -1455,8 +1455,7 @@ namespace Renrano.Data.IO
                                             args.target_id);
 
                                         if (args.desc)
-                                            i = cs.Connection.ExecuteScalarInt32Hatena(@"select count(*) from focus where value = ?",
-                                                args.filter.Name.ToLower()) - st;
+                                            i = cs.Connection.ExecuteScalarInt32Hatena(@"select count(*) from focus") - st;
                                         else
                                             i = st;
                                         break;
