@@ -38,7 +38,7 @@ namespace Renrano.Data.IO
 		/// The process-wide instance keeps its data in a "share" directory next to the entry
 		/// assembly.
 		/// </summary>
-		public static readonly ShareStorage Current = new ShareStorage(ShareAPI.Current, String_.PathCombine(Path.GetDirectoryName(Assembly.GetEntryAssembly().FullName), "share"));
+		public static readonly ShareStorage Current = new ShareStorage(ShareAPI.Current, String_.PathCombine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), "share"));
 		public string BaseDir { get; private set; }
 		public string BackupDir { get; private set; }
 		public string CurrentDir { get; private set; }
@@ -886,17 +886,17 @@ namespace Renrano.Data.IO
 				}
 				catch
 				{
-					if (!Directory.Exists(this.CurrentDir))
+					if (Directory.Exists(this.CurrentDir))
 					{
 						foreach (var file in files)
 						{
 							string from = temporary.Combine(file);
 							string restore_from = String_.PathCombine(this.CurrentDir, file);
 							string backup = scratch.Combine(file);
-							if (Directory.Exists(backup))
+							if (File.Exists(backup))
 							{
-								Directory.Delete(restore_from);
-								Directory.Move(backup, restore_from);
+								File.Delete(restore_from);
+								File.Move(backup, restore_from);
 							}
 						}
 					}
@@ -941,7 +941,7 @@ namespace Renrano.Data.IO
 						{
 							var id = reader.At<string>(0);
 
-							var path = this.DownloadSlicingPath(id, false);
+							var path = this.DownloadSlicingPath(String_.F("{0}.zip", id), false);
 							if (File.Exists(path))
 							{
 								File.Delete(path);
@@ -951,7 +951,7 @@ namespace Renrano.Data.IO
 						{
 							var id = reader.At<string>(0);
 
-							var path = this.DownloadSlicingPath(id, false);
+							var path = this.DownloadSlicingPath(String_.F("{0}.zip", id), false);
 							if (File.Exists(path))
 							{
 								File.Delete(path);
@@ -1150,8 +1150,8 @@ namespace Renrano.Data.IO
 				var ids_set = new HashSet<SQLite.ObjectKey>(ids);
 				using (dst.CreateSection_AttachedOtherDb(SQLite_objects, "oo"))
 				using (dst.CreateSection_AttachedOtherDb(SQLite_metas, "mm"))
+				using (var trans = dst.Connection.BeginTransaction())
 				{
-					var trans = dst.Connection.BeginTransaction();
 					// Saved first because every copied object points at this directory through the
 					// "directory" column.
 					dst.Save(Renrano.Data.Web.Directory.TemporaryImportDirectory);
