@@ -45,7 +45,7 @@ namespace Renrano.Data.IO
 
         public StorageObserver(IPartsIO local, IPartsIO origin, bool background_update)
         {
-            if (_origin is PartsEmptyIO) { return; }
+            if (origin is PartsEmptyIO) { return; }
             _local = local;
             _origin = origin;
             // The scratch work database. Its presence on disk is also treated as a lock by
@@ -426,7 +426,7 @@ namespace Renrano.Data.IO
                                 additional.ExecuteNonQuery(("insert or replace into {1} ({2}) select {2} from theirs.{1} where (parent || id) in (" + _2___4_pn + ")").F("origin", "project_nodes", _2___pn_fnames, "origin"));
                                 additional.ExecuteNonQuery(("insert or replace into {1} ({2}) select {2} from theirs.{1} where id in (" + _2___4_dir + ")").F("origin", "directories", _2___d_fnames, "origin"));
 
-                                using (additional.CreateSection_AttachedOtherDb(_local.GetSQLitePath(false), "theirs"))
+                                using (additional.CreateSection_AttachedOtherDb(_local.GetSQLitePath(false), "mine"))
                                 {
                                     // A merge can leave directories in a parent cycle, for example
                                     // A moved under B on one side and B moved under A on the
@@ -456,7 +456,7 @@ namespace Renrano.Data.IO
                                                         loop = false;
                                                         break;
                                                     }
-                                                    else if (escape.IndexOf("\t" + pp.ID + "\t") >= 1)
+                                                    else if (escape.IndexOf("\t" + pp.ID + "\t") >= 0)
                                                     {
                                                         complete = true;
                                                         loop = false;
@@ -664,8 +664,8 @@ namespace Renrano.Data.IO
                                 work.ExecuteNonQuery("delete from {0}_td_o where id in (select id from {1}_ti_o)".F("local", "origin"));
 
                                 // Same rule for project_nodes, matched on id only.
-                                work.ExecuteNonQuery("insert into {1}_ti_pn (id) select id from {0}_td_pn intersect select id from {1}_tu_pn except select id from {1}_ti_pn".F("local", "origin"));
-                                work.ExecuteNonQuery("insert into {1}_ti_pn (id) select id from {0}_td_pn intersect select id from {1}_tu_pn except select id from {1}_ti_pn".F("origin", "local"));
+                                work.ExecuteNonQuery("insert into {1}_ti_pn (parent, id) select parent, id from {1}_tu_pn where id in (select id from {0}_td_pn) and id not in (select id from {1}_ti_pn)".F("local", "origin"));
+                                work.ExecuteNonQuery("insert into {1}_ti_pn (parent, id) select parent, id from {1}_tu_pn where id in (select id from {0}_td_pn) and id not in (select id from {1}_ti_pn)".F("origin", "local"));
                                 work.ExecuteNonQuery("delete from {0}_tu_pn where id in (select id from {0}_ti_pn)".F("origin", "local"));
                                 work.ExecuteNonQuery("delete from {0}_tu_pn where id in (select id from {0}_ti_pn)".F("local", "origin"));
                                 work.ExecuteNonQuery("delete from {0}_td_pn where id in (select id from {1}_ti_pn)".F("origin", "local"));
