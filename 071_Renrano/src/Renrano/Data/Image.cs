@@ -72,7 +72,8 @@ namespace Renrano.Data
             if (0 < HexBinary.CountOrZero())
             {
                 using (var imgStream = new MemoryStream(this.HexBinary))
-                    _image = new Bitmap(imgStream);
+                using (var decoded = new Bitmap(imgStream))
+                    _image = new Bitmap(decoded);
             }
         }
 
@@ -220,7 +221,8 @@ namespace Renrano.Data
                 if (this._image == null && 0 < HexBinary.CountOrZero())
                 {
                     using (var imgStream = new MemoryStream(this.HexBinary))
-                        _image = new Bitmap(imgStream);
+                    using (var decoded = new Bitmap(imgStream))
+                        _image = new Bitmap(decoded);
                 }
                 return _image;
             }
@@ -447,7 +449,8 @@ namespace Renrano.Data
 
                 using (var memory = new MemoryStream(bytes))
                 {
-                    var temporary = new Bitmap(memory);
+                    using var decoded = new Bitmap(memory);
+                    var temporary = new Bitmap(decoded);
                     int widthPx = temporary.Width;
                     int heightPx = temporary.Height;
 
