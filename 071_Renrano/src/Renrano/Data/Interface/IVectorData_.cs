@@ -240,10 +240,13 @@ namespace Renrano.Data.Interface
                         {
                             crossXs[0] = crossXs[0].CorrectError();
                             crossYs[0] = crossYs[0].CorrectError();
-                            // In this branch only the +90° tangent point is tested.
+                            // Both the +90° and -90° tangent points are tested, as in the line-first case.
                             long lineAngle = Math.Instance.GetAngleOfRightAngledTriangle(other_l.SharedStartPointX, other_l.SharedStartPointY, other_l.SharedEndPointX, other_l.SharedEndPointY);
                             PointL crossP1 = Math.Instance.GetPointOfRightAngledTriangle(me_a.CenterX, me_a.CenterY, me_a.Radius, lineAngle + 90000000000L);
+                            PointL crossP2 = Math.Instance.GetPointOfRightAngledTriangle(me_a.CenterX, me_a.CenterY, me_a.Radius, lineAngle - 90000000000L);
                             if (crossXs[0] == crossP1.X && crossYs[0] == crossP1.Y)
+                                return false;
+                            if (crossXs[0] == crossP2.X && crossYs[0] == crossP2.Y)
                                 return false;
                             return true;
                         }
