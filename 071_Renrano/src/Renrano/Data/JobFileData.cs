@@ -307,7 +307,30 @@ namespace Renrano.Data
 
 		public virtual JobFileData Clone()
 		{
-			return (JobFileData)MemberwiseClone();
+			JobFileData clone = (JobFileData)MemberwiseClone();
+			clone.PropertyChanged = null;
+			clone.Initialize();
+			clone.printerDeviceField = CopyDevice(printerDeviceField);
+			clone.textDeviceField = CopyDevice(textDeviceField);
+			clone.pdfDeviceField = CopyDevice(pdfDeviceField);
+			clone.csvDeviceField = CopyDevice(csvDeviceField);
+			clone.excelDeviceField = CopyDevice(excelDeviceField);
+			clone.webDeviceField = CopyDevice(webDeviceField);
+			clone.InitializeLoaded();
+			return clone;
+		}
+
+		private static T CopyDevice<T>(T device) where T : class
+		{
+			if (device == null)
+				return null;
+			System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(device.GetType());
+			using (System.IO.MemoryStream memStream = new System.IO.MemoryStream())
+			{
+				ser.Serialize(memStream, device);
+				memStream.Seek(0, System.IO.SeekOrigin.Begin);
+				return (T)ser.Deserialize(memStream);
+			}
 		}
 
 		#endregion
