@@ -151,6 +151,7 @@ namespace Renrano.Data
         {
             base.InitializeLoaded(device);
             PropertyChanged += new PropertyChangedEventHandler(OnPropertyChanged);
+            base.PropertyChanged += new PropertyChangedEventHandler(OnPropertyChanged);
         }
 
         private void OnPropertyChanged(object sender, PropertyChangedEventArgs e)
