@@ -137,7 +137,7 @@ namespace Renrano.Data
         {
             base.InitializeLoaded(device);
 
-            PropertyChanged += OnPropertyChanged;
+            base.PropertyChanged += OnPropertyChanged;
         }
 
         private void OnPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
