@@ -181,8 +181,8 @@ namespace Renrano.Data {
         
         public override void Move(long moveX, long moveY) {
             if (this.IsReadOnly) return;
-            this.pointXField = (this.pointXField + moveX);
-            this.pointYField = (this.pointYField + moveY);
+            this.PointX = (this.pointXField + moveX);
+            this.PointY = (this.pointYField + moveY);
         }
         
         public override void Rotate(PointL origin) {
