@@ -45,6 +45,7 @@ namespace Renrano.Data {
                 Attributes.RemoveValue -= new Renrano.Utility.Collection.RaiseEventList<LibraryHasSpiceAttribute>.CollectionEventDelegate(AttributesField_RemoveValue);
                 Attributes.AddValue += new Renrano.Utility.Collection.RaiseEventList<LibraryHasSpiceAttribute>.CollectionEventDelegate(AttributesField_AddValue);
                 Attributes.RemoveValue += new Renrano.Utility.Collection.RaiseEventList<LibraryHasSpiceAttribute>.CollectionEventDelegate(AttributesField_RemoveValue);
+                _ToAttributeDictionary = null;
                 foreach (var v in Attributes)
                 {
                     v.SetParent(this);
@@ -140,7 +141,10 @@ namespace Renrano.Data {
                 return false;
             }
 
-            return (GetSpiceAttribute(attr_key) != null);
+            MakeSpiceAttributeDictionary();
+            if (LibraryHasSpiceAttribute.IsEnumVariableAttributeKey(attr_key))
+                return false;
+            return _ToAttributeDictionary.ContainsKey(attr_key.ToString());
         }
         /// <summary>
         /// アトリビュート名の表示設定を取得します
