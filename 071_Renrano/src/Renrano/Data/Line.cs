@@ -135,7 +135,8 @@ namespace Renrano.Data {
                 return Renrano.Type.LineType.Dictionary[Type];
             }
             set {
-                Type = value.ToString();
+                if (!IsReadOnly)
+                    Type = value.ToString();
             }
         }
 
