@@ -965,7 +965,12 @@ namespace Renrano.Data.PCB
                     {
                         var ret = new List<AbstractVector>();
                         ret.AddRange(FillCopperHorizontal(polygon, cutoutList, thickness, pitch, offsetY));
-                        ret.AddRange(FillCopperVertical(polygon, cutoutList, thickness, pitch, offsetX));
+                        var vertical = FillCopperVertical(polygon, cutoutList, thickness, pitch, offsetX);
+                        if (vertical == null)
+                        {
+                            return null;
+                        }
+                        ret.AddRange(vertical);
                         return ret;
                     }
                 case PlaneGridType.BitType.Skew:
@@ -1838,7 +1843,7 @@ namespace Renrano.Data.PCB
                     var totu = new Pair<Geometry, List<Geometry>>(v, new List<Geometry>() { });
                     foreach (var r in cutoutList.ToArray())
                     {
-                        if (v.Overlaps(r))
+                        if (v.Intersects(r))
                         {
                             totu.Type2.Add(r);
                             cutoutList.Remove(r);
