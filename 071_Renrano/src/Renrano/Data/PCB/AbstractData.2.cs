@@ -138,6 +138,7 @@ namespace Renrano.Data.PCB
                     break;
 
                 case "SharedInnerObjects":
+                    if (SharedInnerObjects is null) break;
                     SharedInnerObjects.AddValue -= SharedInnerObjects_AddValue;
                     SharedInnerObjects.RemoveValue -= SharedInnerObjects_RemoveValue;
                     SharedInnerObjects.AddValue += SharedInnerObjects_AddValue;
