@@ -176,7 +176,7 @@ namespace Renrano.Data.PCB
 		protected override void OnBeforePropertyChanged(string propertyName, EntityBase sender)
 		{
 			base.OnBeforePropertyChanged(propertyName, sender);
-			if (!(propertyName == "SharedInnerObjects"))
+			if (!(propertyName == "SharedInnerObjects") || SharedInnerObjects == null)
 			{
 				return;
 			}
