@@ -1089,7 +1089,7 @@ namespace Renrano.Data.PCB
         {
             // Only changes to one of the two measured targets force a redraw; changes to other
             // objects are ignored.
-            if (key.Equals(SharedTargetID) || key.Equals(SharedTargetID2))
+            if (key.Equals(SharedTargetID.ToString()) || key.Equals(SharedTargetID2.ToString()))
                 RefreshDrawData();
         }
 
@@ -2030,9 +2030,9 @@ namespace Renrano.Data.PCB
         {
             var length = Math.Instance.Diagonal((PointL)base_point, (PointL)other_point);
             var text = _to_display_text(length);
-            // The angle is taken from the far end toward the base end, so the point moves from the
+            // The angle is taken from the base end toward the far end, so the point moves from the
             // base end into the line.
-            var angle = Math.Instance.GetAngleOfRightAngledTriangle((PointL)other_point, (PointL)base_point);
+            var angle = Math.Instance.GetAngleOfRightAngledTriangle((PointL)base_point, (PointL)other_point);
             // The draw angle is the text angle relative to the line, so the label is measured as
             // it will appear along the line.
             var draw_angle = _get_text_angle(angle) - angle;
@@ -2063,7 +2063,7 @@ namespace Renrano.Data.PCB
         public override Vectors GetClearanceVectors(int layer, long clearance)
         {
             var result = new Vectors();
-            foreach (var ad in _drawObjects)
+            foreach (var ad in GetDrawObjects(false))
                 result.AddRange(ad.GetClearanceVectors(layer, clearance));
             return result;
         }
@@ -2071,7 +2071,7 @@ namespace Renrano.Data.PCB
         public override List<Vectors> GetClosedClearanceVectors(int layer, long clearance)
         {
             var result = new List<Vectors>();
-            foreach (var ad in _drawObjects)
+            foreach (var ad in GetDrawObjects(false))
                 result.Add(ad.GetClearanceVectors(layer, clearance));
             return result;
         }
