@@ -22,7 +22,7 @@ namespace Renrano.Data.PCB
 
         public bool IsNoReport()
         {
-            return GetErrorType().Equals(ErrorType.NoReport.ToString());
+            return GetErrorType() == ErrorType.NoReport;
         }
 
         public ErrorType GetErrorType()
