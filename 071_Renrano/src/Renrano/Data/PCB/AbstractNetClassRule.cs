@@ -254,6 +254,7 @@ namespace Renrano.Data.PCB {
 				}
 
 				foreach(var assign in assigns) {
+					if(assign == null) { hash.Add("DefaultSetting"); continue; }
 					AreaSettings areaSettings = assign.AreaSettings;
 					var hoge = false;
 					if(areaSettings.AreaSetting.Count>0 && _map != null) {
@@ -269,7 +270,7 @@ namespace Renrano.Data.PCB {
 							if(a && b) {
 								var list1 = _map.FindContainsAreas(areaSettings, o1, layer);
 								var list2 = _map.FindContainsAreas(areaSettings, o2, layer);
-								areaSettingsAreaSettings = list1.Concat(list2);
+								areaSettingsAreaSettings = (list1 ?? Enumerable.Empty<AreaSettingsAreaSetting>()).Concat(list2 ?? Enumerable.Empty<AreaSettingsAreaSetting>());
 							} else {
 								foreach(var o in new AbstractData[] { o1, o2 }) {
 									if(o is DynamicCopper) continue;
