@@ -137,7 +137,7 @@ namespace Renrano.Data.PCB {
         public override void SetThickness(IPCBDataCoreInfo core, string net_name, PointL p, long value) {
             string design_rule_area_name = generateDesingRuleAreaExpression(core, net_name, p, core.Environment.CurrentLayer);
 
-            if (_thicknesses.ContainsKey(net_name)) {
+            if (_thicknesses != null && _thicknesses.ContainsKey(net_name)) {
                 if (_thicknesses[net_name].ContainsKey(design_rule_area_name)) {
                     _thicknesses[net_name][design_rule_area_name][core.Environment.CurrentLayer] = value;
                     this.Thickness = value;
