@@ -574,9 +574,7 @@ namespace Renrano.Data.PCB
                     arc_click = first_click_point;
                 }
 
-                if (!Calc.CrossTest.Instance.LineToArc(
-                    line.SharedStartPointX, line.SharedStartPointY, line.SharedEndPointX, line.SharedEndPointY,
-                    arc.SharedPointX, arc.SharedPointY, arc.SharedRadius, arc.SharedEndAngle, arc.SharedStartAngle, out cross_xs, out cross_ys))
+                if (!CrossArcToLine(arc, line, out cross_xs, out cross_ys))
                 {
                     cross_xs = new long[0];
                     cross_ys = new long[0];
@@ -590,8 +588,8 @@ namespace Renrano.Data.PCB
                         extend_line.SharedStartPointX, extend_line.SharedStartPointY, extend_line.SharedEndPointX, extend_line.SharedEndPointY,
                         arc.SharedPointX, arc.SharedPointY, arc.SharedRadius, arc.SharedStartAngle, arc.SharedStartAngle, out cross_xs, out cross_ys))
                     {
-                        // This reference point takes the line's start X together with its end Y.
-                        PointL c = new PointL(line.SharedStartPointX, line.SharedEndPointY);
+                        // The click on the arc serves as the reference point.
+                        PointL c = arc_click;
                         GetNearCrossPoint(arc, c, cross_xs, cross_ys, false, out cross_x, out cross_y);
                     }
                     else
