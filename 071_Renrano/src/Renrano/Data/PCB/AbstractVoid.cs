@@ -1230,7 +1230,17 @@ namespace Renrano.Data.PCB
 
                         outLineVectors.Insert(++vectorIndex, new VectorLine(innerStartPoint.X, innerStartPoint.Y, resultHit.X, resultHit.Y));
 
-                        outLineVectors.Insert(++vectorIndex, new VectorLine(resultHit.X, resultHit.Y, oldend2.X, oldend2.Y));
+                        if (resultHit.X != oldend2.X || resultHit.Y != oldend2.Y)
+                        {
+                            if (target is VectorArc)
+                            {
+                                outLineVectors.Insert(++vectorIndex, new VectorArc(target.SharedPointX, target.SharedPointY, target.SharedRadius, resultHit.X, resultHit.Y, oldend2.X, oldend2.Y, target.SharedIsClockwise));
+                            }
+                            else
+                            {
+                                outLineVectors.Insert(++vectorIndex, new VectorLine(resultHit.X, resultHit.Y, oldend2.X, oldend2.Y));
+                            }
+                        }
                     }
                 }
             }
