@@ -241,7 +241,7 @@ namespace Renrano.Data.PCB
 
         public override IEnumerable<PointL> GetLeftPointsFromShape()
         {            
-            if (WithInArc(SharedStartAngle, SharedEndAngle, SharedIsClockwise, 0))
+            if (WithInArc(SharedStartAngle, SharedEndAngle, SharedIsClockwise, 180000000000L))
             {
                 yield return new PointL(SharedPointX - SharedRadius, SharedPointY);
                 yield break;
