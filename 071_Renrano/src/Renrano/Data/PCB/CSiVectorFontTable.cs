@@ -2099,11 +2099,13 @@ namespace Renrano.Data.PCB
 
             // Only the first character's strokes set the left edge used for the whole string. If
             // that character is not in the table, the dictionary default has a null value, and
-            // minX stays at _maxWidth.
+            // the '?' glyph drawn in its place is used. A first glyph with no strokes puts the
+            // left edge at 0.
             var firstChar = _table.FirstOrDefault(elem => elem.Key == str.FirstOrDefault());
-            if (firstChar.Value != null) //先頭の文字のベクトルデータから左端を把握し，以降の文字の配置基準とする。
+            var firstLines = firstChar.Value ?? GetTextVectorDatas('?');
+            if (firstLines != null) //先頭の文字のベクトルデータから左端を把握し，以降の文字の配置基準とする。
             {
-                foreach (var vline in firstChar.Value)
+                foreach (var vline in firstLines)
                 {
                     if (minX > vline.StartPointX)
                     {
@@ -2114,6 +2116,10 @@ namespace Renrano.Data.PCB
                         minX = vline.EndPointX;
                     }
                 }
+            }
+            if (firstLines == null || firstLines.Count == 0)
+            {
+                minX = 0;
             }
 
             for (var i = 0; i < str.Length; i++)
