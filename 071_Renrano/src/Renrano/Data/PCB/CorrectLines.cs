@@ -340,8 +340,7 @@ namespace Renrano.Data.PCB
             }
             internal void MergeGroups(GroupAccumulator other)
             {
-                foreach (var item in other._group)
-                    _group.Add(item.Key, item.Value);
+                MergeCorrections(other._group);
             }
             internal IEnumerable<(CorrectionType Type, HashSet<int> IDs, HashSet<PointL> PointLList)> ToCorrectionList()
             {
