@@ -106,7 +106,8 @@ namespace Renrano.Data.PCB {
                 }
                 if(areas != null && areas.Any()) {
                     // Pads and drills that passed the point test are checked again by their
-                    // clearance outlines, and this second result replaces the first.
+                    // clearance outlines, and this second result replaces the first when any
+                    // outline is collected.
                     if(target is AbstractPad || target is AbstractDrill)
                     {
                         var vecs = new List<Vectors>();
@@ -115,9 +116,9 @@ namespace Renrano.Data.PCB {
                             if((ted & PadStack.EnableClearanceType.Pad) != 0) vecs.Add(pad.GetPad(layer, "Electric").GetClearanceVectors(layer));
                             if((ted & PadStack.EnableClearanceType.Drill) != 0) vecs.Add(pad.SharedDrill.GetClearanceVectors(layer));
                         }
-                        // If the parent is not a PadStack, vecs stays empty, so every area on the
-                        // layer matches.
-                        areas = getAreaNames(layer, vecs);
+                        // If the parent is not a PadStack, vecs stays empty and the point result
+                        // is kept.
+                        if(vecs.Any()) areas = getAreaNames(layer, vecs);
                     }
                 }
                 // Null is never stored here because every lookup returns a set, possibly empty.
