@@ -179,8 +179,8 @@ namespace Renrano.Data.PCB
                     {
                         var selectpv = SelectObject as PadStack;
                         if (selectpv.GetLayerLength().IsSMD) return false;
-                        var pairpv = PairObject;
-                        if (selectpv.GetLayerLength().IsSMD) return false;
+                        var pairpv = PairObject as PadStack;
+                        if (pairpv.GetLayerLength().IsSMD) return false;
                         return true;
                     }
                     return false;
