@@ -158,7 +158,9 @@ namespace Renrano.Data.PCB
             base.CopyPropertyFrom(other);
             if (other is DrillRestrictedArea || other is RouteRestrictedArea)
             {
-                AllowedNetNames = other.SharedAllowedNetNames;
+                var netNames = new RaiseEventList<string>();
+                netNames.AddRange(other.SharedAllowedNetNames);
+                AllowedNetNames = netNames;
             }
             else return;
             AllowNoneNet = other.SharedAllowNoneNet;
