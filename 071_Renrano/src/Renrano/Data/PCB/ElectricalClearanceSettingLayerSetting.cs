@@ -256,7 +256,11 @@ namespace Renrano.Data.PCB
             foreach (var cl in new_obj.Clearance)
             {
                 var key = string.Format(keytemp, cl.Object1, cl.Object2);
-                cl.Value = Math.Max(dict_this[key], dict_other[key]);
+                var rkey = string.Format(keytemp, cl.Object2, cl.Object1);
+                long v1, v2;
+                if (!dict_this.TryGetValue(key, out v1) && !dict_this.TryGetValue(rkey, out v1)) v1 = cl.Value;
+                if (!dict_other.TryGetValue(key, out v2) && !dict_other.TryGetValue(rkey, out v2)) v2 = cl.Value;
+                cl.Value = Math.Max(v1, v2);
             }
 
             return new_obj;
