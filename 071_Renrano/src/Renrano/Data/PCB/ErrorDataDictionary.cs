@@ -480,6 +480,7 @@ public class ErrorDataDictionary : SerializableObject {
     {
         if (_adding_error_data_section != null) throw new Exception("Error shouldn't be removed during the adding section.");
         this.DrcErrorDatas = new RaiseEventList<AbstractErrorData>();
+        _drc_error_type_table = new ListDictionary<DrcErrorData>();
         foreach (ErrorMark ento in this._GetErrorMarks()) {
             if (ento.MarkType == ErrorDataDictionaryType.DRC) {
                 _RemoveErrorMark(ento);
@@ -491,6 +492,7 @@ public class ErrorDataDictionary : SerializableObject {
     {
         if (_adding_error_data_section != null) throw new Exception("Error shouldn't be removed during the adding section.");
         this.MrcErrorDatas = new RaiseEventList<AbstractErrorData>();
+        _mrc_error_type_table = new ListDictionary<MrcErrorData>();
         foreach (ErrorMark ento in this._GetErrorMarks()) {
             if (ento.MarkType == ErrorDataDictionaryType.MRC) {
                 _RemoveErrorMark(ento);
@@ -501,6 +503,7 @@ public class ErrorDataDictionary : SerializableObject {
     public void ClearFrc() {
         if (_adding_error_data_section != null) throw new Exception("Error shouldn't be removed during the adding section.");
         this.FrcErrorDatas = new RaiseEventList<AbstractErrorData>();
+        _frc_error_type_table = new ListDictionary<FrcErrorData>();
         foreach (ErrorMark ento in this._GetErrorMarks()) {
             if (ento.MarkType == ErrorDataDictionaryType.FRC) {
                 _RemoveErrorMark(ento);
