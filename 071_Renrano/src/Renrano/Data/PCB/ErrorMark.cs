@@ -201,6 +201,8 @@ namespace Renrano.Data.PCB
 			{
 				BelongDataCore = BelongDataCore
 			};
+			errorMark.SharedPointXs = new RaiseEventList<long>();
+			errorMark.SharedPointYs = new RaiseEventList<long>();
 			errorMark.SharedPointXs.AddRange(SharedPointXs);
 			errorMark.SharedPointYs.AddRange(SharedPointYs);
 			return errorMark;
