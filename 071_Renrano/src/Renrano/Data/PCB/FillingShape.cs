@@ -1124,7 +1124,12 @@ namespace Renrano.Data.PCB
                     {
                         var list = new List<AbstractVector>();
                         list.AddRange(FillCopperHorizontal(polygon, cutoutList, thickness, pitch, offsetY, digit));
-                        list.AddRange(FillCopperVertical(polygon, cutoutList, thickness, pitch, offsetX, digit));
+                        var vertical = FillCopperVertical(polygon, cutoutList, thickness, pitch, offsetX, digit);
+                        if (vertical == null)
+                        {
+                            return null;
+                        }
+                        list.AddRange(vertical);
                         return list;
                     }
                 case PlaneGridType.BitType.Gamma:
