@@ -100,7 +100,7 @@ namespace Renrano.Data.PCB
                         case DefinitionedAttribute.BitType.Parts_Team_ID:
                             {
                                 // Without a cache, the library is loaded on every call.
-                                if (link_cache == null) { return this.ResolveLinkValue(); }
+                                if (link_cache == null || GetLinkCacheKey() == null) { return this.ResolveLinkValue(); }
                                 var lp = GetLinkCacheKey();
                                 // The cache is keyed by this footprint's Path. A null result from
                                 // ResolveLinkValue is stored and also makes the next lookup miss,
@@ -184,7 +184,7 @@ namespace Renrano.Data.PCB
                             return this.GetFootPrintName(this.IsExportBom);
                         case DefinitionedAttribute.BitType.Parts_Team_ID:
                             {
-                                if (link_cache == null) { return this.ResolveLinkValue(); }
+                                if (link_cache == null || GetLinkCacheKey() == null) { return this.ResolveLinkValue(); }
                                 var lp = GetLinkCacheKey();
                                 return link_cache.At(lp) ?? (link_cache[lp] = ResolveLinkValue());
                             }
