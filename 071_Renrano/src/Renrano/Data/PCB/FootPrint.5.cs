@@ -726,8 +726,8 @@ namespace Renrano.Data.PCB {
         public override PCBSameNetClearanceType GetSameNetClearanceType(int layer)
         {
             if (!IsDip())
-            { return PCBSameNetClearanceType.Pad; }
-            return PCBSameNetClearanceType.SMD;
+            { return PCBSameNetClearanceType.SMD; }
+            return PCBSameNetClearanceType.Pad;
         }
     }
 }
