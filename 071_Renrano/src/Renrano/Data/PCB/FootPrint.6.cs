@@ -523,8 +523,7 @@ namespace Renrano.Data.PCB
 
 		/// <summary>
 		/// Same as GetSafeDrcOutlineVectors except that a non-empty rectangle has its edges passed
-		/// through CorrectError and each corner rotated by the footprint angle before the shared
-		/// transform below, so a rotated footprint is rotated once here and again below.
+		/// through CorrectError before the shared transform below.
 		/// </summary>
 		Vectors GetSafeDrcOutlineVectorsV2()
 		{
@@ -603,15 +602,15 @@ namespace Renrano.Data.PCB
 
 				//  左下から反時計回りの頂点
 				points = new System.Collections.Generic.List<System.Drawing.PointL>() {
-					new System.Drawing.PointL(left, bottom).ToMoveRotateMirrord(origin, 0, 0, this.SharedAngle, false),
-					new System.Drawing.PointL(right, bottom).ToMoveRotateMirrord(origin, 0, 0, this.SharedAngle, false),
-					new System.Drawing.PointL(right, top).ToMoveRotateMirrord(origin, 0, 0, this.SharedAngle, false),
-					new System.Drawing.PointL(left, top).ToMoveRotateMirrord(origin, 0, 0, this.SharedAngle, false)
+					new System.Drawing.PointL(left, bottom),
+					new System.Drawing.PointL(right, bottom),
+					new System.Drawing.PointL(right, top),
+					new System.Drawing.PointL(left, top)
 				};
 			}
 
-			// This runs for both branches, so the rotated corners built above are rotated again,
-			// this time together with the mirror flag.
+			// This runs for both branches, rotating the corners built above together with the
+			// mirror flag.
 			if (this.SharedAngle != 0 || this.SharedMirror)
 				points = points.Select(p => p.ToMoveRotateMirrord(origin, 0, 0, this.SharedAngle, this.SharedMirror)).ToList();
 
