@@ -282,7 +282,7 @@ namespace Renrano.Data.PCB {
             }
             foreach(var id in b.SharedInnerObjects.PadStackIDs.ToArray()) {
                 var pin = b.SharedInnerObjects[id];
-                if (swap_id.ContainsKey(pin.SharedPinNo)) {
+                if (pin.SharedPinNo != null && swap_id.ContainsKey(pin.SharedPinNo)) {
                     b.SharedInnerObjects.ResetNetName(pin, pin.SharedNetName, swap_id[pin.SharedPinNo]);
                 }
             }
@@ -302,7 +302,7 @@ namespace Renrano.Data.PCB {
             }
             foreach (var id in b.SharedInnerObjects.PadStackIDs.ToArray()) {
                 var pin = b.SharedInnerObjects[id];
-                if (swap_id.ContainsKey(pin.SharedPinNo)) {
+                if (pin.SharedPinNo != null && swap_id.ContainsKey(pin.SharedPinNo)) {
                     pin.SharedPadSwapID = swap_id[pin.SharedPinNo];
                 }
             }
