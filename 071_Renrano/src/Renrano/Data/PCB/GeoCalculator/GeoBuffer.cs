@@ -50,15 +50,17 @@ public class GeoBuffer
                 if (geo_buffer is NetTopologySuite.Geometries.MultiPolygon multiPolygon)
                 {
                     // The last coordinate of each closed ring repeats the first, so it is dropped;
-                    // only each part's coordinates are taken, holes included in the sequence.
-                    _buffer_shape = multiPolygon.Geometries.Select(x => new Vectors(x.Coordinates.Take(x.Coordinates.Length-1).ToArray())).ToArray();
+                    // only each part's outer shell coordinates are taken.
+                    _buffer_shape = multiPolygon.Geometries.Select(x => ((NetTopologySuite.Geometries.Polygon)x).ExteriorRing.Coordinates)
+                        .Select(c => new Vectors(c.Take(c.Length-1).ToArray())).ToArray();
 
                     return;
                 }
         
+                var coords = geo_buffer is NetTopologySuite.Geometries.Polygon polygon ? polygon.ExteriorRing.Coordinates : geo_buffer.Coordinates;
                 _buffer_shape = new []
                 {
-                    new Vectors(geo_buffer.Coordinates.Take(geo_buffer.Coordinates.Length-1).ToArray())
+                    new Vectors(coords.Take(coords.Length-1).ToArray())
                 };
                 return;
             }
@@ -109,9 +111,9 @@ public class GeoBuffer
 
     private NetTopologySuite.Geometries.Coordinate toCoordinate(LinePathVertex linepathvertex)
     {
-        // X comes from the start point and Y from the end point of the line vertex.
+        // X and Y both come from the start point of the line vertex.
         return new NetTopologySuite.Geometries.Coordinate(linepathvertex.SharedStartPointX,
-            linepathvertex.SharedEndPointY);
+            linepathvertex.SharedStartPointY);
     }
 
     private IEnumerable<NetTopologySuite.Geometries.Coordinate> toCoordinates(ArcPathVertex arcpathvertex)
