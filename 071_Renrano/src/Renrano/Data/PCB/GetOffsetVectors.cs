@@ -1059,7 +1059,7 @@ namespace Renrano.Data.PCB
                 {
                     if (element is VectorLine lineVector)
                     {
-                        clearanceOutlines.Add(Line.GetClearanceVectors(element.SharedStartPointX, element.SharedStartPointY, element.SharedEndPointX, element.SharedEndPointY, 0, offset));
+                        clearanceOutlines.Add(Line.GetClearanceVectors(element.SharedStartPointX, element.SharedStartPointY, element.SharedEndPointX, element.SharedEndPointY, 0, System.Math.Abs(offset)));
                         continue;
                     }
 
@@ -1160,6 +1160,11 @@ namespace Renrano.Data.PCB
 
                 var temporaryPitchdOffset = CreateJoinedOffset(forwardTarget, offset, joinWithArc);
 
+                if (offsetOutline == null || temporaryPitchdOffset == null)
+                {
+                    return new List<Vectors>();
+                }
+
                 var forwardLineFirstVector = offsetOutline[0];
                 var forwardLineFirstVector_ = temporaryPitchdOffset[0];
 
@@ -1201,8 +1206,8 @@ namespace Renrano.Data.PCB
                 var _tmp = GeometryHelper.CreateOffsetSegments(target, offset, false);
                 if (_tmp.IsEmpty())
                 {
-                    // A null result makes the indexing below throw, so callers must not pass paths
-                    // that have no segments.
+                    // A null result makes the caller return an empty list for paths that have no
+                    // segments.
                     return null;
                 }
                 MergeInnerLinesAcrossArcs(_tmp);
