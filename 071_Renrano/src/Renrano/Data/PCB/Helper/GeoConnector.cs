@@ -165,13 +165,14 @@ namespace Renrano.Data.PCB.Helper
         }
 
         /// <summary>
-        /// Returns the Morton index of the cells below, to the left, above and to the right of a
-        /// cell, keeping only the ones that exist. Diagonal cells and the cell itself are not
+        /// Returns the Morton index of the cell itself and of the cells below, to the left, above
+        /// and to the right of it, keeping only the ones that exist. Diagonal cells are not
         /// included.
         /// </summary>
         private int[] GetNeighborIndices(int index)
         {
             List<int> list = new List<int>();
+            list.Add(index);
             int num = index;
             // The bound is 2^_num_split cells, so _num_split has to match the grid the indices
             // came from.
