@@ -362,7 +362,7 @@ namespace Renrano.Data.PCB
         {
             get
             {
-                return null != _image;
+                return null != SharedImage;
             }
         }
         /// <summary>
