@@ -161,6 +161,7 @@ public class InnerDataDictionary : AbstractDataDictionary, IMemorable
                         History.Release(self[i.ID]);
                         History.AddRef(i);
                     }
+                    self.Remove(i.ID);
                     self.Add(i);
                 }
             }
@@ -547,6 +548,7 @@ public class InnerDataDictionary : AbstractDataDictionary, IMemorable
 
     public override void Clear()
     {
+        _layerObjects = null!;
         if (IsRemoveValueWatched)
         {
             // A copy is taken before clearing so that watchers receive the removed objects. It is
