@@ -15,8 +15,8 @@ namespace Renrano.Data.PCB
         private long _minX, _minY, _maxX, _maxY;
 
         /// <summary>
-        /// Cleared only by _xymmCalc and never set again here, so list changes after the first
-        /// bounds read are not picked up.
+        /// Kept set by _xymmCalc so that every bounds read rescans the lists, which may change
+        /// after any read.
         /// </summary>
         private bool _mustRecalc = true;
 
@@ -118,7 +118,7 @@ namespace Renrano.Data.PCB
                 if (_maxY < Type2[i])
                     _maxY = Type2[i];
             }
-            _mustRecalc = false;
+            _mustRecalc = true;
         }
         /// <summary>
         /// Get most left coordinates.
