@@ -639,6 +639,9 @@ namespace Renrano.Data.PCB
                     case 255:
                         ret[pl] = 1;
                         break;
+                    case -1:
+                        ret[pl] = pl;
+                        break;
                     default:
                         if (includingInnerLayer)
                         {
