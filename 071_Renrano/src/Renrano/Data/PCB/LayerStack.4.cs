@@ -248,7 +248,7 @@ namespace Renrano.Data.PCB
                 resultList.Add(MountPointLayer);
             }
 
-            if ((categories & SystemLayerCategory.DraftingItemsForFootprint) != 0)
+            if ((categories & SystemLayerCategory.DrawingItemsForPackageSearch) != 0)
             {
                 resultList.Add(DrillLayer);
                 resultList.Add(MountPointLayer);
@@ -270,7 +270,7 @@ namespace Renrano.Data.PCB
                 resultList.Add(OriginLayer);
             }
 
-            // DrawingItemsForPackageSearch adds no layers in this method.
+            // DrawingItemsForPackageSearch adds the drill and mount-point layers above.
             if ((categories & SystemLayerCategory.DrawingSettingsForIPC) != 0)
             {
                 resultList.Add(BackgroundLayer);
@@ -401,8 +401,8 @@ namespace Renrano.Data.PCB
                     {
                         if (layer is ElectricLayer)
                         {
-                            // Inner layers are checked for visibility, but the loop below does not
-                            // set them, so one hidden inner layer keeps this returning true.
+                            // Inner layers are checked for visibility; the loop below sets them
+                            // through the electric layer's SharedIsVisible.
                             foreach (var inner in (layer as ElectricLayer).InnerLayers)
                             {
                                 if (!inner.IsVisible)
