@@ -107,6 +107,12 @@ namespace Renrano.Data.PCB{
         protected override void OnAfterPropertyChanged(string propertyName, EntityBase sender)
         {
             base.OnAfterPropertyChanged(propertyName, sender);
+            if (propertyName == nameof(CurrentLayerNo) || propertyName == nameof(CurrentLayerType))
+            {
+                var current_layer = GetCurrentLayer();
+                if (current_layer != null)
+                    current_layer.IsCurrent = true;
+            }
             if (propertyName == nameof(CurrentLayerNo))
             {
                 if (IsVisibleCurrentLayer)
