@@ -33,7 +33,7 @@ namespace Renrano.Data.PCB
 
         private int endLayerField;
 
-        public NCDrillChartSettingMarkTable(int tool) { Tool = tool; }
+        public NCDrillChartSettingMarkTable(int tool) : this() { Tool = tool; }
 
         public ToolKey ToToolKey() => new ToolKey(PCBItemType.Dictionary[DrillType], StartLayer, EndLayer, Diameter, Length, Angle, PlusTolerance, MinusTolerance, Plated);
 
