@@ -53,7 +53,10 @@ namespace Renrano.Data.PCB
             {
                 foreach (var l in group.LayerSegments.Keys)
                 {
-                    LayerSegments[l] = new List<LineSegmentClass>(group.LayerSegments[l]);
+                    if (LayerSegments.ContainsKey(l))
+                        LayerSegments[l].AddRange(group.LayerSegments[l]);
+                    else
+                        LayerSegments[l] = new List<LineSegmentClass>(group.LayerSegments[l]);
                 }
                 _rat_points.AddRange(group.GetRatPoints());
             }
