@@ -1150,6 +1150,9 @@ namespace Renrano.Data.PCB
                         continue;
                 }
 
+                if (target1 == null || target2 == null)
+                    continue;
+
                 ratsNetGroupDictionary[target1].Add(new Pair<NetGroup, Rat>(target2, rat));
                 ratsNetGroupDictionary[target2].Add(new Pair<NetGroup, Rat>(target1, rat));
             }
