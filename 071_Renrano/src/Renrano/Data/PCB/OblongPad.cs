@@ -310,7 +310,7 @@ namespace Renrano.Data.PCB
             long halfW = this.SharedWidth / 2;
             long halfH = this.SharedHeight / 2;
 
-            return new RectangleL(-halfW + this.OffsetX, -halfH + this.OffsetY, this.SharedWidth + this.OffsetX, this.SharedHeight + this.OffsetY);
+            return new RectangleL(-halfW + this.OffsetX, -halfH + this.OffsetY, this.SharedWidth, this.SharedHeight);
         }
 
         public override string ViewName(Renrano.Type.UnitType unit)
