@@ -110,6 +110,7 @@ namespace Renrano.Data.PCB {
 
             var magicNumber = (long)(raySeedLength + chamferReduction / 2) - clearance;
             var seedOfPointLength = withoutClearanceWidht - magicNumber + clearance;
+            var seedOfPointLengthY = withoutClearanceHeigth - magicNumber + clearance;
                         
             var basePoint = this.CenterPoint();
 
@@ -117,12 +118,12 @@ namespace Renrano.Data.PCB {
             PointL[] points = new PointL[pointsLength];
             points[0] = new PointL(basePoint.X - seedOfPointLength, basePoint.Y - withoutClearanceHeigth - clearance).ToMoveRotateMirrord(basePoint, OffsetX, OffsetY, SharedAngle, SharedMirror);
             points[1] = new PointL(basePoint.X + seedOfPointLength, basePoint.Y - withoutClearanceHeigth - clearance).ToMoveRotateMirrord(basePoint, OffsetX, OffsetY, SharedAngle, SharedMirror);
-            points[2] = new PointL(basePoint.X + withoutClearanceWidht + clearance, basePoint.Y - seedOfPointLength).ToMoveRotateMirrord(basePoint, OffsetX, OffsetY, SharedAngle, SharedMirror);
-            points[3] = new PointL(basePoint.X + withoutClearanceWidht + clearance, basePoint.Y + seedOfPointLength).ToMoveRotateMirrord(basePoint, OffsetX, OffsetY, SharedAngle, SharedMirror);
+            points[2] = new PointL(basePoint.X + withoutClearanceWidht + clearance, basePoint.Y - seedOfPointLengthY).ToMoveRotateMirrord(basePoint, OffsetX, OffsetY, SharedAngle, SharedMirror);
+            points[3] = new PointL(basePoint.X + withoutClearanceWidht + clearance, basePoint.Y + seedOfPointLengthY).ToMoveRotateMirrord(basePoint, OffsetX, OffsetY, SharedAngle, SharedMirror);
             points[4] = new PointL(basePoint.X + seedOfPointLength, basePoint.Y + withoutClearanceHeigth + clearance).ToMoveRotateMirrord(basePoint, OffsetX, OffsetY, SharedAngle, SharedMirror);
             points[5] = new PointL(basePoint.X - seedOfPointLength, basePoint.Y + withoutClearanceHeigth + clearance).ToMoveRotateMirrord(basePoint, OffsetX, OffsetY, SharedAngle, SharedMirror);
-            points[6] = new PointL(basePoint.X - withoutClearanceWidht - clearance, basePoint.Y + seedOfPointLength).ToMoveRotateMirrord(basePoint, OffsetX, OffsetY, SharedAngle, SharedMirror);
-            points[7] = new PointL(basePoint.X - withoutClearanceWidht - clearance, basePoint.Y - seedOfPointLength).ToMoveRotateMirrord(basePoint, OffsetX, OffsetY, SharedAngle, SharedMirror);
+            points[6] = new PointL(basePoint.X - withoutClearanceWidht - clearance, basePoint.Y + seedOfPointLengthY).ToMoveRotateMirrord(basePoint, OffsetX, OffsetY, SharedAngle, SharedMirror);
+            points[7] = new PointL(basePoint.X - withoutClearanceWidht - clearance, basePoint.Y - seedOfPointLengthY).ToMoveRotateMirrord(basePoint, OffsetX, OffsetY, SharedAngle, SharedMirror);
 
             for( int i = 0; i < pointsLength; i++ ) {
                 var j = i.GetLoopInc(pointsLength);
