@@ -256,14 +256,15 @@ namespace Renrano.Data.PCB
                     || nextVertex.SharedPointY != beforVertex.SharedPointY
                     || nextVertex.SharedIsClockwise != beforVertex.SharedIsClockwise
                     // 終点と始点が繋がっているか？
-                    || nextVertex.SharedEndPointX != beforVertex.SharedStartPointX
-                    || nextVertex.SharedEndPointY != beforVertex.SharedStartPointY
+                    || nextVertex.SharedStartPointX != beforVertex.SharedEndPointX
+                    || nextVertex.SharedStartPointY != beforVertex.SharedEndPointY
                     ) {
                     index = next.GetLoopDec(paths.Count);
                     return true;
                 }
 
                 group.Add(nextVertex);
+                beforVertex = nextVertex;
             }
 
             return false;
