@@ -47,7 +47,7 @@ namespace Renrano.Data.PCB {
     }
 
     public List<Vectors> CreateCoppers(List<AbstractVector> objs, MargeType type, bool multi, bool maintainVectorDirection, bool deleteConnectionBetweenMultiVectors = false, PointL? firstPoint = null) {
-      return new CopperBuilder(objs, type, multi, maintainVectorDirection, deleteConnectionBetweenMultiVectors).Create();
+      return new CopperBuilder(objs, type, multi, maintainVectorDirection, deleteConnectionBetweenMultiVectors, firstPoint).Create();
     }
 
     public class VectorTree {
