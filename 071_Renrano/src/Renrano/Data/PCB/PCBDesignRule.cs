@@ -453,6 +453,9 @@ namespace Renrano.Data.PCB {
             if (other != null && other.CopperConnectSetting != null) {
                 return (other.CopperConnectSetting.FindLayerSetting(layer) as CopperConnectSettingLayerSetting).GetAnyParicle();
             }
+            if (other == null) {
+                return null;
+            }
             var assign = CopperConnect.GetAssign(other.SharedNetName);
             var settingName = assign.SettingName;
             if (assign.AreaSettings.AreaSetting.Count > 0) {
