@@ -457,12 +457,12 @@ namespace Renrano.Data.PCB
                 }
                 else if (SharedPadDimensionType.Equals(Renrano.Type.PadDimensionType.Length))
                 {
-                    var padSize = (pad.SharedHeight / 2) + target.SharedAdditionalSize;
+                    var padSize = (pad != null ? pad.SharedHeight / 2 : 0) + target.SharedAdditionalSize;
                     return GetPointsForLengthFromOthers(stack, target, padSize);
                 }
                 else
                 {
-                    var padSize = (pad.SharedWidth / 2) + target.SharedAdditionalSize;
+                    var padSize = (pad != null ? pad.SharedWidth / 2 : 0) + target.SharedAdditionalSize;
                     return GetPointsForWidth(stack, target, padSize);
                 }
             }
