@@ -241,7 +241,10 @@ namespace Renrano.Data.PCB
             CenterY = rotated_point.Y.CorrectError(orig.Y);
 
             RotateObject(this, origin, EditTargets.Angle, angle);
-
+            if (exclude_inner_objects)
+            {
+                return;
+            }
             foreach (AbstractData obj in SharedInnerObjects.Objects)
             {
                 obj.Rotate(origin, angle);
@@ -1377,7 +1380,7 @@ namespace Renrano.Data.PCB
             double kA_Center = 0;
             if (Rad != 0)
             {
-                kA_Rad = 16 * System.Math.Pow(Rad, 2);
+                kA_Rad = 4 * System.Math.Pow(Rad, 2);
                 kA_Center = System.Math.PI * System.Math.Pow(Rad, 2);
             }
 
