@@ -478,7 +478,8 @@ namespace Renrano.Data.PCB {
         /// <param name="excludeInnerObjects">内部オブジェクトの反転を省略するかどうか</param>
         public override void MirrorVertical(PointL origin, bool excludeInnerObjects = false) {
             _doRecalcArea = true;
-            isMirrorField = !IsMirror;
+            PointY = 2 * origin.Y - PointY;
+            IsMirror = !IsMirror;
             if(SharedMirror) {
                 SharedAngle = SharedAngle - 180000000000;
             }
@@ -515,9 +516,9 @@ namespace Renrano.Data.PCB {
                         return GetArea().GetOutlines();
                 }
             }
-            GetObjectsInPanel(true, false);
+            var core = GetObjectsInPanel(true, false);
             List<PointL> result = new List<PointL>();
-            var area = GetArea();
+            var area = core == null ? new RectangleLClass() : new RectangleLClass(GetBoardArea(core).ToMove(new PointL(pointXField, pointYField)));
             if(offset != 0L) {
                 area = area.ToMargin(-offset);
             }
