@@ -90,7 +90,7 @@ namespace Renrano.Data.PCB
             FlipType = FlipViewType.None.ToString();
             Format = FileType.Text.ToString();
             AttributeHeader.Clear();
-            AttributeHeader.AddRange(_default_attributes);
+            AttributeHeader.AddRange(CreateDefaultAttributes());
         }
 
         public bool GetFlipX() 
@@ -106,8 +106,11 @@ namespace Renrano.Data.PCB
         private void FillDefaultAttributes()
         {
             if (!AttributeHeader.Any())
-                AttributeHeader.AddRange(_default_attributes);
+                AttributeHeader.AddRange(CreateDefaultAttributes());
         }
+
+        private static PartCoordinateSettingAttributeHeader[] CreateDefaultAttributes()
+            => _default_attributes.Select(a => new PartCoordinateSettingAttributeHeader(){AttributeName = a.AttributeName}).ToArray();
 
         public PartCoordinateSetting()
         {
@@ -374,7 +377,7 @@ namespace Renrano.Data.PCB
             public static void Convert(Model from_ver, PartCoordinateSetting target)
             {
                 if(Models.IsConvertModel(Model.Variant8, from_ver) && !target.AttributeHeader.Any())
-                    target.AttributeHeader.AddRange(PartCoordinateSetting._default_attributes);
+                    target.AttributeHeader.AddRange(PartCoordinateSetting.CreateDefaultAttributes());
 
             }
 
