@@ -109,6 +109,7 @@ namespace Renrano.Converter.UL
 
                             case "hole":
                             case "HoleShape":
+                            case "HOLESHAPE":
                                 var hole = ULXmlNode_PCBHoleShape.Create(subReader).Required();
                                 // A later hole element replaces an earlier one.
                                 result.HoleShape = hole;
