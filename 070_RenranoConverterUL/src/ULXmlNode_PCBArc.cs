@@ -125,10 +125,10 @@ namespace Renrano.Converter.UL
                     // converts them below, after the sweep has been worked out.
                     var startAngle = obj.SharedStartAngle;
                     var endAngle = obj.SharedEndAngle;
-                    // For a counter-clockwise arc that crosses zero, the end is moved one full
-                    // turn forward so that end minus start stays positive; the constant is one
-                    // full turn in the source unit.
-                    if (startAngle > endAngle && (!obj.IsClockwise))
+                    // For an arc that crosses zero, the end is moved one full turn forward so
+                    // that end minus start stays positive; the constant is one full turn in the
+                    // source unit.
+                    if (startAngle > endAngle)
                     {
                         endAngle += 360000000000;
                     }
@@ -196,7 +196,7 @@ namespace Renrano.Converter.UL
                     var endAngle = obj.SharedEndAngle;
                     // This follows the same wrap rule as the Data.PCB.Arc overload, so outline
                     // arcs and plain arcs agree.
-                    if (startAngle > endAngle && (!obj.IsClockwise))
+                    if (startAngle > endAngle)
                     {
                         endAngle += 360000000000;
                     }
