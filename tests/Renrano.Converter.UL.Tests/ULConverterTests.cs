@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Renrano.Converter.UL.Tests
@@ -83,6 +84,22 @@ namespace Renrano.Converter.UL.Tests
                 Assert.Equal(new[] { "1", "2" }, component.Childs.OfType<ULXmlNode_SCHCompPin>().Select(p => p.Designator));
                 Assert.Equal("RES", component.Childs.OfType<ULXmlNode_SCHComponent_AttachedSymbol>().Single().Name);
                 Assert.Same(component, doc.FindComponentFrFootPrintName("r0603").Single());
+            }
+        }
+
+        [Fact]
+        public void A_library_file_without_whitespace_between_its_elements_is_read_whole()
+        {
+            using (var dir = new TempDir())
+            {
+                var doc = ULXmlDocument.Create(dir.Write("lib.xml", Regex.Replace(Library, @">\s+<", "><")));
+
+                Assert.Equal(ULConverter.ULUnits.Mm, doc.Setting.Unit);
+                Assert.Equal(new[] { "F.Cu", "F.SilkS" }, doc.LayerStyles.Select(l => l.Name));
+                Assert.Equal(new[] { "SMD1", "TH1" }, doc.PadStyles.Select(p => p.Name));
+                Assert.Equal("R0603", doc.FootPrints.Single().Name);
+                Assert.Equal("RES", doc.Symbols.Single().Name);
+                Assert.Equal("R1K", doc.Components.Single().Name);
             }
         }
 
