@@ -1016,9 +1016,9 @@ internal static class FootprintBuilder2
 
         if (LD.G1min > _tole && LD.G2min > _tole)    //L型処理を開始して宜しい
         {
-            // The outline size is the gap less one clearance and two line widths, rounded down so
-            // it never grows into the pads. For example, G1min 3.0 gives R1 = 3.0 − 0.5 = 2.5.
-            _tole = Rule.Silk2Pad + 2 * Draft.SilkLn;
+            // The outline size is the gap less a clearance on each side and two line widths, rounded
+            // down so it never grows into the pads.
+            _tole = 2 * Rule.Silk2Pad + 2 * Draft.SilkLn;
 
             LD.R1 = LD.G1min - _tole;
             LD.R1 = DimensionCalculator.RoundDown(LD.R1, Draft.SilkRnd);
