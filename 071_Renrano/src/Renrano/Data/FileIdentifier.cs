@@ -175,7 +175,7 @@ namespace Renrano.Data {
 		}
 
 		public override void OnDeleted() {
-			Delete();
+			Delete(GetIO());
 		}
 
 		public void OnEdited() {
