@@ -67,5 +67,22 @@ namespace Renrano.Core.Tests
             Assert.Contains(groups, g => g.AllPoints.Contains(new System.Drawing.PointLClass(1 * mm, 1 * mm)) && g.AllPoints.Contains(new System.Drawing.PointLClass(9 * mm, 5 * mm)));
             Assert.Contains(groups, g => g.AllPoints.Contains(new System.Drawing.PointLClass(3 * mm, 8 * mm)) && !g.AllPoints.Contains(new System.Drawing.PointLClass(9 * mm, 5 * mm)));
         }
+
+        [Fact]
+        public void A_copper_fill_keeps_its_area_beside_a_cut_out_that_crosses_its_edge()
+        {
+            // a 10 mm square fill, made as the CR5000 importer makes it from a polygon and its cut-out (8..12, 4..6) mm
+            long mm = 1_000_000_000L;
+            Renrano.Data.PCB.AbstractPathVertex[] Box(long x0, long y0, long x1, long y1) => new[] {
+                new Renrano.Data.PCB.LinePathVertex(x0 * mm, y0 * mm), new Renrano.Data.PCB.LinePathVertex(x1 * mm, y0 * mm),
+                new Renrano.Data.PCB.LinePathVertex(x1 * mm, y1 * mm), new Renrano.Data.PCB.LinePathVertex(x0 * mm, y1 * mm) };
+            var fill = Renrano.Data.PCB.FillingShape.CreateFromPathVertexes(Box(0, 0, 10, 10).ToList(),
+                new System.Collections.Generic.List<System.Collections.Generic.List<Renrano.Data.PCB.AbstractPathVertex>> { Box(8, 4, 12, 6).ToList() });
+
+            // the fill's shape loses the 2 × 2 mm under the cut-out and nothing else
+            var shape = Assert.Single(fill.Shapes);
+            Assert.Equal(96.0 * mm * mm, shape.Outlines.GetAreaSize(), 6);
+            Assert.Empty(shape.Cutouts);
+        }
     }
 }
