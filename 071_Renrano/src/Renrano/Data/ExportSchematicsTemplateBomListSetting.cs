@@ -75,14 +75,7 @@ namespace Renrano.Data
         /// <returns></returns>
         public IValidationReport Validate()
         {
-            // The first report is cached and returned on every later call, so a template path
-            // changed after the first check is not re-validated.
-            var report = this._report;
-            if (report != null)
-            {
-                return report;
-            }
-
+            // Every call builds a fresh report from the current template path.
             this._report = new ValidationReport();
             // An empty path and a path to a missing file both yield a MissingTemplate error, with
             // different messages.
