@@ -141,7 +141,8 @@ namespace Renrano.Data.Web {
             var active = GetActivePath();
             Assigns.Remove(footprint);
 
-            SetActivePath(active);
+            if (!SetActivePath(active) && ActiveIndex >= AssignedFootprints.Count)
+                ActiveIndex = 0;
         }
 
         public void ClearAssignFootprints() {
