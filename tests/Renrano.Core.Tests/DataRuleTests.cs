@@ -84,5 +84,21 @@ namespace Renrano.Core.Tests
             Assert.Equal(96.0 * mm * mm, shape.Outlines.GetAreaSize(), 6);
             Assert.Empty(shape.Cutouts);
         }
+
+        [Fact]
+        public void Unassigning_the_active_last_footprint_leaves_a_valid_active_one()
+        {
+            var library = new Library();
+            Renrano.Data.QID.Path NewFootprint() => new Renrano.Data.QID.Path(new Renrano.Data.IO.Parts.Header_objs(Renrano.Data.IO.Parts.Header.Spatials.local, Renrano.Data.IO.Parts.Header.SubTypes.foot_prints, Renrano.Data.Web.AbstractHeader.GenerateNewId(), null).Path);
+            Renrano.Data.QID.Path first = NewFootprint(), last = NewFootprint();
+            library.TopAssignedFootprints.AssignFootprint(first, "R0603");
+            library.TopAssignedFootprints.AssignFootprint(last, "R0805");
+            library.TopFootprints.SetActivePath(last);
+
+            // as RemoveAssignedFootprintCommand takes it off the library
+            library.TopFootprints.UnAssignFootprint(last);
+
+            Assert.Equal(first, library.TopFootprints.GetActivePath());
+        }
     }
 }
