@@ -34,17 +34,17 @@ namespace Renrano.Data.Gerber.RS274X
                 }
                 else if (length == 2)
                 {
-                    Diameter = double.Parse(_cmds[0]);
-                    HoleWidth = double.Parse(_cmds[1]);
+                    Diameter = double.Parse(_cmds[0], CultureInfo.InvariantCulture);
+                    HoleWidth = double.Parse(_cmds[1], CultureInfo.InvariantCulture);
                     return;
                 }
                 else if (length != 3)
                 {
                     throw new InvalidProgramException("Invalid param [p]");
                 }
-                Diameter = double.Parse(_cmds[0]);
-                HoleWidth = double.Parse(_cmds[1]);
-                HoleHeight = double.Parse(_cmds[2]);
+                Diameter = double.Parse(_cmds[0], CultureInfo.InvariantCulture);
+                HoleWidth = double.Parse(_cmds[1], CultureInfo.InvariantCulture);
+                HoleHeight = double.Parse(_cmds[2], CultureInfo.InvariantCulture);
             }
         }
 
@@ -133,14 +133,14 @@ namespace Renrano.Data.Gerber.RS274X
                 int length = _cmds.Length;
                 if (length == 2)
                 {
-                    Width = double.Parse(_cmds[0]);
-                    Height = double.Parse(_cmds[1]);
+                    Width = double.Parse(_cmds[0], CultureInfo.InvariantCulture);
+                    Height = double.Parse(_cmds[1], CultureInfo.InvariantCulture);
                 }
                 else if (length == 3)
                 {
-                    Width = double.Parse(_cmds[0]);
-                    Height = double.Parse(_cmds[1]);
-                    HoleWidth = double.Parse(_cmds[2]);
+                    Width = double.Parse(_cmds[0], CultureInfo.InvariantCulture);
+                    Height = double.Parse(_cmds[1], CultureInfo.InvariantCulture);
+                    HoleWidth = double.Parse(_cmds[2], CultureInfo.InvariantCulture);
                 }
                 else
                 {
@@ -148,10 +148,10 @@ namespace Renrano.Data.Gerber.RS274X
                     {
                         throw new InvalidProgramException("Invalid param [p]");
                     }
-                    Width = double.Parse(_cmds[0]);
-                    Height = double.Parse(_cmds[1]);
-                    HoleWidth = double.Parse(_cmds[2]);
-                    HoleHeight = double.Parse(_cmds[3]);
+                    Width = double.Parse(_cmds[0], CultureInfo.InvariantCulture);
+                    Height = double.Parse(_cmds[1], CultureInfo.InvariantCulture);
+                    HoleWidth = double.Parse(_cmds[2], CultureInfo.InvariantCulture);
+                    HoleHeight = double.Parse(_cmds[3], CultureInfo.InvariantCulture);
                 }
             }
         }
@@ -238,16 +238,16 @@ namespace Renrano.Data.Gerber.RS274X
                 int length = _cmds.Length;
                 if (length == 2)
                 {
-                    Diameter = double.Parse(_cmds[0]);
+                    Diameter = double.Parse(_cmds[0], CultureInfo.InvariantCulture);
                     // The side count uses int.Parse, so a value like "6.0" throws instead of
                     // truncating.
                     Sides = int.Parse(_cmds[1]);
                 }
                 else if (length == 3)
                 {
-                    Diameter = double.Parse(_cmds[0]);
+                    Diameter = double.Parse(_cmds[0], CultureInfo.InvariantCulture);
                     Sides = int.Parse(_cmds[1]);
-                    HoleWidth = double.Parse(_cmds[2]);
+                    HoleWidth = double.Parse(_cmds[2], CultureInfo.InvariantCulture);
                 }
                 else
                 {
@@ -255,10 +255,10 @@ namespace Renrano.Data.Gerber.RS274X
                     {
                         throw new InvalidProgramException("Invalid param [p]");
                     }
-                    Diameter = double.Parse(_cmds[0]);
+                    Diameter = double.Parse(_cmds[0], CultureInfo.InvariantCulture);
                     Sides = int.Parse(_cmds[1]);
-                    HoleWidth = double.Parse(_cmds[2]);
-                    HoleHeight = double.Parse(_cmds[3]);
+                    HoleWidth = double.Parse(_cmds[2], CultureInfo.InvariantCulture);
+                    HoleHeight = double.Parse(_cmds[3], CultureInfo.InvariantCulture);
                 }
             }
         }
@@ -335,14 +335,14 @@ namespace Renrano.Data.Gerber.RS274X
                 int length = _cmds.Length;
                 if (length == 2)
                 {
-                    Width = double.Parse(_cmds[0]);
-                    Height = double.Parse(_cmds[1]);
+                    Width = double.Parse(_cmds[0], CultureInfo.InvariantCulture);
+                    Height = double.Parse(_cmds[1], CultureInfo.InvariantCulture);
                 }
                 else if (length == 3)
                 {
-                    Width = double.Parse(_cmds[0]);
-                    Height = double.Parse(_cmds[1]);
-                    HoleWidth = double.Parse(_cmds[2]);
+                    Width = double.Parse(_cmds[0], CultureInfo.InvariantCulture);
+                    Height = double.Parse(_cmds[1], CultureInfo.InvariantCulture);
+                    HoleWidth = double.Parse(_cmds[2], CultureInfo.InvariantCulture);
                 }
                 else
                 {
@@ -350,10 +350,10 @@ namespace Renrano.Data.Gerber.RS274X
                     {
                         throw new InvalidProgramException("Invalid param [p]");
                     }
-                    Width = double.Parse(_cmds[0]);
-                    Height = double.Parse(_cmds[1]);
-                    HoleWidth = double.Parse(_cmds[2]);
-                    HoleHeight = double.Parse(_cmds[3]);
+                    Width = double.Parse(_cmds[0], CultureInfo.InvariantCulture);
+                    Height = double.Parse(_cmds[1], CultureInfo.InvariantCulture);
+                    HoleWidth = double.Parse(_cmds[2], CultureInfo.InvariantCulture);
+                    HoleHeight = double.Parse(_cmds[3], CultureInfo.InvariantCulture);
                 }
             }
         }
