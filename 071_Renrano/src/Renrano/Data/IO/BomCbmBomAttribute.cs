@@ -90,12 +90,12 @@ namespace Renrano.Data.IO
 
 		public string Create()
 		{
-			// Values are quoted but embedded quotes are not escaped. Two values A and B give
+			// Values are quoted and embedded quotes are doubled. Two values A and B give
 			// "@original@", a line break, then "A","B".
 			return "@original@\r\n" + string.Join(",", _upload_bom_attributes.Select(a => Surround(a)));
 		}
 
-		private string Surround(string str) => "\"" + str + "\"";
+		private string Surround(string str) => "\"" + str?.Replace("\"", "\"\"") + "\"";
 		private string Surround(UploadBomAttribute a) => Surround(a.Value);
 
 		public class UploadBomAttribute : CbmBomFormat.BomAttributeInfo
