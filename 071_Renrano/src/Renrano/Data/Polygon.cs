@@ -275,8 +275,11 @@ namespace Renrano.Data
                 centX += PointX[i];
                 centY += PointY[i];
             }
-            centX /= PointX.Count;
-            centY /= PointY.Count;
+            if (PointX.Count > 0)
+            {
+                centX /= PointX.Count;
+                centY /= PointY.Count;
+            }
             return new PointL(centX, centY);
         }
 
