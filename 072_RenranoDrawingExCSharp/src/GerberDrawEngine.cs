@@ -2355,8 +2355,8 @@ namespace Renrano.Drawing.Ex.CSharp
 
 		/// <summary>
 		/// Takes half the aperture size in the file's unit, or 1 du for an unknown unit. The
-		/// half-size offset is rotated to the stroke angle and applied with opposite signs at the
-		/// two ends, and the box between the resulting corners is drawn axis-aligned.
+		/// aperture box is swept from the start to the end: the outline takes the trailing corners
+		/// at the start and the leading corners at the end.
 		/// </summary>
 		public void DrawPolygon(RS274XElement e1, RS274XElement e2, AbstractAperture aperture, uint color, DrawState state)
 		{
@@ -2381,13 +2381,9 @@ namespace Renrano.Drawing.Ex.CSharp
 				num2 = 1L;
 				break;
 			}
-			System.Drawing.PointL pointL = new System.Drawing.PointL(x, y);
-			System.Drawing.PointL pointL2 = new System.Drawing.PointL(x2, y2);
-			long num3 = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(pointL, pointL2);
-			System.Drawing.PointL point = Renrano.Utility.Math.Instance.GetRotatedPoint(default(System.Drawing.PointL), num, num2, num3);
-			long x3 = point.X;
-			long y3 = point.Y;
-			DrawPolygon(pointL.X - x3, pointL.Y - y3, pointL2.X + x3, pointL2.Y + y3, color, state);
+			long x3 = (x2 < x) ? (-num) : num;
+			long y3 = (y2 < y) ? (-num2) : num2;
+			DrawPolygon(new List<Point> { Du2Screen(x - x3, y - y3), Du2Screen(x + x3, y - y3), Du2Screen(x2 + x3, y2 - y3), Du2Screen(x2 + x3, y2 + y3), Du2Screen(x2 - x3, y2 + y3), Du2Screen(x - x3, y + y3) }, color, state);
 		}
 
 		/// <summary>
@@ -2655,10 +2651,10 @@ namespace Renrano.Drawing.Ex.CSharp
 					radius = UnitConverterD.Inch2Du(apertrueMacroVectorLineData.Width.Value);
 					break;
 				}
-				System.Drawing.PointL start3 = new System.Drawing.PointL(num + dcHdrawPointX, num2 + dcHdrawPointY);
-				System.Drawing.PointL end3 = new System.Drawing.PointL(num3 + dcHdrawPointX, num4 + dcHdrawPointY);
-				System.Drawing.PointL p5 = RotatePoint(start3, apertrueMacroVectorLineData.RotationAngle.Value, dcHdrawPointX, dcHdrawPointY);
-				System.Drawing.PointL p6 = RotatePoint(end3, apertrueMacroVectorLineData.RotationAngle.Value, dcHdrawPointX, dcHdrawPointY);
+				System.Drawing.PointL start3 = new System.Drawing.PointL(num, num2);
+				System.Drawing.PointL end3 = new System.Drawing.PointL(num3, num4);
+				System.Drawing.PointL p5 = RotatePoint(start3, apertrueMacroVectorLineData.RotationAngle.Value, x_ADJ3, y_ADJ3);
+				System.Drawing.PointL p6 = RotatePoint(end3, apertrueMacroVectorLineData.RotationAngle.Value, x_ADJ3, y_ADJ3);
 				DrawCapLineFillPolygon(p5.X, p5.Y, p6.X, p6.Y, radius, color, drawState);
 				break;
 			}
@@ -2722,7 +2718,7 @@ namespace Renrano.Drawing.Ex.CSharp
 				while (num10 < apertrueMacroPolygonData.NumOfSides)
 				{
 					long ofAngle = num5 + num10 * num9.Value;
-					System.Drawing.PointL pointOfRightAngledTriangle = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(new System.Drawing.PointL(dcHdrawPointX, dcHdrawPointY), radius, ofAngle, false);
+					System.Drawing.PointL pointOfRightAngledTriangle = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(new System.Drawing.PointL(), radius, ofAngle, false);
 					list.Add(new System.Drawing.PointL(pointOfRightAngledTriangle.X, pointOfRightAngledTriangle.Y));
 					num10++;
 				}
