@@ -47,6 +47,37 @@ namespace Renrano.Core.Tests
         }
 
         [Fact]
+        public void An_environments_type_stays_when_a_storage_of_version_7_is_opened_and_migrated()
+        {
+            Directory.CreateDirectory(Renrano.Utility.Const.ApplicationPath.GetProcessCurrentPath("TempFile"));
+            var folder = Path.Combine(Path.GetTempPath(), "071t-migrate-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var path = Path.Combine(folder, "parts.db");
+            try
+            {
+                new PartsDefaultIO(path).Setup();
+                var env = new Web.Environment() { ID = Web.AbstractHeader.GenerateNewId(), Version = "1", Name = "Rules", Type = "PCB" };
+                using (var db = SQLite.Create(path))
+                {
+                    db.Save(env);
+                    db.SetSystemValue("version", "JfuKJQi8.v7.0.0");
+                }
+
+                // opening the storage again migrates it to the current layout
+                new PartsDefaultIO(path).Setup();
+                using (var db = SQLite.CreateReadonly(path))
+                {
+                    var found = Assert.IsType<SQLite.SearchResult.Object>(db.At(new SQLite.ObjectKey(env.ID, "1")));
+                    Assert.Equal("PCB", found.Tag);
+                }
+            }
+            finally
+            {
+                try { Directory.Delete(folder, true); } catch { }
+            }
+        }
+
+        [Fact]
         public void Symbols_saved_one_after_another_into_a_library_folder_are_all_found_and_read_back()
         {
             Directory.CreateDirectory(Renrano.Utility.Const.ApplicationPath.GetProcessCurrentPath("TempFile"));
