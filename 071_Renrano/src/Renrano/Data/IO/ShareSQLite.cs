@@ -1039,7 +1039,7 @@ namespace Renrano.Data.IO
                         if (me.SharedProjectNodes is not null)
                         {
                             foreach (var child_reader in Connection.ExecuteReaderHatena(
-                                @"select {0} from oo.project_nodes where parent = ?".F(COLUMNS_PROJECT_NODES), me.ID))
+                                @"select {0} from oo.project_nodes where parent = ?".F(COLUMNS_PROJECT_NODES), new ObjectKey(me.ID, me.Version)))
                             {
                                 var v = SearchResult.ProjectNode.CreateFromDb(child_reader);
                                 if (v is not null)
