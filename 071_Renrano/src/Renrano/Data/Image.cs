@@ -99,7 +99,8 @@ namespace Renrano.Data
             if (0 < HexBinary.CountOrZero())
             {
                 using (var imgStream = new MemoryStream(this.HexBinary))
-                    _image = new Bitmap(imgStream);
+                using (var decoded = new Bitmap(imgStream))
+                    _image = new Bitmap(decoded);
             }
         }
 
@@ -126,7 +127,8 @@ namespace Renrano.Data
             if (0 < HexBinary.CountOrZero())
             {
                 using (var imgStream = new MemoryStream(this.HexBinary))
-                    _image = new Bitmap(imgStream);
+                using (var decoded = new Bitmap(imgStream))
+                    _image = new Bitmap(decoded);
             }
         }
 
