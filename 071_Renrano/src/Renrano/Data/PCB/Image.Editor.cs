@@ -59,7 +59,8 @@ namespace Renrano.Data.PCB
             {
                 using (var ms = new MemoryStream(HexBinary))
                 {
-                    _image = new Bitmap(ms);
+                    using (var decoded = new Bitmap(ms))
+                        _image = new Bitmap(decoded);
                 }
             }
             Layer = layer;
@@ -101,7 +102,8 @@ namespace Renrano.Data.PCB
             {
                 using (var ms = new MemoryStream(HexBinary))
                 {
-                    _image = new Bitmap(ms);
+                    using (var decoded = new Bitmap(ms))
+                        _image = new Bitmap(decoded);
                 }
             }
             Layer = layer;
@@ -143,7 +145,8 @@ namespace Renrano.Data.PCB
             {
                 using (var ms = new MemoryStream(HexBinary))
                 {
-                    _image = new Bitmap(ms);
+                    using (var decoded = new Bitmap(ms))
+                        _image = new Bitmap(decoded);
                 }
             }
             Layer = layer;
@@ -333,7 +336,8 @@ namespace Renrano.Data.PCB
                     {
                         using (var ms = new MemoryStream(HexBinary))
                         {
-                            _image = new Bitmap(ms);
+                            using (var decoded = new Bitmap(ms))
+                                _image = new Bitmap(decoded);
                         }
                     }
                 }
@@ -621,7 +625,8 @@ namespace Renrano.Data.PCB
                     // The bitmap is decoded before Release is called, so a file that cannot be
                     // read or decoded throws into the catch below and leaves the current picture,
                     // bytes, size and name untouched.
-                    var map = new Bitmap(ms);
+                    using var decoded = new Bitmap(ms);
+                    var map = new Bitmap(decoded);
                     int bitmapWidth = map.Width;
                     int bitmapHeight = map.Height;
 
