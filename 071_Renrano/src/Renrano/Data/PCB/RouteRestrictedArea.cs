@@ -185,7 +185,7 @@ namespace Renrano.Data.PCB {
         public override void CopyPropertyFrom(AbstractData other) {
             base.CopyPropertyFrom(other);
             if (other is RouteRestrictedArea || other is DrillRestrictedArea) {
-                AllowedNetNames = other.SharedAllowedNetNames;
+                AllowedNetNames = new Renrano.Utility.Collection.RaiseEventList<string>(other.SharedAllowedNetNames);
                 AllowNoneNet = other.SharedAllowNoneNet;
                 IsCopperOnly = other.SharedIsCopperOnly;
             }
