@@ -379,7 +379,7 @@ namespace Renrano.Data
                 case DefinitionedAttribute.BitType.SymbolLink:
                     {
                         // With no cache, the link is resolved on every call.
-                        if (link_cache is null)
+                        if (link_cache is null || GetLinkKey() is null)
                             return ResolveLinkPath();
                         // The cache is keyed by Path, so symbols sharing a Path share one entry. A
                         // cached empty string is non-null and is returned without resolving again.
@@ -542,7 +542,7 @@ namespace Renrano.Data
                     }
                 case DefinitionedAttribute.BitType.SymbolLink:
                     {
-                        if (link_cache is null)
+                        if (link_cache is null || GetLinkKey() is null)
                             return ResolveLinkPath();
                         // This uses the same Path-keyed cache rule as GetBomAttribute.
                         switch (link_cache.At(GetLinkKey()))
