@@ -82,7 +82,7 @@ namespace Renrano.Data.SchematicProjectInfoItem
 				case DefinitionedAttribute.BitType.GenericLink:
 					// Without a cache the link is computed each call; with one it is stored per
 					// library path, so variations sharing a path share one link.
-					if (link_cache == null) return CalculatedGenericLink();
+					if (link_cache == null || CalculatedGenericKey() == null) return CalculatedGenericLink();
 
 					var local_key = CalculatedGenericKey();
 					// A null entry is recomputed, so a cached null is never kept as final.
