@@ -196,7 +196,7 @@ namespace Renrano.Command.PCB.DetailCommand
             foreach (var id in destination.SharedInnerObjects.PadStackIDs.ToArray())
             {
                 var targetPad = destination.SharedInnerObjects[id];
-                if (netName.ContainsKey(targetPad.SharedPinNo))
+                if (targetPad.SharedPinNo != null && netName.ContainsKey(targetPad.SharedPinNo))
                 {
                     destination.SharedInnerObjects.ResetNetName(targetPad, targetPad.SharedNetName, netName[targetPad.SharedPinNo]);
                 }
@@ -222,7 +222,7 @@ namespace Renrano.Command.PCB.DetailCommand
             foreach (var id in destination.SharedInnerObjects.PadStackIDs.ToArray())
             {
                 var targetPad = destination.SharedInnerObjects[id];
-                if (padSwapID.ContainsKey(targetPad.SharedPinNo))
+                if (targetPad.SharedPinNo != null && padSwapID.ContainsKey(targetPad.SharedPinNo))
                 {
                     targetPad.SharedPadSwapID = padSwapID[targetPad.SharedPinNo];
                 }
