@@ -113,6 +113,10 @@ internal sealed class SetFootprintBottomCommand : OperationCommand
 			foreach (int padStackID in footPrint.SharedInnerObjects.PadStackIDs)
 			{
 				PadStack padStack = footPrint.SharedInnerObjects[padStackID] as PadStack;
+				if (padStack.SharedPinNo == null)
+				{
+					continue;
+				}
 				dictionary[padStack.SharedPinNo] = padStack;
 			}
 			foreach (int padStackID2 in footPrint2.SharedInnerObjects.PadStackIDs)
@@ -120,7 +124,7 @@ internal sealed class SetFootprintBottomCommand : OperationCommand
 				PadStack padStack2 = footPrint2.SharedInnerObjects[padStackID2] as PadStack;
 				// New pads whose pin number has no old counterpart keep the net and swap ID they
 				// were cloned with.
-				if (dictionary.ContainsKey(padStack2.SharedPinNo))
+				if (padStack2.SharedPinNo != null && dictionary.ContainsKey(padStack2.SharedPinNo))
 				{
 					PadStack padStack3 = dictionary[padStack2.SharedPinNo];
 					padStack2.SharedNetName = padStack3.SharedNetName;
