@@ -84,12 +84,13 @@ internal sealed class ReplaceFootprintCommand : OperationCommand
         foreach (var it in currentFootPrint.SharedInnerObjects.PadStackIDs)
         {
             var stack = currentFootPrint.SharedInnerObjects[it] as PadStack;
+            if (stack.SharedPinNo == null) continue;
             oldPadDictionary[stack.SharedPinNo] = stack;
         }
         foreach (var it in newFootPrint.SharedInnerObjects.PadStackIDs)
         {
             var stack = newFootPrint.SharedInnerObjects[it] as PadStack;
-            if (!oldPadDictionary.ContainsKey(stack.SharedPinNo)) continue;
+            if (stack.SharedPinNo == null || !oldPadDictionary.ContainsKey(stack.SharedPinNo)) continue;
             var old = oldPadDictionary[stack.SharedPinNo];
             stack.SharedNetName = old.SharedNetName;
             stack.SharedPadSwapID = old.SharedPadSwapID;
