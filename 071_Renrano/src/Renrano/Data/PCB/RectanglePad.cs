@@ -338,7 +338,7 @@ namespace Renrano.Data.PCB
       var halfWidth = this.SharedWidth / 2;
       var halfHeight = this.SharedHeight / 2;
 
-      return new RectangleL(-halfWidth + this.OffsetX, -halfHeight + this.OffsetY, this.SharedWidth + this.OffsetX, this.SharedHeight + this.OffsetY);
+      return new RectangleL(-halfWidth + this.OffsetX, -halfHeight + this.OffsetY, this.SharedWidth, this.SharedHeight);
     }
 
     public override string ViewName(Type.UnitType unit) => string.Format("{0} * {1}", Utility.Converter.UnitConverterD.Du2SomeUnit(unit, widthField), Utility.Converter.UnitConverterD.Du2SomeUnit(unit, heightField));
