@@ -243,7 +243,7 @@ namespace Renrano.Data
         [XmlIgnore]
         [ProtoIgnore]
         [IgnoreDataMember]
-        public override bool SharedImageEnable => (_image != null);
+        public override bool SharedImageEnable => (SharedImage != null);
 
         [IgnoreDataMember]
         [ProtoIgnore]
