@@ -100,5 +100,18 @@ namespace Renrano.Core.Tests
 
             Assert.Equal(first, library.TopFootprints.GetActivePath());
         }
+
+        [Fact]
+        public void Updating_rats_keeps_a_rat_whose_end_lies_on_no_group()
+        {
+            DesignFileTests.NewBoard(out var core);
+            long mm = 1_000_000_000L;
+            // from the start of the board's route 25 to a point no copper reaches
+            var rat = new Renrano.Data.PCB.Rat("GND", 1 * mm, 1 * mm, 5 * mm, 5 * mm, new Renrano.Data.PCB.LayerLength(1, 1), new Renrano.Data.PCB.LayerLength(1, 1));
+
+            var rats = core.NetMap.UpdateRatsDiff("GND", new[] { rat }, null, null);
+
+            Assert.Same(rat, Assert.Single(rats));
+        }
     }
 }
