@@ -62,5 +62,20 @@ namespace Renrano.Core.Tests
             Assert.Equal("REF", read.IdentifyPartAttribute);
             Assert.Equal("VALUE", read.IdentifyValueAttribute);
         }
+
+        [Fact]
+        public void Editing_a_part_coordinate_header_leaves_other_settings_defaults()
+        {
+            var first = new ExportPcbPartCoordinateSetting();
+            first.CreateDefaultSetting();
+            var second = new ExportPcbPartCoordinateSetting();
+            second.CreateDefaultSetting();
+            var name = second.PartCoordinateSetting.AttributeHeader[0].AttributeName;
+
+            first.PartCoordinateSetting.AttributeHeader[0].AttributeName = "REF";
+
+            Assert.Equal(name, second.PartCoordinateSetting.AttributeHeader[0].AttributeName);
+            Assert.NotEqual("REF", name);
+        }
     }
 }
