@@ -113,5 +113,23 @@ namespace Renrano.Core.Tests
 
             Assert.Same(rat, Assert.Single(rats));
         }
+
+        [Fact]
+        public void Undo_of_a_child_replaced_under_its_id_leaves_only_the_old_child()
+        {
+            var history = new Renrano.Core.History();
+            var inner = new Renrano.Data.PCB.InnerDataDictionary();
+            var old = new Renrano.Data.PCB.Route(30, "GND", 0, 0, 1_000_000_000L, 0, 250_000_000L, LineCapType.Circle, 1);
+            inner.Add(old, history);
+            history.Commit();
+            // an edit that puts a changed copy in the child's place under the same ID
+            inner.Remove(old, history);
+            inner.Add(old.Clone(false), history);
+            history.Commit();
+
+            history.Undo();
+
+            Assert.Same(old, Assert.Single(inner.Values));
+        }
     }
 }
