@@ -452,9 +452,7 @@ namespace Renrano.Data.PCB
                 VectorArc arc = (first_vector.IsLine ? second_vector : first_vector) as VectorArc;
                 VectorLine line = (first_vector.IsLine ? first_vector : second_vector) as VectorLine;
 
-                if (!Calc.CrossTest.Instance.LineToArc(
-                    line.SharedStartPointX, line.SharedStartPointY, line.SharedEndPointX, line.SharedEndPointY,
-                    arc.SharedPointX, arc.SharedPointY, arc.SharedRadius, arc.SharedStartAngle, arc.SharedEndAngle, out cross_xs, out cross_ys))
+                if (!CrossArcToLine(arc, line, out cross_xs, out cross_ys))
                 {
                     cross_xs = new long[0];
                     cross_ys = new long[0];
