@@ -165,7 +165,7 @@ namespace Renrano.Data
     public override LineType SharedLineType
     {
       get => Renrano.Type.LineType.Dictionary[LineType];
-      set => this.LineType = value.ToString();
+      set { if (!IsReadOnly) this.LineType = value.ToString(); }
     }
 
     [IgnoreDataMember]
