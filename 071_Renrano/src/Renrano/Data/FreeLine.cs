@@ -287,7 +287,7 @@ namespace Renrano.Data
         public override LineType SharedLineType
         {
             get => LineType.Dictionary[Type];
-            set => Type = value.ToString();
+            set { if (!IsReadOnly) Type = value.ToString(); }
         }
 
         /// <summary>
