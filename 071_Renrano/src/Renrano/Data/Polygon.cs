@@ -147,7 +147,7 @@ namespace Renrano.Data
         public override LineType SharedLineType
         {
             get => Renrano.Type.LineType.Dictionary[LineType];
-            set => LineType = value.ToString();
+            set { if (!IsReadOnly) LineType = value.ToString(); }
         }
 
         [ProtoIgnore]
