@@ -362,7 +362,8 @@ namespace Renrano.Data {
             }
             set
             {
-                this.LineType = value.ToString();
+                if (this.IsReadOnly == false)
+                    this.LineType = value.ToString();
             }
         }
         
