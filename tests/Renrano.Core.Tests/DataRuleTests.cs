@@ -131,5 +131,16 @@ namespace Renrano.Core.Tests
 
             Assert.Same(old, Assert.Single(inner.Values));
         }
+
+        [Fact]
+        public void A_rule_check_result_set_to_no_report_is_not_listed()
+        {
+            var errors = new Renrano.Data.PCB.ErrorDataDictionary();
+            using (errors.CreateSection_AddingData(Renrano.Data.PCB.ErrorDataDictionaryType.DRC))
+            {
+                errors.AddDrcError(new Renrano.Data.PCB.DrcErrorConfig().SetType(ErrorType.NoReport, DRCCheckType.Clearance).SetLayer(1));
+            }
+            Assert.Empty(errors.DrcErrorDatas);
+        }
     }
 }
