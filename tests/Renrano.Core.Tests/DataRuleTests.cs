@@ -142,5 +142,15 @@ namespace Renrano.Core.Tests
             }
             Assert.Empty(errors.DrcErrorDatas);
         }
+
+        [Fact]
+        public void Asking_a_library_for_a_spice_attribute_it_lacks_adds_none()
+        {
+            var library = new Library("U", true, false);
+            var name = SpiceDisplayAttributes.GetSpiceDisplayAttributeName(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceVisibleSpiceModel);
+
+            Assert.False(((Renrano.Data.Interface.ISpiceSymbol)library).HasSpiceAttribte(name));
+            Assert.Empty(library.SpiceItem.Attributes);
+        }
     }
 }
