@@ -455,7 +455,10 @@ namespace Renrano.Data.PCB
                             {
                                 var recursionStack = Recursion(start_linelink, stack, origin, others);
                                 merge_points.Remove(recursionStack[recursionStack.Count - 1]);
-                                var route = new PolyRoute(data_group.First().NetName, line_thickness, LineCapType.Square, linkedLayerKey);
+                                var netRoute = data_group.FirstOrDefault(r => r.Layer == linkedLayerKey && r.LineThickness == line_thickness &&
+                                    ((r.GetStartPoint() == recursionStack[0] && r.GetEndPoint() == recursionStack[1]) ||
+                                     (r.GetStartPoint() == recursionStack[1] && r.GetEndPoint() == recursionStack[0])));
+                                var route = new PolyRoute((netRoute ?? data_group.First()).NetName, line_thickness, LineCapType.Square, linkedLayerKey);
                                 for (int i = 0; i < recursionStack.Count; i++)
                                 {
                                     route.SharedPointXs.Add(recursionStack[i].X);
