@@ -245,7 +245,11 @@ namespace Renrano.Data.PCB
         {
             var newPolygon = new Polygon(refreshID ? IDManagerPCB.Instance.GetUniqueID() : ID, Layer, LayerType)
             {
-                BelongDataCore = BelongDataCore
+                BelongDataCore = BelongDataCore,
+                NetName = NetName,
+                OutlineThickness = OutlineThickness,
+                InnerlineThickness = InnerlineThickness,
+                InnerOffset = InnerOffset
             };
             foreach (AbstractPathVertex sharedPathVertex in SharedPathVertexes)
                 newPolygon.SharedPathVertexes.Add(sharedPathVertex.Clone());
