@@ -223,7 +223,7 @@ namespace Renrano.Data.PCB
             int i = 0;
             foreach (NetTopologySuite.Geometries.Geometry hole in cutoutVectorsList)
             {
-                if (copperVectors.Crosses(hole))
+                if (copperVectors.Overlaps(hole))
                 {
                     hitvectors.Add(hole);
                     notHitIndexs.Add(i);
