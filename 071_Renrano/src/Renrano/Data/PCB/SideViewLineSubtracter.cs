@@ -274,6 +274,7 @@ public class SideViewLineSubtracter : ISideViewLineSubtracter
             }
             //何かと衝突している場合はそれも返す
             yield return new LineSegment2(l4.Value, new PointL(line_min, line.Start().Y), line.GetIndex());
+            yield break;
         }
 
 
