@@ -248,6 +248,7 @@ namespace Renrano.Data.PCB
         public void Clear()
         {
             this.Objects.Clear();
+            this._AllTapers.Clear();
             this._editedLists.Clear();
         }
 
@@ -509,8 +510,8 @@ namespace Renrano.Data.PCB
                 this._after.Remove(a);
             }
             /// <summary>
-            /// Redo: first takes out the removed shapes that were not re-added, then adds every
-            /// shape in _after, adjusting the History reference count for each one.
+            /// Redo: first takes out the removed shapes that were not re-added, then adds each
+            /// shape in _after that was not in _before, adjusting the History reference count for each one.
             /// </summary>
             public override void Replay(TaperDictionary self)
             {
@@ -525,13 +526,15 @@ namespace Renrano.Data.PCB
 
                 foreach (var obj in this._after)
                 {
+                    if (this._before.Contains(obj) == true)
+                        continue;
                     self.Add(obj);
                     History.AddRef(obj);
                 }
             }
             /// <summary>
             /// Undo is the mirror of Replay. It takes out the added shapes that were not also in
-            /// _before, then restores every shape in _before. Reference counts change only while
+            /// _before, then restores each shape in _before that was not also in _after. Reference counts change only while
             /// this dictionary's own count is not negative.
             /// </summary>
             public override void Rollback(TaperDictionary self)
@@ -548,6 +551,8 @@ namespace Renrano.Data.PCB
 
                 foreach (var obj in this._before)
                 {
+                    if (this._after.Contains(obj) == true)
+                        continue;
                     self.Add(obj);
                     if (self._memorable.RefCount >= 0)
                         History.AddRef(obj);
