@@ -143,6 +143,7 @@ namespace Renrano.Data.PCB
 
             var tearDrop = new TearDrop(NetName, layerField, ParentData)
             {
+                ID = id,
                 BelongDataCore = BelongDataCore,
                 EdgeObject1 = EdgeObject1.Clone(refreshID),
                 EdgeObject2 = EdgeObject2.Clone(refreshID),
