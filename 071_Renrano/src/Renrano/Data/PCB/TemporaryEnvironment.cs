@@ -535,7 +535,7 @@ namespace Renrano.Data.PCB
                 // returns the new value. IndexOf gives -1 when the object is not in
                 // HighlightObjects. For example, the third of five highlighted objects logs "2 / 5
                 // : " followed by its ToString text.
-                System.Console.WriteLine($"{this.HighlightObjects.IndexOf(value)} / {this.HighlightObjects.Count} : {this.PrioritisedHighlightdObject.ToString()}");
+                System.Console.WriteLine($"{this.HighlightObjects.IndexOf(value)} / {this.HighlightObjects.Count} : {this.PrioritisedHighlightdObject?.ToString()}");
             }
         }
 
@@ -555,9 +555,9 @@ namespace Renrano.Data.PCB
             }
 
             // Rebuilds only when nothing is cached yet or when an ID from the previous call is
-            // absent now. For example, cached {1, 2} with new {2} clears the cache. Otherwise the
+            // absent now or a new ID has appeared. For example, cached {1, 2} with new {2} clears the cache. Otherwise the
             // stored ID list and dictionary are both kept as they are.
-            if (this._dimensionIDs == null || this._dimensionIDs.Except(newIDs).Any())
+            if (this._dimensionIDs == null || this._dimensionIDs.Except(newIDs).Any() || newIDs.Except(this._dimensionIDs).Any())
             {
                 this._dimensionDictionary = null;
                 this._dimensionIDs = newIDs;
