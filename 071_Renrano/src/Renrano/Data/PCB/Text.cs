@@ -783,7 +783,7 @@ namespace Renrano.Data.PCB {
             int leftIndex = 0;
             for (int i = 0; i < previousLineSegments.Count; i++) {
                 PointL point = previousLineSegments[i];
-                if (point.X > leftPoint.X) {
+                if (point.X < leftPoint.X) {
                     leftPoint = point;
                     leftIndex = i;
                 }
