@@ -133,7 +133,7 @@ namespace Renrano.Data.PCB
         /// </summary>
         public override AbstractData Clone(bool refreshID)
         {
-            return new ThermalLine(refreshID ? IDManagerPCB.Instance.GetUniqueID() : this.ID, this.NetName, SharedStartPointX, SharedStartPointY, SharedEndPointX, SharedEndPointY, LineThickness, Layer) { BelongDataCore = BelongDataCore };
+            return new ThermalLine(refreshID ? IDManagerPCB.Instance.GetUniqueID() : this.ID, this.NetName, SharedStartPointX, SharedStartPointY, SharedEndPointX, SharedEndPointY, LineThickness, Layer) { BelongDataCore = BelongDataCore, FillingShapeID = FillingShapeID };
         }
         #endregion
 
