@@ -759,6 +759,7 @@ namespace Renrano.Data.PCB
             StartPointY += moveY;
             EndPointX += moveX;
             EndPointY += moveY;
+            _must_recalc = true;
         }
 
         /// <summary>
@@ -799,7 +800,8 @@ namespace Renrano.Data.PCB
                 && EndPointY == arc.EndPointY
                 && CenterX == arc.CenterX
                 && CenterY == arc.CenterY
-                && Radius == arc.Radius;
+                && Radius == arc.Radius
+                && IsClockwise == arc.IsClockwise;
         }
 
         public override bool Equals(object other)
@@ -1107,15 +1109,15 @@ namespace Renrano.Data.PCB
                     isNear = bx - current.EndPointX < 50000;
                 if (isNear)
                 {
-                    if (bx < current.EndPointY)
-                        isNear = current.EndPointY - bx < 50000;
+                    if (by < current.EndPointY)
+                        isNear = current.EndPointY - by < 50000;
                     else
-                        isNear = bx - current.EndPointY < 50000;
+                        isNear = by - current.EndPointY < 50000;
                 }
-                if (isNear)
+                if (isNear && arcCount > 0)
                 {
-                    ret[ret.Length - 2].EndPointX = current.EndPointX;
-                    ret[ret.Length - 2].EndPointY = current.EndPointY;
+                    ret[arcCount - 1].EndPointX = current.EndPointX;
+                    ret[arcCount - 1].EndPointY = current.EndPointY;
                 }
                 else
                 {
@@ -1137,14 +1139,17 @@ namespace Renrano.Data.PCB
         /// <summary>
         /// Approximates an arc with straight segments lying on the regular octagon that
         /// circumscribes its circle. The method works counterclockwise: clockwise input is reversed
-        /// in place first, and the resulting lines are reversed back at the end.
+        /// on a copy first, and the resulting lines are reversed back at the end.
         /// </summary>
         public static List<AbstractVector> ToLines(AbstractVector arcVector)
         {
             List<AbstractVector> ret;
             bool nowCW = arcVector.SharedIsClockwise;
             if (arcVector.SharedIsClockwise)
+            {
+                arcVector = arcVector.Clone();
                 arcVector.Reverse();
+            }
 
             // Corner cut of the circumscribing octagon, Radius*(2-√2). For example, Radius 1000
             // gives (1414-1000)=414, then 414*1.414≈585. Each octagon vertex sits 585 in from a
