@@ -125,6 +125,7 @@ namespace Renrano.Data.PCB
         {
             CenterX += moveX;
             CenterY += moveY;
+            _must_recalc = true;
             // These increments go to setters that discard the value; the start and end points
             // follow the centre because they are derived from it.
             StartPointX += moveX;
