@@ -179,7 +179,7 @@ namespace Renrano.Data.PCB
             var t = i & 0x7f;
             // Only codes 0..126 reach the array; larger codes, including 127, always query the
             // database.
-            if (t == i) return __GetVectors_0x7f_cached[i] ?? (__GetVectors_0x7f_cached[i] = _GetVectorsBy(a));
+            if (t == i && i < __GetVectors_0x7f_cached.Length) return __GetVectors_0x7f_cached[i] ?? (__GetVectors_0x7f_cached[i] = _GetVectorsBy(a));
             return _GetVectorsBy(a);
         }
 
