@@ -82,6 +82,7 @@ namespace Renrano.Data.PCB
             StartPointY += moveY;
             EndPointX += moveX;
             EndPointY += moveY;
+            _must_recalc = true;
         }
 
         public override int GetHashCode()
