@@ -562,14 +562,24 @@ namespace Renrano.Data.PCB
 
         public void Move(long moveX, long moveY)
         {
-            // Only the outline is moved, and each moved vector's cache is cleared so later box
-            // queries see the new position.
+            // The outline and every cutout are moved, and each moved vector's cache is cleared so
+            // later box queries see the new position.
             foreach (var vector in Outlines)
             {
                 vector.Move(moveX, moveY);
                 vector.ClearCache();
             }
             Outlines.ClearCache();
+            if (Type2 == null) return;
+            foreach (var cutout in Type2)
+            {
+                foreach (var vector in cutout)
+                {
+                    vector.Move(moveX, moveY);
+                    vector.ClearCache();
+                }
+                cutout.ClearCache();
+            }
         }
     }
 }
