@@ -463,6 +463,9 @@ namespace Renrano.Data.PCB
             clone.LastBottom = LastBottom;
             clone.LastBottomSolder = LastBottomSolder;
 
+            if (!string.IsNullOrEmpty(this.PadID))
+                clone.PadID = this.PadID;
+
             return clone;
         }
 
