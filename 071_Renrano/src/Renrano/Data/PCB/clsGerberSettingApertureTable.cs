@@ -297,6 +297,7 @@ namespace Renrano.Data.PCB
                     Diameter = _height;
                     Height = _width;
                     Type = ApertureType.O;
+                    _angle = 0;
                 }
                 else
                 {
