@@ -437,7 +437,9 @@ namespace Renrano.Data
         }
         public void AddObject(AbstractData obj, RectangleL objArea)
         {
-            AddObject(obj, objArea);
+            var bs = Enum(PointToMortonNumber(objArea.X, objArea.Y), PointToMortonNumber(objArea.Right, objArea.Bottom));
+            foreach (int i in bs) _sb(i, obj);
+            _areaDic[obj.ID] = bs;// マートン番号を記録
         }
         /// <summary>
         /// Covers the cells from the top-left corner to the bottom-right corner of objArea, with no
