@@ -982,10 +982,11 @@ namespace Renrano.Data
 
                     result.FirstPoint = new PointL(this.FirstPoint.X, this.FirstPoint.Y);
 
-                    // The snap point is copied into the new node's own SnapPoint, which the
-                    // constructor does not create.
+                    // The snap point is copied into a new SnapPoint created for the new node,
+                    // since the constructor does not create one.
                     if (this.SnapPoint != null)
                     {
+                        result.SnapPoint = new Pair<bool, PointL>();
                         result.SnapPoint.Type1 = this.SnapPoint.Type1;
                         result.SnapPoint.Type2 = new PointL(this.SnapPoint.Type2.X, this.SnapPoint.Type2.Y);
                     }
