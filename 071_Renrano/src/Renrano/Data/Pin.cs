@@ -172,6 +172,7 @@ namespace Renrano.Data
             __cached_pin = null;
             __cached_pinAssign = null;
             __cached_gateAssign = null;
+            __cached_friend = null;
         }
 
         public override void ClearCache()
