@@ -58,11 +58,11 @@ namespace Renrano.Data.QID
         }
 
         /// <summary>
-        /// The hash comes from the base value, not from _key.
+        /// The hash comes from _key, matching Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return _key == null ? 0 : _key.GetHashCode();
         }
 
         public bool IsEmpty()
