@@ -452,6 +452,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire {
 				if(pairA.Type1 == pairB.Type1) {
 					if(!this.IsOk(pairA.Type2, pairB.Type2)) {
 						ret.Add(new Pair<int, PointL, int, PointL>(pairA.Type1, pairA.Type2, pairB.Type1, pairB.Type2));
+						startMax++;
 						continue;
 					}
 				} else {
@@ -459,7 +460,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire {
 						ret.Add(new Pair<int, PointL, int, PointL>(pairA.Type1, pairA.Type2, pairB.Type1, pairB.Type2));
 					} else {
 						bool wasAdded = false;
-						for (int i2 = pairA.Type1 + 1; i2 <= pairB.Type1; i2++)
+						for (int i2 = pairA.Type1 + 1; i2 < pairB.Type1; i2++)
 							if (ps[i2] != ps[i2 + 1] && !this.IsOk(ps[i2], ps[i2 + 1])) {
 								ret.Add(new Pair<int, PointL, int, PointL>(pairA.Type1, pairA.Type2, pairB.Type1, pairB.Type2));
 								wasAdded = true;
