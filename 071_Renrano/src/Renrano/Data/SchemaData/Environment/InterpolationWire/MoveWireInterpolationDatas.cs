@@ -239,7 +239,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
             a.InterpolationStartPoint = InterpolationStartPoint;
             a.LockObjectIds = new HashSet<int>(LockObjectIds);
             a.LockObjects = new List<AbstractData>(LockObjects);
-            _operation = Renrano.Type.MirrorAngleType.Angle0;
+            a._operation = _operation;
             foreach (var group in InterpolationGroups)
             {
                 a.InterpolationGroups.Add(group.Clone());
@@ -573,6 +573,10 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                         }
                         else
                         {
+                            foreach (var key in targets.Where(p => add.Contains(p.Value)).Select(p => p.Key).ToList())
+                            {
+                                targets[key] = sau;
+                            }
                             targets[itemId] = sau;
                             MergeCombinedUnions(TempSignalAreaUnions);
                         }
