@@ -254,6 +254,8 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                 _nonePointedAreas.Remove(area);
             }
             _groupAreas.Remove(group);
+            _mustRecalcPoints = true;
+            _mustRecalcMaxArea = true;
         }
 
         /// <summary>
@@ -324,8 +326,8 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                 otherLines.Add(new Utility.Pair<PointL, PointL>(_points[num1], _points[num2]));
             }
             sorted_areas.Sort(Utility.Collection.RectangleLComparer.Instance);
-            // At least one pending area is required, because First throws on an empty list.
-            long currentX = sorted_areas.First().X;
+            // With no pending area the sweep start is irrelevant, so zero is used.
+            long currentX = sorted_areas.Count > 0 ? sorted_areas.First().X : 0;
             //Decrease Areas -> Increase Undecieded Points (One cross -> two point, when onevertex -> zero points, intarval -> zero points)
             foreach (RectangleL area in sorted_areas)
             {
