@@ -58,11 +58,11 @@ namespace Renrano.Data
 
         private PCBNetlistSetting Convert(MessagePackSerializeSchemaPcbNetListSettingV1 a)
         {
-            return new PCBNetlistSetting()
-            {
-                ContainsJumper = a.ContainsJumper,
-                ContainsTestLand = a.ContainsTestLand,
-            };
+            var setting = new PCBNetlistSetting();
+            setting.SetDefaultSetting();
+            setting.ContainsJumper = a.ContainsJumper;
+            setting.ContainsTestLand = a.ContainsTestLand;
+            return setting;
         }
     }
 }
