@@ -124,8 +124,7 @@ namespace Renrano.Data
     public class SchemaProjectFileModel : IModel, ICpmGetableProjectItemNames, IForceChacheObject
     {
         /// <summary>
-        /// Filled only by the dto constructor and Create. It is not refreshed by SetFileNames, so
-        /// after that call it can disagree with FileNames.
+        /// Filled by the dto constructor, Create and SetFileNames, so it follows FileNames.
         /// </summary>
         private string[] _filenames_without_extension;
 
@@ -174,6 +173,7 @@ namespace Renrano.Data
         public void SetFileNames(IEnumerable<IDifferentiableModel> file_names_without_extension)
         {
             FileNames = file_names_without_extension.Select(ToFileNameForModel).ToArray();
+            _filenames_without_extension = FileNames.Select(Path.GetFileNameWithoutExtension).ToArray();
         }
 
         /// <summary>
