@@ -218,9 +218,9 @@ public class SchemaRevisionHistoryV1Converter : ISchemaConverter<MessagePackSeri
         }
 
         //互換性維持のためCompareKeyAttributesおよびCompareTargetAttributesは空でない場合DiffAttributesに格納する
-        var diffAttributes = compareOption.DiffAttributes.Select(ConvertFromMessagePack).ToList();
-        // Select(...).ToList() never returns null, so this fallback to the older key/target lists
-        // is not reached; a null DiffAttributes throws in Select first.
+        var diffAttributes = compareOption.DiffAttributes?.Select(ConvertFromMessagePack).ToList();
+        // A null DiffAttributes marks the older format, which falls back to the older key/target
+        // lists.
         if(diffAttributes == null)
         {
             // Key attributes become UniqueKey and target attributes DifferenceDetector, keys
