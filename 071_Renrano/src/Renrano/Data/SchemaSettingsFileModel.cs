@@ -63,7 +63,9 @@ namespace Renrano.Data
             SettingsFileModels = legacy.SettingsFileModels;
             ProjectHeaderInfo = legacy.ProjectHeaderInfo;
             ProjectBoneOriginModel = legacy.ProjectHeaderInfo?.OriginModel;
-            SettingModels = new Dictionary<SettingModelKey, ISettingModel>(dto.SettingModels);
+            SettingModels = dto.SettingModels == null
+                ? new Dictionary<SettingModelKey, ISettingModel>()
+                : new Dictionary<SettingModelKey, ISettingModel>(dto.SettingModels);
 
             foreach (var item in SettingsFileModels)
             {
