@@ -83,9 +83,9 @@ namespace Renrano.Data.SchematicProjectInfoItem
 		string IBomGroupingItem.LibReference => _attributes.At(DefinitionedAttribute.Reference.ToString()) ?? string.Empty;
 
 		/// <summary>
-		/// Mirrors IsExportBom, which here is always true.
+		/// Negation of IsExportBom, which here is always true.
 		/// </summary>
-		bool IBomGroupingItem.IsNoMount => IsExportBom();
+		bool IBomGroupingItem.IsNoMount => !IsExportBom();
 
 		string IBomGroupingItem.GetAttributeValue(string attribute_name, Dictionary<string, string> link_cache)
 		{
