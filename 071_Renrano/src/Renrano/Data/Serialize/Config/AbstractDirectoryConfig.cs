@@ -66,9 +66,8 @@ namespace Renrano.Data.Serialize.Config
             /// <returns>フォルダリスト</returns>
             public List<string> GetFolders()
             {
-                // FolderPath is not validated here, so an unusable or missing path throws from
-                // Directory.GetDirectories.
-                if (VisibleSubFolder) return System.IO.Directory.GetDirectories(FolderPath).ToList();
+                // An unusable or missing path yields an empty list instead of an exception.
+                if (VisibleSubFolder && System.IO.Directory.Exists(FolderPath)) return System.IO.Directory.GetDirectories(FolderPath).ToList();
                 else return new List<string>();
             }
 
