@@ -156,6 +156,10 @@ namespace Renrano.Data.Serialize.Config {
             } else if (propertyName == "SelectedIndex") {
                 // No change events for -1, so bound views keep their last shown value.
                 if (this.SelectedIndex != -1) {
+                    Range range = this.SelectedRange;
+                    if (range != null) {
+                        this.selectedDuField = range.Value;
+                    }
                     this.OnPropertyChanged("SelectedRange");
                     this.OnPropertyChanged("SelectedDu");
                 }
