@@ -133,10 +133,10 @@ namespace Renrano.Data.Serialize.Config
         {
             base.OnAfterPropertyChanged(propertyName, sender);
 
-            // This reacts to a field name this class never raises, so the reset only fires if
-            // something else reports "dataSymbolCONSettingsField". When it does fire, the field is
+            // This reacts to the field name the getter raises when it lazily creates the list, so
+            // the reset fires when no list was stored. When it does fire, the field is
             // replaced directly, bypassing the setter and its notifications.
-            if (propertyName == "dataSymbolCONSettingsField")
+            if (propertyName == "dataSymbolSMDSettingsField")
             {
                 dataSymbolSMDSettingsField = DataSymbolSMDSettingsConfig.GetDefault().DataSymbolSMDSettings;
             }
