@@ -736,7 +736,7 @@ namespace Renrano.Data.Serialize.Config
         #region LTspiceModelReferencePath
 
         public const string LTspiceModelReferencePathProperty =
-                   "LTspiceModelReferencePathP";
+                   "LTspiceModelReferencePath";
 
         protected string _LTspiceModelReferencePath;
 
