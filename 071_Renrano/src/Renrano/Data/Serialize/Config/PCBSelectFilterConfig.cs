@@ -169,8 +169,7 @@ namespace Renrano.Data.Serialize.Config
             {
                 // The complement keeps every other bit. For example, object_bit 0b100 becomes a
                 // mask that clears bit 2 only, so a mask of 0b111 ends up as 0b011.
-                object_bit = ~object_bit;
-                target_pair.Type2 &= object_bit;
+                target_pair.Type2 &= ~(BigInteger)object_bit;
             }
 
             // The changed pair is stored back into the list, or appended for a new mode, so the
