@@ -267,11 +267,11 @@ namespace Renrano.Data.Serialize.Config
                 if (value == _Diameter) return;
                 _Diameter = value;
                 // When the drill reaches or exceeds the pad diameter, DrillDiameter is reset to
-                // the diameter plus 0.1 mm. It is set through its property, so
+                // the diameter minus 0.1 mm. It is set through its property, so
                 // DrillDiameterProperty is raised before DiameterProperty.
                 if (_DrillDiameter >= _Diameter)
                 {
-                    DrillDiameter = _Diameter + Mm2Du(0.1);
+                    DrillDiameter = _Diameter - Mm2Du(0.1);
                 }
                 OnPropertyChanged(DiameterProperty);
             }
