@@ -275,11 +275,13 @@ namespace Renrano.Data
                 this.attributeField = new Utility.Collection.RaiseEventList<ProjectAttribute>();
                 OnAfterPropertyChanged("attributeField", this);
             }
+            this._to_attribute_dictionary = null;
             return this.attributeField;
         }
         set {
             if ( this.attributeField == null || !( this.attributeField.Equals(value) ) ) {
                 OnBeforePropertyChanged("Attribute" , this);
+                this._to_attribute_dictionary = null;
                 this.attributeField = value;
                 OnAfterPropertyChanged("Attribute", this);            
             }
