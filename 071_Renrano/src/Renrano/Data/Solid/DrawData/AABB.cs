@@ -94,7 +94,7 @@ namespace Renrano.Data.Solid.DrawData
                     {
                         max[0] = vertexes[j][0];
                     }
-                    else if (vertexes[j][0] < min[0])
+                    if (vertexes[j][0] < min[0])
                     {
                         min[0] = vertexes[j][0];
                     }
@@ -102,7 +102,7 @@ namespace Renrano.Data.Solid.DrawData
                     {
                         max[1] = vertexes[j][1];
                     }
-                    else if (vertexes[j][1] < min[1])
+                    if (vertexes[j][1] < min[1])
                     {
                         min[1] = vertexes[j][1];
                     }
@@ -110,7 +110,7 @@ namespace Renrano.Data.Solid.DrawData
                     {
                         max[2] = vertexes[j][2];
                     }
-                    else if (vertexes[j][2] < min[2])
+                    if (vertexes[j][2] < min[2])
                     {
                         min[2] = vertexes[j][2];
                     }
@@ -330,7 +330,7 @@ namespace Renrano.Data.Solid.DrawData
                             {
                                 max[0] = points[j][0];
                             }
-                            else if (points[j][0] < min[0])
+                            if (points[j][0] < min[0])
                             {
                                 min[0] = points[j][0];
                             }
@@ -338,7 +338,7 @@ namespace Renrano.Data.Solid.DrawData
                             {
                                 max[1] = points[j][1];
                             }
-                            else if (points[j][1] < min[1])
+                            if (points[j][1] < min[1])
                             {
                                 min[1] = points[j][1];
                             }
@@ -346,7 +346,7 @@ namespace Renrano.Data.Solid.DrawData
                             {
                                 max[2] = points[j][2];
                             }
-                            else if (points[j][2] < min[2])
+                            if (points[j][2] < min[2])
                             {
                                 min[2] = points[j][2];
                             }
@@ -364,7 +364,7 @@ namespace Renrano.Data.Solid.DrawData
                     {
                         max[0] = vertexes[j][0];
                     }
-                    else if (vertexes[j][0] < min[0])
+                    if (vertexes[j][0] < min[0])
                     {
                         min[0] = vertexes[j][0];
                     }
@@ -372,7 +372,7 @@ namespace Renrano.Data.Solid.DrawData
                     {
                         max[1] = vertexes[j][1];
                     }
-                    else if (vertexes[j][1] < min[1])
+                    if (vertexes[j][1] < min[1])
                     {
                         min[1] = vertexes[j][1];
                     }
@@ -380,7 +380,7 @@ namespace Renrano.Data.Solid.DrawData
                     {
                         max[2] = vertexes[j][2];
                     }
-                    else if (vertexes[j][2] < min[2])
+                    if (vertexes[j][2] < min[2])
                     {
                         min[2] = vertexes[j][2];
                     }
