@@ -25,6 +25,10 @@ namespace Renrano.Data.Solid.DrawData
         /// Compiled once per glyph. Draw calls it in place of re-sending the bitmap.
         /// </summary>
         private DisplayList displayList;
+        /// <summary>
+        /// Number of glyphs sharing <see cref="displayList"/>. Clones share the same counter.
+        /// </summary>
+        private int[] listShareCount = { 1 };
 
         /// <summary>
         /// 指定した文字と <see cref="Font"/> の <see cref="BitmapCharGlyph"/> クラスの新しいインスタンスを初期化します。
@@ -100,6 +104,8 @@ namespace Renrano.Data.Solid.DrawData
             // The new glyph takes over the source's display list reference, not a newly compiled
             // one.
             displayList = bg.displayList;
+            listShareCount = bg.listShareCount;
+            listShareCount[0]++;
             bg.OriginalMetrics.CopyTo(originalMetrics);
             bg.Metrics.CopyTo(metrics);
         }
@@ -245,7 +251,7 @@ namespace Renrano.Data.Solid.DrawData
             byte[] image = null;
             byte[,] dispImage = null;
 
-            if (!isControlChar && !isWhiteSpace)
+            if (!isControlChar && !isWhiteSpace && total_bytes != 0)
             {
                 //イメージの作成
                 image = new byte[total_bytes];
@@ -465,7 +471,8 @@ namespace Renrano.Data.Solid.DrawData
         /// </summary>
         public override void Dispose()
         {
-            displayList.Dispose();
+            if (!IsDisposed && --listShareCount[0] == 0)
+                displayList.Dispose();
             base.Dispose();
         }
     }
