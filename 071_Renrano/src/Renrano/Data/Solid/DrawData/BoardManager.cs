@@ -189,8 +189,8 @@ namespace Renrano.Data.Solid.DrawData
             // 側面はすべて同じ厚み
             boardsidethick = Math.Abs(board_bottom - board_top);
 
-            // With thickness 1.6, boardsidethick = 1.5 and pad_bottom = -0.025 - 1.5 = -1.525.
-            pad_bottom = pad_top - boardsidethick;
+            // With thickness 1.6, boardsidethick = 1.5 and pad_bottom = -(-0.025 + 1.6) = -1.575.
+            pad_bottom = 0 - (pad_top + boardthick);
 
             // Materials are built here, so they exist once the constructor has run. PCB mode also
             // loads the embedded board texture.
