@@ -348,10 +348,11 @@ namespace Renrano.Data.Solid.DrawData
                     // The arithmetic is done in place. With no target, lookVector is the center
                     // field itself, so these lines move the centre directly. With a target, the
                     // rotated array is written back.
+                    float[] verticalAxis = GetVerticalVectorNormalized();
                     lookVector.Sub(position);
                     // In Free mode the turn axis is the screen-vertical vector, so a horizontal
                     // look follows the current roll of the view.
-                    lookVector.Rotate(GetVerticalVectorNormalized(), degree);
+                    lookVector.Rotate(verticalAxis, degree);
                     lookVector.Add(position);
                     if (targetObj != null)
                     {
@@ -386,8 +387,9 @@ namespace Renrano.Data.Solid.DrawData
                     {
                         lookVectorP = pinnedCenter;
                     }
+                    float[] verticalAxisP = GetVerticalVectorNormalized();
                     lookVectorP.Sub(pinnedPosition);
-                    lookVectorP.Rotate(GetVerticalVectorNormalized(), degree);
+                    lookVectorP.Rotate(verticalAxisP, degree);
                     lookVectorP.Add(pinnedPosition);
                     if (targetObj != null)
                     {
@@ -914,7 +916,7 @@ namespace Renrano.Data.Solid.DrawData
             if (targetObj != null)
             {
                 float[] zoomCenter = targetObj.CameraTarget;
-                float baseLength = Vector.Length(zoomCenter, position);
+                float baseLength = GetDistanceFromCenter();
 
                 // The camera moves along the centre-to-camera direction by L - L/scale. With L =
                 // 10 and scale = 2, backScale = 5 and the camera ends 15 from the centre. With
@@ -935,7 +937,7 @@ namespace Renrano.Data.Solid.DrawData
             else
             {
 
-                float baseLength = Vector.Length(center, position);
+                float baseLength = GetDistanceFromCenter();
 
                 float backScale = baseLength - baseLength / scale;
                 if (scale >= 1.0f || MathUtil.ToRoundDown(backScale, 3) != 0)
@@ -1157,9 +1159,10 @@ namespace Renrano.Data.Solid.DrawData
                     upVector = posGazing.Cross(rightVector);
                     trans = new float[] { x * rightVector[0] + y * upVector[0] + z * posGazing[0], x * rightVector[1] + y * upVector[1] + z * posGazing[1], x * rightVector[2] + y * upVector[2] + z * posGazing[2] };
                     eyeObj.EyePosition = eyePos.GetAdded(trans);
-                    // Both eye position and view centre are reassigned. centreEye is not changed
-                    // in place here, so the value written to the target is the old centre.
-                    eyeObj.ViewCenter = centerEye.GetAdded(trans);
+                    // Both eye position and view centre are reassigned, and the target receives
+                    // the moved centre.
+                    centerEye = centerEye.GetAdded(trans);
+                    eyeObj.ViewCenter = centerEye;
                     if (targetObj != null) { targetObj.CameraTarget = centerEye; }
                     break;
             }
@@ -1190,7 +1193,7 @@ namespace Renrano.Data.Solid.DrawData
 
                     rightVector = up.Cross(posGazing);
                     rightVector.Normalize();
-                    upVector = walkModeUp.GetNormalized();
+                    upVector = posGazing.Cross(rightVector);
                     // Only the centre moves, so the camera turns to follow it while staying in
                     // place.
                     centerF.Add(x * rightVector[0] + y * upVector[0] + z * posGazing[0], x * rightVector[1] + y * upVector[1] + z * posGazing[1], x * rightVector[2] + y * upVector[2] + z * posGazing[2]);
@@ -1214,7 +1217,7 @@ namespace Renrano.Data.Solid.DrawData
 
                     rightVector = walkModeUp.Cross(posGazing);
                     rightVector.Normalize();
-                    upVector = posGazing.Cross(rightVector);
+                    upVector = walkModeUp.GetNormalized();
                     centerWalk.Add(x * rightVector[0] + y * upVector[0] + z * posGazing[0], x * rightVector[1] + y * upVector[1] + z * posGazing[1], x * rightVector[2] + y * upVector[2] + z * posGazing[2]);
                     if (targetObj != null)
                     {
@@ -1260,7 +1263,8 @@ namespace Renrano.Data.Solid.DrawData
                     rightVector = eyeObj.ViewUp.Cross(posGazing);
                     rightVector.Normalize();
                     upVector = posGazing.Cross(rightVector);
-                    eyeObj.ViewCenter = centerEye.GetAdded(x * rightVector[0] + y * upVector[0] + z * posGazing[0], x * rightVector[1] + y * upVector[1] + z * posGazing[1], x * rightVector[2] + y * upVector[2] + z * posGazing[2]);
+                    centerEye = centerEye.GetAdded(x * rightVector[0] + y * upVector[0] + z * posGazing[0], x * rightVector[1] + y * upVector[1] + z * posGazing[1], x * rightVector[2] + y * upVector[2] + z * posGazing[2]);
+                    eyeObj.ViewCenter = centerEye;
                     if (targetObj != null) { targetObj.CameraTarget = centerEye; }
                     break;
             }
@@ -2090,7 +2094,7 @@ namespace Renrano.Data.Solid.DrawData
                         // The Walk stereo view builds its up vector as horizontal × (centre -
                         // position).
                         float[] upVector = stereoCorrection.Cross(centerToPos);
-                        return Matrix.LookAt(position.GetAdded(stereoCorrToLeft), centerToPos, upVector);
+                        return Matrix.LookAt(position.GetAdded(stereoCorrToLeft), centerWalk, upVector);
                     case CameraMode.Pinned:
                         float[] centerP;
                         if (targetObj != null)
@@ -2337,7 +2341,7 @@ namespace Renrano.Data.Solid.DrawData
                 case ProjectionMode.Ortho:
                     // Ortho near is the nearest depth with a 1% margin. It may be negative, which
                     // orthographic projection allows, so geometry behind the eye is kept.
-                    zNear = -encloseAABB.max[2] * 1.01f;
+                    zNear = -encloseAABB.max[2] - Math.Abs(encloseAABB.max[2]) * 0.01f;
                     break;
                 default:
                     // A perspective near plane must stay positive, so it never goes below
