@@ -46,8 +46,8 @@ namespace Renrano.Data.Solid.DrawData
             float wRes = w - ((int)w);
             float hRes = h - ((int)h);
 
-            // Only the non-power-of-two side is replaced; the other keeps its field default of 256
-            // rather than the value passed in, so 300x512 becomes 256x256.
+            // Only the non-power-of-two side is rounded; the other keeps the value passed in,
+            // so 300x512 becomes 256x512.
             if (wRes > 0.0f || hRes > 0.0f)
             {
                 if (wRes > 0.0f)
@@ -55,9 +55,17 @@ namespace Renrano.Data.Solid.DrawData
                     this.width = (int)Math.Pow(2.0f, (int)w);
 
                 }
+                else
+                {
+                    this.width = width;
+                }
                 if (hRes > 0.0f)
                 {
                     this.height = (int)Math.Pow(2.0f, (int)h);
+                }
+                else
+                {
+                    this.height = height;
                 }
             }
             else
