@@ -107,9 +107,10 @@ namespace Renrano.Data.Solid.DrawData
         public void ReGenList(Model model, IRenderingParams renderingParams, ListMode listMode)
         {
             uint tempNum = displayListNumber;
-            // The old list is freed before a new number is made, and disposed is cleared, so a
-            // disposed object can be reused.
-            gl.DeleteLists(tempNum, 1);
+            // The old list, unless already disposed, is freed before a new number is made, and
+            // disposed is cleared, so a disposed object can be reused.
+            if (!disposed)
+                gl.DeleteLists(tempNum, 1);
             displayListNumber = GenerateList(model, renderingParams, listMode);
             disposed = false;
         }
@@ -121,9 +122,10 @@ namespace Renrano.Data.Solid.DrawData
         public void ReGenList(uint displayListNumber)
         {
             uint tempNum = this.displayListNumber;
-            gl.DeleteLists(tempNum, 1);
-            // Takes ownership of the given number. The old list is deleted even if it is the same
-            // number.
+            if (!disposed && tempNum != displayListNumber)
+                gl.DeleteLists(tempNum, 1);
+            // Takes ownership of the given number. The old list is deleted unless it is already
+            // disposed or is the same number.
             this.displayListNumber = displayListNumber;
             disposed = false;
         }
