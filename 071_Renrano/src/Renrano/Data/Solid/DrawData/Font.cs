@@ -21,14 +21,14 @@ using System.Runtime.InteropServices;
             public float ToFloat()=>this;
             public double ToDouble() => this;
             /// <summary>
-            /// Negative values are read as value minus the fraction, so value -1 with fract 0x4000
-            /// gives -1.25. Value 1 with fract 0x8000 gives 1.5.
+            /// Negative values are read as value plus the fraction, so value -1 with fract 0x4000
+            /// gives -0.75. Value 1 with fract 0x8000 gives 1.5.
             /// </summary>
-            static public implicit operator float(FIXED val) => (val.value >= 0) ? val.value + val.fract / (float)(0x10000) : val.value - val.fract / (float)(0x10000);
-            static public implicit operator double(FIXED val) => (val.value >= 0) ? val.value + val.fract / (double)(0x10000) : val.value - val.fract / (double)(0x10000);
+            static public implicit operator float(FIXED val) => (val.value >= 0) ? val.value + val.fract / (float)(0x10000) : val.value + val.fract / (float)(0x10000);
+            static public implicit operator double(FIXED val) => (val.value >= 0) ? val.value + val.fract / (double)(0x10000) : val.value + val.fract / (double)(0x10000);
             /// <summary>
-            /// Splits a float into a whole part truncated toward zero and the fraction's magnitude
-            /// times 65536. For example, -1.25 gives value -1 and fract 0x4000, which reads back as
+            /// Splits a float into a whole part rounded down and the fraction times 65536.
+            /// For example, -1.25 gives value -2 and fract 0xC000, which reads back as
             /// -1.25 through the operators above.
             /// </summary>
             static public implicit operator FIXED(float val)
@@ -40,14 +40,13 @@ using System.Runtime.InteropServices;
                 }
                 else
                 {
-                    buf.value = (short)val;
-                    // The sign is dropped here so that the fraction stored below is always
+                    // The whole part is rounded down so that the fraction stored below is always
                     // non-negative.
-                    val *= -1;
+                    buf.value = (short)Math.Floor(val);
                 }
-                // This subtracts the whole part's magnitude, so val keeps only the fractional
+                // This subtracts the whole part, so val keeps only the fractional
                 // remainder in the range 0 to 1.
-                val -= buf.value < 0 ? -buf.value : buf.value;
+                val -= buf.value;
                 buf.fract = (ushort)(val * 0x10000);
                 return buf;
             }
