@@ -892,12 +892,12 @@ namespace Renrano.Data.Solid.DrawData
                 // Restore the original resolution when the window is deactivated.
                 EnterFullScreen(display);
                 // While full screen, losing activation restores the desktop resolution and
-                // regaining it switches back. Both are skipped when auto restore is off, when no
-                // form is active, or when the active form is owned by this one.
+                // regaining it switches back. Both are skipped when auto restore is off or when the
+                // active form is owned by this one, and switching back also when no form is active.
                 restoreResolution = delegate(Object o, EventArgs e)
                     {
                         if ((fullScreenAutoRestoreResolution) &&
-                            ((Form.ActiveForm != null) &&
+                            ((Form.ActiveForm == null) ||
                             (Form.ActiveForm.Owner != this)))
                         {
                             display.RestoreResolution();
