@@ -14,6 +14,9 @@ namespace Renrano.Data.Solid.DrawData
 		JoysticButton uppedButtons;
 		win32.MmError lastError;
 		bool captured;
+
+		[System.Runtime.InteropServices.DllImport("winmm.dll")]
+		private static extern int joySetThreshold(uint uJoyID, uint uThreshold);
 		#endregion
 
 		#region static interface
@@ -323,6 +326,8 @@ namespace Renrano.Data.Solid.DrawData
 			// The threshold is scaled by the X half-range; this and the division below need
 			// GetCaps to have succeeded with a non-zero xMax.
 			uint t = (uint)((float)caps.xMax * threshold);
+			lastError = (win32.MmError)joySetThreshold(id, t);
+			if (lastError != win32.MmError.NoError) { return; }
 			lastError = win32.JoyGetThreshold(id, ref t);
 			threshold = (float)t / caps.xMax;
 		}
