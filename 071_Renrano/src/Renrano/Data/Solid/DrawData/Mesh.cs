@@ -246,10 +246,9 @@ namespace Renrano.Data.Solid.DrawData
             // zero in between so it can serve as the write cursor.
             int[][] index = new int[vertexes.Count][];
             int[] count = new int[vertexes.Count];
-            // Faces with 1 or 2 indices are counted here but skipped when the table is filled.
-            // Their bucket slots stay at 0, which is face index 0.
+            // Faces with 1 or 2 indices are skipped here and when the table is filled.
             for (int i = from; i <= to; i++)
-                for (int j = 0; j < primitives[i].vertexIndex.Length; j++)
+                for (int j = 0; primitives[i].vertexIndex.Length >= 3 && j < primitives[i].vertexIndex.Length; j++)
                 {
                     int k = primitives[i].vertexIndex[j];
                     count[k]++;
@@ -1134,7 +1133,7 @@ namespace Renrano.Data.Solid.DrawData
             {
                 int i = a.material < 0 ? -1 : a.material;
                 int j = b.material < 0 ? -1 : b.material;
-                return (i - j + 10) * 100 + a.vertexIndex.Length - b.vertexIndex.Length;
+                return i != j ? i.CompareTo(j) : a.vertexIndex.Length.CompareTo(b.vertexIndex.Length);
             });
         }
         /// <summary>
