@@ -435,6 +435,8 @@ namespace Renrano.Data.Solid.DrawData
             Material[] materials = null;
             string strLine = null;
             string[] strSplit;
+            try
+            {
             do
             {
                 #region Read MqoFile
@@ -582,7 +584,9 @@ namespace Renrano.Data.Solid.DrawData
                 sr.Close();
 
             } while (false);
-
+            }
+            finally
+            {
             if (sr != null)
             {
                 sr.Close();
@@ -591,6 +595,7 @@ namespace Renrano.Data.Solid.DrawData
             if (assembly == null)
             {
                 Environment.CurrentDirectory = curPath;
+            }
             }
 
             Fit();
@@ -935,7 +940,7 @@ namespace Renrano.Data.Solid.DrawData
                     long basePos = sr.BaseStream.Position;
                     sr.DiscardBufferedData();
                     // 現在位置から1kぶん巻き戻す(Vector Chunk取得用)。
-                    long pos = basePos - 1024;
+                    long pos = Math.Max(0, basePos - 1024);
                     sr.BaseStream.Seek(pos, SeekOrigin.Begin);
 
                     byte[] buf = new byte[1024];
@@ -1969,7 +1974,7 @@ namespace Renrano.Data.Solid.DrawData
             sw.WriteLine("\tscale {0} {1} {2}", scale2[0], scale2[1], scale2[2]);
             sw.WriteLine("\trotation {0} {1} {2}", rot[0], rot[1], rot[2]);
             sw.WriteLine("\ttranslation {0} {1} {2}", pos[0], pos[1], pos[2]);
-            sw.WriteLine("\tvisivle {0}", model.Visible ? 15 : 0);
+            sw.WriteLine("\tvisible {0}", model.Visible ? 15 : 0);
 
             MeshModel mm = model as MeshModel;
             if (mm != null)
@@ -2057,8 +2062,11 @@ namespace Renrano.Data.Solid.DrawData
                     }
                     if (prm.vertexColor != null)//カラー関連
                     {
-                        uint tmp = (uint)(prm.vertexColor[0][0] * 255) + ((uint)(prm.vertexColor[0][1] * 255) << 8) + ((uint)(prm.vertexColor[0][2] * 255) << 16) + ((uint)(prm.vertexColor[0][3] * 255) << 24);
-                        sw.Write(" COL( " + tmp);
+                        for (int j = prm.vertexColor.Length - 1; j >= 0; j--)
+                        {
+                            uint tmp = (uint)(prm.vertexColor[j][0] * 255) + ((uint)(prm.vertexColor[j][1] * 255) << 8) + ((uint)(prm.vertexColor[j][2] * 255) << 16) + ((uint)(prm.vertexColor[j][3] * 255) << 24);
+                            sw.Write((j == prm.vertexColor.Length - 1 ? " COL(" : " ") + tmp);
+                        }
                         sw.Write(")");
                     }
 
