@@ -261,9 +261,13 @@ namespace Renrano.Data.Solid.DrawData
             mat2.eM21.value = 0;
             mat2.eM22.value = 1;
             // Spaces only need metrics; their box height is set to size times the scale.
-            if(c == ' ' || c == '　')
+            if(c == ' ' || c == '　' || c == '\n' || c == '\r')
             {
+                IntPtr hSpaceFont = fontBase.ToHfont();
+                IntPtr prevFont = win32.SelectObject(hdc, hSpaceFont);
                 win32.GetGlyphOutline(hdc, c, GetGlyphOutlineFormat.METRICS, out tempGlyph, 0, IntPtr.Zero, ref mat2);
+                win32.SelectObject(hdc, prevFont);
+                win32.DeleteObject(hSpaceFont);
                 gmf.cellIncX = tempGlyph.cellIncX * tempF;
                 gmf.cellIncY = tempGlyph.cellIncY * tempF;
                 gmf.glyphOrigin.x = (float)tempGlyph.glyphOrigin.x * tempF;
@@ -293,7 +297,7 @@ namespace Renrano.Data.Solid.DrawData
                     for(int i = 0; i < arraySize;)
                     {
                         var contour = new Contour();
-                        TTPOLYGONHEADER ttpolygonheader = (TTPOLYGONHEADER)Marshal.PtrToStructure(new IntPtr(fiba_API.ToInt32() + i), typeof(TTPOLYGONHEADER));
+                        TTPOLYGONHEADER ttpolygonheader = (TTPOLYGONHEADER)Marshal.PtrToStructure(new IntPtr(fiba_API.ToInt64() + i), typeof(TTPOLYGONHEADER));
                         POINTFX start = ttpolygonheader.start;
                         contour.vertexes.Add(new double[] { ttpolygonheader.start.x.ToDouble(), ttpolygonheader.start.y.ToDouble(), 0 });
                         // countBuffer is the byte length of this contour including its header, so
@@ -302,12 +306,12 @@ namespace Renrano.Data.Solid.DrawData
                         i += num4;
                         while(i < num7)
                         {
-                            TTPOLYCURVEHEADER ttpolycurveheader = (TTPOLYCURVEHEADER)Marshal.PtrToStructure(new IntPtr(fiba_API.ToInt32() + i), typeof(TTPOLYCURVEHEADER));
+                            TTPOLYCURVEHEADER ttpolycurveheader = (TTPOLYCURVEHEADER)Marshal.PtrToStructure(new IntPtr(fiba_API.ToInt64() + i), typeof(TTPOLYCURVEHEADER));
                             i += num5;
                             POINTFX[] array = new POINTFX[(int)ttpolycurveheader.countPFX];
                             for(int j = 0; j < (int)ttpolycurveheader.countPFX; j++)
                             {
-                                array[j] = (POINTFX)Marshal.PtrToStructure(new IntPtr(fiba_API.ToInt32() + i), typeof(POINTFX));
+                                array[j] = (POINTFX)Marshal.PtrToStructure(new IntPtr(fiba_API.ToInt64() + i), typeof(POINTFX));
                                 i += num6;
                             }
                             // Type 1 records are straight polylines; other records are split as
