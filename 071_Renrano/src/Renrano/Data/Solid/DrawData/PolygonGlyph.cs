@@ -101,6 +101,7 @@ namespace Renrano.Data.Solid.DrawData
     public class PolygonCharGlyph : PolygonGlyph
     {
         private DisplayList displayList;
+        private bool ownsDisplayList;
         private float deviation;
         private OutlineFontFormat format;
 
@@ -159,7 +160,7 @@ namespace Renrano.Data.Solid.DrawData
             if (BreakLine)
             {
                 originalMetrics.Reset();
-                originalMetrics.cellY = -Size;
+                originalMetrics.cellY = -1f;
             }
             else if (IsControl)
             {
@@ -179,10 +180,9 @@ namespace Renrano.Data.Solid.DrawData
 
             originalMetrics.CopyTo(metrics);
 
-            // Metrics were just copied at unit scale, so setting Size multiplies them by size / 1.
-            // This assumes the base stored size is 1, which holds only if the size passed in was
-            // 1; the dictionary always passes 1.
-            Size = size;
+            // Metrics were just copied at unit scale; ResetMetrics scales them by the stored size.
+            ResetMetrics();
+            ownsDisplayList = true;
         }
 
         /// <summary>
@@ -195,8 +195,7 @@ namespace Renrano.Data.Solid.DrawData
             if (pg.IsDisposed) throw new ArgumentException("Instance has already been disposed.。");
             this.deviation = pg.deviation;
             this.format = pg.format;
-            // The display list is shared, so disposing this copy or its source disposes the GL
-            // list for both.
+            // The display list is shared; only the source disposes the GL list.
             this.displayList = pg.displayList; // 浅いコピー
             this.originalMetrics = (Metrics)pg.originalMetrics.Clone();
             this.metrics = (Metrics)pg.metrics.Clone();
@@ -230,7 +229,7 @@ namespace Renrano.Data.Solid.DrawData
 
         public override void Dispose()
         {
-            displayList.Dispose();
+            if (ownsDisplayList) displayList.Dispose();
             base.Dispose();
         }
     }
