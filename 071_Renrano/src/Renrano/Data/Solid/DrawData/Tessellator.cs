@@ -40,14 +40,16 @@ namespace Renrano.Data.Solid.DrawData{
                 for (int j = 0; j < contour[i].vertexes.Count; j++)
                 {
                     double[] loc = contour[i].vertexes[j];
-                    Glu.TessVertex(tessObj, loc, loc);
+                    GCHandle gch = GCHandle.Alloc(loc, GCHandleType.Pinned);
+                    gchCollection.Add(gch);
+                    Glu.TessVertex(tessObj, loc, GCHandle.ToIntPtr(gch));
                 }
                 Glu.TessEndContour(tessObj);
             }
 
             Glu.TessEndPolygon(tessObj);
 
-            // These handles come from the combine callback and must stay alive until
+            // These handles come from the contour vertexes and the combine callback and must stay alive until
             // TessEndPolygon returns.
             for (int i = 0; i < gchCollection.Count; i++)
             {
