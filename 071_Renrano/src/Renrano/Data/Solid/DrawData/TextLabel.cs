@@ -330,12 +330,14 @@ namespace Renrano.Data.Solid.DrawData
         }
         public object Clone()
         {
-            // MemberwiseClone shares arrays and lists; the lists and metrics are replaced below,
-            // but offset and offsetToOrigin stay shared between the copies.
+            // MemberwiseClone shares arrays and lists; the lists, metrics and offset arrays are
+            // replaced below.
             var tmp = (TextLabel<Glyph, GlyphFont>)this.MemberwiseClone();
             tmp.charList = ArrayCloner.CloneCloneable(charList);
             tmp.lineMetrics = ArrayCloner.CloneCloneable(lineMetrics);
             tmp.textMetrics = (Metrics)textMetrics.Clone();
+            tmp.offset = (float[])offset.Clone();
+            tmp.offsetToOrigin = (float[])offsetToOrigin.Clone();
             return tmp;
         }
     }
