@@ -291,7 +291,7 @@ namespace Renrano.Data.Solid.DrawData
                     textMetrics.blackBoxZ = TempLineMetrics.blackBoxZ;
 
                 //最終行の末端に改行がない場合はblackBoxをまとめておく
-                if (!PrevGlyph.BreakLine)
+                if (PrevGlyph == null || !PrevGlyph.BreakLine)
                     textMetrics.blackBoxY -= originVal;
                 else
                     textMetrics.blackBoxY += PrevGlyph.CellHeight * SkewHeight;
