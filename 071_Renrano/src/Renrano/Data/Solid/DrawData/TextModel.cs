@@ -103,6 +103,7 @@ namespace Renrano.Data.Solid.DrawData
 			Carrier = true;
 			this.hdc = hdc;
 			this.size = size;
+			this.extrusion = extrusion;
 			CharSpace = charSpace;
 			LineSpace = lineSpace;
 			originalMetrics = new Metrics();
