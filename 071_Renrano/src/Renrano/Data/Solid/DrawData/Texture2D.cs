@@ -533,7 +533,7 @@ namespace Renrano.Data.Solid.DrawData
                 {
                     // Without NPOT support the image is rescaled here before upload, and width,
                     // height and the image array are replaced through ref.
-                    ResizeNotPowOfTwo(ref image, this.pixelFormat, ref this.width, ref this.height, this.numCompornents, PixelType.UnsignedByte);
+                    ResizeNotPowOfTwo(ref image, this.pixelFormat, ref this.width, ref this.height, this.numCompornents, this.pixelType);
                 }
                 //非2乗サイズ変更ここまで
 
@@ -827,9 +827,10 @@ namespace Renrano.Data.Solid.DrawData
         {
             IntPtr dc = wgl.GetCurrentDC();
             IntPtr rc = wgl.GetCurrentContext();
-            // Level 0 is read back as UnsignedByte, so the buffer holds width * height *
-            // numFormatCompornents bytes, one byte per component.
-            byte[] ret = new byte[width * height * numFormatCompornents];
+            // Level 0 is read back as UnsignedByte, one byte per component, with each row padded
+            // to the default 4-byte pack alignment.
+            int rowBytes = (width * numFormatCompornents + 3) / 4 * 4;
+            byte[] ret = new byte[rowBytes * height];
             this.Bind();
             GL.GetTexImage(this.target, 0, format, PixelType.UnsignedByte, ret);
             Bitmap bmp = new Bitmap(this.width, this.height);
