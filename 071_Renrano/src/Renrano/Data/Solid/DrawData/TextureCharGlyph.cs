@@ -161,6 +161,11 @@ namespace Renrano.Data.Solid.DrawData
 		private Texture2D texture;
 
 		/// <summary>
+		/// Number of glyphs sharing the texture; the last one to be disposed releases it.
+		/// </summary>
+		private int[] textureRefs;
+
+		/// <summary>
 		/// ポリゴンの座標(ビットマップを加工した際の形状で、（文字の左下が原点）
 		/// </summary>
 		float[][] coords;
@@ -196,6 +201,9 @@ namespace Renrano.Data.Solid.DrawData
 			if (tg.IsDisposed)
 				throw new ArgumentException("Instance has already been disposed.。");
 			texture = tg.texture;
+			textureRefs = tg.textureRefs;
+			if (textureRefs != null)
+				++textureRefs[0];
 			tg.originalMetrics.CopyTo(originalMetrics);
 			texCoords = ArrayCloner.Clone(tg.texCoords);
             DoSize(size);
@@ -323,6 +331,8 @@ namespace Renrano.Data.Solid.DrawData
                     }
                 }
 
+
+                textureRefs = new int[] { 1 };
 
                 #region Упрощение картинки. Может немного ускорить отрисовку.
 
@@ -459,7 +469,7 @@ namespace Renrano.Data.Solid.DrawData
                     }
                 }
                 GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMinFilter, (int)minFilter);
-                GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMagFilter, (int)TextureMagFilter.Linear);
+                GL.TexParameter(TextureTarget.Texture2D, TextureParameterName.TextureMagFilter, (int)magFilter);
                 // Anisotropy is set only when detail levels exist, the value is above 1, and the
                 // extension is reported.
                 if (flag3 && anisotropicFilterParam > 1.0f && context.SupportsExtension("GL_EXT_texture_filter_anisotropic"))
@@ -533,7 +543,7 @@ namespace Renrano.Data.Solid.DrawData
             originalMetrics.Scale(1.0f / baseFont.Height);
 
             if (BreakLine)
-                originalMetrics.cellY = -this.size;
+                originalMetrics.cellY = -1.0f;
 
             originalMetrics.CopyTo(this.metrics);
             
@@ -712,9 +722,9 @@ namespace Renrano.Data.Solid.DrawData
 		{
 			this.size = size;
 			this.originalMetrics.CopyTo(this.metrics);
+			this.metrics.Scale(size);
 			if (this.texture == null)
 				return;
-			this.metrics.Scale(size);
 			float x1 = this.metrics.originX;
 			float y1 = this.metrics.originY - this.metrics.blackBoxY;
 			float x2 = x1 + this.metrics.blackBoxX;
@@ -766,9 +776,6 @@ namespace Renrano.Data.Solid.DrawData
 		public override void ResetMetrics()
 		{
 			this.originalMetrics.CopyTo(metrics);
-            // Glyphs without a texture keep unscaled metrics, matching DoSize.
-            if (this.texture == null)
-                return;
             this.metrics.Scale(size);
         }
 
@@ -778,7 +785,9 @@ namespace Renrano.Data.Solid.DrawData
         public override void Dispose()
 		{
 			base.Dispose();
-            texture?.Dispose();
+            if (textureRefs != null && --textureRefs[0] == 0)
+                texture.Dispose();
+            textureRefs = null;
         }
         #endregion
 
