@@ -404,7 +404,7 @@ namespace Renrano.Data.Solid.DrawData
 			if (data == null)
 				throw new InvalidOperationException("Data property is null. No data was specified.");
 
-			GL.ActiveTexture(textureUnit);
+			GL.ClientActiveTexture(textureUnit);
 			GL.TexCoordPointer(data.GetLength(1), TexCoordPointerType.Float, dataStride, data);
 		}
 
@@ -419,7 +419,7 @@ namespace Renrano.Data.Solid.DrawData
 
 			if (buffObj == null)
 				throw new InvalidOperationException("Buffer object was not created.");
-			GL.ActiveTexture(textureUnit);
+			GL.ClientActiveTexture(textureUnit);
 			buffObj.Bind();
 			GL.TexCoordPointer(buffObj.DataSize, TexCoordPointerType.Float, dataStride, IntPtr.Zero);
 		}
