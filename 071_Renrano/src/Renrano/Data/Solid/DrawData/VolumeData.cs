@@ -42,8 +42,7 @@ namespace Renrano.Data.Solid.DrawData
         }
 
         /// <summary>
-        /// The mode is tested bit by bit, so a value that combines flags draws each matching style
-        /// in turn: fill first, then lines, then points.
+        /// Fill draws the faces, Line the twelve edges and Point the eight corners.
         /// </summary>
         public void Draw(PolygonMode mode)
         {
@@ -55,7 +54,7 @@ namespace Renrano.Data.Solid.DrawData
             {
                 Draw_Line();
             }
-            if ((mode & PolygonMode.Point) == PolygonMode.Point)
+            if (mode == PolygonMode.Point)
             {
                 Draw_Point();
             }
