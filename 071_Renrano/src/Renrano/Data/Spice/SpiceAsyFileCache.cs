@@ -120,7 +120,7 @@ namespace Renrano.Data.Spice
 				_cache_dictionary[path] = entry;
 
 				// Entries with an empty model file name stay reachable by path but not by name.
-				if (!entry.AsyInfo.ModelFileName.IsEmpty())
+				if (entry.AsyInfo != null && !entry.AsyInfo.ModelFileName.IsEmpty())
 				{
 					// When two ASY files name the same model file, the later one replaces the
 					// earlier in the name map.
@@ -217,7 +217,7 @@ namespace Renrano.Data.Spice
 
 					// Both maps are cleared so a lookup by model file name does not return the
 					// dropped entry.
-					if (!entry.AsyInfo.ModelFileName.IsEmpty())
+					if (!entry.AsyInfo.ModelFileName.IsEmpty() && _model_name_to_cache_dictionary.At(entry.AsyInfo.ModelFileName) == entry)
 					{
 						_model_name_to_cache_dictionary.Remove(entry.AsyInfo.ModelFileName);
 					}
