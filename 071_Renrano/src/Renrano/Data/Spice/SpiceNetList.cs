@@ -318,8 +318,9 @@ namespace Renrano.Data.Spice
             size = file.Length;
           }
           buf = new byte[size];
-          // A single Read call; the result is not checked against the buffer length.
-          file.Read(buf, 0, buf.Length);
+          // A single Read call; the buffer is trimmed to the number of bytes actually read.
+          var read_length = file.Read(buf, 0, buf.Length);
+          Array.Resize(ref buf, read_length);
           if (buf.Length == 0)
           {
             throw new FileNotFoundException();
