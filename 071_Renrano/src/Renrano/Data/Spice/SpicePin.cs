@@ -149,11 +149,11 @@ namespace Renrano.Data.Spice
                 }
                 if (!match)
                 {
-                    // Matching stops at the first bracketed model pin once the unordered pins are
-                    // used up, so it and every later unmatched pin fall to the ground fill below.
+                    // Once the unordered pins are used up, a bracketed model pin is left unmatched
+                    // so it falls to the ground fill below; later model pins are still matched.
                     if (gnd_net_name_insert && ds.Contains("[") && driver_pin_no_exp_point >= driver_pin_nos.Count)
                     {
-                        break;
+                        continue;
                     }
 
                     if (driver_pin_nos.Count > 0)
