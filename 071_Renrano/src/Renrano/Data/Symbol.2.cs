@@ -381,13 +381,14 @@ namespace Renrano.Data
                         // With no cache, the link is resolved on every call.
                         if (link_cache is null || GetLinkKey() is null)
                             return ResolveLinkPath();
-                        // The cache is keyed by Path, so symbols sharing a Path share one entry. A
-                        // cached empty string is non-null and is returned without resolving again.
+                        // The cache is keyed by the library Path and the symbol Path, so symbols
+                        // sharing both share one entry. A cached empty string is non-null and is
+                        // returned without resolving again.
                         switch (link_cache.At(GetLinkKey()))
                         {
                             case { } slk: return slk;
                             // The resolved value is stored before it is returned, so later symbols
-                            // with the same Path reuse it.
+                            // with the same key reuse it.
                             default: link_cache[GetLinkKey()] = ResolveLinkPath();
                                  return link_cache[GetLinkKey()];
                         }
@@ -437,7 +438,7 @@ namespace Renrano.Data
 
         private string GetLinkKey()
         {
-            return Path;
+            return $"{ParentLibrary?.Path}|{Path}";
         }
 
         private string ResolveLinkPath()
@@ -544,7 +545,7 @@ namespace Renrano.Data
                     {
                         if (link_cache is null || GetLinkKey() is null)
                             return ResolveLinkPath();
-                        // This uses the same Path-keyed cache rule as GetBomAttribute.
+                        // This uses the same keyed cache rule as GetBomAttribute.
                         switch (link_cache.At(GetLinkKey()))
                         {
                             case { } slk: return slk;
