@@ -767,7 +767,7 @@ namespace Renrano.Data
             {
                 return IsExportNetlist.ToString();
             }
-            else if (Renrano.Type.DefinitionedAttribute.MechanismElement.Equals(attr_name))
+            else if (Renrano.Type.DefinitionedAttribute.MechanismElement.ToString().Equals(attr_name))
             {
                 return (!IsExportNetlist).ToString();
             }
@@ -776,7 +776,7 @@ namespace Renrano.Data
             {
                 return this.IsExportBom.ToString();
             }
-            else if (Renrano.Type.DefinitionedAttribute.NoMount.Equals(attr_name))
+            else if (Renrano.Type.DefinitionedAttribute.NoMount.ToString().Equals(attr_name))
             {
                 return (!this.IsExportBom).ToString();
             }
