@@ -61,7 +61,7 @@ namespace Renrano.Data
                     return attr;
                 }
             }
-            // IsSecret is copied onto a matched attribute but not onto a newly created one.
+            // IsSecret is copied onto a matched attribute and onto a newly created one alike.
             var new_sha = new SymbolHasAttribute()
             {
                 Path = lib_attr.Path,
@@ -69,6 +69,7 @@ namespace Renrano.Data
                 Value = lib_attr.Value,
                 Visible = lib_attr.Visible,
                 InputType = lib_attr.InputType,
+                IsSecret = lib_attr.IsSecret,
                 QID = lib_attr.QID
             };
             Attributes.Add(new_sha);
@@ -243,7 +244,8 @@ namespace Renrano.Data
                 // Library attributes scoped to this symbol's QID are merged in only where no
                 // library-wide attribute shares the name, so library-wide values take precedence
                 // on duplicates.
-                var symbol_qid = (GetAlternateAxisSymbolPath() ?? Path).PathToQID();
+                var alt_axis_path = GetAlternateAxisSymbolPath();
+                var symbol_qid = (alt_axis_path.IsEmpty() ? Path : alt_axis_path).PathToQID();
 
                 var lib_symbol_attr_arr = lib.GetAttributesFromQID((string)symbol_qid).Where(x => !lib_attr_names.Contains(x.Name)).ToArray();
                 var lib_attr_visibles = attr_arr.Concat(lib_symbol_attr_arr);
