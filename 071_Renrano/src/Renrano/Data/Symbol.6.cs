@@ -102,10 +102,11 @@ namespace Renrano.Data
             foreach (var alternate in symbol.Alternates)
             {
                 // When an alternate has no header at its own path, it is looked up by SymbolID
-                // starting from the base symbol's header. The result may still be null, and
-                // pair.Type2.ID below would then fail on it.
+                // starting from the base symbol's header. An alternate found by neither lookup
+                // is left out of the list.
                 var header = Renrano.Data.IO.Parts.Header.Create(alternate.Path, null) ?? first.AtID(alternate.SymbolID, null);
-                headers.Add(header);
+                if (header != null)
+                    headers.Add(header);
             }
 
             var own = Renrano.Data.IO.Parts.Header.Create(this.Path, null);
