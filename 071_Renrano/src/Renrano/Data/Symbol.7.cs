@@ -61,6 +61,7 @@ namespace Renrano.Data {
 							return;
 						}
 						AbstractPin AbstractPin = (AbstractPin)obj;
+						if(AbstractPin.PinNo == null || dictionary.ContainsKey(AbstractPin.PinNo)) return;
 						dictionary.Add(AbstractPin.PinNo, AbstractPin.ID);
 
 					});
@@ -520,6 +521,8 @@ namespace Renrano.Data {
 
 		void IForceObject.CopyTo(IForceObject force) {
 			Symbol symbol = (Symbol)force;
+			symbol._id_dictionary = null;
+			symbol._pins = null;
 			symbol.InnerObjects = new InnerObjects();
 			InnerObjects.ForEach((obj) => {
 				var tmp = (IForceObject)obj;
