@@ -301,7 +301,7 @@ namespace Renrano.Data
         public override bool IsValidateObject()
         {
             return IsValidatePosition() &&
-                Type.Align.Dictionary.ContainsKey(Align) &&
+                Align != null && Type.Align.Dictionary.ContainsKey(Align) &&
                 Size > 0 &&
                 !string.IsNullOrEmpty(FontName) &&
                 IsValidatePosition() &&
