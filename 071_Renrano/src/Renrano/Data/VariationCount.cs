@@ -94,6 +94,9 @@ namespace Renrano.Data
 
             foreach (var symbol in symbols)
             {
+                if (symbol.ParentLibrary == null)
+                    continue;
+
                 string stats_value = GetStatsValue(symbol.ParentLibrary, attribute_view_names);
 
                 if (String.IsNullOrEmpty(stats_value))
