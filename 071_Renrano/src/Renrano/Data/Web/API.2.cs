@@ -180,6 +180,8 @@ namespace Renrano.Data.Web {
             }
 
             rtn.Sort((a, b) => {
+                Version va, vb;
+                if (Version.TryParse(a, out va) && Version.TryParse(b, out vb)) return vb.CompareTo(va);
                 return b.CompareTo(a);
             });
 
