@@ -240,7 +240,7 @@ namespace Renrano.Data.Web {
                     _modified_at = pb.ModifiedAt;
                     _touched_at = pb.TouchedAt;
                     _directory = pb.Directory;
-                    // The name and directory are captured here but not written back in Rollback.
+                    // The name and directory are captured here and written back in Rollback.
                     _model = pb.OriginModel();
                 }
                 // Hashes are captured only when EntityHash exists; if it is created after the
@@ -261,6 +261,8 @@ namespace Renrano.Data.Web {
                     pb.Path = _path;
                     pb.ID = _id;
                     pb.Version = _version;
+                    pb.Name = _name;
+                    pb.Directory = _directory;
                     pb.Breath = _breath;
                     pb.ModifiedAt = _modified_at;
                     pb.TouchedAt = _touched_at;
