@@ -438,7 +438,7 @@ namespace Renrano.Data.Web
                 
                 if (attr != null && attr.Length != 0 && property.PropertyType != typeof(ISettingModel)) continue;
 
-                if (typeof(AbstractConfig) == type) {
+                if (obj is AbstractConfig) {
                     var attrs = property.GetCustomAttributes(typeof(DataMemberAttribute), false);
                     if (attrs != null && attrs.Length > 0) {
                         var info = (attrs.FirstOrDefault() as DataMemberAttribute);
