@@ -383,7 +383,7 @@ namespace Renrano.Data.Web {
             var spatial = Renrano.Data.IO.Parts.Header.Path2Spaitial(this.Path);
             var shadow = Renrano.Data.IO.Parts.Header.Path2IOShadow(this.Path);
             Renrano.Data.IO.Parts.Header_objs h = new(spatial, type, path, null);
-            return h.Path.PathToPath();
+            return h.TouchIOShadow(shadow).Path.PathToPath();
         }
 
         private AssignedFootprint ToAssignedFootprint(LibraryFootPrint footPrint) {
@@ -421,7 +421,7 @@ namespace Renrano.Data.Web {
                 foreach (var item in f) {
                     arg.TopAssignedFootprints.Assigns.Add(item);
                 }
-                var path = arg.ActiveFootPrintPath ?? topf.FirstOrDefault()!.Path?.Value;
+                var path = arg.ActiveFootPrintPath ?? topf.FirstOrDefault()?.Path?.Value ?? botf.FirstOrDefault()?.Path?.Value;
                 if (!arg.TopFootprints.SetActivePath(path.PathToPath())) {
                     arg.TopFootprints.SetActivePath(arg.TopFootprints.AssignedFootprints.FirstOrDefault()?.Path);
                 }
