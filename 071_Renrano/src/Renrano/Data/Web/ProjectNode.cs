@@ -135,7 +135,7 @@ namespace Renrano.Data.Web {
 
         public IEnumerable<Pair<ProjectNode, ProjectNode>> GetAllChildrens(IList<ProjectNode> allNodes) {
             foreach (var item in allNodes) {
-                if (item.ID == this.ParentID) {
+                if (item.ParentID == this.ID) {
                     yield return Pair.New(this, item);
                     foreach (var item2 in item.GetAllChildrens(allNodes)) {
                         yield return item2;
