@@ -380,6 +380,11 @@ namespace Renrano.Data.Web
 			}
             else
             {
+				if (kind == APIs.sign_in)
+				{
+					text = new StringBuilder();
+					text.AppendFormat("api.{0}({1}, *********)", kind, param.Skip(0).FirstOrDefault());
+				}
 				text.Append(" code=nil");
 			}
 
