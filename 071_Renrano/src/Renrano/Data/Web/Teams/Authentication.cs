@@ -34,6 +34,7 @@ namespace Renrano.Data.Web.Teams
         public static StateCondition<bool> TryUnAuthorized { get; private set; }
         public static Func<bool> OnAuthorized { get; set; }
         public static Func<bool> OnUnAuthorized { get; set; }
+        static string parts_uri_base_original;
 
         /// <summary>
         /// Resets every per-user ApplicationPath value that SignedAfterInitialize_Step1 sets. It
@@ -48,6 +49,10 @@ namespace Renrano.Data.Web.Teams
             Utility.Const.ApplicationPath.CurrentUseShare = false;
             Utility.Const.ApplicationPath.CurrentShareUrl = null;
             Utility.Const.ApplicationPath.CurrentTeamEdition = null;
+            if (parts_uri_base_original != null)
+            {
+                Utility.Const.ApplicationPath.PARTS_URI_BASE = parts_uri_base_original;
+            }
         }
 
         /// <summary>
@@ -309,9 +314,12 @@ namespace Renrano.Data.Web.Teams
             if (Rest.Profile.StorageSubDomain.IsEmpty() == false)
             {
                 // Every occurrence of "parts" in the base URI is replaced, not only the host
-                // label. Running this twice in one process would apply the replacement again to
-                // the already changed value.
-                Utility.Const.ApplicationPath.PARTS_URI_BASE = Utility.Const.ApplicationPath.PARTS_URI_BASE.Replace("parts", Rest.Profile.StorageSubDomain.Trim());
+                // label. The original value is kept so Clear can restore it.
+                if (parts_uri_base_original == null)
+                {
+                    parts_uri_base_original = Utility.Const.ApplicationPath.PARTS_URI_BASE;
+                }
+                Utility.Const.ApplicationPath.PARTS_URI_BASE = parts_uri_base_original.Replace("parts", Rest.Profile.StorageSubDomain.Trim());
             }
 
             if (Rest.Token.IsNormalizeToken())
