@@ -80,16 +80,15 @@ namespace Renrano.Data.Web.Tools
                             parser.Options.Add(Pair.New(name, value));
                         else
                         {
-                            // A "/name" word adds an order entry but does not stop there: it still
-                            // falls through to the checks below and is also added as an id, type,
-                            // date or free word.
+                            // A "/name" word adds an order entry only and is not also added as an
+                            // id, type, date or free word.
                             if (name.ToStringOrEmpty().StartsWith("/"))
                                 parser.Words.Add(Pair.New("--order", name.Substring(1)));
 
                             // The checks run in this order, so a word that is a valid ObjectId is
                             // never treated as a type, date or free word, and a type name such as
                             // "symbols" is never a free word.
-                            if (ObjectId.TryParse(name, out ObjectId id))
+                            else if (ObjectId.TryParse(name, out ObjectId id))
                                 parser.Words.Add(Pair.New("--id", $"{id}"));
                             else if (IsObjectTypeItem(name))
                                 parser.Words.Add(Pair.New("--type", name));
