@@ -162,15 +162,15 @@ namespace Renrano.Utility.Collection
             if (next_dim % 2 == 0)//偶数ならｙ切る
             {
                 Nodes = new AllNeedTwoTree<T>[2];
-                // With an odd width the two halves leave out one unit on the far side. For Width=7
-                // the children cover 0..3 and 3..6.
+                // With an odd width the right half is one unit wider. For Width=7
+                // the children cover 0..3 and 3..7.
                 var w = Area.Width / 2;
                 // それぞれNodeを設定する。
                 Nodes[0] = new AllNeedTwoTree<T>(this, new RectangleLClass(
                     Area.X, Area.Y, w, Area.Height), next_dim);
                 // 右
                 Nodes[1] = new AllNeedTwoTree<T>(this, new RectangleLClass(
-                    xCenter, Area.Y, w, Area.Height), next_dim);
+                    xCenter, Area.Y, Area.Width - w, Area.Height), next_dim);
             }
             else
             {
@@ -180,7 +180,7 @@ namespace Renrano.Utility.Collection
                 Nodes[0] = new AllNeedTwoTree<T>(this, new RectangleLClass(
                     Area.X, Area.Y, Area.Width, h), next_dim);
                 Nodes[1] = new AllNeedTwoTree<T>(this, new RectangleLClass(
-                     Area.X, yCenter, Area.Width, h), next_dim);
+                     Area.X, yCenter, Area.Width, Area.Height - h), next_dim);
             }
         }
 
