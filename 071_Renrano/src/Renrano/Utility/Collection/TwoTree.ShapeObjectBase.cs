@@ -104,13 +104,13 @@ namespace Renrano.Utility.Collection
             Nodes = new TwoTree<T>[2];
             if (IsOddDeep())
             {
-                // Both halves get Width / 2, so with an odd width the rightmost unit is covered by
-                // neither child; for Width 7 the children span 0..3 and 3..6.
+                // The right half takes the remainder, so with an odd width it is one unit wider;
+                // for Width 7 the children span 0..3 and 3..7.
                 var x = Area.Width / 2;
                 Nodes[0] = new TwoTree<T>
                   (this, new RectangleLClass(Area.X, Area.Y, x, Area.Height), nowd);
                 Nodes[1] = new TwoTree<T>
-                  (this, new RectangleLClass(xCenter, Area.Y, x, Area.Height), nowd);
+                  (this, new RectangleLClass(xCenter, Area.Y, Area.Width - x, Area.Height), nowd);
             }
             else
             {
@@ -118,7 +118,7 @@ namespace Renrano.Utility.Collection
                 Nodes[0] = new TwoTree<T>
                   (this, new RectangleLClass(Area.X, Area.Y, Area.Width, y), nowd);
                 Nodes[1] = new TwoTree<T>
-                  (this, new RectangleLClass(Area.X, yCenter, Area.Width, y), nowd);
+                  (this, new RectangleLClass(Area.X, yCenter, Area.Width, Area.Height - y), nowd);
             }
         }
 
