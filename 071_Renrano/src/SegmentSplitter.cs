@@ -243,8 +243,15 @@ internal sealed class SegmentSplitter {
 			var obj = pair.Key;
 			var point_list = pair.Value.ToList();
 
-			//分割候補を始点からの距離でソートを行っておく。
-			point_list.Sort(PointLDistanceComparer.Instance(obj.GetStartPoint()));
+			//分割候補を始点から円弧に沿った順でソートを行っておく。
+			var start_angle = obj.SharedStartAngle;
+			var is_clockwise = obj.SharedIsClockwise;
+			point_list.Sort((a, b) => {
+				long angle_a = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(obj.SharedPointX, obj.SharedPointY, a.X, a.Y);
+				long angle_b = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(obj.SharedPointX, obj.SharedPointY, b.X, b.Y);
+				if (angle_a == angle_b) return 0;
+				return ArcMath.WithInArc(start_angle, angle_b, is_clockwise, angle_a) ? -1 : 1;
+			});
 
 			//削除リストに元情報を加える。
 			delete_list.Add(obj);
