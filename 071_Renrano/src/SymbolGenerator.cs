@@ -248,15 +248,15 @@ internal static class SymbolGenerator
         {
             v2_Century_a1 = lnd.X1;
         }
-        // When the pads are wider than the body, the height is taken from X1 rather than from the
-        // wider X2.
+        // When the pads are wider than the body, the height is taken from the wider of X1 and
+        // X2.
         if (cmp.B.Max > v2_Century_a1)
         {
             v2_Temp2 = cmp.B.Max + (2 * env.CYX);
         }
         else
         {
-            v2_Temp2 = lnd.X1 + (2 * env.CYX);
+            v2_Temp2 = v2_Century_a1 + (2 * env.CYX);
         }
         lnd.V2 = DimensionCalculator.RoundUp(v2_Temp2, d.CyRnd);
 
@@ -415,10 +415,10 @@ internal static class SymbolGenerator
         data.Component.Pins.PinCount = 0;
         // The pad is created as (short, long) dimensions plus a rotated flag. When Y is not larger
         // than X, the arguments are swapped and the rotate flag is set. The first pad created uses
-        // the X2/Y2 size.
-        if (lnd.Y2 > lnd.X2)
+        // the X1/Y1 size.
+        if (lnd.Y1 > lnd.X1)
         {
-            first_pad = ModuleCommon.CreateSMDPad(data, pin_new, lnd.X2, lnd.Y2, false, radius, false, tmp_3);
+            first_pad = ModuleCommon.CreateSMDPad(data, pin_new, lnd.X1, lnd.Y1, false, radius, false, tmp_3);
             data.objList.Add(first_pad);
             data.Component.Pins.PinControlInfo[pin_new].PadID = first_pad.ID;
             data.Component.Pins.PinControlInfo[pin_new].Name = first_pad.ViewName(tmp_3);
@@ -427,7 +427,7 @@ internal static class SymbolGenerator
         }
         else
         {
-            first_pad = ModuleCommon.CreateSMDPad(data, pin_new, lnd.Y2, lnd.X2, true, radius, false, tmp_3);
+            first_pad = ModuleCommon.CreateSMDPad(data, pin_new, lnd.Y1, lnd.X1, true, radius, false, tmp_3);
             data.objList.Add(first_pad);
             data.Component.Pins.PinControlInfo[pin_new].PadID = first_pad.ID;
             data.Component.Pins.PinControlInfo[pin_new].Name = first_pad.ViewName(tmp_3);
@@ -437,9 +437,9 @@ internal static class SymbolGenerator
         pin_new++;
 
         //-----
-        if (lnd.Y1 > lnd.X1)
+        if (lnd.Y2 > lnd.X2)
         {
-            second_pad = ModuleCommon.CreateSMDPad(data, pin_new, lnd.X1, lnd.Y1, false, radius, false, tmp_3);
+            second_pad = ModuleCommon.CreateSMDPad(data, pin_new, lnd.X2, lnd.Y2, false, radius, false, tmp_3);
             data.objList.Add(second_pad);
             data.Component.Pins.PinControlInfo[pin_new].PadID = second_pad.ID;
             data.Component.Pins.PinControlInfo[pin_new].Name = second_pad.ViewName(tmp_3);
@@ -448,7 +448,7 @@ internal static class SymbolGenerator
         }
         else
         {
-            second_pad = ModuleCommon.CreateSMDPad(data, pin_new, lnd.Y1, lnd.X1, true, radius, false, tmp_3);
+            second_pad = ModuleCommon.CreateSMDPad(data, pin_new, lnd.Y2, lnd.X2, true, radius, false, tmp_3);
             data.objList.Add(second_pad);
             data.Component.Pins.PinControlInfo[pin_new].PadID = second_pad.ID;
             data.Component.Pins.PinControlInfo[pin_new].Name = second_pad.ViewName(tmp_3);
