@@ -1808,8 +1808,8 @@ namespace Renrano.Drawing.Ex.CSharp
                 HalfThickness = thickness / 2d;
                 HalfDiameter = diameter / 2d;
                 // Row bounds are rounded by adding 0.5 before the truncating cast. For example,
-                // with y = 100, diameter 40 and thickness 6, OuterTopY is (int)(100 - 23.5) = 76.
-                OuterTopY = (int)(y - (HalfDiameter + HalfThickness + 0.5));
+                // with y = 100, diameter 40 and thickness 6, OuterTopY is (int)(100 - 23 + 0.5) = 77.
+                OuterTopY = (int)(y - (HalfDiameter + HalfThickness) + 0.5);
                 InnerTopY = (int)(y - (HalfDiameter - HalfThickness + 0.5));
                 InnerBottomY = (int)(y + (HalfDiameter - HalfThickness + 0.5));
                 OuterBottomY = (int)(y + (HalfDiameter + HalfThickness + 0.5));
