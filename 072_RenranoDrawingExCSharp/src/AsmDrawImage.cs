@@ -156,9 +156,9 @@ namespace Renrano.Drawing.Ex.CSharp
                         dst = lpDst + dy * stride + dx;
                         var bgcolor = *dst;
 
-                        // With opacity above 1 this can exceed 255 and overshoot the color in the
-                        // blend below.
-                        var opac = (int)(alphas[i, j] * opacity);
+                        // Opacity above 1 is treated as 1 so this stays within 255 and the blend
+                        // below does not overshoot the color.
+                        var opac = (int)(alphas[i, j] * System.Math.Min(opacity, 1.0));
 
                         if (opac != 0)
                         {
