@@ -257,10 +257,10 @@ namespace Renrano.Drawing.Ex.CSharp
                         {
                             // The crossing is x = (y - intercept) / slope, with the int cast
                             // truncating toward zero, as in the List overload.
-                            var sikibun = (double)(y1 - y2) / (tx1 - tx2);
+                            var sikibun = (double)(apy[i] - apy[nextIndex]) / (tx1 - tx2);
 
                             //Y切片
-                            var temp = y1 - sikibun * tx1;
+                            var temp = apy[i] - sikibun * tx1;
 
                             //交点取得
                             nodes.Add((int)((y - temp) / sikibun));
@@ -594,7 +594,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
             #region 実際の書き込み
 
-            int y = ymin + 1;
+            int y = ymin;
             while (y <= ymax)
             {
                 // x 1 2 2 3 3 4
@@ -1016,10 +1016,10 @@ namespace Renrano.Drawing.Ex.CSharp
                         }
                         else
                         {
-                            var sikibun = (double)(y1 - y2) / (tx1 - tx2);
+                            var sikibun = (double)(apy[i] - apy[nextIndex]) / (tx1 - tx2);
 
                             //Y切片
-                            var temp = y1 - sikibun * tx1;
+                            var temp = apy[i] - sikibun * tx1;
 
                             //交点取得
                             nodes.Add((int)((y - temp) / sikibun));
@@ -1549,10 +1549,10 @@ namespace Renrano.Drawing.Ex.CSharp
                         }
                         else
                         {
-                            var sikibun = (double)(y1 - y2) / (tx1 - tx2);
+                            var sikibun = (double)(apy[i] - apy[nextIndex]) / (tx1 - tx2);
 
                             //Y切片
-                            var temp = y1 - sikibun * tx1;
+                            var temp = apy[i] - sikibun * tx1;
 
                             //交点取得
                             nodes.Add((int)((y - temp) / sikibun));
