@@ -1030,7 +1030,14 @@ namespace Renrano.Drawing.Ex.CSharp
                             g |= DrawTextFormat.DT_RIGHT;
                             break;
                     }
-                    GetHeightGDI32DrawText(hdcDst, ref lpRect, content, inputLen, font.HFont);
+                    {
+                        int height = GetHeightGDI32DrawText(hdcDst, ref lpRect, content, inputLen, font.HFont);
+                        int tmpVal2 = lpRect.bottom - lpRect.top;
+                        if (height < tmpVal2)
+                        {
+                            lpRect.top += tmpVal2 - height;
+                        }
+                    }
                     break;
             }
 
