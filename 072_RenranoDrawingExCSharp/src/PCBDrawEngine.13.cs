@@ -717,6 +717,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         };
                         SolidBrush solidBrush = new SolidBrush(color);
                         CompositingMode compositingMode = PicSurface.Graphics.CompositingMode;
+                        PicSurface.Graphics.CompositingMode = CompositingMode.SourceCopy;
                         PicSurface.Graphics.FillRectangle(solidBrush, rect);
                         PicSurface.Graphics.CompositingMode = compositingMode;
                         solidBrush.Dispose();
