@@ -280,9 +280,8 @@ namespace Renrano.Drawing.Ex.CSharp
             {
                 return;
             }
-            // This only rejects points whose coordinate sum is negative. A point such as (-1, 5)
-            // still gets through, and the catch below absorbs any failure the read causes.
-            if (0 > hoverPoint.x + hoverPoint.y)
+            // Points with a negative coordinate are rejected.
+            if (0 > hoverPoint.x || 0 > hoverPoint.y)
             {
                 return;
             }
@@ -631,10 +630,10 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             if (GetActiveFlipX())
             {
-                // When the axis is flipped, the sign of the existing offset is reversed as well,
-                // not only the sign of the added delta. A screen delta x adds 1e9*x/drawScale
-                // physical units, so with drawScale 1e6, 5 pixels give 5000.
-                SetOffsetX(-originX + -(long)(1e+09 * (x / drawScale)));
+                // When the axis is flipped, the sign of the added delta is reversed. A screen
+                // delta x adds 1e9*x/drawScale physical units, so with drawScale 1e6, 5 pixels
+                // give 5000.
+                SetOffsetX(originX + -(long)(1e+09 * (x / drawScale)));
             } else
             {
                 SetOffsetX(originX + (long)(1e+09 * (x / drawScale)));
@@ -649,7 +648,7 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             if (GetActiveFlipY())
             {
-                SetOffsetY(-originY + -(long)(1e+09 * (y / drawScale)));
+                SetOffsetY(originY + -(long)(1e+09 * (y / drawScale)));
             } else
             {
                 SetOffsetY(originY + (long)(1e+09 * (y / drawScale)));
