@@ -203,8 +203,8 @@ namespace Renrano.Drawing.Ex.CSharp
                         {
                             // With print merging on and drill drawing off, the drills' parent pad
                             // stacks are still recorded in drawnPadStacks. The continue then skips
-                            // this layer set completely, including the highlight composition and
-                            // EndClip, which is why BeginClip is not paired on this path.
+                            // this layer set completely, including the highlight composition, so
+                            // EndClip is called here to keep BeginClip paired.
                             if (layerset.LayerType == "Drill"
                             && !this.drawingSetting.IsDrawDrill)
                             {
@@ -214,6 +214,11 @@ namespace Renrano.Drawing.Ex.CSharp
                                     {
                                         if (item is AbstractDrill) drawnPadStacks.Add(item.ParentData as PadStack);
                                     }
+                                }
+                                if (abFilter is not null
+                                    && skipBrushOrigin == false)
+                                {
+                                    abFilter.EndClip();
                                 }
                                 continue;
                             }
