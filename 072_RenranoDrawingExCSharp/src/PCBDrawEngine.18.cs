@@ -986,8 +986,12 @@ namespace Renrano.Drawing.Ex.CSharp
                                     DrawLines(lines, normalState);
                                 if (texts.Any())
                                 {
-                                    fillType = layerInfo.SharedFilledType;
-                                    baseColor = layerInfo.Color;
+                                    if (layerInfo != null)
+                                    {
+                                        fillType = layerInfo.SharedFilledType;
+                                        baseColor = layerInfo.Color;
+                                    }
+
                                     foreach (AbstractData text in texts)
                                     {
                                         text.Draw(this, layerSet.LayerNo, normalState);
