@@ -27,6 +27,7 @@ namespace Renrano.Drawing.Ex.CSharp
             if (state == DrawState.Released || (state & DrawState.Primary) == DrawState.Primary)
             {
                 var rats = dataCore.NetMap.Rats;
+                if (rats == null) return;
                 PcbRatABList ratList = dataCore.NetMap.Rats?.GetPcbRatAbList();
                 ratList?.BeginClip(area.X, area.Y, area.Right, area.Bottom);
                 List<Rat> defaultRats = new List<Rat>();
@@ -209,10 +210,10 @@ namespace Renrano.Drawing.Ex.CSharp
                     {
                         foreach (int layerNo in layerNos)
                         {
-                            // Both bounds are exclusive, so a stack spanning layers 1 to 4 adds
-                            // its pad to layers 2 and 3 only. A stack whose two bounds are equal
+                            // Every kept layer inside the stack's layer length gets the pad, as in
+                            // the data-based builder. A stack whose two bounds are equal
                             // adds nothing.
-                            if (length.Type1 < layerNo && layerNo < length.Type2)
+                            if (length.In(layerNo))
                             {
                                 padMap[layerNo]["Electric"].Add(pad);
                             }
