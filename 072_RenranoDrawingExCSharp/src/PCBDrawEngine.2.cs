@@ -369,9 +369,9 @@ namespace Renrano.Drawing.Ex.CSharp
             }
 
             var pp = obj.GetTextPoint();
-            // The 15 is used in two ways. Scaled by DPI it is the font size; unscaled, fc, it is
-            // the offset of the label from the text point and the line spacing. Lines are stacked
-            // downward from y, fc pixels apart.
+            // The 15 is used in two ways. Scaled by DPI it is the font size and the line spacing;
+            // unscaled, fc, it is the offset of the label from the text point. Lines are stacked
+            // downward from y, fs pixels apart.
             int Size = 15;
             int fs = ScaleByDpi(Size);
             uint col = DrawingDefinitions.ToColorScale(orcol, colorScale);
@@ -382,7 +382,7 @@ namespace Renrano.Drawing.Ex.CSharp
             int y = ToScreenY((long)pp.Y) - fc;
             foreach (string line in obj.GetDrawText(unit))
             {
-                AsmDrawText.DrawGDI32TextOutUseUpperbar(tp, drawInfo.left, drawInfo.top, drawInfo.right, drawInfo.bottom, x, y + fc * last, line, "courier", fs, col, false, false, false, false, 0d, alt);
+                AsmDrawText.DrawGDI32TextOutUseUpperbar(tp, drawInfo.left, drawInfo.top, drawInfo.right, drawInfo.bottom, x, y + fs * last, line, "courier", fs, col, false, false, false, false, 0d, alt);
                 last++;
             }
         }
