@@ -52,6 +52,7 @@ namespace Renrano.Drawing.Ex.CSharp
             var filledType = DrawingDefinitions.FilledType.Null;
             var lineType = DrawingDefinitions.String2LineType(obj.LineType);
             var useOriginal = false;
+            var forceSolid = false;
 
             AbstractHdcSurface surface = drawSurface;
             var hdc = surface.Hdc;
@@ -161,6 +162,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     // ID, so a later read of a pixel identifies the object under it; the colour
                     // must not be blended or filtered here.
                     color = (uint)obj.ID;
+                    forceSolid = true;
                     if (lineType != DrawingDefinitions.LineType.Solid)
                     {
                         // Pick strokes are forced solid and widened to lineWidth + 1 so a dashed
@@ -196,6 +198,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     // selects the owning object; the select filter above is checked against the
                     // parent for the same reason.
                     color = (uint)obj.ParentData.ID;
+                    forceSolid = true;
                     if (lineType != DrawingDefinitions.LineType.Solid)
                     {
                         bmpPenThickness = lineWidth + 1;
@@ -233,8 +236,8 @@ namespace Renrano.Drawing.Ex.CSharp
             {
                 bool lowQuality = renderMode == RenderMode.Surf || !Setting.UseHighQualityArc_withPCB;
                 // Styled lines of thickness up to 100 that are not solid are drawn with the shared
-                // line style, so the dash pattern comes from the object's style.
-                if (obj.LineThickness <= 100L && !ReferenceEquals(obj.SharedLineType, Renrano.Type.LineType.Solid))
+                // line style, so the dash pattern comes from the object's style; pick strokes stay solid.
+                if (!forceSolid && obj.LineThickness <= 100L && !ReferenceEquals(obj.SharedLineType, Renrano.Type.LineType.Solid))
                 {
                     Gdi32PenSource.GetPool(bmpPenThickness, DrawingDefinitions.ToColorScale(color, colorScale), DrawingDefinitions.String2LineType(obj.SharedLineType.ToString())).SelectObjectCached(hdc);
                     int x = ToScreenX(obj.CenterX);
