@@ -198,7 +198,6 @@ namespace Renrano.Drawing.Ex.CSharp
                     break;
                 case DrawState.選択済み表示:
                     color ^= blendColor;
-                    color ^= blendColor;
                     // Selected pads go to the second overlay surface, not the main draw surface.
                     handle = overlaySurface2.Hdc;
                     ptrBits = (uint*)overlaySurface2.PtrPixel.ToPointer();
@@ -269,6 +268,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                 else
                                     brushFill.SelectObjectCachedNotSetBrushOrg(handle);
                             }
+                            Renrano.Win32.GDI32.Polygon(handle, DrawingDefinitions.ToWin32(points), points.Count());
                             break;
                     }
                     // AddPic is called after every mask write, in both render modes.
