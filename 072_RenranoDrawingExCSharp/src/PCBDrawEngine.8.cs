@@ -519,6 +519,8 @@ namespace Renrano.Drawing.Ex.CSharp
                                     data.Draw(this, layerSet.LayerNo, drawState);
                                 foreach (AbstractData data in copperAreas)
                                     data.Draw(this, layerSet.LayerNo, drawState);
+                                foreach (AbstractData data in textItems)
+                                    data.Draw(this, layerSet.LayerNo, drawState);
                                 if (hasNetColors)
                                 {
                                     foreach (KeyValuePair<string, List<AbstractData>> keyValuePair in copperItemsByNet)
