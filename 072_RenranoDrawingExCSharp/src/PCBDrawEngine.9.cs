@@ -284,9 +284,9 @@ namespace Renrano.Drawing.Ex.CSharp
 
             if (pixelsPerUnit <= value)
             {
-                return Surface.Size.Height - (int)(value + 0.5);
+                return boardHeight - (int)(value + 0.5);
             }
-            return Surface.Size.Height - (int)(value - 0.5);
+            return boardHeight - (int)(value - 0.5);
         }
 
         private Point ToScreenPoint(System.Drawing.PointL point)
@@ -552,7 +552,7 @@ namespace Renrano.Drawing.Ex.CSharp
             // the state switch decided.
             if (dataCore != null && dataCore.Environment.CurrentLayer.Equals(obj.SharedLayer))
             {
-                nocompare = false;
+                nocompare = true;
             }
 
             switch (renderMode)
