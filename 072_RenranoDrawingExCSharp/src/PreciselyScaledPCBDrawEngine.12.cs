@@ -812,7 +812,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         var is_current = related.Data.SharedLayer == this.GetEnvironment().CurrentLayer && related.Data.SharedLayerType == this.GetEnvironment().CurrentLayerType;
                         if (layer is not null)
                         {
-                            this.GetOpacityScale(is_current);
+                            (bmp_zoom, wm_zoom) = this.GetOpacityScale(is_current);
                         }
                     }
                     using (var temporary_drawing_control_2 = new OpacityBlender(this.auxSurfaceA, this.auxSurfaceD, this.auxSurfaceE, current_view, bmp_zoom, wm_zoom))
