@@ -143,6 +143,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     hdcDataPtr = PicSurface.PtrPixel;
                     hdc_pixels = (uint*)hdcDataPtr.ToPointer();
                     bitmap_handle = PicSurface.Hdc;
+                    pic_handle = PicSurface.Hdc;
 
                     // Negative picking writes the parent's ID, so a hit selects the parent. The
                     // select filter above is checked against the parent for the same reason.
