@@ -119,7 +119,7 @@ public partial class PreciselyScaledPCBDrawEngine : IDisposable, IPCBDrawEngine,
                                     break;
                             }
                             // 中心ならこれでおしまい
-                            if (Equals(DetailCmdExecuteType.CREATE_ARC3, dataCore.CommandManager.CurrentType))
+                            if (Equals(PCBDetailCmdExecuteType.CREATE_ARC3, dataCore.CommandManager.CurrentType))
                                 return;
                             break;
 
