@@ -156,9 +156,10 @@ namespace Renrano.Drawing.Ex.CSharp
                     return;
             }
             // While the copper outline is being edited or split, the object that is the void
-            // target is always redrawn in highlightColor, which overrides the color picked by the
-            // state switch.
-            brushColor = this.GetEditedColor(obj.ID, brushColor);
+            // target is redrawn in highlightColor outside the pick states, which overrides the
+            // color picked by the state switch.
+            if (cleaningState != DrawState.NonTargetSelect && cleaningState != DrawState.TargetSelect && cleaningState != DrawState.NotVisibleSelect)
+                brushColor = this.GetEditedColor(obj.ID, brushColor);
             bool flipX = this.GetActiveFlipX();
             bool flipY = this.GetActiveFlipY();
             switch (this.drawMode)
