@@ -183,12 +183,12 @@ namespace Renrano.Drawing.Ex.CSharp
 
                     if (!this.keepBrushOrigin)
                     {
-                        if (zoomLevel > 10)
+                        if (zoomLevel >= 20)
                         {
                             bool padNo = !string.IsNullOrEmpty(obj.PadNumber) && !drawingSetting.IsHidePinNumber;
                             bool laName = obj.ItemTypeBit == PCBItemType.BitType.VIA && !drawingSetting.IsHidePinLayer;
-                            // Labels appear only from zoom level 20 up; the level-10 check above
-                            // is therefore covered by this one.
+                            // Labels appear only from zoom level 20 up, as the check above
+                            // already ensures.
                             if (zoomLevel < 20)
                             {
                                 continue;
