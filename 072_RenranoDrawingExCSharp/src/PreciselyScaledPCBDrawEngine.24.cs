@@ -687,6 +687,10 @@ namespace Renrano.Drawing.Ex.CSharp
 							{
 								abstractData9.Draw(this, layerset.LayerNo, drawState);
 							}
+							foreach (AbstractData abstractDataText in list4)
+							{
+								abstractDataText.Draw(this, layerset.LayerNo, drawState);
+							}
 							if (list5.Any<Line>())
 							{
 								this.DrawLines(list5, drawState);
