@@ -283,6 +283,10 @@ namespace Renrano.Drawing.Ex.CSharp {
                     }
 
                     LISTXY[] drawData = obj.GetDrawData();
+                    if (drawData == null) {
+                        break;
+                    }
+
                     if (outlineOnly && !GetEnvironment().IgnoreAndMustBeDeletedIds.Contains(obj.ID)) {
                         Gdi32PenSource outlinePen = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(col, colorScale), DrawingDefinitions.LineType.Solid);
                         outlinePen.SelectObjectCached(hdc);
