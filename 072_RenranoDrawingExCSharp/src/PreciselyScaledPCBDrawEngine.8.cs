@@ -184,6 +184,10 @@ namespace Renrano.Drawing.Ex.CSharp
                                         }
                                     }
                                 }
+                                if (target_list != null && !this.keepBrushOrigin)
+                                {
+                                    target_list.EndClip();
+                                }
                                 continue;
                             }
 
