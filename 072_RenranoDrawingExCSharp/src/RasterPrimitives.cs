@@ -502,6 +502,10 @@ internal static class RasterPrimitives
 		// to the bottom and the other 5 bits move up by 3.
 		pattern = ((pattern & mask) >> (8 - (int)shift & 7)) | ((pattern & ~mask) << (int)shift);
 		int offset = x2 - x1 & -4;
+		if (offset < 0)
+		{
+			return;
+		}
 		uint* quad = pixels + (x1 + offset) + y * stride;
 		// Each pattern row is one byte, which holds two 4-pixel nibbles. The index is row * 2 +
 		// half, counted from the top byte, and (15 - bits) * 4 turns it into a shift. The half
