@@ -572,7 +572,7 @@ internal sealed class OpacityBlender : IDisposable
 
     public OpacityBlender(AbstractHdcSurface destSurface, AbstractHdcSurface polygonSurface, AbstractHdcSurface normalSurface, System.Drawing.Rectangle rect, double polygonOpacity, double nonPolygonOpacity)
     {
-        if (m_PolygonOpacity < 0.0 || m_PolygonOpacity > 1.0)
+        if (polygonOpacity < 0.0 || polygonOpacity > 1.0)
             throw new ArgumentOutOfRangeException("polygon_opacity");
         if (nonPolygonOpacity < 0.0 || nonPolygonOpacity > 1.0)
             throw new ArgumentOutOfRangeException("non_polygon_opacity");
