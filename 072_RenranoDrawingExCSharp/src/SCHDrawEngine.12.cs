@@ -53,7 +53,7 @@ namespace Renrano.Drawing.Ex.CSharp
 			if (projectEnvironment != null)
 			{
 				string netName = obj.SharedNetName;
-				string definedNetName = dataCore.ParentProject.GetNetCalculator(false).ToDefinedNetName(netName);
+				string definedNetName = ((dataCore?.ParentProject == null) ? netName : dataCore.ParentProject.GetNetCalculator(false).ToDefinedNetName(netName));
 				// The net colour is applied only when the setting is on and the net has a colour
 				// assigned. Otherwise the default wire colour from above is kept.
 				if (projectEnvironment.ProjectDesignSetting.VisibleNetColorSch && projectEnvironment.PCBDirection.GetNetColor(definedNetName).HasValue)
@@ -442,8 +442,8 @@ namespace Renrano.Drawing.Ex.CSharp
 			{
 				// A pen of width 0 and a brush of the same colour make Ellipse draw a solid dot of
 				// the fill colour.
-				Gdi32PenSource pen = Gdi32PenSource.GetPool(0, color.ToColorScale(colorScale), DrawingDefinitions.LineType.Solid);
-				Gdi32BrushSource brush = Gdi32BrushSource.GetPool(color.ToColorScale(colorScale), DrawingDefinitions.FilledType.Fill);
+				Gdi32PenSource pen = Gdi32PenSource.GetPool(0, (state == DrawState.Select) ? color : color.ToColorScale(colorScale), DrawingDefinitions.LineType.Solid);
+				Gdi32BrushSource brush = Gdi32BrushSource.GetPool((state == DrawState.Select) ? color : color.ToColorScale(colorScale), DrawingDefinitions.FilledType.Fill);
 				pen.SelectObjectCached(hdc);
 				brush.SelectObjectCached(hdc);
 				// The diameter is halved with integer division, so an odd diameter loses one pixel
