@@ -231,13 +231,17 @@ namespace Renrano.Drawing.Ex.CSharp
             DefaultMemoColor = environment.Colors.PinTextColor;
 
             // For pin numbers in this set, a pin whose first pin point is not connected is
-            // skipped; this return comes after the colours were swapped and leaves them
-            // unrestored.
+            // skipped; the saved colours are put back before this return.
             if (connectedPinNumbers.Contains(obj.SharedPinNo))
             {
                 var pinPoint = obj.InnerObjects.GetObjects<PinPoint>().FirstOrDefault();
                 if (pinPoint != null && !pinPoint.IsConnected)
+                {
+                    ActiveFrameColor = lineColor;
+                    FrameColorCache = areaColor;
+                    DefaultMemoColor = fontColor;
                     return;
+                }
             }
 
             var hdc = surface_.Hdc;
@@ -315,7 +319,7 @@ namespace Renrano.Drawing.Ex.CSharp
                             break;
                     }
 
-                    // Colours are restored only on this branch; every earlier return leaves the
+                    // Colours are restored on this branch; the pick-pass returns above leave the
                     // pin colours in place.
                     if (editTrigger)
                     {
