@@ -422,12 +422,14 @@ namespace Renrano.Drawing.Ex.CSharp
                         case RenderMode.dda:
                             // The four frame edges are drawn as separate thick lines because the
                             // dda path has no rectangle primitive that takes a pen width.
-                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, margin_topr.x, margin_topr.y, margin_topr.x, margin_left_bottom.y, temp_fore_color, pen_width);
-                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, margin_topr.x, margin_topr.y, margin_left_bottom.x, margin_topr.y, temp_fore_color, pen_width);
-                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, margin_topr.x, margin_left_bottom.y, margin_left_bottom.x, margin_left_bottom.y, temp_fore_color, pen_width);
-                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, margin_left_bottom.x, margin_topr.y, margin_left_bottom.x, margin_left_bottom.y, temp_fore_color, pen_width);
+                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, margin_topr.x, margin_topr.y, margin_topr.x, margin_left_bottom.y, GetPicColorById(obj.ID), pen_width);
+                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, margin_topr.x, margin_topr.y, margin_left_bottom.x, margin_topr.y, GetPicColorById(obj.ID), pen_width);
+                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, margin_topr.x, margin_left_bottom.y, margin_left_bottom.x, margin_left_bottom.y, GetPicColorById(obj.ID), pen_width);
+                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, margin_left_bottom.x, margin_topr.y, margin_left_bottom.x, margin_left_bottom.y, GetPicColorById(obj.ID), pen_width);
                             break;
                         case RenderMode.gdi32:
+                            Gdi32PenSource.GetPool(pen_width, GetPicColorById(obj.ID), DrawingDefinitions.LineType.Solid).SelectObjectCached(temp_rendering_context_from_panel_host_window);
+                            Gdi32BrushSource.NullBrush.SelectObjectCached(temp_rendering_context_from_panel_host_window);
                             GDI32.Rectangle(temp_rendering_context_from_panel_host_window, margin_topr.x, margin_topr.y, margin_left_bottom.x, margin_left_bottom.y);
                             break;
                     }
@@ -443,6 +445,8 @@ namespace Renrano.Drawing.Ex.CSharp
                             RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, margin_left_bottom.x, margin_topr.y, margin_left_bottom.x, margin_left_bottom.y, temp_fore_color, pen_width);
                             return;
                         case RenderMode.gdi32:
+                            Gdi32PenSource.GetPool(pen_width, DrawingDefinitions.ToColorScale(temp_fore_color, colorScale), DrawingDefinitions.LineType.Solid).SelectObjectCached(temp_rendering_context_from_panel_host_window);
+                            Gdi32BrushSource.NullBrush.SelectObjectCached(temp_rendering_context_from_panel_host_window);
                             GDI32.Rectangle(temp_rendering_context_from_panel_host_window, margin_topr.x, margin_topr.y, margin_left_bottom.x, margin_left_bottom.y);
                             return;
                     }
