@@ -31,8 +31,9 @@ namespace Renrano.Drawing.Ex.CSharp
             // The line, fill and text colours are saved here so they can be restored at the end.
             // Inner objects drawn below read the port pin colours from these same fields.
             var hasBackup = false; uint lineColorBackup = ActiveFrameColor, filledColorBackup = FrameColorCache, textColorBackup = DefaultMemoColor;
-            // This flag stays set after the method returns. DrawFreeLine reads it to pick
+            // This flag is put back at the end. DrawFreeLine reads it to pick
             // DefaultMemoColor for lines with a default colour.
+            var pinColorsFlagBackup = HasPortPinColors;
             hasBackup = HasPortPinColors = true;
             ActiveFrameColor = environment.Colors.PortPinLineColor; FrameColorCache = environment.Colors.PortPinFilledColor; DefaultMemoColor = environment.Colors.PortPinTextColor;
             var pixels = (uint*)surface_.PtrPixel.ToPointer();
@@ -46,12 +47,12 @@ namespace Renrano.Drawing.Ex.CSharp
                     // Inner objects are drawn dotted first so that a hit test can still find them
                     // even when the port itself is filtered out.
                     DrawInnerObjects(obj.InnerObjects, DrawState.AREA_OBJECT_DOTTED);
-                    if (!AbstractConfig.SchematicSelectFilterConfig.CanSelect(obj)) return;
+                    if (!AbstractConfig.SchematicSelectFilterConfig.CanSelect(obj)) break;
                     var pinArea = obj.GetArea(AbstractData.AreaStates.SHOW_MASK | AbstractData.AreaStates.IS_PIN);
                     Point topLeft = ConvertPoint(pinArea.Left, pinArea.Top), bottomRight = ConvertPoint(pinArea.Right, pinArea.Bottom);
                     // The pin area is filled with a colour encoded from the object ID for hit
-                    // testing. This path returns without restoring the backed-up colours.
-                    AsmDrawRectangle.FillRectangle(pixels, width, clip.left, clip.top, clip.right, clip.bottom, topLeft.x, topLeft.y, bottomRight.x, bottomRight.y, ToDrawColor(obj.ID)); AddPic(); return;
+                    // testing. The backed-up colours are restored after the switch.
+                    AsmDrawRectangle.FillRectangle(pixels, width, clip.left, clip.top, clip.right, clip.bottom, topLeft.x, topLeft.y, bottomRight.x, bottomRight.y, ToDrawColor(obj.ID)); AddPic(); break;
                 case DrawState.PASTE: case DrawState.PASTE_DRAW: case DrawState.TEMP_PEINT: case DrawState.TEMP_PEINT_SELECT:
                     // The existing net colour override and backup are kept so that a nested
                     // override can be undone once the inner objects are drawn.
@@ -74,12 +75,13 @@ namespace Renrano.Drawing.Ex.CSharp
                     if (applied) { NetColorApplied = false; NetColorOverride = overrideBackup; NetColorBackup = colorBackup; }
                     if (!hasBackup) return;
                     break;
-                // Any other state returns without restoring the backed-up colours.
-                default: return;
+                // Any other state draws nothing; the backed-up colours are restored below.
+                default: break;
             }
-            // This is reached only from the paste-style cases, which put back the three colours
+            // Every state reaches this point, which puts back the three colours
             // saved at the start.
             ActiveFrameColor = lineColorBackup; FrameColorCache = filledColorBackup; DefaultMemoColor = textColorBackup;
+            HasPortPinColors = pinColorsFlagBackup;
         }
 
         /// <summary>
