@@ -125,7 +125,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     if (isSelect)
                     { pen = Gdi32PenSource.GetPool(1, lineColor, DrawingDefinitions.LineType.Solid); Gdi32BrushSource selectBrush = Gdi32BrushSource.GetPool(fillColor, DrawingDefinitions.FilledType.Fill); pen.SelectObjectCached(hdc); selectBrush.SelectObjectCached(hdc); Polygon(hdc, DrawingDefinitions.ToWin32(corners), corners.Count()); break; }
                     pen = Gdi32PenSource.GetPool(1, lineColor, DrawingDefinitions.LineType.Dot); Gdi32BrushSource brush = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(fillColor, colorScale), DrawingDefinitions.FilledType.Fill);
-                    pen.SelectObjectCached(hdc); brush.SelectObjectCached(hdc); pen.DrawLine(hdc, corners[0].x, corners[0].y, corners[2].x, corners[2].y); pen.DrawLine(hdc, corners[1].x, corners[1].y, corners[3].x, corners[3].y); var last = corners.Last();
+                    pen.SelectObjectCached(hdc); brush.SelectObjectCached(hdc); Polygon(hdc, DrawingDefinitions.ToWin32(corners), corners.Count()); pen.DrawLine(hdc, corners[0].x, corners[0].y, corners[2].x, corners[2].y); pen.DrawLine(hdc, corners[1].x, corners[1].y, corners[3].x, corners[3].y); var last = corners.Last();
                     foreach (var item in corners) { pen.DrawLine(hdc, last.x, last.y, item.x, item.y); last = item; }; break;
             }
         }
