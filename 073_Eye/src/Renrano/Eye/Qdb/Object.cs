@@ -55,13 +55,13 @@ namespace Renrano.Eye.Qdb
             // none selects every row, whatever its type.
             if(subtype == SubTypes.none)
             {
-                foreach (SQLiteDataReader row in conn.ExecuteReader(ObjectExtensions.Format("SELECT #{0} FROM objects", new object[] { __SELECT_COLUMNS }), new SQLiteParameter[0]))
+                foreach (SQLiteDataReader row in conn.ExecuteReader(ObjectExtensions.Format("SELECT {0} FROM objects LEFT JOIN sigs modified ON modified.id = objects.modified_sig_id LEFT JOIN sigs owned ON owned.id = objects.owned_sig_id LEFT JOIN sigs auth ON auth.id = objects.auth_id", new object[] { __SELECT_COLUMNS }), new SQLiteParameter[0]))
                     yield return Parse(row);
             }
             else
             {
                 // The subtype goes into the SQL text as its integer value, e.g. symbols as 4.
-                foreach (SQLiteDataReader row in conn.ExecuteReader(ObjectExtensions.Format("SELECT #{0} FROM objects WHERE objects.type = #{1}", new object[] { __SELECT_COLUMNS, (int)subtype }), new SQLiteParameter[0]))
+                foreach (SQLiteDataReader row in conn.ExecuteReader(ObjectExtensions.Format("SELECT {0} FROM objects LEFT JOIN sigs modified ON modified.id = objects.modified_sig_id LEFT JOIN sigs owned ON owned.id = objects.owned_sig_id LEFT JOIN sigs auth ON auth.id = objects.auth_id WHERE objects.type = {1}", new object[] { __SELECT_COLUMNS, (int)subtype }), new SQLiteParameter[0]))
                     yield return Parse(row);
             }
         }
@@ -84,7 +84,7 @@ namespace Renrano.Eye.Qdb
         {
             // Stops at the first term that gives a row. An empty array gives false.
             foreach(string search in split)
-                foreach (SQLiteDataReader row in conn.ExecuteReaderHatena("SELECT id FROM objects WHERE model = ? OR name = ? OR directory = ? OR tags = ? OR breath = ?;", search + "%"))
+                foreach (SQLiteDataReader row in conn.ExecuteReaderHatena("SELECT id FROM objects WHERE model LIKE ? OR name LIKE ? OR directory LIKE ? OR tags LIKE ? OR breath LIKE ?;", search + "%", search + "%", search + "%", search + "%", search + "%"))
                     return true;
             return false;
         }
