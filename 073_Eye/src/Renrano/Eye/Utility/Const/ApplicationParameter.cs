@@ -80,13 +80,13 @@ namespace Renrano.Eye.Utility.Const
         public static void WriteFile()
         {
             INI INIFile = get_ini_temp() ?? new INI();
-            INI.Section PathSection = INIFile.at("Path");
+            INI.Section PathSection = INI.Section.Create("Path");
             if (PathSection == null) PathSection = INI.Section.Create("Path");
             int i = 1;
             foreach (string DirPath in DirectoryPaths)
             {
-                // Keys are renumbered from 1. An existing DirectoryPath3 stays in the file when
-                // only two paths remain, and it is read back on the next start.
+                // Keys are renumbered from 1. The "Path" section is rebuilt, so keys of removed
+                // paths are not kept.
                 string KeyName = "DirectoryPath{0}".F(i++);
                 PathSection.set(KeyName, DirPath);
             }
