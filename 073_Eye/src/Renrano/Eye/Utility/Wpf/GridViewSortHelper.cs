@@ -275,7 +275,7 @@ namespace Renrano.Eye.Utility.Wpf
         private void ListView_DataContextChanged()
         {
             // This reapplies the last direction instead of toggling it.
-            SetSort(this.lastSortedColumn, this.lastSortDescription.Direction);
+            SetSort(this.lastSortedColumn, this.lastSortDirection);
         }
 
         /// <summary>
@@ -341,7 +341,7 @@ namespace Renrano.Eye.Utility.Wpf
         //
         public void ReSetLastSort()
         {
-            SetSort(lastSortedColumn, lastSortDescription.Direction);
+            SetSort(lastSortedColumn, lastSortDirection);
         }
 
 
