@@ -27,7 +27,7 @@ namespace Renrano.OBLConnector.Parser
             // 인코딩 감지
             var encoding = DetectEncoding(filePath);
 
-            var lines = File.ReadAllLines(filePath, encoding);
+            var lines = SplitRecords(File.ReadAllText(filePath, encoding));
 
             if (lines.Length == 0)
             {
@@ -119,6 +119,46 @@ namespace Renrano.OBLConnector.Parser
         }
 
         private static readonly Encoding Utf8NoBomEncoding = Encoding.GetEncoding("utf-8");
+
+        /// <summary>
+        /// Splits text into records on line breaks that are outside double quotes, so a quoted
+        /// field keeps its own line breaks. A final line break does not add an empty record.
+        /// </summary>
+        private static string[] SplitRecords(string text)
+        {
+            var records = new List<string>();
+            var current = new StringBuilder();
+            bool inQuotes = false;
+
+            for (int i = 0; i < text.Length; i++)
+            {
+                char c = text[i];
+                if (c == '"')
+                {
+                    inQuotes = !inQuotes;
+                }
+
+                if (!inQuotes && (c == '\r' || c == '\n'))
+                {
+                    if (c == '\r' && i + 1 < text.Length && text[i + 1] == '\n')
+                    {
+                        i++;
+                    }
+                    records.Add(current.ToString());
+                    current.Clear();
+                    continue;
+                }
+
+                current.Append(c);
+            }
+
+            if (current.Length > 0)
+            {
+                records.Add(current.ToString());
+            }
+
+            return records.ToArray();
+        }
 
         /// <summary>
         /// This reads the whole file once to choose an encoding before it is read again as text. A
