@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -584,12 +585,23 @@ namespace Renrano.OBLConnector.UI
                     // Read-only columns are skipped without moving the other values over: the part
                     // number column and the check box columns, which are created with IsReadOnly
                     // set.
-                    if (!string.IsNullOrEmpty(propertyName) && !column.IsReadOnly && rowView.Row.Table.Columns.Contains(propertyName))
+                    // Values that fail the column's validation rules are skipped the same way.
+                    if (!string.IsNullOrEmpty(propertyName) && !column.IsReadOnly && rowView.Row.Table.Columns.Contains(propertyName)
+                        && PassesColumnValidation(column, values[j]))
                     {
                         rowView[propertyName] = values[j];
                     }
                 }
             }
+        }
+
+        private static bool PassesColumnValidation(DataGridColumn column, string value)
+        {
+            if (column is DataGridBoundColumn boundColumn && boundColumn.Binding is System.Windows.Data.Binding binding)
+            {
+                return binding.ValidationRules.All(r => r.Validate(value, CultureInfo.CurrentCulture).IsValid);
+            }
+            return true;
         }
 
         private void DataGrid_SelectionChanged(object sender, SelectionChangedEventArgs e)
