@@ -57,8 +57,8 @@ internal sealed partial class ApertureMacroDrawer
         string blockname = string.Format(EmbeddedSettings.GetSetting(25370), templateName, temp.SharedReference);
         blockname = OdUtility.ReplaceInvalidChars(blockname);
         // When the name is taken, the number of existing keys containing it becomes a suffix, e.g.
-        // two matching keys give the suffix 2. The new name is not checked again, so it is still
-        // added through CreateBlockDefinition, which throws on a duplicate key.
+        // two matching keys give the suffix 2. The suffix is raised until the new name is free,
+        // because CreateBlockDefinition throws on a duplicate key.
         if (this.blockIdsByName.ContainsKey(blockname))
         {
             int count = 0;
@@ -69,7 +69,13 @@ internal sealed partial class ApertureMacroDrawer
                     count++;
                 }
             }
-            blockname = string.Format(EmbeddedSettings.GetSetting(25370), blockname, count.ToString());
+            string baseName = blockname;
+            blockname = string.Format(EmbeddedSettings.GetSetting(25370), baseName, count.ToString());
+            while (this.blockIdsByName.ContainsKey(blockname))
+            {
+                count++;
+                blockname = string.Format(EmbeddedSettings.GetSetting(25370), baseName, count.ToString());
+            }
         }
         // The block base point is the template centre converted to millimetres, and the reference
         // is placed at the same point so the contents keep their design position.
