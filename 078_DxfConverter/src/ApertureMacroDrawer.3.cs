@@ -357,18 +357,18 @@ internal sealed partial class ApertureMacroDrawer
                     uint vertexnumber = poly.numVerts();
                     if (outlineline is VectorCircle)
                     {
-                        this.AddQuadVertices(poly, vertexnumber, outlineline.SharedPointX, outlineline.SharedPointY, outlineline.SharedRadius, rect.SharedLineThickness);
+                        this.AddQuadVertices(poly, vertexnumber, outlineline.SharedPointX, outlineline.SharedPointY, outlineline.SharedRadius, routepath ? rect.SharedLineThickness : 0);
                     }
                     else if (outlineline is VectorArc)
                     {
                         var vdeg = ArcMath.GetCenterAngle(outlineline.SharedStartAngle, outlineline.SharedEndAngle, outlineline.SharedIsClockwise);
                         if (vdeg == 0 || vdeg == 360000000000L)
                         {
-                            this.AddQuadVertices(poly, vertexnumber, outlineline.SharedPointX, outlineline.SharedPointY, outlineline.SharedRadius, rect.SharedLineThickness);
+                            this.AddQuadVertices(poly, vertexnumber, outlineline.SharedPointX, outlineline.SharedPointY, outlineline.SharedRadius, routepath ? rect.SharedLineThickness : 0);
                         }
                         else
                         {
-                            this.AddArcVertices(poly, vertexnumber, outlineline.SharedStartPointX, outlineline.SharedStartPointY, outlineline.SharedEndPointX, outlineline.SharedEndPointY, vdeg, outlineline.SharedIsClockwise, rect.SharedLineThickness);
+                            this.AddArcVertices(poly, vertexnumber, outlineline.SharedStartPointX, outlineline.SharedStartPointY, outlineline.SharedEndPointX, outlineline.SharedEndPointY, vdeg, outlineline.SharedIsClockwise, routepath ? rect.SharedLineThickness : 0);
                         }
                     }
                     else if (outlineline is VectorLine)
