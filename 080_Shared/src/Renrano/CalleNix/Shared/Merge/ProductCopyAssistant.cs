@@ -58,7 +58,7 @@ namespace Renrano.CalleNix.Shared.Merge
 
                 // The top-level lookup needs the map to be complete, because it indexes
                 // _old_to_new directly with source representation ids.
-                var result = CopyTopShapeRepresentation(result_top_pd);
+                var result = CopyTopShapeRepresentation(result_top_pd).ToArray();
                 // Forces finalizers of released SDK wrappers to run before the scope ends.
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
@@ -564,14 +564,18 @@ namespace Renrano.CalleNix.Shared.Merge
         }
 
         /// <summary>
-        /// The target aggregate is emptied first, and members are then written at their source
-        /// index. A member that cannot be copied leaves its index unset.
+        /// The target aggregate is emptied first. Array members are then written at their source
+        /// index, and list members are appended in source order. A member that cannot be copied
+        /// leaves its array index unset, or is skipped in a list.
         /// </summary>
         private bool TryPutToTargetModel(OdDAI_ApplicationInstance target, string attribute_name, OdDAI_AggrOrdered aggr)
         {
             var target_attribute = OdRxValueHelper.rxvalue_cast<OdDAI_AggrOrdered>(((OdDAI_OdDAIObjectSDAI)target).getAttr(attribute_name));
             if (target_attribute == null)
                 return false;
+            var target_list = aggr is OdDAI_ListOfOdDAIObjectId
+                ? OdRxValueHelper.rxvalue_cast<OdDAI_ListOfOdDAIObjectId>(((OdDAI_OdDAIObjectSDAI)target).getAttr(attribute_name))
+                : null;
 
             ((OdDAI_Aggr)target_attribute).createEmpty();
             var count = ((OdDAI_Aggr)aggr).getMemberCount();
@@ -581,7 +585,10 @@ namespace Renrano.CalleNix.Shared.Merge
                 var new_id = CopyObject(old_id);
                 if (new_id == null)
                     continue;
-                target_attribute.putByIndex(i, OdRxValueHelper.rxvalue_create((object)new_id));
+                if (target_list != null)
+                    target_list.addByIndex(((OdDAI_Aggr)target_list).getMemberCount(), new_id);
+                else
+                    target_attribute.putByIndex(i, OdRxValueHelper.rxvalue_create((object)new_id));
             }
             return true;
         }
