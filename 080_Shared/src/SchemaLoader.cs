@@ -44,7 +44,7 @@ static class SchemaLoader
 
     static readonly Dictionary<SupportedStepSchemaType, string> SchemaName = new Dictionary<SupportedStepSchemaType, string>()
     {
-        {SupportedStepSchemaType.AP203, "AUTOMOTIVE_DESIGN"},
+        {SupportedStepSchemaType.AP203, "CONFIG_CONTROL_DESIGN"},
         {SupportedStepSchemaType.AP214, "AUTOMOTIVE_DESIGN_CC2"},
         {SupportedStepSchemaType.AP242, "AP242_MANAGED_MODEL_BASED_3D_ENGINEERING_MIM_LF"}
     };
