@@ -25,6 +25,7 @@ internal sealed class LayerStackBuilder
         var physical_layers = layerStack.PhysicalLayers;
 
         List<StackLayerInfo> pcb3DLayerInfos = new List<StackLayerInfo>();
+        int previousZIndex = 0;
 
         for (int layerSettingIndex = 0; layerSettingIndex < physical_layers.Count; layerSettingIndex++)
         {
@@ -42,7 +43,7 @@ internal sealed class LayerStackBuilder
             if (physical_layer.SharedNo == -1)
             {
                 isVirtual = true;
-                zIndex = physical_layers[layerSettingIndex - 1].SharedNo; 
+                zIndex = physical_layers[layerSettingIndex - 1].SharedNo == -1 ? previousZIndex : physical_layers[layerSettingIndex - 1].SharedNo;
             }
             else
             {
@@ -53,6 +54,7 @@ internal sealed class LayerStackBuilder
             StackLayerInfo pcb3DLayerInformation = new StackLayerInfo(name, zIndex, layerThickness, isVirtual);
 
             pcb3DLayerInfos.Add(pcb3DLayerInformation);
+            previousZIndex = zIndex;
         }
 
         //Pcbのめっき厚み
