@@ -340,7 +340,7 @@ internal sealed class PcbGeometryBuilder : PathBuilderBase
                 // break only stops when a debugger is attached.
                 if (stackPath.IsInvalid())
                 {
-                    Debugger.Break();
+                    if (Debugger.IsAttached) Debugger.Break();
                     continue;
                 }
 
