@@ -169,7 +169,7 @@ internal abstract class PcbSceneControllerBase : ISceneController, IDisposable, 
     /// </summary>
     private void ApplyLayerColor(Pcb3DLayer pcb3d_layer, uint color)
     {
-        var target_lay = LayerVisuals.FirstOrDefault(e =>
+        var target_lay = LayerVisuals?.FirstOrDefault(e =>
         {
             return e.GetLayer() == pcb3d_layer;
         });
@@ -189,7 +189,7 @@ internal abstract class PcbSceneControllerBase : ISceneController, IDisposable, 
     }
     private void ApplyLayerOpacity(Pcb3DLayer pcb3d_layer, double opacity)
     {
-        var target_lay = LayerVisuals.FirstOrDefault(e =>
+        var target_lay = LayerVisuals?.FirstOrDefault(e =>
         {
             return e.GetLayer() == pcb3d_layer;
         });
@@ -208,7 +208,7 @@ internal abstract class PcbSceneControllerBase : ISceneController, IDisposable, 
     }
     private void ApplyLayerVisible(Pcb3DLayer pcb3d_layer, bool visible)
     {
-        VisualLayer target_lay = LayerVisuals.FirstOrDefault(e =>
+        VisualLayer target_lay = LayerVisuals?.FirstOrDefault(e =>
         {
             return e.GetLayer() == pcb3d_layer;
         });
