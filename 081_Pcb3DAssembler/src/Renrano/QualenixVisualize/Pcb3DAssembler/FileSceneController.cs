@@ -103,6 +103,7 @@ namespace Renrano.QualenixVisualize.Pcb3DAssembler
         private void BuildScene()
         {
             QualenixVisualizeContext = FileQualenixVisualizeContext.Create(filePath);
+            CdaTreeNode = GetRootCdaNode();
         }
     }
 }
