@@ -177,6 +177,7 @@ namespace Renrano.QualenixVisualize.Shared.Axis
                     if (model is not null)
                     {
                         model.clearEntities();
+                        _highlighted_axis = null;
                     }
                 }
                 catch (Exception)
