@@ -97,8 +97,8 @@ namespace Renrano.QualenixVisualize.Shared.Axis
 
                 #region 뷰 생성
 
-                // A new overlay view is only created on first attach; after that the existing id
-                // is registered with the device again, so the view keeps its settings.
+                // A new overlay view is only created when no view id is held; otherwise the existing
+                // id is registered with the device again, so the view keeps its settings.
                 if (_view_id == null || _view_id.isNull())
                 {
                     _view_id = parent_device.createView($"{parent_view.getName()}_OriginPoint", false);
@@ -301,6 +301,8 @@ namespace Renrano.QualenixVisualize.Shared.Axis
             Detach_Entities();
 
             _origin_point_axis_entity = null;
+            _view_id = null;
+            _model_id = null;
             #endregion
 
             IsAttached = false;
