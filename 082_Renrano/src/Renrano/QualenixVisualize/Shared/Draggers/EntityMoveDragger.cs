@@ -193,6 +193,7 @@ namespace Renrano.QualenixVisualize.Shared.Draggers
                         transform.setModelingMatrix(new_matrix.GetMatrix());
                         _axisControl.RollbackTransform(new_matrix.GetPoint());
                         _draggableEntity.DraggerMoved(new_matrix.GetPoint().x, new_matrix.GetPoint().y, new_matrix.GetPoint().z);
+                        tmp = new_matrix;
                         // Runs the collision check again after the push-back, so the red highlight
                         // that follows covers only the objects still touching.
                         HasCollisions(out _);
@@ -209,8 +210,7 @@ namespace Renrano.QualenixVisualize.Shared.Draggers
                 }
 
                 // This also runs after the push-back branch, so in that case DraggerMoved is
-                // reported twice, and the second call carries the rounded position from before the
-                // push-back.
+                // reported twice, and both calls carry the rounded position after the push-back.
                 _draggableEntity.DraggerMoved(tmp.GetPoint().x, tmp.GetPoint().y, tmp.GetPoint().z);
             }
 
