@@ -372,24 +372,18 @@ namespace Renrano.Data
 
         public DrawingObjectBuilder.LineSegment[] GetNoneLoopLineSegments()
         {
-            if (_doRecalcLineSegments)
+            int count = this.pointXField.Count();
+            if (count < 3)
             {
-                this._doRecalcLineSegments = false;
-                int count = this.pointXField.Count();
-                if (count < 3)
-                {
-                    this._line_segments = new DrawingObjectBuilder.LineSegment[0];
-                    return this._line_segments;
-                }
-                List<PointL> points = new List<PointL>();
-                for (int i = 0; i < count; i++)
-                {
-                    points.Add(new PointL(this.pointXField[i], this.pointYField[i]));
-                }
-                IEnumerable<DrawingObjectBuilder.LineSegment> lineSegments = DrawingObjectBuilder.Line2Segments_noneLoop(points, lineTypeField, thicknessField);
-                this._line_segments = lineSegments.ToArray();
+                return new DrawingObjectBuilder.LineSegment[0];
             }
-            return this._line_segments;
+            List<PointL> points = new List<PointL>();
+            for (int i = 0; i < count; i++)
+            {
+                points.Add(new PointL(this.pointXField[i], this.pointYField[i]));
+            }
+            IEnumerable<DrawingObjectBuilder.LineSegment> lineSegments = DrawingObjectBuilder.Line2Segments_noneLoop(points, lineTypeField, thicknessField);
+            return lineSegments.ToArray();
         }
 
         public Polygon()
