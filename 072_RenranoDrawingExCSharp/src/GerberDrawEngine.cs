@@ -2638,7 +2638,7 @@ namespace Renrano.Drawing.Ex.CSharp
 					num = UnitConverterD.Mm2Du(apertrueMacroVectorLineData.StartX.Value);
 					num2 = UnitConverterD.Mm2Du(apertrueMacroVectorLineData.StartY.Value);
 					num3 = UnitConverterD.Mm2Du(apertrueMacroVectorLineData.EndX.Value);
-					num4 = UnitConverterD.Mm2Du(apertrueMacroVectorLineData.EndX.Value);
+					num4 = UnitConverterD.Mm2Du(apertrueMacroVectorLineData.EndY.Value);
 					radius = UnitConverterD.Mm2Du(apertrueMacroVectorLineData.Width.Value);
 					break;
 				case UNIT.INCH:
@@ -2647,7 +2647,7 @@ namespace Renrano.Drawing.Ex.CSharp
 					num = UnitConverterD.Inch2Du(apertrueMacroVectorLineData.StartX.Value);
 					num2 = UnitConverterD.Inch2Du(apertrueMacroVectorLineData.StartY.Value);
 					num3 = UnitConverterD.Inch2Du(apertrueMacroVectorLineData.EndX.Value);
-					num4 = UnitConverterD.Inch2Du(apertrueMacroVectorLineData.EndX.Value);
+					num4 = UnitConverterD.Inch2Du(apertrueMacroVectorLineData.EndY.Value);
 					radius = UnitConverterD.Inch2Du(apertrueMacroVectorLineData.Width.Value);
 					break;
 				}
