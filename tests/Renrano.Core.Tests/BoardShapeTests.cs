@@ -1,0 +1,26 @@
+using System.Linq;
+using Renrano.Data.PCB;
+using Renrano.Type;
+using Xunit;
+
+namespace Renrano.Core.Tests
+{
+    /// <summary>Board shapes as the editing commands join, copy and track them.</summary>
+    public class BoardShapeTests
+    {
+        [Fact]
+        public void Joined_square_routes_keep_the_net_of_each_route()
+        {
+            // as FixRouteCommand joins the square-cap routes of a board into poly routes
+            var routes = new[]
+            {
+                new Route("N1", 0, 0, 1000, 0, 100, LineCapType.Square, 1),
+                new Route("N2", 0, 5000, 1000, 5000, 100, LineCapType.Square, 1),
+            };
+
+            var joined = PolyRoute.CreateFromRoutes(routes);
+
+            Assert.Equal(new[] { "N1", "N2" }, joined.Select(r => r.SharedNetName).OrderBy(n => n));
+        }
+    }
+}
