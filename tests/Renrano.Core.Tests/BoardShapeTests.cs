@@ -22,5 +22,15 @@ namespace Renrano.Core.Tests
 
             Assert.Equal(new[] { "N1", "N2" }, joined.Select(r => r.SharedNetName).OrderBy(n => n));
         }
+
+        [Fact]
+        public void A_copied_polygon_keeps_its_net()
+        {
+            var polygon = new Polygon(7, 1, "Electric") { NetName = "GND" };
+
+            var copy = (Polygon)polygon.Clone(false);
+
+            Assert.Equal("GND", copy.NetName);
+        }
     }
 }
