@@ -32,5 +32,19 @@ namespace Renrano.Core.Tests
 
             Assert.Equal("GND", copy.NetName);
         }
+
+        [Fact]
+        public void A_dimension_added_later_is_found_by_its_target()
+        {
+            // as FixDimensionTargetsCommand asks for the dimensions of a moved object
+            var env = new TemporaryEnvironment();
+            var first = new DistanceDimension { ID = 11, SharedTargetID = 1, SharedTargetID2 = 2 };
+            env.GetDimensionListWithKeyTarget(new AbstractData[] { first });
+
+            var added = new DistanceDimension { ID = 12, SharedTargetID = 3, SharedTargetID2 = 4 };
+            var map = env.GetDimensionListWithKeyTarget(new AbstractData[] { first, added });
+
+            Assert.True(map.ContainsKey(3));
+        }
     }
 }
