@@ -46,5 +46,17 @@ namespace Renrano.Core.Tests
 
             Assert.True(map.ContainsKey(3));
         }
+
+        [Fact]
+        public void A_cleared_taper_list_no_longer_finds_its_tapers()
+        {
+            // as a board core clears its tapers before it loads them again
+            var tapers = new TaperDictionary(null, false);
+            tapers.Add(new Route(21, "N1", 0, 0, 1000, 0, 100, LineCapType.Square, 1));
+
+            tapers.Clear();
+
+            Assert.Null(tapers.GetObejct(21));
+        }
     }
 }
