@@ -84,7 +84,7 @@ namespace Renrano.Data.Serialize.Config
                 List<string> list = new();
                 // This loop runs at most once, because of the break. An unusable path returns an
                 // empty list.
-                while (Path.IsEnablePath(path))
+                while (Path.IsEnablePath(path) && System.IO.Directory.Exists(path))
                 {
                     // The search is top level only, and the pattern is "*" followed by the
                     // extension's string form.
