@@ -25,7 +25,7 @@ namespace Renrano.Data.SchematicProjectInfoItem
 		/// </summary>
 		string IBomGroupingItem.LibReference => ((ILibraryReference)_library).LibReference;
 
-		bool IBomGroupingItem.IsNoMount => _library.IsExportBom;
+		bool IBomGroupingItem.IsNoMount => !_library.IsExportBom;
 
 		string IBomGroupingItem.GetAttributeValue(string attribute_name, Dictionary<string, string> link_cache)
 		{
