@@ -290,7 +290,7 @@ namespace Renrano.Data.Serialize.Config
                 // not against Width.
                 if (_DrillDiameter >= _Diameter)
                 {
-                    DrillDiameter = _Diameter + Mm2Du(0.1);
+                    DrillDiameter = _Diameter - Mm2Du(0.1);
                 }
                 OnPropertyChanged(WidthProperty);
             }
@@ -309,7 +309,7 @@ namespace Renrano.Data.Serialize.Config
                 // not against Height.
                 if (_DrillDiameter >= _Diameter)
                 {
-                    DrillDiameter = _Diameter + Mm2Du(0.1);
+                    DrillDiameter = _Diameter - Mm2Du(0.1);
                 }
                 OnPropertyChanged(HeightProperty);
             }
