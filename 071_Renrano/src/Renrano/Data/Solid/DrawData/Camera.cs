@@ -2386,7 +2386,7 @@ namespace Renrano.Data.Solid.DrawData
             switch (projectionMode)
             {
                 case ProjectionMode.Ortho:
-                    zNear = -completeEncloseAABB.max[2] * 1.01f;
+                    zNear = -completeEncloseAABB.max[2] - Math.Abs(completeEncloseAABB.max[2]) * 0.01f;
                     break;
                 default:
                     if (zNearMin > -completeEncloseAABB.max[2])
@@ -2444,7 +2444,7 @@ namespace Renrano.Data.Solid.DrawData
             switch (projectionMode)
             {
                 case ProjectionMode.Ortho:
-                    zNear = -completeEncloseAABB.max[2] * 1.01f;
+                    zNear = -completeEncloseAABB.max[2] - Math.Abs(completeEncloseAABB.max[2]) * 0.01f;
                     break;
                 default:
                     if (zNearMin > -completeEncloseAABB.max[2])
