@@ -1,3 +1,4 @@
+using Renrano.Data.Serialize.Config;
 using Renrano.Data.Solid.DrawData;
 using Xunit;
 
@@ -14,5 +15,15 @@ namespace Renrano.Core.Tests
             Assert.Equal(new float[] { 1, 2, 3 }, box.center);
         }
 
+        [Fact]
+        public void Choosing_a_grid_from_the_list_makes_it_the_grid_size()
+        {
+            var grid = new GridRangeConfig();
+            grid.SelectedDu = grid.Ranges[0].Value;
+
+            grid.SelectedIndex = 1;
+
+            Assert.Equal(grid.Ranges[1].Value, grid.SelectedDu);
+        }
     }
 }
