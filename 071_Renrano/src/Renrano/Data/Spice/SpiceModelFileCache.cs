@@ -231,7 +231,10 @@ namespace Renrano.Data.Spice
 					string key = GetKey(SpiceModelFileReader.ReadType.ReadTypeSubCircuit.ToString(), entry.Path);
 
 					_cache_dictionary.Remove(key);
-					_model_file_name_to_cache_dictionary.Remove(Path.GetFileName(entry.Path));
+					if (_model_file_name_to_cache_dictionary.At(Path.GetFileName(entry.Path))?.Path == entry.Path)
+					{
+						_model_file_name_to_cache_dictionary.Remove(Path.GetFileName(entry.Path));
+					}
 				}
 			}
 		}
