@@ -21,5 +21,28 @@ namespace Renrano.Core.Tests
             }
             finally { File.Delete(path); }
         }
+
+        [Fact]
+        public void Symbol_stays_found_by_its_model_file_when_an_older_symbol_of_that_model_is_deleted()
+        {
+            var model = Guid.NewGuid().ToString("N") + ".lib";
+            var older = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".asy");
+            var newer = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".asy");
+            File.WriteAllText(older, "SYMATTR ModelFile " + model + "\nSYMATTR Value OLD\n");
+            File.WriteAllText(newer, "SYMATTR ModelFile " + model + "\nSYMATTR Value NEW\n");
+            try
+            {
+                var cache = SpiceAsyFileCache.Instance();
+                Func<string, SpiceAsyFileReader.AsyFileInfo> read = p => new SpiceAsyFileReader.AsyFileInfo(File.ReadAllLines(p));
+                cache.AnalyzeAsyFile(older, read);
+                cache.AnalyzeAsyFile(newer, read);
+                File.Delete(older);
+
+                cache.CleaningCache();
+
+                Assert.Equal("NEW", cache.GetAsyInfo(model)?.ModelName);
+            }
+            finally { File.Delete(older); File.Delete(newer); }
+        }
     }
 }
