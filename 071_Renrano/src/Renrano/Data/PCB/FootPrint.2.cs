@@ -102,10 +102,10 @@ namespace Renrano.Data.PCB
                                 // Without a cache, the library is loaded on every call.
                                 if (link_cache == null || GetLinkCacheKey() == null) { return this.ResolveLinkValue(); }
                                 var lp = GetLinkCacheKey();
-                                // The cache is keyed by this footprint's Path. A null result from
-                                // ResolveLinkValue is stored and also makes the next lookup miss,
-                                // so the library is loaded again. Footprints sharing a Path share
-                                // one cached value.
+                                // The cache is keyed by the LibraryPath and this footprint's Path. A
+                                // null result from ResolveLinkValue is stored and also makes the next
+                                // lookup miss, so the library is loaded again. Footprints sharing both
+                                // share one cached value.
                                 return link_cache.At(lp) ?? (link_cache[lp] = ResolveLinkValue());
                             }
                         case DefinitionedAttribute.BitType.IO_Ccm2_Is_Active:
@@ -154,7 +154,7 @@ namespace Renrano.Data.PCB
 
         string GetLinkCacheKey()
         {
-            return Path;
+            return $"{LibraryPath}|{Path}";
         }
 
         int ITargetLibraryInfo.ID { get { return ID; } }
