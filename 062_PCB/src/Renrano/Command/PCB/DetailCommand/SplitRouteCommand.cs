@@ -141,9 +141,13 @@ namespace Renrano.Command.PCB.DetailCommand
                     batch.Do();
                     break;
                 case Renrano.Type.PCBItemType.BitType.ArcRoute:
-                    // Arcs are ordered by straight-line distance to the start, not by distance
-                    // along the arc.
-                    list.Sort(Renrano.Utility.Collection.PointLDistanceComparer.Instance(route.GetStartPoint()));
+                    // Arcs are ordered along the arc from the start, as in SegmentSplitter.
+                    list.Sort((a, b) => {
+                        long angle_a = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(route.SharedPointX, route.SharedPointY, a.X, a.Y);
+                        long angle_b = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(route.SharedPointX, route.SharedPointY, b.X, b.Y);
+                        if (angle_a == angle_b) return 0;
+                        return ArcMath.WithInArc(route.SharedStartAngle, angle_b, route.SharedIsClockwise, angle_a) ? -1 : 1;
+                    });
                     CommandBatch batch2 = new CommandBatch(window);
                     batch2.Add(window.CommandManager.Commands.SetEndPoint.GetCommandString(route.ID, list[0].X, list[0].Y));
                     if (need_inner_line)
