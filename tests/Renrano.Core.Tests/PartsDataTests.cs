@@ -1,9 +1,11 @@
+using System.Linq;
 using Renrano.Data;
+using Renrano.Data.Web.Tools;
 using Xunit;
 
 namespace Renrano.Core.Tests
 {
-    /// <summary>The parts data as the BOM reads it.</summary>
+    /// <summary>The parts data as the BOM and the parts search read it.</summary>
     public class PartsDataTests
     {
         [Fact]
@@ -13,6 +15,14 @@ namespace Renrano.Core.Tests
             symbol.IsExportBom = true;
 
             Assert.Equal(false.ToString(), symbol.GetSymbolHasAttributeValue("NoMount"));
+        }
+
+        [Fact]
+        public void A_sort_word_in_a_search_only_sorts()
+        {
+            var query = QueryParser.Parse("capacitor /Name");
+
+            Assert.Equal(new[] { "capacitor" }, query.GetFreeWords().Select(w => w.Type1));
         }
     }
 }
