@@ -152,5 +152,14 @@ namespace Renrano.Core.Tests
             Assert.False(((Renrano.Data.Interface.ISpiceSymbol)library).HasSpiceAttribte(name));
             Assert.Empty(library.SpiceItem.Attributes);
         }
+
+        [Fact]
+        public void A_point_finds_an_item_in_the_far_corner_of_an_odd_sized_area()
+        {
+            var tree = new Renrano.Utility.Collection.AllNeedTwoTree<string>(new RectangleL(0, 0, 7, 7));
+            tree.AddObject("item", new RectangleL(5, 5, 2, 2));
+
+            Assert.Equal(new[] { "item" }, tree.GetHits(6, 6));
+        }
     }
 }
