@@ -285,6 +285,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
 					sbrush = new SolidBrush(color);
 					cm = this.PicSurface.Graphics.CompositingMode;
+					this.PicSurface.Graphics.CompositingMode = CompositingMode.SourceCopy;
 					this.PicSurface.Graphics.FillRectangle(sbrush, rect);
 					this.PicSurface.Graphics.CompositingMode = cm;
 					sbrush.Dispose();
