@@ -597,8 +597,7 @@ namespace Renrano.Drawing.Ex.CSharp
 			{
 				return;
 			}
-			int n = this.cursorPoint.x + this.cursorPoint.y;
-			if (0 > n)
+			if (0 > this.cursorPoint.x || 0 > this.cursorPoint.y)
 			{
 				return;
 			}
