@@ -584,7 +584,7 @@ namespace Renrano.Drawing.Ex.CSharp
 			{
 				return;
 			}
-			if (0 <= picObjId.x + picObjId.y)
+			if (0 <= picObjId.x && 0 <= picObjId.y)
 			{
 				try
 				{
