@@ -156,7 +156,7 @@ namespace Renrano.Drawing.Ex.CSharp
             int x = ToScreenX((long)textPoint.X) + size, y = ToScreenY((long)textPoint.Y) - size, row = 0;
             foreach (string text in obj.GetDrawText(dataCore.Environment.Unit))
             {
-                AsmDrawText.DrawGDI32TextOutUseUpperbar(hdc, clip.left, clip.top, clip.right, clip.bottom, x, y + size * row, text, "courier", fontSize,
+                AsmDrawText.DrawGDI32TextOutUseUpperbar(hdc, clip.left, clip.top, clip.right, clip.bottom, x, y + fontSize * row, text, "courier", fontSize,
                     textColor, false, false, false, false, 0d, DrawingDefinitions.AlignType.LeftBottom);
                 row++;
             }
