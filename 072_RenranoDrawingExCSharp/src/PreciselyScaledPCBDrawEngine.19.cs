@@ -55,6 +55,7 @@ namespace Renrano.Drawing.Ex.CSharp
             var filltype = DrawingDefinitions.FilledType.Null;
             var celltype = DrawingDefinitions.String2LineType(obj.LineType);
             bool net = false;
+            bool forceSolid = false;
 
             var surface_1 = drawSurface;
             IntPtr temp_hdc = surface_1.Hdc;
@@ -199,6 +200,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
                     temp_hdc = PicSurface.Hdc;
                     drawcolor = (uint)obj.ID;
+                    forceSolid = true;
                     // Non-solid lines are picked as solid lines one pixel wider than lineWidth, so
                     // the gaps of a dashed style do not leave holes in the hit area.
                     if (celltype != DrawingDefinitions.LineType.Solid)
@@ -230,6 +232,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
                     temp_hdc = PicSurface.Hdc;
                     drawcolor = (uint)obj.ParentData.ID;
+                    forceSolid = true;
                     if (celltype != DrawingDefinitions.LineType.Solid)
                     {
                         linethickness = (lineWidth + 1);
@@ -262,7 +265,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 case DrawMode2.Off:
                     // Non-solid circles with a line thickness of 100 model units or less are drawn
                     // dashed, using the shared line type.
-                    if (obj.LineThickness <= 100 && obj.SharedLineType != LineType.Solid)
+                    if (!forceSolid && obj.LineThickness <= 100 && obj.SharedLineType != LineType.Solid)
                     {
                         Gdi32PenSource.GetPool(linethickness, DrawingDefinitions.ToColorScale(drawcolor, colorScale),
                             DrawingDefinitions.String2LineType(obj.SharedLineType.ToString())).SelectObjectCached(temp_hdc);
