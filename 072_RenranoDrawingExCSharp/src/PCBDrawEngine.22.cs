@@ -116,7 +116,7 @@ namespace Renrano.Drawing.Ex.CSharp {
                             // Under CREATE_ARC3 the method returns here, so only the first-click
                             // mark and cursor line are drawn and the arc itself is not; other
                             // commands fall through and draw the arc too.
-                            if (!DetailCmdExecuteType.CREATE_ARC3.Equals(dataCore.CommandManager.CurrentType)) break;
+                            if (!PCBDetailCmdExecuteType.CREATE_ARC3.Equals(dataCore.CommandManager.CurrentType)) break;
                             return;
 
                         // IPC-7351モード
