@@ -169,7 +169,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                     // After the marker and guide line, the method returns here
                                     // without drawing the arc body; only the selected command type
                                     // leaves the switch through break instead.
-                                    if (!dataCore.CommandManager.CurrentType.Equals(DetailCmdExecuteType.CREATE_ARC3))
+                                    if (!dataCore.CommandManager.CurrentType.Equals(PCBDetailCmdExecuteType.CREATE_ARC3))
                                     {
                                         break;
                                     }
