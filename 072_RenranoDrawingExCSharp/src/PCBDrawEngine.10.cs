@@ -135,8 +135,9 @@ public partial class PCBDrawEngine : INotifyPropertyChanged, IDisposable, IPCBDr
       }
 
       // This runs after the state switch. The target of an outline edit or copper split therefore
-      // shows the fill colour whatever the state chose.
-      color_value = ResolveVoidColor(obj.ID, color_value);
+      // shows the fill colour whatever the state chose, outside the pick states.
+      if (cleaning_state != DrawState.Pick && cleaning_state != DrawState.PickOutline && cleaning_state != DrawState.PickInner)
+         color_value = ResolveVoidColor(obj.ID, color_value);
       var flipX = GetActiveFlipX();
       var flipY = GetActiveFlipY();
 
