@@ -61,6 +61,7 @@ namespace Renrano.Drawing.Ex.CSharp
 
             // 適用データ描画時の処理
             var ratObjects = this.dataCore.NetMap.Rats;
+            if (ratObjects is null) return;
             // Clipping is switched on for the rat list before the loops below and switched off at
             // the end of this method, so every rat drawn here runs under the rectangle clip.
             var ratTempABList = this.dataCore.NetMap.Rats?.GetPcbRatAbList();
