@@ -230,9 +230,9 @@ namespace Renrano.Drawing.Ex.CSharp
                 {
                     foreach (var layerNo in layerNoArray)
                     {
-                        // Both bounds are exclusive. For example, bounds 1 and 4 add the pad to
-                        // layers 2 and 3 only.
-                        if (layerLength.Type1 < layerNo && layerNo < layerLength.Type2)
+                        // Every kept layer inside the stack's layer length gets the pad, as in
+                        // the data-based builder.
+                        if (layerLength.In(layerNo))
                         {
                             layerPads[layerNo]["Electric"].Add(electricPad);
                         }
