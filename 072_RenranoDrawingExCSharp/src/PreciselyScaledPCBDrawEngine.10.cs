@@ -863,10 +863,12 @@ namespace Renrano.Drawing.Ex.CSharp
                                 if (lines.Any()) DrawLines(lines, state);
                                 if (drillLineDraws.Any())
                                 {
-                                    // This uses test without a null check. It assumes a layer that
-                                    // has drill sheets also has a layer setting.
-                                    filledType = test.SharedFilledType;
-                                    baseColor = test.Color;
+                                    // A layer without a layer setting keeps the current fill and colour.
+                                    if (test is object)
+                                    {
+                                        filledType = test.SharedFilledType;
+                                        baseColor = test.Color;
+                                    }
                                     foreach (var data in drillLineDraws)
                                     {
                                         data.Draw(this, layer.LayerNo, state);
