@@ -44,5 +44,18 @@ namespace Renrano.Drawing.Ex.CSharp.Tests
             Assert.Equal(0u, At(surface, 5, 50));
             Assert.Equal(0u, At(surface, 95, 95));
         }
+
+        [Fact]
+        public unsafe void A_filled_polygon_covers_its_top_row()
+        {
+            using var surface = new PixelSurface(100, 100);
+            var pixels = (uint*)surface.PtrPixel;
+            var xs = new[] { new[] { 10, 90, 90, 10 } };
+            var ys = new[] { new[] { 10, 10, 90, 90 } };
+
+            AsmDrawPolygon.FillPolygon2(pixels, 100, 0, 0, 100, 100, xs, ys, new[] { 4 }, 0xFF00FF00u);
+
+            Assert.Equal(0xFF00FF00u, At(surface, 50, 10));
+        }
     }
 }
