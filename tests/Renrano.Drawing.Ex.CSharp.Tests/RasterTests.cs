@@ -57,5 +57,20 @@ namespace Renrano.Drawing.Ex.CSharp.Tests
 
             Assert.Equal(0xFF00FF00u, At(surface, 50, 10));
         }
+
+        [Fact]
+        public unsafe void A_scan_row_through_a_vertex_starts_at_the_vertex()
+        {
+            using var surface = new PixelSurface(100, 100);
+            var pixels = (uint*)surface.PtrPixel;
+            // A triangle whose left vertex (10, 50) ends the shallow edge up to (90, 40).
+            var xs = new[] { 10, 90, 90 };
+            var ys = new[] { 50, 40, 60 };
+
+            AsmDrawPolygon.FillPolygon(pixels, 100, 0, 0, 100, 100, xs, ys, 3, 0xFF00FF00u);
+
+            Assert.Equal(0xFF00FF00u, At(surface, 12, 50));
+            Assert.Equal(0u, At(surface, 5, 50));
+        }
     }
 }
