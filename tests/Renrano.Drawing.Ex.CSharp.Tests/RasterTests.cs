@@ -72,5 +72,18 @@ namespace Renrano.Drawing.Ex.CSharp.Tests
             Assert.Equal(0xFF00FF00u, At(surface, 12, 50));
             Assert.Equal(0u, At(surface, 5, 50));
         }
+
+        [Fact]
+        public unsafe void A_thick_circle_has_no_stray_pixel_above_its_ring()
+        {
+            using var surface = new PixelSurface(200, 200);
+            var pixels = (uint*)surface.PtrPixel;
+
+            // Diameter 80 and thickness 10 take the per-row path; the ring's outer radius is 45.
+            AsmDrawArc.DrawCircle(pixels, 200, 0, 0, 200, 200, 100, 100, 80, 0xFF0000FFu, 10, DrawingDefinitions.LineType.Solid);
+
+            Assert.Equal(0xFF0000FFu, At(surface, 100, 56));
+            Assert.Equal(0u, At(surface, 100, 54));
+        }
     }
 }
