@@ -80,8 +80,8 @@ namespace Renrano.Drawing.Ex.CSharp
                             } break;
                         case RenderMode.Gdi:
                             Gdi32PenSource pen;
-                            if (obj.SharedThickness <= 100 && obj.SharedLineType != LineType.Solid) { pen = Gdi32PenSource.GetPool(width, DrawingDefinitions.ToColorScale(color, colorScale), DrawingDefinitions.String2LineType(obj.SharedLineType.ToString())); }
-                            else { pen = Gdi32PenSource.GetPool(width, DrawingDefinitions.ToColorScale(color, colorScale), DrawingDefinitions.LineType.Solid); }
+                            if (obj.SharedThickness <= 100 && obj.SharedLineType != LineType.Solid) { pen = Gdi32PenSource.GetPool(width, (state == DrawState.AREA_OBJECT) ? color : DrawingDefinitions.ToColorScale(color, colorScale), DrawingDefinitions.String2LineType(obj.SharedLineType.ToString())); }
+                            else { pen = Gdi32PenSource.GetPool(width, (state == DrawState.AREA_OBJECT) ? color : DrawingDefinitions.ToColorScale(color, colorScale), DrawingDefinitions.LineType.Solid); }
                             // One pen is selected once and then used for every segment.
                             pen.SelectObjectCached(hdc); for (int i = 0; i < segments.Length; ++i)
                             {
