@@ -69,7 +69,7 @@ namespace Renrano.Eye.Qdb
         {
             // The inner joins drop any object without matching sigs rows for its modified, owned
             // and auth ids. Only the first row is returned, or null if there is none.
-            foreach (SQLiteDataReader row in conn.ExecuteReaderHatena(ObjectExtensions.Format("SELECT #{0} FROM objects INNER JOIN sigs modified ON modified.id = objects.modified_sig_id INNER JOIN sigs owned ON owned.id = objects.owned_sig_id INNER JOIN sigs auth ON auth.id = objects.auth_id WHERE objects.id = ?", new object[] { __SELECT_COLUMNS }), id))
+            foreach (SQLiteDataReader row in conn.ExecuteReaderHatena(ObjectExtensions.Format("SELECT {0} FROM objects INNER JOIN sigs modified ON modified.id = objects.modified_sig_id INNER JOIN sigs owned ON owned.id = objects.owned_sig_id INNER JOIN sigs auth ON auth.id = objects.auth_id WHERE objects.id = ?", new object[] { __SELECT_COLUMNS }), id))
                 return Parse(row);
             return null;
         }
