@@ -44,5 +44,12 @@ namespace Renrano.Eye.Tests
             Assert.Equal(new[] { "lib1", "sym1" }, Qdb.Object.All(_conn).Select(o => o.ID).OrderBy(id => id));
         }
 
+        [Fact]
+        public void SearchFindsAnObjectByTheStartOfItsNameOrTag()
+        {
+            Assert.True(Qdb.Object.Contains_Search(_conn, new[] { "Resist" }));
+            Assert.True(Qdb.Object.Contains_Search(_conn, new[] { "smd" }));
+            Assert.False(Qdb.Object.Contains_Search(_conn, new[] { "Capacitor" }));
+        }
     }
 }
