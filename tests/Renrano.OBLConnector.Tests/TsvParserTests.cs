@@ -52,6 +52,24 @@ namespace Renrano.OBLConnector.Tests
         }
 
         [Fact]
+        public void SavedValueWithALineBreakParsesBackAsOneField()
+        {
+            var data = new VariableInterfaceData
+            {
+                Headers = new List<string> { "A", "B" },
+                Rows = new List<List<string>> { new List<string> { "first\nsecond", "x" } },
+            };
+            string path = Path.Combine(Dir, "multi.tsv");
+            var parser = new TsvParser();
+
+            parser.Save(data, path);
+            var (_, rows) = parser.Parse(path);
+
+            Assert.Single(rows);
+            Assert.Equal(new[] { "first\nsecond", "x" }, rows[0]);
+        }
+
+        [Fact]
         public void MissingOrEmptyFileGivesNoData()
         {
             var parser = new TsvParser();
