@@ -108,7 +108,13 @@ internal sealed partial class ApertureMacroDrawer
                         count++;
                     }
                 }
-                blockname = string.Format(EmbeddedSettings.GetSetting(25442), blockname, count.ToString());
+                string baseName = blockname;
+                blockname = string.Format(EmbeddedSettings.GetSetting(25442), baseName, count.ToString());
+                while (this.blockIdsByName.ContainsKey(blockname))
+                {
+                    count++;
+                    blockname = string.Format(EmbeddedSettings.GetSetting(25442), baseName, count.ToString());
+                }
             }
             OdGePoint3d origin = new OdGePoint3d(UnitConverterD.Du2Mm(footprint.PointX), UnitConverterD.Du2Mm(footprint.PointY), 0);
             OdDbObjectId id = CreateBlockDefinition(database, blockname, origin);
@@ -141,7 +147,13 @@ internal sealed partial class ApertureMacroDrawer
                 }
                 // The suffix format reuses the footprint setting, not the pad stack one, for the
                 // renamed block.
-                blockname = string.Format(EmbeddedSettings.GetSetting(25442), blockname, count.ToString());
+                string baseName = blockname;
+                blockname = string.Format(EmbeddedSettings.GetSetting(25442), baseName, count.ToString());
+                while (this.blockIdsByName.ContainsKey(blockname))
+                {
+                    count++;
+                    blockname = string.Format(EmbeddedSettings.GetSetting(25442), baseName, count.ToString());
+                }
             }
             OdGePoint3d origin = new OdGePoint3d(UnitConverterD.Du2Mm(padstackaData.CenterX), UnitConverterD.Du2Mm(padstackaData.CenterY), 0);
             OdDbObjectId id = CreateBlockDefinition(database, blockname, origin);
