@@ -2633,7 +2633,10 @@ namespace Renrano.QualenixDrawings.DxfConverter.Reader
 
                     curve.getPointAtParam(st - 1, SpP);
                     curve.getPointAtParam(st, EndP);
-                    yield return new DwgLine { Color = color, StartX = SpP.x, StartY = SpP.y, EndX = EndP.x, EndY = EndP.y };
+                    if (GetApplyBlockTransform())
+                        yield return new DwgLine { Color = color, StartX = SpP.x * _currentsx + _currentx, StartY = SpP.y * _currentsy + _currenty, EndX = EndP.x * _currentsx + _currentx, EndY = EndP.y * _currentsy + _currenty };
+                    else
+                        yield return new DwgLine { Color = color, StartX = SpP.x, StartY = SpP.y, EndX = EndP.x, EndY = EndP.y };
                     st = st + 1.0;
                 }
             }
