@@ -366,7 +366,7 @@ internal sealed class PcbGeometryBuilder : PathBuilderBase
             var path = new Drill_PolygonBuilder().Build(pad.ParentData.SharedDrill, GetArcSegmentCount());
             if (path.IsInvalid())
             {
-                Debugger.Break();
+                if (Debugger.IsAttached) Debugger.Break();
                 continue;
             }
 
