@@ -57,6 +57,18 @@ namespace Renrano.QualenixVisualize.Pcb3DAssembler.Tests
             - set.Inners.Sum(inner => Math.Abs(Clipper2Lib.Clipper.Area(new Clipper2Lib.PathD(inner.Select(p => new Clipper2Lib.PointD(p.X, p.Y))))));
 
         [Fact]
+        public void Two_insulating_layers_in_a_row_both_take_the_copper_layer_number_above()
+        {
+            var environment = new PCBEnvironment();
+            environment.LayerSetting.SetDefaultLayers();
+            environment.LayerSetting.PhysicalLayers.Insert(2, new InsulatingPhysicalLayer { MaterialName = "FR4", SharedThickness = Mm(0.2) });
+
+            var stack = LayerStackBuilder.Build(environment);
+
+            Assert.Equal(new[] { 1, 1, 1, 255 }, stack.GetLayers().Select(l => l.GetLayerNumber()).ToArray());
+        }
+
+        [Fact]
         public async Task The_board_is_laid_out_from_its_outline_stack_and_drills()
         {
             var (objects, environment) = Board();
