@@ -80,7 +80,7 @@ namespace Renrano.QualenixVisualize.Shared
 
             using (new MemoryTransactionScope())
             {
-                var view = exView.getViewId().openObject();
+                var view = exView.getViewId().openObject(OdTv_OpenMode.kForWrite);
                 if (view == null)
                 { return; }
 
