@@ -303,6 +303,7 @@ internal sealed partial class TransformGizmo
                 {
                     vmodelObject.clearEntities(); // Entityをクリア（axis軸の円や円柱も削除）
                 }
+                SelectedEntityId = null;
             }
             catch (Exception)
             {
@@ -505,7 +506,7 @@ internal sealed partial class TransformGizmo
         // On failure, a default-constructed matrix is returned with tvWrongArgument, so callers
         // should check result before applying it.
         var geMatrix3d = new OdGeMatrix3d();
-        if (SelectedEntityId.isNull())
+        if (SelectedEntityId == null || SelectedEntityId.isNull())
         {
             result = OdTvResult.tvWrongArgument;
             return geMatrix3d;
