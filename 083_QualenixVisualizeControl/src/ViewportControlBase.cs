@@ -312,7 +312,6 @@ internal abstract partial class ViewportControlBase : System.Windows.Forms.Contr
         // invalidate this control.
         if (GetContext() != null)
             GetContext().InvalidateRequest -= this.InvalidateRequest;
-        GetContext()?.Dispose();
         using (var memoryTransaction = new MemoryTransactionScope())
         {
             GetDeviceId()?.Dispose();
