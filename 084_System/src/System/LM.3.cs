@@ -110,7 +110,7 @@ namespace System
         }
         public static void ResetCulture( string culture = "ja-JP" )
         {
-            if (CultureInfo.CurrentCulture.Name != culture)
+            if (CultureInfo.CurrentCulture.Name != culture && culture != "default")
             {
                 // Only the first change of culture is kept, so later calls never overwrite the
                 // culture the process started with.
@@ -224,8 +224,8 @@ namespace System
                         {
                             while (reader.Read()) 
                             {
-                                var key = reader.GetString(0);
-                                var value = reader.GetString(1);
+                                var key = reader.IsDBNull(0) ? null : reader.GetString(0);
+                                var value = reader.IsDBNull(1) ? null : reader.GetString(1);
                                 yield return Tuple.Create( key, value );
                             }
                         }      
