@@ -806,6 +806,7 @@ namespace Renrano.Soap.Account
             internal bool ChangeWorkspace(string workspaceId)
             {
                 var collection = mAccountWorkspaceObserverThread.GetAccessWorkspaceList();
+                if (collection is null) return false;
                 // IDs are matched exactly. An ID not in the loaded list leaves the current
                 // workspace unchanged and returns false.
                 var workspace = collection.Where(item => item.WorkspaceID == workspaceId).FirstOrDefault();
