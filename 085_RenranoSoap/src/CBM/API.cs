@@ -39,7 +39,7 @@ namespace Renrano.Soap.CBM
             {
                 return "https://ws.renrano.com/{0}?user={1}".F(Helper.API_HOST, addr);
             }
-            return "https://ws.renrano.com/{0}/{1}?user={2}".F(Helper.API_HOST, addr, wsid);
+            return "https://ws.renrano.com/{0}/{1}?user={2}".F(Helper.API_HOST, wsid, addr);
         }
 
         public static CbmBomFormat GetBomFormat()
