@@ -14,7 +14,7 @@ namespace Renrano.Soap.CBM {
 
     override public string ToUri() {
       return String.Format(
-        "http://{0}/api/v1/bom_format",
+        "{0}/api/v1/bom_format",
         this._get_api_host_with_workspace()
       );
     }
