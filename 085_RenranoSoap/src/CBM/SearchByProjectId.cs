@@ -146,9 +146,9 @@ namespace Renrano.Soap.CBM
                     // earlier entry.
                     this.Ids[id] = cbmId;
 
-                    // Every unmatched project maps to the same null key, so only the last of them
-                    // remains in Qids.
-                    this.Qids[cbmId] = id;
+                    // Unmatched projects have no entry in Qids.
+                    if ( cbmId != null )
+                        this.Qids[cbmId] = id;
                 }
             }
         }
