@@ -103,7 +103,7 @@ namespace Renrano.Soap.CCM
 			using (var tmp = new TemporaryFile(reader))
 			{
 				var fi = new FileInfo(tmp.Path);
-				var fi2 = s.GetFileInfo(id, ".bin");
+				var fi2 = s.GetFileInfo(id, "_view.exe");
 				// The old file is removed first because MoveTo does not overwrite an existing
 				// target.
 				fi2.Delete();
@@ -115,8 +115,8 @@ namespace Renrano.Soap.CCM
 
 		static public FileInfo At_fileInfo(BinaryKey key)
 		{
-			// Looks up "_view.exe" while the body is saved as ".bin", so these helpers work on a
-			// different file than the download.
+			// Looks up "_view.exe", the same suffix the body is saved under, so these helpers work
+			// on the downloaded file.
 			return GetSerializer()?.GetFileInfo(key, "_view.exe");
 		}
 
