@@ -103,19 +103,19 @@ namespace Renrano.Soap.CCM
                             Select(o => o.binary)).GroupBy(o => o.file.FileName).
                             ToDictionary(o => o.Key, o => o.First());
                         // This also takes the binaries from the part add results, so symbol files
-                        // that come with a part entry can be found by name. The symbol add results
-                        // are not filtered for a null binary, unlike the part add results.
+                        // that come with a part entry can be found by name. Null binaries are
+                        // skipped in both the part and the symbol add results.
                         symbolBinaryDownloadFileDictionary = innerBinaryResult.SelectMany(o => o).Concat(outerAddResult.SelectMany(o => o).Where(o => o.binary != null).
                             Select(o => o.binary)).
-                            Concat(innerAddResult.SelectMany(o => o).Select(o => o.binary)).GroupBy(o => o.file.FileName).
+                            Concat(innerAddResult.SelectMany(o => o).Where(o => o.binary != null).Select(o => o.binary)).GroupBy(o => o.file.FileName).
                             ToDictionary(o => o.Key, o => o.First());
                         // The footprint add results go in twice, once from nestedAddResult and
                         // once from the finished tasks' Result. GroupBy on the file name folds the
                         // duplicates into one entry.
-                        footprintBinaryDownloadFileDictionary = nestedBinaryResult.SelectMany(o => o).Concat(nestedAddResult.SelectMany(o => o).Select(o => o.binary)).
+                        footprintBinaryDownloadFileDictionary = nestedBinaryResult.SelectMany(o => o).Concat(nestedAddResult.SelectMany(o => o).Where(o => o.binary != null).Select(o => o.binary)).
                             Concat(outerAddResult.SelectMany(o => o).Where(o => o.binary != null).
                             Select(o => o.binary)).
-                            Concat(nestedFastAddResultTask.Select(o => o.Result).SelectMany(o => o).Select(o => o.binary)).GroupBy(o => o.file.FileName).
+                            Concat(nestedFastAddResultTask.Select(o => o.Result).SelectMany(o => o).Where(o => o.binary != null).Select(o => o.binary)).GroupBy(o => o.file.FileName).
                             ToDictionary(o => o.Key, o => o.First());
                         // Elements are lazy sequences, so they are only enumerated in the save
                         // loops below. The part add results go into the part, symbol and footprint
@@ -124,10 +124,10 @@ namespace Renrano.Soap.CCM
                             Select(o => o.element));
                         var symbolElements = innerResult.SelectMany(o => o).Concat(outerAddResult.SelectMany(o => o).Where(o => o.element != null).
                             Select(o => o.element)).
-                            Concat(innerAddResult.SelectMany(o => o).Select(o => o.element));
+                            Concat(innerAddResult.SelectMany(o => o).Where(o => o.element != null).Select(o => o.element));
                         var footprintElements = nestedResult.SelectMany(o => o).Concat(outerAddResult.SelectMany(o => o).Where(o => o.element != null).
                             Select(o => o.element)).
-                            Concat(nestedAddResult.SelectMany(o => o).Select(o => o.element));
+                            Concat(nestedAddResult.SelectMany(o => o).Where(o => o.element != null).Select(o => o.element));
                         foreach (var item in partElements)
                         {
                             callbacks.ReportLibPartSaveFile(item.ToParts(), partBinaryDownloadFileDictionary, GetProject());
