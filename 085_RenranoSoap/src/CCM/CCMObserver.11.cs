@@ -181,9 +181,9 @@ namespace Renrano.Soap.CCM
 						enumerator?.Dispose();
 					}
 					HashSet<string> source = keyValuePairs.Where(((QidToIdDictionary.QidUpdateType, string, ObjectType) x) => x.Item1 == QidToIdDictionary.QidUpdateType.NotFound).Select(((QidToIdDictionary.QidUpdateType, string, ObjectType) x) => x.Item2).ToHashSet();
-					// Returns the queried identifiers minus those reported NotFound; a workspace
+					// Returns the queried identifiers reported NotFound; a workspace
 					// switch during the lookup returns an empty array instead.
-					return array.Where(x => !source.Contains(x)).ToArray();
+					return array.Where(x => source.Contains(x)).ToArray();
 				}
 				return Array.Empty<string>();
 			}
