@@ -92,7 +92,7 @@ namespace Renrano.Soap.CCM
             private void CcmSymbols_Updated(string id, string projectHash = null)
             {
                 lock (SymbolsLocker)
-                    CcmSymbolsManager.Update(id, Helper.peekCacheManager?.NextCommonUpdate(null), Helper.peekCacheManager?.LastProductUpdate(), projectHash);
+                    CcmSymbolsManager.Update(id, Helper.peekCacheManager?.NextCommonUpdate(projectHash), Helper.peekCacheManager?.LastProductUpdate(), projectHash);
             }
 
             private void CcmSymbols_Deleted(string id, string projectHash = null)
