@@ -494,10 +494,9 @@ namespace Renrano.Soap.CCM
                                 ccmManageThread2.caa(part.Part);
                             }
 
-                            // Dereferences part.Part.Latest without a null check. A part entry
-                            // with no Latest throws here and stops the loop, although it was
-                            // already cached above.
-                            bjm(part.Part.Latest.QidRev, part.Part.Qid, temp);
+                            // Stores the file under the latest revision, or under the approved
+                            // revision when the part entry has no Latest.
+                            bjm(latest?.QidRev ?? approvedLatest.QidRev, part.Part.Qid, temp);
                             
                             // add symbols to cache
                             if (part.Part.Latest?.Symbols != null)
