@@ -258,6 +258,7 @@ namespace Renrano.Soap.CCM
  }
 
  bool isSemaphoreGet = msem.WaitOne(waitingFirstTime);
+ if (isSemaphoreGet)
  msem.Release();
 
  // On a timeout the thread is disposed before the exception is thrown, so callers get no further
