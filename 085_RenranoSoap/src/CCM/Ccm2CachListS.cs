@@ -74,7 +74,7 @@ namespace Renrano.Soap.CCM
 
         public bool Exsits(string qid)
         {
-            return _dictionary.ContainsKey(qid);
+            return _dictionary.ContainsKey(_to_key(qid));
         }
 
         public bool Exsits(int? id)
@@ -200,7 +200,7 @@ namespace Renrano.Soap.CCM
 
         public bool Exsits(string qid)
         {
-            return _dictionary.ContainsKey(qid);
+            return _dictionary.ContainsKey(_to_key(qid));
         }
 
         public bool Exsits(int? id)
