@@ -7,7 +7,7 @@ namespace Renrano.Soap.CCM
 {
     /// <summary>
     /// Local cache of footprint records for one workspace, loaded from disk on construction and
-    /// written back by Save only when an Update call has marked it changed.
+    /// written back by Save only when an Update or Remove call has marked it changed.
     /// </summary>
     public class Ccm2FootprintCache
     {
@@ -114,9 +114,9 @@ namespace Renrano.Soap.CCM
 
         public void Remove(string qid)
         {
-            // Does not set the changed flag, so a removal alone is not persisted until some other
-            // update marks the cache changed.
+            // Sets the changed flag, so a removal alone is persisted by the next Save.
             this.footprint_list.Remove(qid);
+            this.has_changed = true;
         }
 
         public Ccm2Footprint At(string qid)
