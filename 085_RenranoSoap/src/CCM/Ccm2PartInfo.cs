@@ -74,7 +74,7 @@ namespace Renrano.Soap.CCM
 		{
 			// Data arriving in the Beta2 format is thrown away rather than converted; the ID index
 			// is nulled so it is rebuilt, empty, from the cleared dictionary.
-			if(_current_model() == "Ver5-Beta2-UP-422")
+			if(_original_model == "Ver5-Beta2-UP-422")
 			{
 				_dictionary.Clear();
 				_qid_id = null;
