@@ -125,9 +125,9 @@ namespace Renrano.Soap.CCM
         /// <param name="qid">削除する部品のQID</param>
         public void Remove(string qid)
         {
-            // Does not set isDirty, so the removal reaches the file only if some other change is
-            // saved with it.
+            // Marks the cache as changed, so the next save writes the removal to the file.
             this.parts.Remove(qid);
+            this.isDirty = true;
         }
 
         /// <summary>
