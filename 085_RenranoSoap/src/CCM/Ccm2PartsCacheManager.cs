@@ -41,10 +41,13 @@ namespace Renrano.Soap.CCM
         {
             foreach (var id in workspace_ids)
             {
-                // Dictionary.Add throws on an id that is already in the map, whether it came from
-                // an earlier call, SelectWorkspace or an Update; every listed id starts with a
-                // newly loaded cache.
-                partsCacheMap.Add(id, new Ccm2PartsCache(id));
+                // An id that is already in the map, whether it came from an earlier call,
+                // SelectWorkspace or an Update, keeps its cache; every other listed id starts with
+                // a newly loaded cache.
+                if (!partsCacheMap.ContainsKey(id))
+                {
+                    partsCacheMap.Add(id, new Ccm2PartsCache(id));
+                }
             }
         }
 
