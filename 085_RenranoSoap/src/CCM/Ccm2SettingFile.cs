@@ -54,9 +54,9 @@ namespace Renrano.Soap.CCM
                 // ToDictionary never throws on a repeated name. A null Name would still throw,
                 // since a dictionary key cannot be null.
                 NameToStatusDictionary = GetAllStatus().GroupBy(a => a.Name).ToDictionary(a => a.Key, a => a.Last());
-                // Same last-wins rule for ids; a null ID is allowed as a key by the grouping but
-                // makes ToDictionary throw.
-                IdToStatusDictionary = GetAllStatus().GroupBy(a => a.ID).ToDictionary(a => a.Key, a => a.Last());
+                // Same last-wins rule for ids; statuses with a null ID are left out, since a
+                // dictionary key cannot be null.
+                IdToStatusDictionary = GetAllStatus().Where(a => a.ID != null).GroupBy(a => a.ID).ToDictionary(a => a.Key, a => a.Last());
                 foreach(var a in GetAllStatus())
                 {
                     // Indexer assignment overwrites, so a repeated name keeps the id of its last
