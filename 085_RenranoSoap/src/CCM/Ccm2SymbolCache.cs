@@ -99,12 +99,12 @@ namespace Renrano.Soap.CCM
         }
 
         /// <summary>
-        /// Does not set isModified, so a removal alone is not persisted until another update marks
-        /// the cache modified.
+        /// Marks the cache modified, so the next Save persists the removal.
         /// </summary>
         public void Remove(string qid)
         {
             symbolList.Remove(qid);
+            isModified = true;
         }
 
         public Ccm2Symbol At(string qid)
