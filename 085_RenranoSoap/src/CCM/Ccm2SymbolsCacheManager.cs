@@ -49,11 +49,13 @@ namespace Renrano.Soap.CCM
         {
             foreach (var id in workspace_ids)
             {
-                // Dictionary.Add throws ArgumentException when an id is already registered,
-                // whether from an earlier call, SelectWorkspace or a lookup, or repeated in
-                // workspace_ids. Ids added before the throw stay registered, and the existing
+                // An id that is already registered, whether from an earlier call, SelectWorkspace
+                // or a lookup, or repeated in workspace_ids, is skipped, and the existing
                 // cache is never replaced.
-                WorkspaceIDToCache.Add(id, new Ccm2SymbolCache(id));
+                if (!WorkspaceIDToCache.ContainsKey(id))
+                {
+                    WorkspaceIDToCache.Add(id, new Ccm2SymbolCache(id));
+                }
             }
         }
 
