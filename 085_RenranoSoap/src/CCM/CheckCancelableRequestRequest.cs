@@ -55,7 +55,7 @@ namespace Renrano.Soap.CCM
 			elm.Method = "POST";
 			// Length is in UTF-8 bytes and must equal the bytes written below.
 			elm.ContentLength = encoding.GetByteCount(json);
-			elm.ContentType = "JSON";
+			elm.ContentType = "application/json";
 
 			using (var stream = elm.GetRequestStream())
 			{
