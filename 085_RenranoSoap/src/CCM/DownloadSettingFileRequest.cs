@@ -85,7 +85,7 @@ namespace Renrano.Soap.CCM
                 case System.Net.HttpStatusCode.NotModified:
                     // On 304 the cached copy is still current, so only a default instance is
                     // ensured and success is reported.
-                    __get_cache = default_instance();
+                    if (__get_cache == null) __get_cache = default_instance();
                     m_success = true;
                     break;
             }
@@ -134,8 +134,8 @@ namespace Renrano.Soap.CCM
                             __get_cache.Info.UpdatedAt = updated_at.Value;
                     }
                 }
-            } catch { }
-            m_success = true;
+                m_success = true;
+            } catch { m_success = false; }
         }
 
         internal ICcmSettingFileCache ccmCache()
