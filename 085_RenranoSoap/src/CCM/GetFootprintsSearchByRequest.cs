@@ -49,10 +49,9 @@ namespace Renrano.Soap.CCM
             // separated list in the URI, while nameList keeps the unescaped form.
             string nameEscaped =  Uri.EscapeDataString(name);
             string commaSepStr  = url;
-            // The room left under 2048 characters is multiplied by 3 before comparing with the
-            // escaped name. For example, a 2000-character URI leaves 48, giving 144, so a
-            // 150-character escaped name is refused and a 144-character one is accepted.
-            if((2048 - commaSepStr.Length) * 3 < nameEscaped.Length)
+            // The separator and the escaped name must fit in the room left under 2048
+            // characters. For example, a 2000-character URI leaves 48 characters for both.
+            if(2048 < commaSepStr.Length + (Keywords.MultiFootPrint_Separator + nameEscaped).Length)
                 return false;
 
             commaSepStr += Keywords.MultiFootPrint_Separator;
