@@ -41,9 +41,12 @@ namespace Renrano.Soap.CCM
                     int? id = new Utf8JsonToken(kv.Value).OrDefault<int?>(null);
 
                     Ids[key] = id;
-                    // A repeated id, or a second null id, overwrites the earlier key here, so Qids
-                    // can hold fewer entries than Ids.
-                    Qids[id] = key;
+                    // A repeated id overwrites the earlier key here, and a null id is kept only in
+                    // Ids, so Qids can hold fewer entries than Ids.
+                    if(id.HasValue)
+                    {
+                        Qids[id] = key;
+                    }
                 }
             }
         }
