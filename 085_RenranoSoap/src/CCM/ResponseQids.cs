@@ -33,7 +33,7 @@ namespace Renrano.Soap.CCM
 				qid = new Utf8JsonToken(kv.Value).OrDefault<int?>(null);
 				// A repeated id keeps only the last name in Qids, while Ids keeps every name.
 				Ids[ids] = qid;
-				Qids[qid] = ids;
+				if (qid != null) Qids[qid] = ids;
 			}
 		}
 	}
