@@ -90,10 +90,14 @@ namespace Renrano.Soap.CCM
         {
             string escaped_name;
             var uri_arg = _uri;
-            // The URI is never empty here, so every name, including the first, is joined with "&".
-            if (uri_arg.Length >= 1)
+            // The first name starts the query with "?"; every later name is joined with "&".
+            if (_names.Count >= 1)
             {
                 uri_arg += "&";
+            }
+            else
+            {
+                uri_arg += "?";
             }
             // Escaping keeps characters such as "&", "=" or spaces in a name from splitting or
             // corrupting the query.
