@@ -63,7 +63,7 @@ namespace Renrano.Soap.CCM
 			}
 
 			// Writes a closing boundary line after the file part.
-			var boundariedCrLf = Encoding.UTF8.GetBytes("\r\n--" + boundary + "\r\n");
+			var boundariedCrLf = Encoding.UTF8.GetBytes("\r\n--" + boundary + "--\r\n");
 			RequestStream.Write(boundariedCrLf, 0, boundariedCrLf.Length);
 
 			RequestStream.Close();
