@@ -160,9 +160,10 @@ namespace Renrano.Soap.CPM
 
                 var response = DirectAPI.Send(new UploadRequest(ccmRequestFileId, new[] { newfile }, null));
 
-                // Unlike the other operations, this response is not validated, so a failed upload
-                // raises no exception here.
+                // As with the other operations, this response is validated before the cache is
+                // updated, so a failed upload raises an exception here.
                 OnResponseReceived(response);
+                Helper.ResponseValidator.Validate(response);
 
                 arx.UpdateCache(response);
             }
