@@ -161,9 +161,10 @@ namespace Renrano.Soap.CPM
                 // An empty code list yields 0 here, which matches no code check and falls through
                 // to the HTTP status switch.
                 var errorcode = response.azq().FirstOrDefault();
-                // Codes from -497 to -484 inclusive return CAE at this point, before the switch on
-                // single codes below is reached.
-                if (-497 <= errorcode && errorcode <= -484)
+                // Codes from -497 to -484 inclusive, other than -488, -485 and -484, return CAE at
+                // this point, before the switch on single codes below is reached.
+                if (-497 <= errorcode && errorcode <= -484 &&
+                    errorcode != -488 && errorcode != -485 && errorcode != -484)
                 {
                     return CpmResErrorType.CAE;
                 }
