@@ -100,12 +100,15 @@ namespace Renrano.Soap.CPM
                     .GroupBy(f => f.FileId)
                     .ToDictionary(g => g.Key, g => g.LastOrDefault());
 
-                // Only files already seen last time can count as changed; IDs absent from the last
-                // snapshot are skipped here, not reported as new.
+                // IDs absent from the last snapshot are reported as new; files already seen last
+                // time count as changed only when their update time differs.
                 foreach(var currentFile in currentForceCpmFiles)
                 {
                     if(lastFiles.TryGetValue(currentFile.FileId, out var lastFile) is false || lastFile is null)
+                    {
+                        yield return currentFile;
                         continue;
+                    }
 
                     // Both sides go to UTC before comparing, so one instant stored with different
                     // DateTime kinds is not counted as a change.
