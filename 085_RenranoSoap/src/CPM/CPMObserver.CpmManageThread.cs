@@ -77,7 +77,7 @@ namespace Renrano.Soap.CPM
                 // the remaining uncached requested files.
                 return new UploadFileInfoProvider[] { ccmSettingProvider }
                         .Concat(defocused)
-                        .Concat(from x in local where !x.IsCached select x)
+                        .Concat(from x in local where !x.IsCached && x != ccmSettingProvider select x)
                         .ToArray();
             }
             //Response
