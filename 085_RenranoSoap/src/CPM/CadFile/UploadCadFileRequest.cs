@@ -53,7 +53,7 @@ namespace Renrano.Soap.CPM.CadFile
 
             // Writes the closing boundary after both parts; the order file, description, boundary
             // must stay.
-            boundary_bytes = Encoding.UTF8.GetBytes("\r\n--" + boundary + "\r\n");
+            boundary_bytes = Encoding.UTF8.GetBytes("\r\n--" + boundary + "--\r\n");
             ws.Write(boundary_bytes, 0, boundary_bytes.Length);
 
             ws.Close();
