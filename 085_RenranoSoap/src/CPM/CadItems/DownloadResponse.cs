@@ -58,8 +58,8 @@ namespace Renrano.Soap.CPM.CadItems
 				// unsaved one.
 				if (result == null)
 					result = new BinaryDownloadResult(item.Content, request, item.Compressed);
-				else if (!item.Compressed)
-					result = new BinaryDownloadResult(item.Content, request, false);
+				else if (item.Compressed)
+					result = new BinaryDownloadResult(item.Content, request, true);
 				Results[item.Id] = result;
 			}
 		}
