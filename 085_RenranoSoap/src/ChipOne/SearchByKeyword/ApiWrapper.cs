@@ -165,13 +165,16 @@ namespace Renrano.Soap.ChipOne.SearchByKeyword {
 		}
 
 		public SearchByKeywordStock GetCheapestStockInfo() {
-			if(!this.stockField.Any()) {
+			if(this.stockField == null || !this.stockField.Any()) {
 				return null;
 			}
 
 			var cheapestInfo = this.stockField.First();
 			for(int i = 0; i < this.stock.Length; i++) {
-				if(cheapestInfo.price.First().unitPrice > this.stock[i].price.First().unitPrice) {
+				if(this.stock[i].price == null || !this.stock[i].price.Any()) {
+					continue;
+				}
+				if(cheapestInfo.price == null || !cheapestInfo.price.Any() || cheapestInfo.price.First().unitPrice > this.stock[i].price.First().unitPrice) {
 					cheapestInfo = this.stock[i];
 				}
 			}
@@ -179,7 +182,7 @@ namespace Renrano.Soap.ChipOne.SearchByKeyword {
 		}
 
 		public decimal GetStock() {
-			if(!this.stockField.Any()) {
+			if(this.stockField == null || !this.stockField.Any()) {
 				return 0;
 			}
 
@@ -192,12 +195,12 @@ namespace Renrano.Soap.ChipOne.SearchByKeyword {
 		}
 
 		public decimal GetUnitPrice() {
-			if(!this.stockField.Any()) {
+			if(this.stockField == null || !this.stockField.Any()) {
 				return 0;
 			}
 
 			var stock = this.GetCheapestStockInfo();
-			if(!stock.price.Any() || stock.price.First().unitPrice == null) {
+			if(stock.price == null || !stock.price.Any() || stock.price.First().unitPrice == null) {
 				return 0;
 			}
 			return stock.price.First().unitPrice.Value;
