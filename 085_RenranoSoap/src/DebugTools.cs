@@ -148,7 +148,7 @@ namespace Renrano.Soap
         return string.Empty;
 
       string result;
-      var dcs = new DataContractSerializer(typeof(T));
+      var dcs = new DataContractSerializer(typeof(T) == typeof(object) ? obj.GetType() : typeof(T));
       // Encoding without a byte order mark keeps a stray BOM character out of the decoded string,
       // so it does not show up as a difference.
       var settings = new XmlWriterSettings { Indent = true, Encoding = new UTF8Encoding(false), OmitXmlDeclaration = true };
