@@ -77,7 +77,7 @@ namespace Renrano.Soap.DigiKey.DkApiSolutionsv3
                 // connection look working.
                 if (decachedSearch(kr, forceSearch: true) == null) return false;
             }
-            catch { }
+            catch { return false; }
 
             return true;
         }
