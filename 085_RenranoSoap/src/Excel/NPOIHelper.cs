@@ -284,10 +284,10 @@ namespace Renrano.Soap.Excel
             // For example, row 3 with count 2 shifts row 3 to row 5 and fills rows 3 and 4.
             int end_index = start_index + count;
             sheet.ShiftRows(start_index, sheet.LastRowNum, count, true, false);
-            // Merges that start on the moved row are dropped first so CopyRow does not add them
-            // twice when it copies them from end_index.
-            RemoveOverlappingMergedRegions(sheet, end_index);
             IRow return_row = CopyRow(sheet, end_index, start_index);
+            // Merges that start on the moved row are dropped once CopyRow has copied them, so the
+            // copies below do not add them twice at end_index.
+            RemoveOverlappingMergedRegions(sheet, end_index);
             for (int target_index = start_index + 1; target_index <= end_index; target_index++)
             {
                 // Rows after the first copy from start_index, which now holds the restored
