@@ -263,7 +263,7 @@ namespace Renrano.Soap.Excel
             for (int rawIndex = firstRow + 1; rawIndex != lastRow;)
             {
 
-                IRow row = selectedSheet.GetRow(rawIndex);
+                IRow row = selectedSheet.GetRow(rawIndex) ?? selectedSheet.CreateRow(rawIndex);
                 int targetIndex = templateSheet.LastRowNum + 1;
                 // On an empty template LastRowNum is 0 with no row there, so the first copy goes
                 // to row 0 instead of row 1.
