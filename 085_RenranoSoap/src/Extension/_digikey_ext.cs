@@ -35,15 +35,18 @@ namespace Renrano.Soap.Extension
 		public static Security setup(this Security self, bool force_reflesh = false)
 		{
 			object obj = _digikey_ext.s_lock;
-			// Fields and token state are shared statics, so all Security instances read and
-			// refresh under one lock. AccessToken is copied before EnsureToken runs, so a token
-			// refreshed here reaches only later calls.
+			// Fields and token state are shared statics, so all Security instances read them
+			// under one lock. AccessToken is copied after EnsureToken runs, so a token
+			// refreshed here reaches this call.
 			lock (obj)
 			{
 				self.PartnerID = _digikey_ext.s_partnerId;
+			}
+			_digikey_ext.EnsureToken(self, force_reflesh);
+			lock (obj)
+			{
 				self.ClientID = _digikey_ext.s_clientId;
 				self.AccessToken = _digikey_ext.s_accessToken;
-				_digikey_ext.EnsureToken(self, force_reflesh);
 			}
 			return self;
 		}
