@@ -41,8 +41,8 @@ namespace Renrano.Soap
             TimeSpan successInterval = TimeSpan.FromSeconds(30);
             DateTime now = DateTime.Now;
             TimeSpan failureInterval = TimeSpan.FromSeconds(5);
-            // Every call moves _lastCallTime, including ones turned away here. Calls kept under 1
-            // s apart always get the cached result.
+            // Only calls let through here move _lastCallTime. Calls under 1 s after the last one
+            // let through get the cached result.
             if (IsCalledTooOften(now))
             {
                 return _lastResult;
@@ -75,7 +75,10 @@ namespace Renrano.Soap
             lock (_lockObject)
             {
                 bool tooOften = now < _lastCallTime.Add(minInterval);
-                _lastCallTime = now;
+                if (!tooOften)
+                {
+                    _lastCallTime = now;
+                }
                 return tooOften;
             }
         }
