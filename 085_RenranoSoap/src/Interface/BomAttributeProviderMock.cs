@@ -139,9 +139,8 @@ namespace Renrano.Soap.Interface
             {
                 if (i < _histories.Count)
                 {
-                    // This reads _histories[data_index], not [i], so every entry repeats the same
-                    // value and throws when data_index is at or beyond the history count.
-                    results.Add(_histories[data_index] + "_D_" + column_index);
+                    // Each entry reads its own history row, tagged with the column.
+                    results.Add(_histories[i] + "_D_" + column_index);
                 }
                 else
                 {
