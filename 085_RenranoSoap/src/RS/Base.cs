@@ -109,6 +109,11 @@ namespace Renrano.Soap.RS
                     }
                     else if (keyValuePair.Key == "catalogueBreakPriceCollection")
                     {
+                        var breakPrices = ConvertBreakPriceList(new Utf8JsonToken(keyValuePair.Value));
+                        if (breakPrices.Any())
+                        {
+                            productPrice.CatalogueBreakPriceCollection.AddRange(breakPrices);
+                        }
                         // A fresh stack for each break-price key, searched the same way as the
                         // outer reply, so nested "catalogueBreakPriceCollection" keys at any depth
                         // add to this record's breaks.
