@@ -130,7 +130,7 @@ namespace Renrano.Soap.RS
                         default:
                             // Keys with no matching property are kept as text so they are not
                             // lost; a duplicated key overwrites the earlier one.
-                            productAttribute.NotSetProperty[jKv.Key] = jKv.Value.ToString();
+                            productAttribute.NotSetProperty[jKv.Key] = jKv.Value?.ToString();
                             break;
                     }
                 }
