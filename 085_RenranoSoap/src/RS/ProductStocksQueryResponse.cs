@@ -123,7 +123,7 @@ namespace Renrano.Soap.RS
                         default:
                             // Unmapped keys are stored as text, and a repeated key keeps only its
                             // last value.
-                            productStock.NotSetProperty[jKv.Key] = jKv.Value.ToString();
+                            productStock.NotSetProperty[jKv.Key] = jKv.Value?.ToString();
                             break;
                     }
                 }
