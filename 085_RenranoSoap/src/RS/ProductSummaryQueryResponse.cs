@@ -121,8 +121,8 @@ namespace Renrano.Soap.RS
                     else
                     {
                         // Unrecognised keys are kept as text so nothing in the reply is lost;
-                        // unlike the known keys, a null value here is not guarded.
-                        prRecord.NotSetProperty[pair.Key] = pair.Value.ToString();
+                        // as with the known keys, a null value is kept as null.
+                        prRecord.NotSetProperty[pair.Key] = pair.Value?.ToString();
                     }
                 }
                 // The emptiness rule lives on ProductSummaryRecord; an element whose pairs are all
