@@ -86,7 +86,7 @@ public class RequestCacheHttpWebRequest : WebRequest
         set => wrapperRef.MaximumAutomaticRedirections = value;
     }
 
-    public string Method
+    public override string Method
     {
         get => wrapperRef.Method;
         set => wrapperRef.Method = value;
@@ -110,7 +110,7 @@ public class RequestCacheHttpWebRequest : WebRequest
         set => wrapperRef.ConnectionGroupName = value;
     }
 
-    public WebHeaderCollection Headers
+    public override WebHeaderCollection Headers
     {
         get => wrapperRef.Headers;
         set => wrapperRef.Headers = value;
@@ -128,7 +128,7 @@ public class RequestCacheHttpWebRequest : WebRequest
         set => wrapperRef.ProtocolVersion = value;
     }
 
-    public string ContentType
+    public override string ContentType
     {
         get => wrapperRef.ContentType;
         set => wrapperRef.ContentType = value;
@@ -353,7 +353,7 @@ public class RequestCacheHttpWebRequest : WebRequest
         return wrapperRef.GetRequestStream(out context);
     }
 
-    public Stream GetRequestStream()
+    public override Stream GetRequestStream()
     {
         // The tee stream is built only on the first call, so later calls return the same stream
         // and keep appending to one cache instead of replacing it and losing earlier bytes.
@@ -396,7 +396,7 @@ public class RequestCacheHttpWebRequest : WebRequest
         return copy;
     }
 
-    public WebResponse GetResponse()
+    public override WebResponse GetResponse()
     {
         return wrapperRef.GetResponse();
     }
