@@ -241,8 +241,8 @@ namespace Renrano.Soap.Test.ExcelTest
 
             string str_test33 = "けア";
             // TryMatchKeyword searches inside the text and does not need the whole cell to match,
-            // so any match result other than NoMatch passes these checks.
-            if (TemplateKeywordAnalyzer.TryMatchKeyword(str_test33, out var ka33) == TemplateKeywordAnalyzer.MatchWord.NoMatch)
+            // so any match result other than NoMatch passes the checks below; plain text must give NoMatch.
+            if (TemplateKeywordAnalyzer.TryMatchKeyword(str_test33, out var ka33) != TemplateKeywordAnalyzer.MatchWord.NoMatch)
             {
                 Assert.Fail();
             }
