@@ -39,9 +39,9 @@ internal sealed class SoldafenExporter
     {
         this.project = project;
         this.current = current;
-        // Only the first argument after the command is read; later words in the usage text are
-        // ignored here.
-        this.word = words.At(1);
+        // The output CSV file name is the second argument after the command when given;
+        // otherwise the first argument is used.
+        this.word = string.IsNullOrEmpty(words.At(2)) ? words.At(1) : words.At(2);
         this.result_base_dir = result_base_dir;
     }
 
