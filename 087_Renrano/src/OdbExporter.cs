@@ -34,7 +34,8 @@ internal sealed class OdbExporter
     /// </summary>
     public void Export()
     {
-        if (outputName != null) Renrano.Utility.Const.ApplicationPath.CreateSafeDirectory(System.IO.Path.Combine(resultBaseDirectory, outputName));
+        string outputDirectory = outputName != null ? System.IO.Path.Combine(resultBaseDirectory, outputName) : resultBaseDirectory;
+        if (outputName != null) Renrano.Utility.Const.ApplicationPath.CreateSafeDirectory(outputDirectory);
         PCBDataCore pcb = current as PCBDataCore;
         // The EditType check keeps an object of the matching class but a different edit type from
         // being exported.
@@ -43,13 +44,13 @@ internal sealed class OdbExporter
             // Forces uncompressed output, which changes the stored ODB setting on the document
             // itself.
             pcb.Environment.OdbSetting.IsCompressZip = false;
-            pcb.CommandManager.Commands.ExportOdb.Exucecute(resultBaseDirectory, true);
+            pcb.CommandManager.Commands.ExportOdb.Exucecute(outputDirectory, true);
         }
         PanelDataCore panel = current as PanelDataCore;
         if (panel != null && panel.EditType == Renrano.Type.EditType.Panel)
         {
             panel.Environment.OdbSetting.IsCompressZip = false;
-            panel.CommandManager.Commands.ExportOdb.Exucecute(resultBaseDirectory, true);
+            panel.CommandManager.Commands.ExportOdb.Exucecute(outputDirectory, true);
         }
     }
 }
