@@ -70,13 +70,12 @@ namespace Renrano.Data
         }
 
         /// <summary>
-        /// Records the removal against the given history, and then again against _history if one is
-        /// set, so both may receive a record.
+        /// Records the removal against the given history only, even when _history is also set.
         /// </summary>
         public void Remove(DeviceBlockPair value, History history)
         {
             BeforeRemove(value, history);
-            Remove(value);
+            base.Remove(value);
         }
 
         public new void Remove(DeviceBlockPair value)
@@ -439,14 +438,14 @@ namespace Renrano.Data
                 {
                     if (!_removedItems.Contains(item))
                     {
-                        self.Remove(item);
+                        ((RaiseEventList<DeviceBlockPair>)self).Remove(item);
                         if (self.mementos.RefCount >= 0)
                             History.Release(item);
                     }
                 }
                 foreach (DeviceBlockPair item in _removedItems)
                 {
-                    self.Add(item);
+                    ((RaiseEventList<DeviceBlockPair>)self).Add(item);
                     if(self.mementos.RefCount >= 0)
                         History.AddRef(item);
                 }
