@@ -102,9 +102,9 @@ namespace Renrano.UI
             _GridViewSortHelper = new GridViewSortHelper(ctlCommand);
             _GridViewSortHelper.AutoRegistHandler();
             
-            // Sets an initial search text. Because it is not empty, the list stays filtered by it
-            // until the user changes the box.
-            ctlSearch.Text = "検索";
+            // Starts with an empty search text, so the list is not filtered by it until the user
+            // types in the box.
+            ctlSearch.Text = "";
             List<string> categories = new List<string>() { CCM_ALL };
             foreach (CommandMenuItemBase menuItem in Renrano.Data.Serialize.Config.AbstractConfig.TitleMenu.Commands.Items)
             {
