@@ -64,7 +64,7 @@ namespace Renrano.UI
             this._mainFrame = mainFrame;
             if (this._detailcmdExecuteType == null)
             {
-                this._detailcmdExecuteType = new TypeCondition();
+                this._detailcmdExecuteType = new TypeCondition { Allow = BigInteger.MaxValue };
             }
             if (this._editType == null)
             {
