@@ -969,6 +969,7 @@ namespace Renrano.UI
             {
                 string path = ResourceStrings.GetResourceString(10847).F(libraryName.Trim(new char[] { '"' }));
                 var foot = GetFootPrint(path);
+                if (foot == null) continue;
                 bool? isSmd = _is_smd(foot);
                 if (!isSmd.HasValue)
                 {
@@ -1119,8 +1120,8 @@ namespace Renrano.UI
         private Renrano.Data.PCB.FootPrint GetFootPrint(string path)
         {
             var library = ProjectHasLibrary.Create(path, true).Library;
-            // Returns null when the library has no footprint. The caller's sorting then passes
-            // that null to _is_smd.
+            // Returns null when the library has no footprint. The caller's sorting skips that
+            // library.
             if (library.FootPrints != null && library.FootPrints.Count > 0)
             {
                 var foot = Renrano.Data.IO.Parts.LoadPcbBodyToPlace(library.FootPrints.First().FootPrintPath, null, null, false, true, false) as Renrano.Data.PCB.FootPrint;
