@@ -507,7 +507,7 @@ namespace Renrano.UI
                 var o_ActualPrevRegion = new AxisPosition(Orientation, TranslatePointFromParent(o_PrevItem));
                 // Moving backward swaps once the item reaches within 1 pixel of the previous
                 // toolbar's start.
-                if (o_Offset.U + x <= o_ActualPrevRegion.U + 1)
+                if (x <= o_ActualPrevRegion.U + 1)
                     _ToolBarCollection.SwapItem(ToolBars, item, o_PrevItem);
             }
         }
@@ -534,7 +534,10 @@ namespace Renrano.UI
                     break;
 
                 if (GetUOffset(item) > GetUOffset(toolbar))
+                {
                     _ToolBarCollection.SwapItem(ToolBars, item, toolbar);
+                    break;
+                }
             }
 
             base.UpdateLayout();
