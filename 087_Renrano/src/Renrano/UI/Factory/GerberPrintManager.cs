@@ -87,8 +87,9 @@ namespace Renrano.UI.Factory
         {
             // Each layer is cloned, so later edits to the caller's collection do not change what
             // will be printed; an empty collection leaves no layers.
+            var source = sheets.ToList();
             this.sheets.Clear();
-            foreach (var item in sheets)
+            foreach (var item in source)
             {
                 this.sheets.Add((GerberLayerInfo)item.Clone());
             }
