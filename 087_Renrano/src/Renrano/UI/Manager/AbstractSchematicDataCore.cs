@@ -163,7 +163,8 @@ namespace Renrano.UI.Manager
             foreach (int id in cur.DataManager.Objects.DeviceBlockIDs)
             {
                 var my_device_block = cur.DataManager.Objects[id] as DeviceBlock;
-                var my_device_core = cur.Devices[my_device_block.DeviceID] as DeviceBlockDataCore;
+                var my_device_core = cur.Devices.At(my_device_block.DeviceID) as DeviceBlockDataCore;
+                if (null == my_device_core) continue;
 
                 foreach (AbstractSchematicDataCore item in my_device_core.GetSubDeviceCores(true))
                     yield return item;
