@@ -231,7 +231,7 @@ namespace Renrano.UI.Manager
 
                     // While auto backup is disabled the clock keeps moving forward, so turning it
                     // back on does not trigger an immediate backup.
-                    if (!Renrano.Data.Serialize.Config.AbstractConfig.AutoBackUpSettingConfig.EnableAutoBackup)
+                    if (!this.enable())
                         this.lastBackupTime = DateTime.Now;
 
                     const double factor = 1.0;
