@@ -33,13 +33,15 @@ namespace Renrano.UI.Manager
         private Interface.UI.Window.IRenranoWindow parentWindow;
 
         /// <summary>
-        /// The parentFolder argument is not stored, so ParentProject stays null until it is set.
+        /// The parentFolder argument is stored as ParentProject, and the cursor starts at Shadow.
         /// When no dataManager is given, a new one is built around this core; otherwise the given
         /// manager's ParentLibrary is pointed back at this core.
         /// </summary>
         public DataSymbolDataCore(Interface.UI.Window.IRenranoWindow parentWindow, IProjectManager parentFolder, string documentName, string documentPath, DataSymbolDataManager dataManager)
         {
             this.parentWindow = parentWindow;
+            this.parentProject = parentFolder;
+            this.cursorValue = this.shadow;
             this.DoucmentName = documentName;
             this.DocumentPath = documentPath;
             if (dataManager == null)
@@ -136,6 +138,7 @@ namespace Renrano.UI.Manager
 
         public void Saved()
         {
+            cursor = Shadow;
         }
 
         /// <summary>
