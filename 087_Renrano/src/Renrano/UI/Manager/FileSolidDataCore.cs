@@ -242,8 +242,8 @@ namespace Renrano.UI.Manager
 		{
 		}
 
-		public string ProjectName { get => ParentProject.ProjectName; }
-		public string ProjectPath { get => ParentProject.ProjectPath; }
+		public string ProjectName { get => ParentProject?.ProjectName; }
+		public string ProjectPath { get => ParentProject?.ProjectPath; }
 		public IDocument ActiveIDocument => ActiveDocument;
 
 		public event EventHandler IsDirtyChanged
