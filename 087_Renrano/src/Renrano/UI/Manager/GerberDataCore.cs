@@ -196,7 +196,7 @@ namespace Renrano.UI.Manager
 
         public IDisposable CreateSection_NoneEntryCommand()
         {
-            throw null;
+            return null;
         }
 
         public PointL GetOldPoint()
