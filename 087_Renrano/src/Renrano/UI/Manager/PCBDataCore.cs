@@ -1229,7 +1229,7 @@ namespace Renrano.UI.Manager {
 			// True for names that start with a letter other than 'P' and contain only letters and
 			// underscores followed by optional trailing digits. Such a name triggers a
 			// confirmation before export.
-			return Regex.IsMatch(DoucmentName, @"^(?!P)[a-zA-Z]{1}([a-zA-Z]*[_]?[a-zA-Z]*)*[0-9]*$");
+			return Regex.IsMatch(DoucmentName, @"^(?!P)[a-zA-Z][a-zA-Z_]*[0-9]*$");
 		}
 
 		public CommandResponse Send(string command) {
@@ -2101,7 +2101,8 @@ namespace Renrano.UI.Manager {
 				var target_panel_and_paths = new List<Pair<Panel, string>>();
 				foreach (var panel in _dataCore.DataManager.Objects.Panels) {
 					var project_path = string.Empty;
-					CheckAndUpdateProjectPath(panel, out project_path);
+					if (CheckAndUpdateProjectPath(panel, out project_path))
+						target_panel_and_paths.Add(new Pair<Panel, string>(panel, project_path));
 					var ret = _check_diff_panel(panel, project_path);
 					bool diff = ret.Item1;
 					string viewname = ret.Item2;
