@@ -171,7 +171,15 @@ namespace Renrano.UI.Manager
                         else
                             scene_controller = SceneControllerCreator.CreatePcbSceneController(_parent_pcb_data_core.DataManager, _parent_pcb_data_core.Environment, _parent_pcb_data_core.DoucmentName);
 
-                        await scene_controller.BuildSceneAsync(progress, token);
+                        try
+                        {
+                            await scene_controller.BuildSceneAsync(progress, token);
+                        }
+                        catch
+                        {
+                            scene_controller.Dispose();
+                            throw;
+                        }
 
                         SceneController = scene_controller;
                     }
@@ -579,6 +587,7 @@ namespace Renrano.UI.Manager
         {
             SceneController?.Dispose();
             _dispose_token.Dispose();
+            System.GC.SuppressFinalize(this);
         }
     }
 }
