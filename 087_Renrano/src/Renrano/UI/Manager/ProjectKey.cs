@@ -265,7 +265,7 @@ namespace Renrano.UI.Manager
 
 			// The match is not anchored, so the pattern can sit anywhere in the path. The repeated
 			// group 1 keeps only its last capture, leading slash included. For
-			// "../Environments/ws/Projects/12_B/12_B/Main.qproj", group 1 is "/ws". Group 5 is
+			// "../Environments/ws/Projects/12_B/12_B/Main.qproj", group 1 is "/ws". Group 3 is
 			// never read.
 			var pattern = @"\.\.(\/[^\/]+)*\/Projects\/(\d+)_[^\/]+\/(\d+)_([^\/]+)\/([^\/]+)\.qproj";
 			var regex = new Regex(pattern, RegexOptions.Compiled);
@@ -275,7 +275,7 @@ namespace Renrano.UI.Manager
 			// Digits that overflow int fail TryParse, and the path is then treated as not cpm.
 			if (match.Success && int.TryParse(match.Groups[2].Value, out var id)) {
 
-				return (match.Groups[1].Value, id, match.Groups[3].Value, match.Groups[4].Value);
+				return (match.Groups[1].Value, id, match.Groups[4].Value, match.Groups[5].Value);
 			}
 
 			return (null, null, null, null);
