@@ -260,7 +260,7 @@ namespace Renrano.UI.Manager
                         break;
                 }
                 // The branch depends on which side is present: only a target means attach, both
-                // means detach, and only a source means replace in place.
+                // means replace in place, and only a source means detach.
                 switch ((from != null, to != null))
                 {
                     case (false, true)://移動
@@ -292,7 +292,7 @@ namespace Renrano.UI.Manager
                         }
                         ChangePrepared(project, from, to);
                         break;
-                    case (true, true):
+                    case (true, false):
                         // Setting identifiers are checked before folder contents, because they
                         // live in a separate list. Tap() is iterated so the list can be changed
                         // inside the loop.
@@ -327,7 +327,7 @@ namespace Renrano.UI.Manager
                             }
                         }
                         break;
-                    case (true, false)://コピー
+                    case (true, true)://コピー
                         foreach (var sid in project.Project.SettingIdentifiers.Tap())
                         {
                             if (from == sid)
