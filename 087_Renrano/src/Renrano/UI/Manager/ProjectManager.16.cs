@@ -484,11 +484,11 @@ namespace Renrano.UI.Manager
 
             private void _migration_drarizo_link( ProjectBone bone )
             {
-                // Both reads use the instance ID key, so id always holds the same value as guid;
-                // when guid is empty and a new one is generated, the ID meta receives that empty
+                // guid reads the instance ID key and id reads the folder ID key; when a new
+                // instance ID is generated, the folder ID meta is written back with its stored
                 // value.
                 string guid = bone.GetMetaValue( Meta.Types.ProjectHasFolder_InstanceID );
-                string id = bone.GetMetaValue( Meta.Types.ProjectHasFolder_InstanceID );
+                string id = bone.GetMetaValue( Meta.Types.ProjectHasFolder_ID );
                 // Projects that already have an instance ID are left as they are, so running the
                 // migration again does not replace it.
                 if( !guid.IsEmpty() )
