@@ -211,11 +211,10 @@ namespace Renrano.UI.Manager
 
             internal void RefreshCaches()
             {
-                // A token equal to the captured path means nothing newer was requested. The token
-                // is cleared and the update is skipped.
-                if (PreviousPath == Manager.cacheToken)
+                // A token different from the captured path means a newer request was made. That
+                // request does its own update, so this one is skipped.
+                if (PreviousPath != Manager.cacheToken)
                 {
-                    Manager.cacheToken = null;
                     return;
                 }
                 // The token is cleared before updating, so a request that arrives during the
