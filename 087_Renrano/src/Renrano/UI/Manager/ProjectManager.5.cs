@@ -33,10 +33,10 @@ namespace Renrano.UI.Manager
 		/// <returns>回路図/基板データコアを返却します。</returns>
 		public IPCBDataCore AddSnapPCB(SchemaPcbImageFileModel schema_pcb_file_model)
 		{
-			// Snapshot boards are built through the PanelFileIdentifier path with is_panel true,
-			// the same as AddSnapPanel, even though a PCB document is opened for them.
-			var pcb = _create_identifier<PanelFileIdentifier>(schema_pcb_file_model.File.SerializedEntity
-				, schema_pcb_file_model.File.Header.Name, true);
+			// Snapshot boards are built through the PCBFileIdentifier path with is_panel false,
+			// matching the PCB document that is opened for them.
+			var pcb = _create_identifier<PCBFileIdentifier>(schema_pcb_file_model.File.SerializedEntity
+				, schema_pcb_file_model.File.Header.Name, false);
 
 			var core = _create_initialized_core(pcb);
 
