@@ -294,11 +294,15 @@ namespace Renrano.UI.Manager
                     var orig_id = dev.DeviceID ?? string.Empty;
                     // An ID is mapped only once. It is also skipped when it equals a GUID already
                     // handed out, so a rewritten block is not remapped. Device blocks sharing an
-                    // ID keep the original ID after the first one is mapped.
+                    // ID take the GUID mapped for the first one.
                     if (!deviceId_map.ContainsKey(orig_id) && !deviceId_map.ContainsValue(orig_id))
                     {
                         deviceId_map[orig_id] = guid_str;
                         dev.DeviceID = guid_str;
+                    }
+                    else if (deviceId_map.ContainsKey(orig_id))
+                    {
+                        dev.DeviceID = deviceId_map[orig_id];
                     }
                 }
             }
