@@ -232,9 +232,9 @@ namespace Renrano.UI.Manager
                     catch (Exception _ex)
                     {
                         // Any exception inside the transaction scope ends here without a commit.
-                        // The method still returns true and calls FetchAndMerge, because neither
-                        // _failed nor _conflicted is set.
+                        // The method returns false and does not call FetchAndMerge.
                         _trap_overwrite_exception(_ex);
+                        return false;
                     }
                 }
             }
@@ -375,6 +375,7 @@ namespace Renrano.UI.Manager
                     catch (Exception _ex)
                     {
                         _trap_overwrite_exception(_ex);
+                        return false;
                     }
                 }
             }
@@ -475,6 +476,7 @@ namespace Renrano.UI.Manager
                         catch (Exception _ex)
                         {
                             _trap_overwrite_exception(_ex);
+                            return false;
                         }
                     }
                 }
@@ -651,6 +653,7 @@ namespace Renrano.UI.Manager
                     catch (Exception _ex)
                     {
                         _trap_overwrite_exception(_ex);
+                        return false;
                     }
                 }
             }
