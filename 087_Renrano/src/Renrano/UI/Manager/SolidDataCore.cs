@@ -72,6 +72,7 @@ namespace Renrano.UI.Manager
         public SolidDataCore(Renrano.Interface.UI.Window.IRenranoWindow parentWindow, Renrano.Interface.Manager.IProjectManager parentFolder, string documentName, string documentPath,  Renrano.Data.Solid.SolidDataManager dataManager)
         {
             this._parentWindow = parentWindow;
+            this._parentProject = parentFolder;
             this.DoucmentName = documentName;
             this.DocumentPath = documentPath;
 
