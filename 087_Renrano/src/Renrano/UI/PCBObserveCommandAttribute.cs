@@ -108,10 +108,8 @@ namespace Renrano.UI
 			base.OnActiveDocumentChanged(sender, e);
 
 			var npreview = e.NewDocument as IPCBDrawingDocument;
-			// A non-PCB document keeps the previous drawing and its subscriptions, so the state
-			// keeps following the last PCB drawing.
-			if (npreview == null)
-				return;
+			// A non-PCB document releases the previous drawing, its subscriptions and its type, and
+			// the command is hidden and disabled.
 			if (this._preview != null)
 			{
 				this._preview.LibraryManager.TempDataManager.SelectedObjects.SelectionChanged -= _selected_objects_selection_changed;
@@ -131,6 +129,12 @@ namespace Renrano.UI
 				// This evaluates the new document's current type at once instead of waiting for
 				// its next change.
 				this.OnDetailCmdExecuteTypeChange(this._preview.CommandManager.CurrentType);
+			}
+			else
+			{
+				this._type = null;
+				this.IsVisible = false;
+				this.IsEnabled = false;
 			}
 		}
 
