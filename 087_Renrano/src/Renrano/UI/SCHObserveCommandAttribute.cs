@@ -20,6 +20,7 @@ namespace Renrano.UI
     {
         protected ISchDrawingDocument _preview;
         protected DetailCmdExecuteType _type;
+        private bool _is_sch_active;
 
         protected abstract bool _get_is_enable();
 
@@ -50,8 +51,8 @@ namespace Renrano.UI
         {
             _type = type;
 
-            // With no schematic document seen yet, the command is forced hidden and disabled.
-            if (_preview != null)
+            // With no schematic document active, the command is forced hidden and disabled.
+            if (_preview != null && _is_sch_active)
             {
                 var is_visible = DetailCmdExecuteType.IsVisible(_type) && _get_is_visible();
                 IsVisible = is_visible;
@@ -77,6 +78,7 @@ namespace Renrano.UI
             // The command is hidden on every document switch. A non-schematic document leaves it
             // hidden, while the last schematic document and its handler stay attached.
             IsVisible = false;
+            _is_sch_active = e.NewDocument is ISchDrawingDocument;
 
             if (e.NewDocument is ISchDrawingDocument == false) return;
 
@@ -102,7 +104,7 @@ namespace Renrano.UI
         /// </summary>
         private void  _selected_objects_selection_changed(object sender, EventArgs e)
         {
-            if(_preview != null)
+            if(_preview != null && _is_sch_active)
             {
                 var is_visible = DetailCmdExecuteType.IsVisible(_type) && _get_is_visible();
                 IsVisible = is_visible;
