@@ -294,7 +294,6 @@ namespace Renrano.UI
                 case Key.RightCtrl:
                 case Key.LeftAlt:
                 case Key.RightAlt:
-                case Key.ImeProcessed:
                 case Key.System:
                     return;
             }
