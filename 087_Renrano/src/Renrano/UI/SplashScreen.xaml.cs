@@ -96,18 +96,19 @@ namespace Renrano.UI
             _def_loading    = null;
             _def_image      = null;
 
-            // The window is closed only when a rolling list was wired up; with a layout that has
-            // neither def_loading nor def_roll, Dispose clears the element references but leaves
-            // _splash open and set.
+            // The window is closed whether or not a rolling list was wired up; with a layout that
+            // has neither def_loading nor def_roll, Dispose still clears the element references
+            // and closes _splash.
             if (_def_rolling)
             {
                 _def_rolling                            = false;
-                _splash.Close();
-
-                _splash.SafeDispose(false);
-
-                _splash                                 = null;
             }
+
+            _splash.Close();
+
+            _splash.SafeDispose(false);
+
+            _splash                                 = null;
 
             Logger.Default.TraceFunctionExit();
         }
@@ -193,11 +194,11 @@ namespace Renrano.UI
 
                                 if (ApplicationRole.IsCommunity())
                                 {
-                                    i.UriSource         = new Uri(@"Resources/static/splash-membership", UriKind.Absolute);
+                                    i.UriSource         = new Uri(@"Resources/static/splash-membership", UriKind.Relative);
                                 }
                                 else
                                 {
-                                    i.UriSource         = new Uri(@"Resources/Renrano/splash", UriKind.Absolute);
+                                    i.UriSource         = new Uri(@"Resources/Renrano/splash", UriKind.Relative);
                                 }
                                 i.EndInit();
 
@@ -246,7 +247,7 @@ namespace Renrano.UI
                 string[] buf = args.LoadedAssembly.ToStringOrEmpty().Split(new char[] { ',' });
                 string format = Path.GetFileName(args.LoadedAssembly.Location);
 
-                _def_loading_items.Add($"{format} - {buf.Skip(1).FirstOrDefault()}");
+                lock (_def_loading_items) { _def_loading_items.Add($"{format} - {buf.Skip(1).FirstOrDefault()}"); }
             }
 
             // The handler can run on whatever thread loads the assembly, so the list refresh is
@@ -262,6 +263,7 @@ namespace Renrano.UI
             {
                 List<string>    other   = new List<string>();
 
+                lock (_def_loading_items)
                 foreach (string one in _def_loading_items)
                 {
                     // Inserting each item at the front reverses the list, so the newest entry is
