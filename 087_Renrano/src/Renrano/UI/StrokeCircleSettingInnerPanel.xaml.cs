@@ -69,6 +69,7 @@ namespace Renrano.UI
                 ctlCircleSize.SelectedIndex = 0;
             else
                 ctlCircleSize.SelectedIndex = 1;
+            ctlCircleSize_SelectionChanged(ctlCircleSize, null);
             Refresh();
         }
 
