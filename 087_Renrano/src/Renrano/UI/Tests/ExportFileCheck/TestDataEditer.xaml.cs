@@ -104,6 +104,8 @@ namespace Renrano.UI.Tests.ExportFileCheck {
                 if(openparts.ShowDialog() ?? false) {
                     foreach(var header in openparts.ObjectHeaders.Tap()) {
                         var project = ProjectManager.ReadProjectManager(header.Path, false,false);
+                        if(project == null)
+                            continue;
                         this.ReadProject(project, header.Path);
                     }
                 }
