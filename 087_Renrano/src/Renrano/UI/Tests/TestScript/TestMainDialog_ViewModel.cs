@@ -102,7 +102,7 @@ namespace Renrano.UI.Tests.TestScript
                 {
                     result_dir_new = results_dir;
                 }
-                else
+                else if (System.IO.Directory.Exists(results_dir))
                 {
                     // StdResults is relative to the current directory, and GetDirectories throws
                     // if it does not exist.
