@@ -248,8 +248,12 @@ namespace Renrano.UI.Tests.TestScript
                     this._re_test_cmd = new RelayCommand(
                     () =>
                     {
-                        // Comparison entries are appended to Childs on each run and never cleared,
-                        // so running this again on the same node adds duplicate entries.
+                        // Comparison entries from an earlier run are removed before _check appends
+                        // the new ones to Childs.
+                        foreach (var old in Childs.Where(x => x.Type == "error").ToList())
+                        {
+                            Childs.Remove(old);
+                        }
                         _check();
 
                         // The children are then re-tested in turn, including entries added just
