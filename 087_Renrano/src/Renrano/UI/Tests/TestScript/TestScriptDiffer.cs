@@ -440,7 +440,7 @@ namespace Renrano.UI.Tests.TestScript {
             case ".cad":
                 // The HTML report is written relative to the current working directory and is
                 // opened with the default handler.
-                string path = $"__temp.{ file_name }.html";
+                string path = $"__temp.{ file_name.Replace(Path.DirectorySeparatorChar, '_').Replace(Path.AltDirectorySeparatorChar, '_') }.html";
                 new DebugWindow.GerberDiffer(path).DiffGerber(actual_path, expected_path);
                 Process.Start(path);
 
