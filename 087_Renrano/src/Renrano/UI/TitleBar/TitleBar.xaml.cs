@@ -416,7 +416,7 @@ namespace Renrano.UI.TitleBar
             if (boolValue)
                 Application.Current.MainWindow.WindowState = WindowState.Maximized;
             else
-                Application.Current.MainWindow.WindowState = WindowState.Minimized;
+                Application.Current.MainWindow.WindowState = WindowState.Normal;
             // Returning null hands the binding a null WindowState. The window state itself was
             // already set above.
             return null;
