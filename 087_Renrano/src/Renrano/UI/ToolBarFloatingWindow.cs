@@ -84,7 +84,7 @@ namespace Renrano.UI
             Content = toolBar;
             Width = view.ToolBar.DesiredSize.Width;
             this.Height = 24;
-            SetBinding(WidthProperty, new Binding("Width") { Source = view.ToolBar.DesiredSize });
+            SetBinding(WidthProperty, new Binding("ActualWidth") { Source = view.ToolBar, Mode = BindingMode.OneWay });
         }
 
         protected override Size MeasureOverride(Size availableSize)
@@ -103,7 +103,9 @@ namespace Renrano.UI
         {
             base.OnApplyTemplate();
 
-            TitleBar = GetChildControl<Border>("TitleBar");
+            if (TitleBar != null) TitleBar.MouseLeftButtonDown -= OnTitleBarMouseDown;
+            TitleBar = GetChildControl<Border>("PART_TitleBar");
+            if (TitleBar != null) TitleBar.MouseLeftButtonDown += OnTitleBarMouseDown;
         }
 
         public Border TitleBar
