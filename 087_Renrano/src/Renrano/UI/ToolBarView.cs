@@ -341,8 +341,8 @@ namespace Renrano.UI
                     break;
                 }
             }
-			// The point is passed as (top, left).
-			Float(new Point(FloatingTop, FloatingLeft));
+			// The point is passed as (left, top).
+			Float(new Point(FloatingLeft, FloatingTop));
 		}
 
 		/// <summary>
@@ -363,6 +363,8 @@ namespace Renrano.UI
 		private void PrepareFloat(Point location)
 		{
 			ToolBar.EndDragging();
+			FloatingLeft = location.X;
+			FloatingTop = location.Y;
 			if(Parent != null) Detach();
 			Parent = new ToolBarFloatingWindow(this);
 			InitializeBinding();
