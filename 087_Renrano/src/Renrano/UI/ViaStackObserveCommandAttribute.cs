@@ -34,10 +34,9 @@ namespace Renrano.UI
         {
             bool is_visible = base._get_is_visible();
 
-            // When the base visibility fails, enablement falls back to whether any via stack is
-            // selected, and the stacking check below is skipped.
+            // When the base visibility fails, the command is disabled.
             if (!is_visible)
-                return SelectedObjects.ViaStackIDs.Any();
+                return false;
 
             var data_core = _preview.LibraryManager;
             var select_via_stacks = data_core.DataManager.Objects.For<ViaStack>(data_core.TempDataManager.SelectedObjects.ViaStackIDs);
