@@ -34,6 +34,9 @@ internal sealed class SilkCutExporter
 
 
     private List<(bool, int, string, string)> targetLayers;
+
+
+    private string outputName;
     internal static string Description
     {
         get
@@ -99,15 +102,17 @@ internal sealed class SilkCutExporter
         {
             new SilkCutCommand(pcb, option, targetLayers) { IsSilent = true }.Execute();
         }
-        // Gerber goes to resultBaseDirectory itself; unlike the ODB export, the output-name word
-        // does not choose a subdirectory.
-        new ExportGerberDetailCommand(pcb, resultBaseDirectory, pcb.Environment.GerberSetting, false).ExportGerber();
+        // Gerber goes to the output-name directory under resultBaseDirectory, created as the ODB
+        // export creates its own, or to the base directory itself when no output name is given.
+        string gerberDirectory = string.IsNullOrEmpty(outputName) ? resultBaseDirectory : System.IO.Path.Combine(resultBaseDirectory, outputName);
+        if (!string.IsNullOrEmpty(outputName)) Renrano.Utility.Const.ApplicationPath.CreateSafeDirectory(gerberDirectory);
+        new ExportGerberDetailCommand(pcb, gerberDirectory, pcb.Environment.GerberSetting, false).ExportGerber();
     }
 
 
     /// <summary>
-    /// Words that are not pairs, other than the command name, only trigger the debug break; the
-    /// output name arrives this way.
+    /// A single word other than the command name is taken as the output name; other words that
+    /// are not pairs trigger the debug break.
     /// </summary>
     private void _init_silk_cut_option(string[] words)
     {
@@ -123,7 +128,8 @@ internal sealed class SilkCutExporter
             if (pair.Length != 2)
             {
                 if (pair[0] == commandName) continue;
-                Renrano.Utility.Debug.Setting.Break();
+                if (pair.Length == 1) outputName = words[i];
+                else Renrano.Utility.Debug.Setting.Break();
                 continue;
             }
             string name = pair[0];
