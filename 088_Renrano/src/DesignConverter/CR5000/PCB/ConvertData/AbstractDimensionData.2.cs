@@ -193,7 +193,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             DimensionTextAlignType textalignType = this.DimInfoText.TextAlign;
             DimensionTextAngleType textangleType = this.DimInfoText.TextAngle;
             Renrano.Data.PCB.Text text = this.DimInfoText.TextObject;
-            string header = this.DimInfoText.GetHeader(((AbstractData)text).SharedText);
+            string header = this.DimInfoText.GetHeader(((AbstractData)text)?.SharedText ?? string.Empty);
             string footer = this.DimInfoText.GetFooter();
             //Dimensionオブジェクトへの変換
 #pragma warning disable CS0618 // 型またはメンバーが旧型式です
@@ -434,7 +434,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             DimensionTextAlignType textalignType = this.DimInfoText.TextAlign;
             DimensionTextAngleType textangleType = this.DimInfoText.TextAngle;
             Renrano.Data.PCB.Text text = this.DimInfoText.TextObject;
-            string header = this.DimInfoText.GetHeader(((AbstractData)text).SharedText);
+            string header = this.DimInfoText.GetHeader(((AbstractData)text)?.SharedText ?? string.Empty);
             string footer = this.DimInfoText.GetFooter();
 
             // Dimensionオブジェクトへの変換
