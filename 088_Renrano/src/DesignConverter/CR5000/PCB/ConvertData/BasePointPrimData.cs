@@ -211,11 +211,11 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         }
                         else if (type.Equals("BPNO"))
                         {
-                            // BPNO, like BPRG and SBPN, writes BasePointProgId, so when several
-                            // are present the last one in record order wins.
+                            // BPNO is read as a number and writes BasePointProcessNo, so when
+                            // several are present the last one in record order wins.
                             var data2 = ParsecData.Commands[NumericData.Key].Excecute(d, string.Empty) as NumericData;
                             if (data2 != null)
-                                this.BasePointProgId = data2.GetInt();
+                                this.BasePointProcessNo = data2.GetInt();
                             else
                                 DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                         }
@@ -223,7 +223,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                         {
                             var data2 = ParsecData.Commands[NumericData.Key].Excecute(d, string.Empty) as NumericData;
                             if (data2 != null)
-                                this.BasePointProgId = data2.GetInt();
+                                this.BasePointDistinctId = data2.GetInt();
                             else
                                 DesignConverter.Utility.CommandCheck.Instance.SetErrorCommand(d, data.GetTypeName());
                         }
