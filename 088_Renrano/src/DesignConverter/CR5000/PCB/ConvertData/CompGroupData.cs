@@ -187,12 +187,16 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                 if (propertyType.Equals("COMPGROUPSLIST"))
                 {
                     string nowPropertyType = propertyData.GetTypeName();
-                    // Both values come from the same child, so this test is always false and the
-                    // member list is never filled.
-                    if (propertyType != nowPropertyType)
+                    // Each child of the list, other than the one repeating the list's type name,
+                    // is read as a member part name.
+                    if (propertyData.Propertys != null)
                     {
                         foreach (ParsecData compGroupsListData in propertyData.Propertys)
                         {
+                            if (compGroupsListData.Data == nowPropertyType)
+                            {
+                                continue;
+                            }
                             StringData stringData = ParsecData.Commands[StringData.Key].Excecute(compGroupsListData, string.Empty) as StringData;
                             if (stringData != null)
                             {
