@@ -314,7 +314,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 									CommandCheck.Instance.SetErrorCommand(data, string.Empty);
 								}
 							}
-							else if (string.Equals(typeName, "PlacementSIdent"))
+							else if (string.Equals(typeName, "PlacementSide"))
 							{
 								// Side, function type and component type are stored as the enum's
 								// text form, not checked through the command table, so no error is
