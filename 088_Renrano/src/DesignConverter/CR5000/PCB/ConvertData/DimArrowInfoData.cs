@@ -100,11 +100,11 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
         {
             get
             {
-                // An empty set is rebuilt as well, so a cleared set regains its three default
+                // An empty set is rebuilt as well, so a cleared set regains its default
                 // types on the next read.
                 if (this.__baseSetTypes == null || this.__baseSetTypes.Count == 0)
                 {
-                    this.__baseSetTypes = new HashSet<string>() { "FORM", "DMYP", "TP02" };
+                    this.__baseSetTypes = new HashSet<string>() { "FORM", "DMYP", "TP02", ParsecData.KEY_DSAS, "CPOI", ParsecData.KEY_DSAL };
                 }
                 return this.__baseSetTypes;
             }

@@ -89,9 +89,8 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                 foreach (ParsecData s in data.Propertys)
                 {
                     var type = s.GetTypeName();
-                    // Records owned by the base reader, such as DSAS, CPOI and DSAL, are not in
-                    // _baseSetTypes and so fall through to the error branch here, even though the
-                    // base already read them.
+                    // Records owned by the base reader, such as DSAS, CPOI and DSAL, are in
+                    // _baseSetTypes and so are skipped here, as the base already read them.
                     if (type != data.GetTypeName() && !_baseSetTypes.Contains(type))
                     {
                         if (String.Equals(type, "CASP"))
