@@ -360,8 +360,8 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             DimensionTextAngleType textAngle = this.DimInfoText.TextAngle;
 
             var textObj = this.DimInfoText.TextObject;
-            // The header is read from textObj before textObj is checked for null below.
-            var header = this.DimInfoText.GetHeader(textObj.SharedText);
+            // The header is read from textObj only when textObj exists.
+            var header = this.DimInfoText.GetHeader(textObj != null ? textObj.SharedText : string.Empty);
             var footer = this.DimInfoText.GetFooter();
 
             var dirType = this.DimInfoText.DimTextDirection;
