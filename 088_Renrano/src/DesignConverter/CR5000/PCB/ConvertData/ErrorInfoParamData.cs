@@ -87,7 +87,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     var typeName = d.GetTypeName();
                     // A child whose type name equals the current ParamType is skipped, which also
                     // drops a repeated parameter of the same type.
-                    if (typeName != ParamType)
+                    if (typeName != ParamType && typeName != data.GetTypeName())
                     {
                         ParamType = typeName;
                         var num = ParsecData.Commands[NumericData.Key].Excecute(d, string.Empty) as NumericData;
