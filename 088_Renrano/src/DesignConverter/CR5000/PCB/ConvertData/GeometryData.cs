@@ -148,8 +148,12 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     else
                     {
                         // Any child not named Width is looked up in the command table by its own
-                        // type name, so an unknown name fails the dictionary lookup rather than
-                        // being reported.
+                        // type name, and an unknown name is reported as an error command.
+                        if (!ParsecData.Commands.ContainsKey(type))
+                        {
+                            CommandCheck.Instance.SetErrorCommand(item, data.GetTypeName());
+                            continue;
+                        }
                         var point = ParsecData.Commands[type].Excecute(item, data.GetTypeName()) as PointVertexData;
                         // A child that does not parse as a point is skipped with no error
                         // reported, unlike a bad Width.
