@@ -166,11 +166,11 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 
                     if (type.Equals("Layer"))
                     {
-                        // The layer number is parsed from the whole node, not from the Layer
-                        // child, and any error is reported against that node.
-                        var layer = ParsecData.Commands[NumericData.Key].Excecute(data, string.Empty) as NumericData;
+                        // The layer number is parsed from the Layer child, and any error is
+                        // reported against that child.
+                        var layer = ParsecData.Commands[NumericData.Key].Excecute(item, data.GetTypeName()) as NumericData;
                         if (layer != null) this.HiePortLayer = layer.GetLong();
-                        else CommandCheck.Instance.SetErrorCommand(data, string.Empty);
+                        else CommandCheck.Instance.SetErrorCommand(item, data.GetTypeName());
                         
                     }
                     else if (type.Equals("Geometry"))
