@@ -785,8 +785,9 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 
                     haitokinsisuPoly.SharedLayer = i;
 
-                    foreach (var item in pair.Type2)
+                    foreach (var source in pair.Type2)
                     {
+                        var item = source.Clone(true);
                         item.ParentData = haitokinsisuPoly;
                         item.SharedLayer = haitokinsisuPoly.SharedLayer;
                         item.SharedLayerType = haitokinsisuPoly.SharedLayerType;
