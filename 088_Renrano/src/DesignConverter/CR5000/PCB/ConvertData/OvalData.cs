@@ -222,7 +222,8 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             long width = EnvDatas.UnitConverter(this.Width);
 
             long holeSize = PadList.Tolerance;
-            long length = System.Math.Abs(height - width) + width;
+            long length = System.Math.Max(height, width);
+            width = System.Math.Min(height, width);
 
             if (length == width)
             {
