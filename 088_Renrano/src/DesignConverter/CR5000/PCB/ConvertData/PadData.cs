@@ -316,9 +316,17 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                                     if (ParsecData.Commands.ContainsKey(tmpObjName))
                                     {
                                         // If the command's result is not an AbstractGeometryData,
-                                        // the "as" cast gives null, and that null is still added
-                                        // to Geometries.
-                                        this.Geometries.Add(ParsecData.Commands[tmpObjName].Excecute(obj, tmpLeafName) as AbstractGeometryData);
+                                        // the "as" cast gives null, and the entry is reported
+                                        // as an error instead of being added to Geometries.
+                                        var tmpGeometry = ParsecData.Commands[tmpObjName].Excecute(obj, tmpLeafName) as AbstractGeometryData;
+                                        if (tmpGeometry != null)
+                                        {
+                                            this.Geometries.Add(tmpGeometry);
+                                        }
+                                        else
+                                        {
+                                            CommandCheck.Instance.SetErrorCommand(leaf, data.GetTypeName());
+                                        }
                                     }
                                     else
                                     {
