@@ -99,11 +99,11 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     if (typename == data.GetTypeName() || _baseSetTypes.Contains(typename)) continue;
                     if (typename.Equals("%net"))
                     {
-                        if (ParsecData.Commands[StringData.Key].Excecute(data, string.Empty) is StringData step)
+                        if (ParsecData.Commands[StringData.Key].Excecute(prop, typename) is StringData step)
                         {
                             this.ShieldNet = step.Data;
                         }
-                        else CommandCheck.Instance.SetErrorCommand(data, string.Empty);
+                        else CommandCheck.Instance.SetErrorCommand(prop, data.GetTypeName());
                     }
                     else if (typename.Equals("%line-coord"))
                     {
