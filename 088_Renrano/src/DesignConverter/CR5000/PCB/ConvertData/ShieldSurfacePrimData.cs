@@ -132,17 +132,16 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                     {
                         if (typeName.Equals(Literal.LocationCommand.ShieldNetPrim))
                         {
-                            // This reads from data, the whole element, not from prop, and it
-                            // reports errors against data as well. So the value taken is whatever
-                            // the string command yields for the parent element.
-                            var stringdata = ParsecData.Commands[StringData.Key].Excecute(data, string.Empty) as StringData;
+                            // This reads from prop, the shield-net child entry, and reports
+                            // errors against that child as well.
+                            var stringdata = ParsecData.Commands[StringData.Key].Excecute(prop, string.Empty) as StringData;
                             if (stringdata != null)
                             {
                                 ShieldNet = stringdata.Data;
                             }
                             else
                             {
-                                CommandCheck.Instance.SetErrorCommand(data, string.Empty);
+                                CommandCheck.Instance.SetErrorCommand(prop, string.Empty);
                             }
                         }
                         else if (typeName.Equals(Literal.LocationCommand.SurfaceCmd))
