@@ -347,16 +347,15 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 				AbstractVertexData last = this.Vertices.Last();
 
 				// 先頭と末端が一致する場合
-				while (first.StartPointX == last.EndPointX && first.StartPointY == last.EndPointY)
+				while (this.Vertices.Count > 1 && first.StartPointX == last.EndPointX && first.StartPointY == last.EndPointY)
 				{
 					// 点データの場合
 					if (last is PointVertexData)
 					{
 						// リストから末尾の要素を削除
 						this.Vertices.Remove(last);
-						// If removals leave one vertex, first and last are the same and the
-						// condition may hold again; removing the last element would make Last()
-						// throw on an empty collection.
+						// The loop stops at one vertex, so the last one left is never
+						// removed.
 						last = this.Vertices.Last();
 					}
 					else if (first is PointVertexData)
