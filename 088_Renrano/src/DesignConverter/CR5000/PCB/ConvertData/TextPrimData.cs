@@ -101,9 +101,13 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
                             string innerOneName = innerOne.GetTypeName();
                             if (typeName != innerOneName)
                             {
-                                // The indexer throws when the inner name has no registered
-                                // command, so an unknown name stops the whole parse rather than
-                                // being reported.
+                                // An inner name with no registered command is reported and
+                                // skipped, so the rest of the parse continues.
+                                if (!ParsecData.Commands.ContainsKey(innerOneName))
+                                {
+                                    CommandCheck.Instance.SetErrorCommand(parsec, data.GetTypeName());
+                                    continue;
+                                }
                                 TextData result = ParsecData.Commands[innerOneName].Excecute(innerOne, typeName) as TextData;
                                 if (result != null)
                                     TextGeometry = result;
