@@ -216,7 +216,7 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
             long arg = Renrano.Utility.Converter.UnitConverterD.Degree2Du(thermal.BridgeAngle);
 
             //基準線
-            long interval = 360000000000 / thermal.NBridge;
+            long interval = thermal.NBridge != 0 ? 360000000000 / thermal.NBridge : 0;
             // The first bridge runs from the inner radius outward. Square shapes get twice the
             // outer size so the bridge passes the rectangle corners, whose distance from the
             // center is outerSize times the square root of 2.
@@ -413,10 +413,8 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
                 total += xs.Count();
                 continue;
             }
-            // The result is matched as text, so only a whole half of the total made of odd digits
-            // passes. A count of 2 gives "1" and passes; a count of 24 gives "12" and fails.
-            double nums = total / 2.0;
-            return (nums.ToString()).IsMatch("^[13579]+$");
+            // The point is inside when the total number of crossings is odd.
+            return (total & 1) == 1;
         }
 
         /// <summary>
