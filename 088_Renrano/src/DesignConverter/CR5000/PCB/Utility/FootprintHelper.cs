@@ -247,8 +247,9 @@ namespace Renrano.DesignConverter.CR5000.PCB.Utility
                                 mergeVoids.Remove(mergeVoids.First());
                                 pad.SharedInnerObjects.Add(obj);
                             }
-                            // The split-off polygons go on the footprint, not the pad, and stay in
-                            // the pad's moved coordinates because only the pad is moved back.
+                            // The split-off polygons go on the footprint, not the pad, and are
+                            // moved back and rotated the same way the pad is restored.
+                            foreach (var mergeVoid in mergeVoids) { mergeVoid.Move(x, y); mergeVoid.Rotate(orig, angle, false); }
                             if (mergeVoids.Count > 0) foot.SharedInnerObjects.AddRange(mergeVoids);
                             FailedMessageList.Instance.SetFailedConvert(FailedMessageList.FailedType.MargeLayerPadlands, null, pad.SharedPinNo);
                             break;
