@@ -174,7 +174,7 @@ namespace System.Utility
 
             System.IO.File.WriteAllText(tmp, content, Encoding.UTF8);
             System.IO.File.Move(tmp, tmp + ".txt");
-            System.Diagnostics.Process.Start(tmp + ".txt").WaitForExit();
+            System.Diagnostics.Process.Start(tmp + ".txt")?.WaitForExit();
             System.IO.File.Delete(tmp + ".txt");
         }
         /// <summary>
@@ -186,7 +186,7 @@ namespace System.Utility
 
             System.IO.File.WriteAllBytes(tmp, bytes);
             System.IO.File.Move(tmp, tmp + ".xml");
-            System.Diagnostics.Process.Start(tmp + ".xml").WaitForExit();
+            System.Diagnostics.Process.Start(tmp + ".xml")?.WaitForExit();
             System.IO.File.Delete(tmp + ".xml");
         }
     }
