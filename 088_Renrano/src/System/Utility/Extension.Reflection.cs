@@ -139,7 +139,8 @@ namespace System.Utility
 
         /// <summary>
         /// With a dotted path, every segment except the last is read through CreateGetter and only
-        /// the last segment is assigned, so "A.B.C" sets C on the object held in A.B.
+        /// the last segment is assigned (a struct intermediate is then stored back into its parent),
+        /// so "A.B.C" sets C on the object held in A.B.
         /// </summary>
         static Func<object, object> findInstanceSetter(Type type, object obj, string filedName)
         {
@@ -190,7 +191,10 @@ namespace System.Utility
                             var c = CreateGetter(obj, a)();
                             if (c != null)
                             {
-                                return CreateSetter(c, names.LastOrDefault()).Invoke(b);
+                                var r = CreateSetter(c, names.LastOrDefault()).Invoke(b);
+                                if (c.GetType().IsValueType)
+                                    CreateSetter(obj, a).Invoke(c);
+                                return r;
                             }
                             return null;
                         };
