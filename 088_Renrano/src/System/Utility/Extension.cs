@@ -287,12 +287,14 @@ namespace System.Utility
 				case "System.Windows.GridLength": {
 						if (self.Equals (GridLength.Auto.ToString (), StringComparison.CurrentCultureIgnoreCase))
 							return (T)(object)GridLength.Auto;
-						// A lone "*" means one star; otherwise the last character is dropped and
-						// the rest parsed as the star weight, so "2*" gives 2 star.
+						// A lone "*" means one star; otherwise a trailing "*" is dropped and the
+						// rest parsed as the star weight, so "2*" gives 2 star; a plain number is pixels.
 						if (self.EndsWith (new GridLength (1d, GridUnitType.Star).ToString ()) && (1 == self.Length))
 							return (T)(object)new GridLength (1d, GridUnitType.Star);
-						if (double.TryParse (self.Substring (0, self.Length - 1), out double value))
+						if (self.EndsWith (new GridLength (1d, GridUnitType.Star).ToString ()) && double.TryParse (self.Substring (0, self.Length - 1), out double value))
 							return (T)(object)new GridLength (value, GridUnitType.Star);
+						if (double.TryParse (self, out double pixel))
+							return (T)(object)new GridLength (pixel, GridUnitType.Pixel);
 						return defaultValue;
 					}
 				case "System.Uri": {
