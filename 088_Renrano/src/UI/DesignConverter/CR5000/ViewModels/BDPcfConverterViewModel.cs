@@ -431,6 +431,9 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
                 if (dialog.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
                 Path = dialog.FileName;
             }
+            this.CR5000LayerNames.Clear();
+            this.LoadPcfFile();
+            this.oCollectionView?.Refresh();
         }
         /// <summary>
         /// CanExecute guarantees a non-empty selection and a selected row before this runs.
