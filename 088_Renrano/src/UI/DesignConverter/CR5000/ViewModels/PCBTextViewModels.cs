@@ -60,7 +60,7 @@ namespace Renrano.UI.DesignConverter.CR5000.ViewModels
         #endregion
 
         public PCBTextViewModels Current() { return new PCBTextViewModels(); }
-        public RelayCommand OpenTextSettingDialogCommand => OpenTextSettingDialogCommand;
+        public RelayCommand OpenTextSettingDialogCommand { get; }
 
         bool _is_vector = true;
         public bool IsVector
