@@ -218,7 +218,13 @@ namespace Renrano.UI.Dialog
         {
             var lte = arg as LineTextEditor;
             int idx = ctlRangeList.SelectedIndex;
-            var value = UnitConverterD.SomeUnit2Du(_vm.UnitTypeConfig.SelectedUnitType, double.Parse(lte.Text));
+            if (!double.TryParse(lte.Text, out double parsed))
+            {
+                lte.Cancel();
+                lte.IsEditing = false;
+                return;
+            }
+            var value = UnitConverterD.SomeUnit2Du(_vm.UnitTypeConfig.SelectedUnitType, parsed);
             if (0 <= idx)
             {
                 if (_vm.Ranges.Where(range => range.Value == value).Count() > 0)
