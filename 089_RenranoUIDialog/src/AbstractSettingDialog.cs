@@ -471,8 +471,7 @@ namespace Renrano.UI.Dialog
                 return;
 
             // After saving, the edited flags are cleared so the rebuilt view reports no pending
-            // edits. OnSelectionChanged is then called with the panel that existed before the
-            // rebuild.
+            // edits. OnSelectionChanged is then called with the panel shown after the rebuild.
             foreach (var node in IEnumerable_.Type2s<NodeViewModel, NodeViewModel>(this._viewModels.GetAllNodes()))
                 node.IsEdited = false;
 
@@ -497,6 +496,7 @@ namespace Renrano.UI.Dialog
             var panel = this.ctlSettingPanel.Content as AbstractSettingPanel;
             _startup = panel.ParentSettingItem.Type;
             this.InitializeViewModel();
+            panel = this.ctlSettingPanel.Content as AbstractSettingPanel;
             this.OnSelectionChanged(panel, false);
 
             var edit_type = this.GetSelectedEditType();
@@ -2120,7 +2120,7 @@ namespace Renrano.UI.Dialog
                 {
                     // Target elements are collected before InitializeViewModel disposes the items
                     // that supply them.
-                    var list = this._get_target_elements();
+                    var list = props.ToList();
 
                     this.InitializeViewModel();
 
