@@ -172,6 +172,12 @@ namespace Renrano.UI.Dialog
                     IsOutputSilkAuto = true;
                     IsOutputCustomLayerType = false;
                 }
+
+                _update_selected_output_type();
+            }
+            else if (propertyName == IsOutputCustomLayerTypeProperty)
+            {
+                _update_selected_output_type();
             }
 
             base.OnAfterPropertyChanged(propertyName, sender);
