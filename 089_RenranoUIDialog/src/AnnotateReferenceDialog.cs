@@ -79,7 +79,8 @@ namespace Renrano.UI.Dialog
          // Distinct keeps the first occurrence, which preserves the sort.
          refHeaderList.Sort();
          ctlReferenceCombo.ItemsSource = new ObservableCollection<string>(refHeaderList.Distinct());
-         if (ctlReferenceCombo.Items.Count != 0) ctlReferenceCombo.SelectedIndex = 0;
+         if (ctlReferenceCombo.Items.Contains(DialogConfig.AssignedReference)) ctlReferenceCombo.SelectedValue = DialogConfig.AssignedReference;
+         else if (ctlReferenceCombo.Items.Count != 0) ctlReferenceCombo.SelectedIndex = 0;
 
          // Opened from the library-placement shortcut: this overrides the restored index and
          // selects AssignedLibrary, which is always the last item added.
@@ -124,7 +125,8 @@ namespace Renrano.UI.Dialog
             list2.Add(h);
          }
          ctlReferenceCombo.ItemsSource = list2;
-         if (ctlReferenceCombo.Items.Count != 0) ctlReferenceCombo.SelectedIndex = 0;
+         if (ctlReferenceCombo.Items.Contains(DialogConfig.AssignedReference)) ctlReferenceCombo.SelectedValue = DialogConfig.AssignedReference;
+         else if (ctlReferenceCombo.Items.Count != 0) ctlReferenceCombo.SelectedIndex = 0;
 
          ctlUpdatePlaceCombo.SelectedIndex = isSelectingLibrary ? list.Count - 1 : 0;
 
