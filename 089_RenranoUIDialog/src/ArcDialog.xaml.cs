@@ -17,6 +17,7 @@ namespace Renrano.UI.Dialog
     {
         private Arc commitedObject;
         private string unitString;
+        private bool ownsObject;
 
 
         public ArcDialog(IDataCore core)
@@ -36,6 +37,7 @@ namespace Renrano.UI.Dialog
             CurrentUnit = core.SchematicEnvironment.Unit;
             // The angles are passed in degrees and the lengths in millimetres, each converted to
             // drawing units.
+            ownsObject = obj == null;
             commitedObject = obj ?? new Arc(
                 settings.SharedCircleType,
                 settings.SharedLineType,
@@ -133,7 +135,8 @@ namespace Renrano.UI.Dialog
             // returns null.
             ctlPreview.SafeDispose();
             ctlPreview = null;
-            commitedObject.SafeDispose();
+            if (ownsObject)
+                commitedObject.SafeDispose();
             commitedObject = null;
             this.DeepDispose();
         }
