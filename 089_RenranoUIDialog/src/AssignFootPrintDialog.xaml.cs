@@ -147,9 +147,12 @@ namespace Renrano.UI.Dialog {
                 var (changed_assign_ids, changed_active_ids, changed_flag_ids) = this._get_changed_instance_ids();
                 var update_sheets = this._get_updated_sheet(changed_assign_ids, changed_active_ids, changed_flag_ids);
                 var first_sheet = update_sheets.FirstOrDefault();
-                // If no placed symbol uses any changed library, nothing is applied. The dialog
-                // then stays open, because this return skips Close.
-                if (first_sheet == null) return;
+                // If no placed symbol uses any changed library, nothing is applied and the dialog
+                // closes.
+                if (first_sheet == null) {
+                    this.Close();
+                    return;
+                }
 
                 // Every change runs inside one multi-entry section opened on the first sheet. Each
                 // affected sheet is touched before any edit, so all of them are marked as updated
@@ -308,8 +311,9 @@ namespace Renrano.UI.Dialog {
                 if (!changed_flag_ids.Contains(library_instance_id)) continue;
 
                 // The flag is set through the first placed symbol found for the library, and on
-                // the sheet that holds it. Nothing here handles a library with no placed symbol.
+                // the sheet that holds it. A library with no placed symbol is skipped.
                 var result = first_sheet.ParentProject.GetSymbolsFromAllSheets(library_instance_id).FirstOrDefault();
+                if (result == null) continue;
                 var sheet = result.Type1 as IDataCore;
                 var placed_component = result.Type2;
 
