@@ -233,7 +233,7 @@ namespace Renrano.UI.Dialog.AssignFootprint
             // one file share an entry.
             var key = Exception_.PathToPath(FootprintPath.Value);
             // ここで強制的にロードする
-            if (_body != null && use_cache) { return _body; }
+            if (_body != null && use_cache) { return _body == FootPrint.Empty ? null : _body; }
             if (AssignFootPrintViewModel.CachedFootPrints.ContainsKey(key))
             {
                 _body = AssignFootPrintViewModel.CachedFootPrints[key];
