@@ -110,7 +110,7 @@ namespace Renrano.UI.Dialog
                     var newColumn = (CollapsableGridViewColumn)null;
                     // Default sort path points at the attribute value by index. The plain-column
                     // branch below replaces it with a direct property name where one applies.
-                    var sortKey = $"$Content.({order_attr.Type1}).Attribute";
+                    var sortKey = $"Content.({order_attr.Type1}).Attribute";
 
                     if (order_attr.Type2.Name == DefinitionedAttribute.Digi_Key_Part_Number.ToString())
                     {
