@@ -144,8 +144,7 @@ internal sealed class AttributeEditorViewModel : ObservableObject
                 ?? (_attributeAddCommand = new Renrano.Utility.Wpf.RelayCommand<string>(AddCommand_Execute, (string arg) =>
                 {
                     // "N" is allowed only for the NetEditInfo and BomEdit window types, and "L"
-                    // for every type. AddCommand_Execute acts on "NA" and "L" only, so "N" passes
-                    // this check but adds nothing.
+                    // for every type. AddCommand_Execute acts on the same two values.
                     if (arg == "N")
                     {
                         if (_windowType.ToBitType().EqualsAny(ItemWindowType.BitType.NetEditInfo, ItemWindowType.BitType.BomEdit))
@@ -294,7 +293,7 @@ internal sealed class AttributeEditorViewModel : ObservableObject
 
     private void AddCommand_Execute(string arg)
     {
-        if (arg == "NA")
+        if (arg == "N")
         {
             // 属性の新規登録
             using (var dialog = new InputDialog(Renrano_.Message(LM.Message.NewItemWindowSettingAttributeAddName), Renrano_.Message(LM.String.MessageBoxTitle), InputDialog.CanDoOkType.TextEmpty))
