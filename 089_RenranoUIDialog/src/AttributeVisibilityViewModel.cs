@@ -545,6 +545,7 @@ internal sealed class AttributeVisibilityViewModel : AbstractReactivePropertyVie
       }
       // A newly added used attribute starts visible unless its exact raw name is already hidden.
       new_items.Add(new AttributeItem(f, !HiddenAttributes.Contains(f)));
+      current_names.Add(DefinitionedAttribute.ToViewName(f));
     }
     AttributeDisplayOrder.Value.Clear();
     AttributeDisplayOrder.Value.AddRange(new_items);
