@@ -892,13 +892,13 @@ namespace Renrano.UI.Dialog
                                     var path = Renrano.Data.IO.Parts.Header.Create(vo.Path, vo.Name);
                                     var users = sql.GetObjectAuth(path);
 
-                                    // Old and new selected users are paired by position. A pair
-                                    // with no new user means the user was removed, so its row is
-                                    // deleted rather than rewritten.
-                                    foreach (var items in ListViewItemModel.GetSelectedObjects(_authUsers).ZipAll(ListViewItemModel.GetSelectedObjects(vm.Users)))
+                                    // Old and new selected users are matched by signature. The
+                                    // rights apply to the users selected before; a user added to
+                                    // the list since gets a row too. An old user no longer listed
+                                    // was removed, so its row is deleted rather than rewritten.
+                                    var added = ListViewItemModel.GetSelectedObjects(vm.Users).Where(u => !_authUsers.Any(o => o.Signature == u.Signature));
+                                    foreach (var user in ListViewItemModel.GetSelectedObjects(_authUsers).Concat(added))
                                     {
-                                        var user = items.Type1 ?? items.Type2;
-
                                         // A user with no row starts from -1 (all bits), so only
                                         // the bits cleared through m end up off.
                                         var auth = -1;
@@ -908,7 +908,7 @@ namespace Renrano.UI.Dialog
                                             auth = users[user.Signature];
                                         }
 
-                                        if (items.Type2 == null)
+                                        if (!vm.Users.Any(u => u.Signature == user.Signature))
                                         {
                                             sql.UnsetObjectAuth(path, user.Signature);
 
