@@ -376,6 +376,8 @@ namespace Renrano.UI.Dialog
                             }
                         }
                     }
+                    foreach (var item in _vm.Kinds.Zip(_has_auth_observer))
+                        item.Type2.Auth = item.Type1.Auth;
                 }
             }
             catch (Exception)
