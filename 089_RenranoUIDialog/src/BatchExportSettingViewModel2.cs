@@ -201,7 +201,7 @@ internal sealed class BatchExportSettingViewModel2 : AbstractReactivePropertyVie
 
             var saver = Renrano.Data.FenvoDexile.Create(this._selected);
 
-            using(var fs = new System.IO.FileStream(file.FullName, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write))
+            using(var fs = new System.IO.FileStream(file.FullName, System.IO.FileMode.Create, System.IO.FileAccess.Write))
             {
                 fs.Write(saver.Body, 0, saver.Length);
             }
