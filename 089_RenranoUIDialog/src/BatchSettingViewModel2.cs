@@ -611,9 +611,9 @@ internal sealed class BatchSettingViewModel2 : AbstractReactivePropertyViewModel
     /// </summary>
     private void _add_event_listener()
     {
-        // A weak listener lets this view model be collected even if the model outlives it. Only
-        // SettingName changes are delivered.
-        WeakEventManager<INotifyPropertyChanged, PropertyChangedEventArgs>.AddHandler(_batchSettingModel, nameof(_batchSettingModel.SettingName), _setting_item_collection_property_changed);
+        // A weak listener lets this view model be collected even if the model outlives it. The
+        // handler only acts on SettingName changes.
+        WeakEventManager<INotifyPropertyChanged, PropertyChangedEventArgs>.AddHandler(_batchSettingModel, nameof(INotifyPropertyChanged.PropertyChanged), _setting_item_collection_property_changed);
     }
 
     /// <summary>
@@ -621,7 +621,7 @@ internal sealed class BatchSettingViewModel2 : AbstractReactivePropertyViewModel
     /// </summary>
     private void _remove_event_listener()
     {
-        WeakEventManager<INotifyPropertyChanged, PropertyChangedEventArgs>.RemoveHandler(_batchSettingModel, nameof(_batchSettingModel.SettingName), _setting_item_collection_property_changed);
+        WeakEventManager<INotifyPropertyChanged, PropertyChangedEventArgs>.RemoveHandler(_batchSettingModel, nameof(INotifyPropertyChanged.PropertyChanged), _setting_item_collection_property_changed);
     }
 
     /// <summary>
