@@ -171,9 +171,9 @@ namespace Renrano.UI.Dialog
         {
             try
             {
-                // When the flag becomes true, the choice goes back to library; a change to false
+                // When the flag becomes false, the choice goes back to library; a change to true
                 // leaves the flags as they are.
-                if (obj)
+                if (!obj)
                 {
                     this.IsLibraryAttribute.Value = true;
                     this.IsFootprintAttribute.Value = false;
