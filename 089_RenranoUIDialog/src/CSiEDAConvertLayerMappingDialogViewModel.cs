@@ -381,6 +381,7 @@ namespace Renrano.UI.Dialog
         /// </summary>
         private void _open_layer_setting_dialog()
         {
+            if (_renrano_environment is null) return;
             using (var dialog = new LayerSettingDialog(_renrano_environment, CsiLayerFile))
             {
                 if (dialog.ShowDialog() ?? false)
