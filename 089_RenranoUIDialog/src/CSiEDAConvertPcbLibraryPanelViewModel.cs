@@ -43,7 +43,7 @@ namespace Renrano.UI.Dialog
         private bool _can_delete_attribute(IList arg)
         {
             // An empty selection disables delete without calling the helper.
-            if (arg.Count == 0) return false;
+            if (arg == null || arg.Count == 0) return false;
 
             return new CSiEDAConvertLibraryHelper().ContainsCanDeleteFootprintAttribute(arg);
         }
