@@ -198,11 +198,15 @@ internal sealed class ScaleViewModel : Renrano.UserControlLibrary.AbstractReacti
             NumeratorMaxValue.Value = 1000000000L; //固定値「1」
             DenominatorMinValue.Value = 1000000000L; //1倍
             DenominatorMaxValue.Value = 50000000000L; //50倍
+            if (Numerator.Value > NumeratorMaxValue.Value)
+            {
+                Numerator.Value = NumeratorMaxValue.Value;
+            }
         }
         else
         {
             // The other mode lets the numerator run from 1 to 10 and pins the denominator at 1.
-            // Numerator is not adjusted when switching back to scaling mode.
+            // Numerator is pulled down to its fixed maximum when switching back to scaling mode.
             NumeratorMinValue.Value = 1000000000L; //1倍
             NumeratorMaxValue.Value = 10000000000L; //10倍
             DenominatorMinValue.Value = 1000000000L; //固定値「1」
