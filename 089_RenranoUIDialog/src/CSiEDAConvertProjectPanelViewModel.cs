@@ -62,7 +62,7 @@ namespace Renrano.UI.Dialog
         {
             // An empty selection never enables delete. Whether any selected row may go is left to
             // the helper.
-            if (arg.Count == 0) return false;
+            if (arg == null || arg.Count == 0) return false;
             return new CSiEDAConvertDesignHelper().ContainsCanDeleteAttribute(arg);
         }
 
