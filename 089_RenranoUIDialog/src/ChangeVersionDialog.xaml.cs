@@ -67,7 +67,7 @@ namespace Renrano.UI.Dialog
 
         private void OnCanExecuteOk(object sender, CanExecuteRoutedEventArgs args)
         {
-            args.CanExecute = false;
+            args.CanExecute = CanExecuteOk;
         }
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace Renrano.UI.Dialog
                     return new Pair<string, Product>();
                 // An installed version returns a null Product. Only a version not installed
                 // carries the server Product.
-                return selectedItem.Type2 ? new Pair<string, Product>(string.Format("(99MB){0}", selectedItem.Type1), null) : new Pair<string, Product>(string.Format("(99MB){0}", selectedItem.Type1), selectedItem.Type4);
+                return selectedItem.Type2 ? new Pair<string, Product>(selectedItem.Type1, null) : new Pair<string, Product>(selectedItem.Type1, selectedItem.Type4);
             }
         }
 
