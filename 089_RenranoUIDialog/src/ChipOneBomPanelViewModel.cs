@@ -99,9 +99,9 @@ namespace Renrano.UI.Dialog
                     // previous value.
                     if (priceDatum == null) return;
 
-                    // The nullable price goes through int before decimal, so a fractional price
-                    // loses its fraction, e.g. 12.7 becomes 12.
-                    if (priceDatum.unitPrice != null) UnitPrice = (decimal)(int)priceDatum.unitPrice;
+                    // The nullable price is converted straight to decimal, so a fractional price
+                    // keeps its fraction, e.g. 12.7 stays 12.7.
+                    if (priceDatum.unitPrice != null) UnitPrice = (decimal)priceDatum.unitPrice;
                 }
             }
         }
