@@ -1090,7 +1090,7 @@ namespace Renrano.UI.Dialog
             /// <summary>
             /// The outside size is the bounding box of the segment end points, plus one trace
             /// width, which is half a width on each side. Arc bulges between end points are not
-            /// included in the box. There must be at least one segment.
+            /// included in the box. With no segments, the box is a zero-size box at the origin.
             /// </summary>
             public CalculatedResult(RequiredParameter arg, CoilSegments segments)
             {
@@ -1101,7 +1101,7 @@ namespace Renrano.UI.Dialog
 
                 // The first segment's box is the starting value, so Union only ever grows the box
                 // and never includes the origin by accident.
-                var rect = segments.Segments.FirstOrDefault().GetArea();
+                var rect = segments.Segments.FirstOrDefault()?.GetArea() ?? new System.Windows.Rect();
                 foreach (var s in segments.Segments)
                 {
                     rect.Union(s.GetArea());
