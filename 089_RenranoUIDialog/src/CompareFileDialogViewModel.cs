@@ -25,7 +25,7 @@ namespace Renrano.UI.Dialog
 		{
 			// Dictionary.Add throws on a key that is already present, so this must run only once
 			// per instance. LoadUI calls it on a cache created in the constructor.
-			foreach (Meta meta in Cache.Load("{0}\\Profile.cdat".F(cachePath)).Metas)
+			foreach (Meta meta in Cache.Load(cachePath).Metas)
 			{
 				values.Add(meta.Key, meta.Value);
 			}
