@@ -39,7 +39,7 @@ namespace Renrano.Soap.CBM {
 
     override public string ToUri() {
       return String.Format(
-        "http://{0}/api/v1/bom",
+        "{0}/api/v1/bom",
         this._get_api_host_with_workspace()
       );
     }
