@@ -51,5 +51,19 @@ namespace Renrano.Soap.Tests
 
             Assert.Null(CPM.Peek.CreateOrNull(Json("null")));
         }
+
+        /// <summary>
+        /// A project the service could not match comes back with a value that is no number: it is
+        /// kept with no number, and only matched projects get a reverse entry.
+        /// </summary>
+        [Fact]
+        public void Project_id_reply_keeps_an_unmatched_project_without_a_reverse_entry()
+        {
+            var ids = new CBM.ResponseIds(Json("{\"P1\":7,\"P2\":\"none\"}"));
+
+            Assert.Equal(7, ids.Ids["P1"]);
+            Assert.Null(ids.Ids["P2"]);
+            Assert.Equal("P1", Assert.Single(ids.Qids).Value);
+        }
     }
 }
