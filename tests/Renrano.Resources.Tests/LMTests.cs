@@ -64,6 +64,25 @@ namespace Renrano.Resources.Tests
             }
         }
 
+        [Fact]
+        public void ResetCulture_ToTheDefaultTable_KeepsTheThreadCulture()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            var ui = Thread.CurrentThread.CurrentUICulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                LM.ResetCulture("default");
+                Assert.Equal("en-US", Thread.CurrentThread.CurrentCulture.Name);
+                Assert.Equal("A - コピー", LM.String.Str_PartsCopy.Message("A"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                Thread.CurrentThread.CurrentUICulture = ui;
+            }
+        }
+
         /// <summary>
         /// The option types hand these keys to LM.GetTypeResource; a key that is no LM.Type entry
         /// would show as the raw key.
