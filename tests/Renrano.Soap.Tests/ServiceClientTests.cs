@@ -58,5 +58,31 @@ namespace Renrano.Soap.Tests
                 Assert.All(server.Requests, r => Assert.False(r.Headers.ContainsKey(Constants.HEADER_NAME_RENRANO_CREDENTIAL)));
             }
         }
+
+        /// <summary>
+        /// Right after the observer starts, the workspace list has not come in (the stand-in refuses
+        /// it), so selecting a workspace selects nothing.
+        /// </summary>
+        [Fact]
+        public void Selecting_a_workspace_before_the_list_has_come_in_selects_nothing()
+        {
+            using (var server = new SoapStandInServer())
+            {
+                server.Start();
+                StaticResource.RenranoTokenGetter = try_auth => null;
+                Helper.SetHost(server.BaseUri.ToString().TrimEnd('/'));
+
+                API.SetUp();
+                try
+                {
+                    Assert.False(API.SelectWorkspace("w1"));
+                }
+                finally
+                {
+                    API.Stop();
+                }
+            }
+        }
+
     }
 }
