@@ -84,5 +84,24 @@ namespace Renrano.Soap.Tests
             }
         }
 
+        /// <summary>
+        /// The CBM host is given with its scheme, and the BOM requests address it as given.
+        /// </summary>
+        [Fact]
+        public void Bom_requests_address_the_cbm_host_as_given()
+        {
+            var host = CBM.Helper.API_HOST;
+            try
+            {
+                Assert.True(CBM.Helper.SetHost("https://cbm.example/"));
+
+                Assert.StartsWith("https://cbm.example/", new CBM.BomFormatRequest().ToUri());
+                Assert.StartsWith("https://cbm.example/", new CBM.UploadBomFileRequest("bom.csv").ToUri());
+            }
+            finally
+            {
+                CBM.Helper.API_HOST = host;
+            }
+        }
     }
 }
