@@ -27,14 +27,14 @@ namespace Renrano.Soap.CCM
 		}
 
 		/// <summary>
-		/// Uses Dictionary.Add, so an id already present (from an earlier call or from
-		/// SelectWorkspace) throws ArgumentException, and ids added before the throw stay
-		/// registered.
+		/// An id already present (from an earlier call or from SelectWorkspace) keeps its cache;
+		/// every other listed id gets a newly loaded cache.
 		/// </summary>
 		public void SetEnableWorkspaceIds(IEnumerable<string> workspace_ids)
 		{
 			foreach (var id in workspace_ids)
-				workspace_caches.Add(id, new Ccm2FootprintCache(id));
+				if (!workspace_caches.ContainsKey(id))
+					workspace_caches.Add(id, new Ccm2FootprintCache(id));
 		}
 
 		public void Update(Footprints footprints_response, DateTime? peek_updated_at, DateTime? peek_category_updated_at, string workspace_id)
