@@ -66,7 +66,7 @@ namespace Renrano.Soap.CCM {
 			// UTF-8 byte count, not string length, so non-ASCII names still match the body written
 			// below.
 			elm.ContentLength = encoding.GetByteCount(json);
-			elm.ContentType = "JSON";
+			elm.ContentType = "application/json";
 
 			// The body is written here, so the returned request is already committed to POST with
 			// this content.
