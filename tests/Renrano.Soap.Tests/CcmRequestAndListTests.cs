@@ -22,5 +22,19 @@ namespace Renrano.Soap.Tests
 
             Assert.EndsWith("/pmm/symbol_models/search?name_eq=R%201&name_eq=C2", request.ToUri());
         }
+
+        [Fact]
+        public void Symbol_and_footprint_lists_find_an_entry_by_the_qid_it_was_stored_under()
+        {
+            var symbols = new Ccm2SymbolList();
+            symbols.Update(new Ccm2Symbol { ID = 1, QID = "Q1" });
+            Assert.True(symbols.Exsits("Q1"));
+            Assert.False(symbols.Exsits("Q2"));
+
+            var footprints = new Ccm2FootprintList();
+            footprints.Update(new Ccm2Footprint { ID = 2, QID = "F1" });
+            Assert.True(footprints.Exsits("F1"));
+            Assert.False(footprints.Exsits("F2"));
+        }
     }
 }
