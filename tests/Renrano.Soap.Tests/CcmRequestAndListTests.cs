@@ -36,5 +36,16 @@ namespace Renrano.Soap.Tests
             Assert.True(footprints.Exsits("F1"));
             Assert.False(footprints.Exsits("F2"));
         }
+
+        [Fact]
+        public void Footprint_search_refuses_a_name_that_would_take_its_address_past_2048_characters()
+        {
+            var request = new GetFootprintsSearchByRequest();
+            var name = new string('a', 100);
+            while (request.AddName(name)) { }
+
+            Assert.True(request.ToUri().Length <= 2048);
+            Assert.True(request.ToUri().Length > 2048 - 100 - "&name=".Length);
+        }
     }
 }
