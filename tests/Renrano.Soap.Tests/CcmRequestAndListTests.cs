@@ -47,5 +47,16 @@ namespace Renrano.Soap.Tests
             Assert.True(request.ToUri().Length <= 2048);
             Assert.True(request.ToUri().Length > 2048 - 100 - "&name=".Length);
         }
+
+        [Fact]
+        public void Id_reply_keeps_a_value_that_is_not_a_number_as_no_id()
+        {
+            var ids = ResponseIds.CreateOrNull(Json("{\"Q1\":5,\"Q2\":\"none\"}"));
+
+            Assert.Equal(5, ids.Ids["Q1"]);
+            Assert.Null(ids.Ids["Q2"]);
+            Assert.Equal("Q1", ids.Qids[5]);
+            Assert.Single(ids.Qids);
+        }
     }
 }
