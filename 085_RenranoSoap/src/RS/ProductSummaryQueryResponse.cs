@@ -182,7 +182,7 @@ namespace Renrano.Soap.RS
                     }
                 }
                 else
-                    summary.NotSetProperty[pair.Key] = pair.Value.ToString();
+                    summary.NotSetProperty[pair.Key] = pair.Value?.ToString();
             }
             return summary;
         }
@@ -211,7 +211,7 @@ namespace Renrano.Soap.RS
                     }
                 }
                 else
-                    image.NotSetProperty[pair.Key] = pair.Value.ToString();
+                    image.NotSetProperty[pair.Key] = pair.Value?.ToString();
             }
             return image;
         }
@@ -230,7 +230,7 @@ namespace Renrano.Soap.RS
                     image.MediaType = pair.Value?.ToString();
                 }
                 else
-                    image.NotSetProperty[pair.Key] = pair.Value.ToString();
+                    image.NotSetProperty[pair.Key] = pair.Value?.ToString();
             }
             return image;
         }
@@ -270,7 +270,7 @@ namespace Renrano.Soap.RS
                     paging.Limit = int.Parse(pair.Value.ToString());
                 }
                 else
-                    paging.NotSetProperty[pair.Key] = pair.Value.ToString();
+                    paging.NotSetProperty[pair.Key] = pair.Value?.ToString();
             }
             return paging;
         }
