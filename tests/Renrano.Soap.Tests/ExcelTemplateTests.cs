@@ -29,5 +29,26 @@ namespace Renrano.Soap.Tests
             Assert.Contains(sheet.MergedRegions, r => r.FirstRow == 2 && r.LastRow == 2 && r.FirstColumn == 0 && r.LastColumn == 1);
             Assert.Contains(sheet.MergedRegions, r => r.FirstRow == 3 && r.LastRow == 3 && r.FirstColumn == 0 && r.LastColumn == 1);
         }
+
+        [Fact]
+        public void Variation_header_block_with_a_blank_row_is_copied_whole_into_the_template_sheet()
+        {
+            var workbook = new XSSFWorkbook();
+            var sheet = workbook.CreateSheet("BOM");
+            sheet.CreateRow(0).CreateCell(0).SetCellValue("%variation_head_s::");
+            sheet.CreateRow(1).CreateCell(0).SetCellValue("first");
+            // Row 2 is left blank: the sheet holds no row there.
+            sheet.CreateRow(3).CreateCell(0).SetCellValue("third");
+            sheet.CreateRow(4).CreateCell(0).SetCellValue("%variation_head_e::");
+
+            var extractor = new VariationHeaderFooterExtractor(workbook);
+            extractor.CleanSheetAndCreateTemplateSheet();
+
+            var header = extractor.HeaderFooterTemplateSheet;
+            Assert.Equal(0, extractor.HeaderFirstNumber);
+            Assert.Equal(2, extractor.HeaderLastNumber);
+            Assert.Equal("first", header.GetRow(0).GetCell(0).StringCellValue);
+            Assert.Equal("third", header.GetRow(2).GetCell(0).StringCellValue);
+        }
     }
 }
