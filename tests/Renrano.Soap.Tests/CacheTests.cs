@@ -69,5 +69,26 @@ namespace Renrano.Soap.Tests
             Assert.False(check.Helthcheck());
             Assert.Equal(1, calls);
         }
+
+        [Fact]
+        public void Health_check_runs_again_after_its_interval_when_called_more_than_once_a_second()
+        {
+            int calls = 0;
+            var check = new HelthCheck("http://127.0.0.1/", () => { calls++; return calls > 1; });
+
+            Assert.False(check.Helthcheck());
+
+            // Called every half second, the failed result is checked again once its five seconds
+            // are over.
+            var until = DateTime.Now.AddSeconds(8);
+            bool result = false;
+            while (!result && DateTime.Now < until)
+            {
+                Thread.Sleep(500);
+                result = check.Helthcheck();
+            }
+            Assert.True(result);
+            Assert.Equal(2, calls);
+        }
     }
 }
