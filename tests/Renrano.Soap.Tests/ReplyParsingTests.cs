@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text;
 using Renrano.Soap.Account;
 using Renrano.Utility;
@@ -64,6 +65,19 @@ namespace Renrano.Soap.Tests
             Assert.Equal(7, ids.Ids["P1"]);
             Assert.Null(ids.Ids["P2"]);
             Assert.Equal("P1", Assert.Single(ids.Qids).Value);
+        }
+
+        [Fact]
+        public void Price_reply_keeps_the_break_prices_of_each_product()
+        {
+            var reply = RS.ProductPriceQueryResponse.ToProductPriceQueryResponse(Json(
+                "{\"productPriceCollection\":[{\"productNumber\":\"123-456\",\"catalogueBreakPriceCollection\":" +
+                "[{\"quantity\":1,\"priceNoTax\":3},{\"quantity\":10,\"priceNoTax\":2}]}]}"));
+
+            var price = Assert.Single(reply.ProductPriceCollection);
+            Assert.Equal("123-456", price.ProductNumber);
+            Assert.Equal(new[] { 1, 10 }, price.CatalogueBreakPriceCollection.Select(b => b.Quantity));
+            Assert.Equal(new[] { 3m, 2m }, price.CatalogueBreakPriceCollection.Select(b => b.PriceNoTax));
         }
     }
 }
