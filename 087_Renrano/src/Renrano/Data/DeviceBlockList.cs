@@ -417,13 +417,13 @@ namespace Renrano.Data
                 {
                     if (!_addedItems.Contains(item))
                     {
-                        self.Remove(item);
+                        ((RaiseEventList<DeviceBlockPair>)self).Remove(item);
                     }
                     History.Release(item);
                 }
                 foreach (DeviceBlockPair item in _addedItems)
                 {
-                    self.Add(item);
+                    ((RaiseEventList<DeviceBlockPair>)self).Add(item);
                     History.AddRef(item);
                 }
             }
