@@ -74,7 +74,15 @@ namespace Renrano.UI.Manager
 				var controller = SceneControllerCreator.CreateFileSceneController(FilePath);
 
 				// ファイルから3Dデータを読み込み格納する
-				await controller.BuildSceneAsync();
+				try
+				{
+					await controller.BuildSceneAsync();
+				}
+				catch
+				{
+					controller.Dispose();
+					throw;
+				}
 
 				dialog.Dispose();
 
@@ -264,6 +272,7 @@ namespace Renrano.UI.Manager
 		{
 			((IDisposable)SceneController)?.Dispose();
 			disposeToken.Dispose();
+			System.GC.SuppressFinalize(this);
 		}
 	}
 }
