@@ -33,5 +33,15 @@ namespace Renrano.UI.DesignConverter.Tests
             Assert.Equal(20, oblong.Width);
             Assert.Equal(100, oblong.EndPoint.PointX);
         }
+
+        [Fact]
+        public void APadWhoseGeometryListHoldsAPropertyIsMadeWithoutIt()
+        {
+            var pad = (PadData)Convert("(pad P1 (GEOMETRY_LIST (property MAKER ACME)))");
+
+            pad.ToPad();
+
+            Assert.Empty(pad.Geometries);
+        }
     }
 }
