@@ -43,5 +43,16 @@ namespace Renrano.UI.DesignConverter.Tests
 
             Assert.Empty(pad.Geometries);
         }
+
+        [Fact]
+        public void AnOvalWiderThanHighDrillsASlotOfItsWidthAndHeight()
+        {
+            var oval = (OvalData)Convert("(oval (OVAL_WIDTH 300) (OVAL_HEIGHT 100))");
+
+            var slot = Assert.IsType<SlotDrill>(oval.ToHoleObject());
+
+            Assert.Equal(300, slot.Width);
+            Assert.Equal(100, slot.Height);
+        }
     }
 }
