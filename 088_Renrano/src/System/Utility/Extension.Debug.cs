@@ -161,7 +161,7 @@ namespace System.Utility
         /// <param name="file"></param>
         public static void OpenFile(System.IO.FileInfo file)
         {
-            System.Diagnostics.Process.Start(file.FullName).WaitForExit();
+            System.Diagnostics.Process.Start(file.FullName)?.WaitForExit();
         }
 
         /// <summary>
