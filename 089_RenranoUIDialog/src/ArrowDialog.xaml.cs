@@ -17,6 +17,7 @@ namespace Renrano.UI.Dialog
     {
         private Arrow commitedObject;
         private string unitString;
+        private bool ownsObject;
 
 
         public ArrowDialog(IDataCore core)
@@ -36,6 +37,7 @@ namespace Renrano.UI.Dialog
             var settings = core.SchematicEnvironment.GetModeSetting(ItemType.ArrowItem);
             CurrentUnit = core.SchematicEnvironment.Unit;
             // The lengths are passed in millimetres and converted to drawing units.
+            ownsObject = obj == null;
             commitedObject = obj ?? new Arrow(
                 settings.SharedLineType,
                 0,
@@ -128,7 +130,8 @@ namespace Renrano.UI.Dialog
             // returns null.
             ctlPreview.SafeDispose();
             ctlPreview = null;
-            commitedObject.SafeDispose();
+            if (ownsObject)
+                commitedObject.SafeDispose();
             commitedObject = null;
             this.DeepDispose();
         }
