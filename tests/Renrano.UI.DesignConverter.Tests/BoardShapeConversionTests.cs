@@ -1,0 +1,25 @@
+using System.Drawing;
+using Renrano.Data.PCB;
+using Renrano.DesignConverter.CR5000.PCB.ConvertData;
+using Renrano.DesignConverter.CR5000.PCB.Utility;
+using Xunit;
+
+namespace Renrano.UI.DesignConverter.Tests
+{
+    /// <summary>
+    /// The board converter's shape helpers that turn a board file's figures into board objects: the inside test that
+    /// nests the cutouts of a pour (CutoutList.Contants, used by BoardContainerData).
+    /// </summary>
+    [Collection("EnvDatas")]
+    public class BoardShapeConversionTests
+    {
+        [Fact]
+        public void APointInsideASquareIsInsideIt()
+        {
+            var square = new Vectors(new long[] { 0, 1000, 1000, 0 }, new long[] { 0, 0, 1000, 1000 });
+
+            Assert.True(CutoutList.Contants(square, new PointL(500, 500)));
+            Assert.False(CutoutList.Contants(square, new PointL(500, 1500)));
+        }
+    }
+}
