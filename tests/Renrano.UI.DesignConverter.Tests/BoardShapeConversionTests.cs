@@ -8,7 +8,8 @@ namespace Renrano.UI.DesignConverter.Tests
 {
     /// <summary>
     /// The board converter's shape helpers that turn a board file's figures into board objects: the inside test that
-    /// nests the cutouts of a pour (CutoutList.Contants, used by BoardContainerData).
+    /// nests the cutouts of a pour (CutoutList.Contants, used by BoardContainerData) and the thermal of a pad
+    /// (CutoutList.ThermalFigureToCutout, used by PadData).
     /// </summary>
     [Collection("EnvDatas")]
     public class BoardShapeConversionTests
@@ -20,6 +21,14 @@ namespace Renrano.UI.DesignConverter.Tests
 
             Assert.True(CutoutList.Contants(square, new PointL(500, 500)));
             Assert.False(CutoutList.Contants(square, new PointL(500, 1500)));
+        }
+
+        [Fact]
+        public void AThermalWithNoBridgeCountConvertsWithOneBridge()
+        {
+            var thermal = new ThermalFigureData { OuterSize = 1000, InnerSize = 500, BridgeWidth = 100, BridgeAngle = 45, NBridge = 0, Point = new PointVertexData() };
+
+            Assert.NotEmpty(CutoutList.Instance.ThermalFigureToCutout(thermal));
         }
     }
 }
