@@ -23,5 +23,16 @@ namespace Renrano.UI.Dialog.Tests
             Assert.Empty(RectangleCornerFixedRound.ValidateErrors(arg, 4m, 4m, 1m, (typeTurns)1m));
             Assert.Single(RectangleCornerFixedRound.ValidateErrors(arg, 1.5m, 4m, 1m, (typeTurns)1m).ToList());
         }
+
+        [Fact]
+        public void NoTurnsGiveAnEmptyCoilInsteadOfFailing()
+        {
+            var arg = new RequiredParameter(true, 0.2m, 0.2m, false);
+            var result = RectangleCornerFixedRound.Calc(arg, 4m, 4m, 1m, (typeTurns)0m);
+
+            Assert.Empty(result.GetSegment().Segments);
+            Assert.Equal(0.2m, result.OutsideWidth.Value);
+            Assert.Equal(0.2m, result.OutsideHeight.Value);
+        }
     }
 }
