@@ -1,4 +1,4 @@
-using StreamRpc;
+using StreamJsonRpc;
 using System;
 using System.Diagnostics;
 using System.IO.Pipes;
