@@ -13,7 +13,7 @@ using System.Windows.Input;
 namespace Renrano.UI.Dialog
 {
 	/// <summary>
-	/// h7diff2 (session 7): the compare window (in no file), written plainest over DiffViewModel. The factory's
+	/// The compare window (in no file), written plainest over DiffViewModel. The factory's
 	/// DiffDialog_ statics take no window or project, so one window serves the application; 061's compare commands
 	/// open it in one of the DiffImageMode modes. The view model's window commands are answered here: Close closes,
 	/// SaveDiff writes the mark list, PrintPreview prints the overlaid boards, Fit pans the previews to a mark.

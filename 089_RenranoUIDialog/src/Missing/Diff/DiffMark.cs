@@ -8,7 +8,7 @@ using Renrano.Utility.Converter;
 namespace Renrano.UI.Dialog
 {
     /// <summary>
-    /// h7diff2 (session 7): one numbered difference area of the compare window (DiffViewModel makes one per diff rectangle;
+    /// One numbered difference area of the compare window (DiffViewModel makes one per diff rectangle;
     /// in no file). The coordinates shown are the area's position in the unit chosen now; the marks drawn are the area's
     /// outline as a board rectangle on the given layer, or as four schematic lines.
     /// </summary>

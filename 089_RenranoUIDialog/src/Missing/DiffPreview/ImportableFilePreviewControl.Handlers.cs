@@ -2,7 +2,7 @@ using System.Windows;
 
 namespace Renrano.UI.Dialog
 {
-	// h7diff2 (session 7): the property-changed handlers ImportableFilePreviewControl registers (in no file).
+	// The property-changed handlers ImportableFilePreviewControl registers (in no file).
 	// A change marks the data for update and applies it as the deferred path does (environment colour, merged or plain source).
 	public partial class ImportableFilePreviewControl
 	{

@@ -2,7 +2,7 @@ using System.Windows;
 
 namespace Renrano.UI.Dialog
 {
-	// h7diff2 (session 7): the property-changed handlers ImportableFileSuperpositionPreviewControl registers (in no file).
+	// The property-changed handlers ImportableFileSuperpositionPreviewControl registers (in no file).
 	// Colour and opacities go to the preview's renderer and redraw once set up (as the target colours do); the diff
 	// rectangles and the mark thickness take effect when the next argument is loaded (see ShowDiffRectangles).
 	public partial class ImportableFileSuperpositionPreviewControl

@@ -7,7 +7,7 @@ using Renrano.Data.Interface;
 namespace Renrano.UserControlLibrary
 {
     /// <summary>
-    /// h7diff2 (session 7): assign item for one photoplot output layer setting of a board sheet (ImportPcbSheetFile's
+    /// Assign item for one photoplot output layer setting of a board sheet (ImportPcbSheetFile's
     /// GetGerberOutputLayerAssignItems names it; in no file). Named by the setting; its layers are the board's layers
     /// that setting exports. Equality goes by the wrapped setting, as LayerAssignItem's goes by its layer.
     /// </summary>

@@ -12,7 +12,7 @@ using AbstractData = Renrano.Data.PCB.AbstractData;
 namespace Renrano.UserControlLibrary
 {
     /// <summary>
-    /// h7diff2 (session 7): import source backed by one photoplot file (089 DiffViewModel names it; in no file). The
+    /// Import source backed by one photoplot file (089 DiffViewModel names it; in no file). The
     /// objects come from GerberFileObject; the file has no board and no layer stack, so it is shown in a default board
     /// environment and is its own single assign item, named by the file name.
     /// </summary>
@@ -86,7 +86,7 @@ namespace Renrano.UserControlLibrary
     }
 
     /// <summary>
-    /// h7diff2 (session 7): import source backed by one NC drill file (089 DiffViewModel names it; in no file): the
+    /// Import source backed by one NC drill file (089 DiffViewModel names it; in no file): the
     /// photoplot file import, valid for a drill file (GerberFileObject parses drill files through AddNC).
     /// </summary>
     public class ImportNcDrillFile : ImportGerberFile
@@ -104,7 +104,7 @@ namespace Renrano.UserControlLibrary
     }
 
     /// <summary>
-    /// h7diff2 (session 7): the single assign item of a file import, named by its target name; files of two folders are
+    /// The single assign item of a file import, named by its target name; files of two folders are
     /// paired by that name.
     /// </summary>
     internal sealed class ImportFileAssignItem : IPcbAssignItem, IAssignItem

@@ -5,7 +5,7 @@ using Renrano.Data.PCB;
 namespace Renrano.UserControlLibrary
 {
     /// <summary>
-    /// h7diff2 (session 7): import source backed by a panel sheet (089 DiffViewModel names it; in no file): the board
+    /// Import source backed by a panel sheet (089 DiffViewModel names it; in no file): the board
     /// sheet import over PanelSheetObject, which gathers each layer from every board the panel includes.
     /// </summary>
     public class ImportPanelSheetFile : ImportPcbSheetFile
@@ -33,7 +33,7 @@ namespace Renrano.UserControlLibrary
     }
 
     /// <summary>
-    /// h7diff2 (session 7): the panel sheet import with NC drill data (089 DiffViewModel names it; in no file); its target
+    /// The panel sheet import with NC drill data (089 DiffViewModel names it; in no file); its target
     /// name starts as the given file path, as ImportPcbSheetFileWithNcDrill's does.
     /// </summary>
     public class ImportPanelSheetFileWithNcDrill : ImportPanelSheetFile

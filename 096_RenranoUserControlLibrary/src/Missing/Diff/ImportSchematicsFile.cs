@@ -7,7 +7,7 @@ using Renrano.Interface.Manager;
 namespace Renrano.UserControlLibrary
 {
     /// <summary>
-    /// h7diff2 (session 7): import source backed by a project's schematic sheets (089 DiffViewModel names it; in no file).
+    /// Import source backed by a project's schematic sheets (089 DiffViewModel names it; in no file).
     /// Each sheet (device blocks left out) is an assign item; a clone captures the sheet of its item through SchSheetObject.
     /// </summary>
     public class ImportSchematicsFile : IImportSchematicsFile, ISchGetableDiffCaptureObjects, IGetableDiffCaptureObjects, IImportFile
@@ -58,7 +58,7 @@ namespace Renrano.UserControlLibrary
     }
 
     /// <summary>
-    /// h7diff2 (session 7): assign item for one schematic sheet, named by the sheet's name; sheets of two projects are
+    /// Assign item for one schematic sheet, named by the sheet's name; sheets of two projects are
     /// paired by that name.
     /// </summary>
     internal sealed class SchSheetAssignItem : ISchAssignItem, IAssignItem

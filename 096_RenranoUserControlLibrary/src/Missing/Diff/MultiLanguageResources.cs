@@ -1,7 +1,7 @@
 namespace Renrano.UserControlLibrary
 {
     /// <summary>
-    /// h7diff2 (session 7): the texts ImportPcbSheetFile names from a resource class in no file: the separators between a
+    /// The texts ImportPcbSheetFile names from a resource class in no file: the separators between a
     /// sheet's name and its project's name or path in the shown file path, and the name given to parsed photoplot data.
     /// </summary>
     internal static class MultiLanguageResources
