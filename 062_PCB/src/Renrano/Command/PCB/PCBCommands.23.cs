@@ -1,8 +1,0 @@
-using Renrano.Interface.Command;
-
-namespace Renrano.Command.PCB
-{
-    public partial class PCBCommands : IPCBCommands, IPCBCommandsExpansion
-    {
-    }
-}
