@@ -60,7 +60,7 @@ namespace Renrano.Command.PCB
                 // This replayable command line must list its values in the same order as the
                 // Exucecute parameters. The separator after layer differs from the numeric one
                 // because layerType is a string, and lineType is appended by its enum name.
-                string mStr = StringTable.GetString(14523) + targetID.ToString() + StringTable.GetString(14498) +
+                string command = StringTable.GetString(14523) + targetID.ToString() + StringTable.GetString(14498) +
                                  startX.ToString() + StringTable.GetString(14498) +
                                  startY.ToString() + StringTable.GetString(14498) +
                                  endX.ToString() + StringTable.GetString(14498) +
@@ -69,7 +69,7 @@ namespace Renrano.Command.PCB
                                  thickness.ToString() + StringTable.GetString(14498) +
                                  layer.ToString() + StringTable.GetString(14496) +
                                  layerType + StringTable.GetString(14509);
-                ((IPCBDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(mStr, CommandEntryType.Document);
+                ((IPCBDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(command, CommandEntryType.Document);
                 // After() runs only once both the edit and its history entry exist, so the mode's
                 // follow-up sees the finished state.
                 commandManager.CurrentMode.CurrentMode.After();
@@ -345,7 +345,7 @@ namespace Renrano.Command.PCB
                 // separator pair than numeric ones, and enums are appended by name.
                 // tolerance_text_scale uses double.ToString() under the current culture, so 0.5
                 // can be written as "0,5" on some locales.
-                string cStr = StringTable.GetString(14429) + targetID.ToString() + StringTable.GetString(14412) +
+                string command = StringTable.GetString(14429) + targetID.ToString() + StringTable.GetString(14412) +
                                  fontName + StringTable.GetString(14409) +
                                  textSizeX.ToString() + StringTable.GetString(15286) +
                                  textSizeY.ToString() + StringTable.GetString(15286) +
@@ -373,7 +373,7 @@ namespace Renrano.Command.PCB
                                  upper_tolerance + StringTable.GetString(15284) +
                                  lower_tolerance + StringTable.GetString(14409) +
                                  tolerance_text_scale.ToString() + StringTable.GetString(15280);
-                ((IPCBDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cStr, CommandEntryType.Document);
+                ((IPCBDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(command, CommandEntryType.Document);
                 // After() runs only once the history entry has been recorded.
                 commandManager.CurrentMode.CurrentMode.After();
                 return CommandResponse.Operated;
@@ -502,7 +502,7 @@ namespace Renrano.Command.PCB
                 // Booleans are written with bool.ToString(), giving "True" or "False". netName,
                 // padNumber, padSwapId and description use the string separator pair, so the value
                 // order must stay aligned with the parameters.
-                string sStr = StringTable.GetString(15348) + targetID.ToString() + StringTable.GetString(15335) +
+                string command = StringTable.GetString(15348) + targetID.ToString() + StringTable.GetString(15335) +
                                  netName + StringTable.GetString(15332) +
                                  padNumber + StringTable.GetString(15328) +
                                  pointX.ToString() + StringTable.GetString(15341) +
@@ -514,7 +514,7 @@ namespace Renrano.Command.PCB
                                  description + StringTable.GetString(15328) +
                                  startLayer.ToString() + StringTable.GetString(15341) +
                                  endLayer.ToString() + StringTable.GetString(15339);
-                ((IPCBDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(sStr, CommandEntryType.Document);
+                ((IPCBDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(command, CommandEntryType.Document);
                 // After() follows the recorded entry.
                 commandManager.CurrentMode.CurrentMode.After();
                 return CommandResponse.Operated;
@@ -610,14 +610,14 @@ namespace Renrano.Command.PCB
                 panelCommand.AddPanel(commandManager.Library, targetID, projectPath, pcbPath, pointX, pointY, angle, isMirror, commandManager.CurrentMode);
                 // projectPath and pcbPath are embedded verbatim between string separators. angle
                 // and isMirror come last, with isMirror written as "True" or "False".
-                string uStr = StringTable.GetString(15164) + targetID.ToString() + StringTable.GetString(15138) +
+                string command = StringTable.GetString(15164) + targetID.ToString() + StringTable.GetString(15138) +
                                  projectPath + StringTable.GetString(15151) +
                                  pcbPath + StringTable.GetString(15147) +
                                  pointX.ToString() + StringTable.GetString(15144) +
                                  pointY.ToString() + StringTable.GetString(15144) +
                                  angle.ToString() + StringTable.GetString(15144) +
                                  isMirror.ToString() + StringTable.GetString(15126);
-                ((IPCBDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(uStr, CommandEntryType.Document);
+                ((IPCBDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(command, CommandEntryType.Document);
                 // After() runs after the entry is recorded.
                 commandManager.CurrentMode.CurrentMode.After();
                 return CommandResponse.Operated;
@@ -668,10 +668,10 @@ namespace Renrano.Command.PCB
                 pointToPolygonCommand.AddPointToPolygon(commandManager.Library, id, pointX, pointY, commandManager.CurrentMode);
                 // The entry holds id, pointX and pointY with one shared separator, then a closing
                 // string.
-                string tStr = StringTable.GetString(15222) + id.ToString() + StringTable.GetString(15203) +
+                string command = StringTable.GetString(15222) + id.ToString() + StringTable.GetString(15203) +
                                  pointX.ToString() + StringTable.GetString(15203) +
                                  pointY.ToString() + StringTable.GetString(15201);
-                ((IPCBDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(tStr, CommandEntryType.Document);
+                ((IPCBDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(command, CommandEntryType.Document);
                 // After() is called only after the history entry exists.
                 commandManager.CurrentMode.CurrentMode.After();
                 return CommandResponse.Operated;

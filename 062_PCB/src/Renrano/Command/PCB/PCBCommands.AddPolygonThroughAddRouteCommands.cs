@@ -78,11 +78,11 @@ namespace Renrano.Command.PCB
                 // The history text uses KEY=value pairs and is not escaped, so the layerType text
                 // goes in verbatim. For example, targetID 7, layer 3 and "TOP" give "ADD_POLYGON
                 // IID=7 LAYER=3 LAYERTYPE=TOP;" followed by CRLF.
-                string text = "ADD_POLYGON IID=" + targetID.ToString() + " LAYER=" + layer.ToString() +
+                string command = "ADD_POLYGON IID=" + targetID.ToString() + " LAYER=" + layer.ToString() +
                               " LAYERTYPE=" + layerType + ";\r\n";
                 // Recorded as an Evoke entry only after the worker has run. If AddPolygon throws,
                 // nothing is entered.
-                this.commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Evoke);
+                this.commandManager.Library.Catetaker.EntryCommand(command, CommandEntryType.Evoke);
                 // After() runs only once the command is in the history, so any follow-up work in
                 // the mode sees the recorded entry.
                 this.commandManager.CurrentMode.CurrentMode.After();

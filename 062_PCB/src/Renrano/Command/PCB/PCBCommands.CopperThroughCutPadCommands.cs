@@ -65,11 +65,11 @@ namespace Renrano.Command.PCB
                     // that throws leaves no history entry behind.
                     this.copyMode.CopySelection(copyCommandManager.Library, copyCommandManager.CurrentMode);
                     string command = StringTable.GetString(10958);
-                    var intAccesser = (IPCBDataCoreInfo)this.copyCommandManager.Library;
+                    var dataCoreInfo = (IPCBDataCoreInfo)this.copyCommandManager.Library;
                     // Persist entries are kept in the command history held by the library's
                     // caretaker; the library must implement IPCBDataCoreInfo or this cast throws
                     // InvalidCastException.
-                    intAccesser.Catetaker.EntryCommand(command, CommandEntryType.Persist);
+                    dataCoreInfo.Catetaker.EntryCommand(command, CommandEntryType.Persist);
                     return Renrano.Utility.Type.CommandResponse.Operated;
                 }
                 return Renrano.Utility.Type.CommandResponse.UnOperated;
@@ -442,9 +442,9 @@ namespace Renrano.Command.PCB
                     // as in GetCommandString, and bool.ToString gives "True" or "False"; a null
                     // path or reference concatenates as empty text.
                     var command = StringTable.GetString(5321) + path + StringTable.GetString(5164) + reference + StringTable.GetString(5160) + referenceVisible.ToString() + StringTable.GetString(5141);
-                    var intAccesser = (IPCBDataCoreInfo)this.createIctlandCommandManager.Library;
+                    var dataCoreInfo = (IPCBDataCoreInfo)this.createIctlandCommandManager.Library;
                     // ConsolePrevious is used here rather than Persist, unlike Copy and Cut.
-                    intAccesser.Catetaker.EntryCommand(command, CommandEntryType.ConsolePrevious);
+                    dataCoreInfo.Catetaker.EntryCommand(command, CommandEntryType.ConsolePrevious);
 
                     // After() is called on the current mode's inner mode only once the footprint
                     // and history entry are done; a null inner mode throws here after the entry is
@@ -615,8 +615,8 @@ namespace Renrano.Command.PCB
                     // Plain concatenation with bool.ToString ("True"/"False") and no escaping,
                     // unlike GetCommandString.
                     var command = StringTable.GetString(6010) + path + StringTable.GetString(5980) + reference + StringTable.GetString(5976) + referenceVisible.ToString() + StringTable.GetString(5957);
-                    var intAccesser = (IPCBDataCoreInfo)this.createTestLandCommandManager.Library;
-                    intAccesser.Catetaker.EntryCommand(command, CommandEntryType.ConsolePrevious);
+                    var dataCoreInfo = (IPCBDataCoreInfo)this.createTestLandCommandManager.Library;
+                    dataCoreInfo.Catetaker.EntryCommand(command, CommandEntryType.ConsolePrevious);
 
                     // Runs only after the entry is recorded; a null inner mode throws with the
                     // entry already in history.
@@ -729,9 +729,9 @@ namespace Renrano.Command.PCB
                     // the lookup and the recorded command, while GetCommandString uses another.
                     this.cutMode.StartCutMode(cutCommandManager.Library, cutCommandManager.CurrentMode);
                     string command = StringTable.GetString(5772);
-                    var intAccesser = (IPCBDataCoreInfo)this.cutCommandManager.Library;
+                    var dataCoreInfo = (IPCBDataCoreInfo)this.cutCommandManager.Library;
                     // Persist entry, like Copy; the library must implement IPCBDataCoreInfo.
-                    intAccesser.Catetaker.EntryCommand(command, CommandEntryType.Persist);
+                    dataCoreInfo.Catetaker.EntryCommand(command, CommandEntryType.Persist);
                     return Renrano.Utility.Type.CommandResponse.Operated;
                 }
                 return Renrano.Utility.Type.CommandResponse.UnOperated;
@@ -794,8 +794,8 @@ namespace Renrano.Command.PCB
                     // The enum is concatenated through its ToString name, not escaped as
                     // GetCommandString does.
                     string command = StringTable.GetString(5867) + lineBrokenType + StringTable.GetString(5843);
-                    var intAccesser = (IPCBDataCoreInfo)this.cutoutCommandManager.Library;
-                    intAccesser.Catetaker.EntryCommand(command, CommandEntryType.Persist);
+                    var dataCoreInfo = (IPCBDataCoreInfo)this.cutoutCommandManager.Library;
+                    dataCoreInfo.Catetaker.EntryCommand(command, CommandEntryType.Persist);
                     return Renrano.Utility.Type.CommandResponse.Operated;
                 }
                 return Renrano.Utility.Type.CommandResponse.UnOperated;

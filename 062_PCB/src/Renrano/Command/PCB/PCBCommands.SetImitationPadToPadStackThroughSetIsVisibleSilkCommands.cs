@@ -40,10 +40,10 @@ namespace Renrano.Command.PCB
                // must match what the command parser expects on replay. The layer type is wrapped
                // in double quotes without escaping, so a quote inside layerType would break the
                // recorded line.
-               string text = "TestSetImitateSize " + padstackId + "," + layerNo + ",\"" + layerType + "\"," + additionalSize + "," + offsetX + "," + offsetY + ";";
+               string command = "TestSetImitateSize " + padstackId + "," + layerNo + ",\"" + layerType + "\"," + additionalSize + "," + offsetX + "," + offsetY + ";";
                // The edit is recorded only after it has been applied; if ApplyImitationPad throws,
                // no entry is written.
-               commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Undo);
+               commandManager.Library.Catetaker.EntryCommand(command, CommandEntryType.Undo);
                // After() runs only once the edit is applied and logged, so whatever the current
                // mode does afterwards sees the new state.
                commandManager.CurrentMode.CurrentMode.After();
@@ -99,8 +99,8 @@ namespace Renrano.Command.PCB
                innerlineThicknessEditor.ApplyInnerlineThickness(commandManager.Library, id, innerlineThickness, commandManager.CurrentMode);
 
                // Example: id 5 with thickness 200 is logged as "SetInnerlineThickness 5,200;".
-               string text = "SetInnerlineThickness " + id + "," + innerlineThickness + ";";
-               commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Undo);
+               string command = "SetInnerlineThickness " + id + "," + innerlineThickness + ";";
+               commandManager.Library.Catetaker.EntryCommand(command, CommandEntryType.Undo);
                commandManager.CurrentMode.CurrentMode.After();
                return CommandResponse.Operated;
             }
@@ -142,8 +142,8 @@ namespace Renrano.Command.PCB
 
                // The ID is quoted but not escaped, so an ID containing a double quote yields a log
                // line that will not parse back the same way. A null ID concatenates as empty text.
-               string text = "SetInstanceID " + id + ",\"" + instanceID + "\";";
-               commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Undo);
+               string command = "SetInstanceID " + id + ",\"" + instanceID + "\";";
+               commandManager.Library.Catetaker.EntryCommand(command, CommandEntryType.Undo);
                commandManager.CurrentMode.CurrentMode.After();
                return CommandResponse.Operated;
             }
@@ -223,8 +223,8 @@ namespace Renrano.Command.PCB
                clockwiseEditor.ApplyClockwise(commandManager.Library,  id, isClockwise, commandManager.CurrentMode);
                
                // bool is concatenated as "True" or "False", so replay must accept that spelling.
-               string text = "SetIsClockwise " + id + "," + isClockwise + ";";
-               commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Undo);
+               string command = "SetIsClockwise " + id + "," + isClockwise + ";";
+               commandManager.Library.Catetaker.EntryCommand(command, CommandEntryType.Undo);
                commandManager.CurrentMode.CurrentMode.After();
                return CommandResponse.Operated;
             }
@@ -252,8 +252,8 @@ namespace Renrano.Command.PCB
                clockwiseEditor.ApplyClockwiseAt(commandManager.Library, id, index, isClockwise, commandManager.CurrentMode);
 
                // Example: id 7, index 2, clockwise logs "SetIsClockwiseIndex 7,2,True;".
-               string text = "SetIsClockwiseIndex " + id + "," + index + "," + isClockwise + ";";
-               commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Undo);
+               string command = "SetIsClockwiseIndex " + id + "," + index + "," + isClockwise + ";";
+               commandManager.Library.Catetaker.EntryCommand(command, CommandEntryType.Undo);
                commandManager.CurrentMode.CurrentMode.After();
                return CommandResponse.Operated;
             }
@@ -363,8 +363,8 @@ namespace Renrano.Command.PCB
                }
                houndstoothEditor.ApplyHoundstoothCheckPattern(commandManager.Library, id, isCheck, commandManager.CurrentMode);
 
-               string text = "SetIsHoundstoothCheckPattern " + id + "," + isCheck + ";";
-               commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Undo);
+               string command = "SetIsHoundstoothCheckPattern " + id + "," + isCheck + ";";
+               commandManager.Library.Catetaker.EntryCommand(command, CommandEntryType.Undo);
                commandManager.CurrentMode.CurrentMode.After();
                return CommandResponse.Operated;
             }
@@ -403,8 +403,8 @@ namespace Renrano.Command.PCB
                lockedEditor.ApplyLocked(commandManager.Library,id,isLocked, commandManager.CurrentMode);
 
                // Example: locking id 4 logs "SetIsLocked 4,True;".
-               string text = "SetIsLocked " + id + "," + isLocked + ";";
-               commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Undo);
+               string command = "SetIsLocked " + id + "," + isLocked + ";";
+               commandManager.Library.Catetaker.EntryCommand(command, CommandEntryType.Undo);
                commandManager.CurrentMode.CurrentMode.After();
                return CommandResponse.Operated;
             }
@@ -479,8 +479,8 @@ namespace Renrano.Command.PCB
                }
                mirrorEditor.ApplyMirror(commandManager.Library, id, isMirror, commandManager.CurrentMode);
 
-               string text = "SetIsMirror " + id + "," + isMirror + ";";
-               commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Undo);
+               string command = "SetIsMirror " + id + "," + isMirror + ";";
+               commandManager.Library.Catetaker.EntryCommand(command, CommandEntryType.Undo);
                commandManager.CurrentMode.CurrentMode.After();
                return CommandResponse.Operated;
             }
@@ -593,8 +593,8 @@ namespace Renrano.Command.PCB
 
                // The keyword is "SetIsStatic" even though the parameter is named fillingIsFixed;
                // replay relies on that keyword.
-               string text = "SetIsStatic " + id + "," + fillingIsFixed + ";";
-               commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Undo);
+               string command = "SetIsStatic " + id + "," + fillingIsFixed + ";";
+               commandManager.Library.Catetaker.EntryCommand(command, CommandEntryType.Undo);
                commandManager.CurrentMode.CurrentMode.After();
                return CommandResponse.Operated;
             }
@@ -634,8 +634,8 @@ namespace Renrano.Command.PCB
 
                // The logged text is built from localised strings rather than a literal keyword, so
                // changing those string-table entries changes what replay receives.
-               string text = StringTable.GetString(23511) + id + StringTable.GetString(23348) + isUnAnnotateReference + StringTable.GetString(23346);
-               commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Undo);
+               string command = StringTable.GetString(23511) + id + StringTable.GetString(23348) + isUnAnnotateReference + StringTable.GetString(23346);
+               commandManager.Library.Catetaker.EntryCommand(command, CommandEntryType.Undo);
                commandManager.CurrentMode.CurrentMode.After();
                return CommandResponse.Operated;
             }

@@ -37,10 +37,10 @@ namespace Renrano.Command.PCB
                     // CommandAnalyzer.Escape. Values print with their default ToString, so
                     // isPlated appears as True or False. For example, (3, 100, 200, 5, 5, true)
                     // gives "SetRectangleDrillToPadStack 3, 100, 200, 5, 5, True".
-                    string escape = "SetRectangleDrillToPadStack " + padstackId + ", " + width + ", " + height + ", " + plusTolrerance + ", " + minusTolrerance + ", " + isPlated + "\n";
+                    string command = "SetRectangleDrillToPadStack " + padstackId + ", " + width + ", " + height + ", " + plusTolrerance + ", " + minusTolrerance + ", " + isPlated + "\n";
                     // Logged as a Catch entry, unlike the selected-object commands further down,
                     // which log as Instance.
-                    manager.Library.Catetaker.EntryCommand(escape, CommandEntryType.Catch);
+                    manager.Library.Catetaker.EntryCommand(command, CommandEntryType.Catch);
                     // After() runs only once the entry has been recorded, so the current mode sees
                     // the change after it is in the history.
                     manager.CurrentMode.CurrentMode.After();
@@ -87,8 +87,8 @@ namespace Renrano.Command.PCB
                     // Only layerType is wrapped in double quotes, and its content is inserted as
                     // it stands. The separator after layerNo is "," with no space, unlike the
                     // other arguments.
-                    string escape = "SetRectanglePadToPadStack " + padstackId + ", " + layerNo + "," + "\"" + layerType + "\"" + ", " + width + ", " + height + ", " + offsetX + ", " + offsetY + ", " + radius + "\n";
-                    manager.Library.Catetaker.EntryCommand(escape, CommandEntryType.Catch);
+                    string command = "SetRectanglePadToPadStack " + padstackId + ", " + layerNo + "," + "\"" + layerType + "\"" + ", " + width + ", " + height + ", " + offsetX + ", " + offsetY + ", " + radius + "\n";
+                    manager.Library.Catetaker.EntryCommand(command, CommandEntryType.Catch);
                     manager.CurrentMode.CurrentMode.After();
                     return CommandResponse.Operated;
                 }
@@ -130,8 +130,8 @@ namespace Renrano.Command.PCB
                     cachedCommand.ApplyReference(manager.Library, id, reference, manager.CurrentMode);
                     // The reference is quoted and inserted as it stands. For example, id 7 with
                     // "R1" logs as: SetReference 7,"R1".
-                    string escape = "SetReference " + id + "," + "\"" + reference + "\"" + "\n";
-                    manager.Library.Catetaker.EntryCommand(escape, CommandEntryType.Catch);
+                    string command = "SetReference " + id + "," + "\"" + reference + "\"" + "\n";
+                    manager.Library.Catetaker.EntryCommand(command, CommandEntryType.Catch);
                     manager.CurrentMode.CurrentMode.After();
                     return CommandResponse.Operated;
                 }
@@ -160,8 +160,8 @@ namespace Renrano.Command.PCB
                     cachedCommand.ApplyReference(manager.Library, id, reference, isAnnotate, manager.CurrentMode);
                     // isAnnotate is appended with bool.ToString. For example: SetReference
                     // 7,"R1",False.
-                    string escape = "SetReference " + id + "," + "\"" + reference + "\"" + "," + isAnnotate + "\n";
-                    manager.Library.Catetaker.EntryCommand(escape, CommandEntryType.Catch);
+                    string command = "SetReference " + id + "," + "\"" + reference + "\"" + "," + isAnnotate + "\n";
+                    manager.Library.Catetaker.EntryCommand(command, CommandEntryType.Catch);
                     manager.CurrentMode.CurrentMode.After();
                     return CommandResponse.Operated;
                 }
@@ -199,8 +199,8 @@ namespace Renrano.Command.PCB
                     }
                     cachedCommand.ApplyRefusingTearDrop(manager.Library, id, refusingTearDrop, manager.CurrentMode);
                     // The flag prints as True or False, with no space after the comma.
-                    string escape = "SetRefusingTearDrop " + id + "," + refusingTearDrop + "\n";
-                    manager.Library.Catetaker.EntryCommand(escape, CommandEntryType.Catch);
+                    string command = "SetRefusingTearDrop " + id + "," + refusingTearDrop + "\n";
+                    manager.Library.Catetaker.EntryCommand(command, CommandEntryType.Catch);
                     manager.CurrentMode.CurrentMode.After();
                     return CommandResponse.Operated;
                 }
@@ -474,10 +474,10 @@ namespace Renrano.Command.PCB
                         cachedCommand = AbstractDetailCommandMode.GetEditTypeSettings()[manager.EditType].GetValueOrDefault(StringTable.GetString(20456)) as SetAlignOperation;
                     }
                     cachedCommand.ApplyAlign(manager.Library, align, manager.CurrentMode);
-                    string escape = "SetSelectedObjectsAlign " + align + "\n";
+                    string command = "SetSelectedObjectsAlign " + align + "\n";
                     // Logged as an Instance entry, and After() is not called, unlike the pad-stack
                     // commands. Align prints through its enum ToString.
-                    manager.Library.Catetaker.EntryCommand(escape, CommandEntryType.Instance);
+                    manager.Library.Catetaker.EntryCommand(command, CommandEntryType.Instance);
                     return CommandResponse.Operated;
                 }
                 return CommandResponse.UnOperated;
@@ -514,9 +514,9 @@ namespace Renrano.Command.PCB
                         cachedCommand = AbstractDetailCommandMode.GetEditTypeSettings()[manager.EditType].GetValueOrDefault(StringTable.GetString(20250)) as SetAngleOperation;
                     }
                     cachedCommand.ApplyAngle(manager.Library, angle, manager.CurrentMode);
-                    string escape = "SetSelectedObjectsAngle " + angle + "\n";
+                    string command = "SetSelectedObjectsAngle " + angle + "\n";
                     // Logged as an Instance entry, without After().
-                    manager.Library.Catetaker.EntryCommand(escape, CommandEntryType.Instance);
+                    manager.Library.Catetaker.EntryCommand(command, CommandEntryType.Instance);
                     return CommandResponse.Operated;
                 }
                 return CommandResponse.UnOperated;
@@ -656,9 +656,9 @@ namespace Renrano.Command.PCB
                     cachedCommand.ApplyArrowSize(manager.Library, arrowSize, manager.CurrentMode);
                     // The numeric size is logged inside double quotes. For example, 250 logs as:
                     // SetSelectedObjectsArrowSize "250".
-                    string escape = "SetSelectedObjectsArrowSize " + "\"" + arrowSize + "\"" + "\n";
+                    string command = "SetSelectedObjectsArrowSize " + "\"" + arrowSize + "\"" + "\n";
                     // Logged as an Instance entry, without After().
-                    manager.Library.Catetaker.EntryCommand(escape, CommandEntryType.Instance);
+                    manager.Library.Catetaker.EntryCommand(command, CommandEntryType.Instance);
                     return CommandResponse.Operated;
                 }
                 return CommandResponse.UnOperated;
