@@ -203,21 +203,21 @@ namespace Renrano.Data.Gerber.RS274X
                 // For example, 9 values give (9-2)/2 = 3 pairs, taken from indices 2..7, and index
                 // 8 is left for the rotation. With an odd remainder, the last value is not used as
                 // a coordinate.
-                int num = (p.Length - 2) / 2;
-                _xs = new double[num];
-                _ys = new double[num];
-                int num2 = 1;
+                int pairCount = (p.Length - 2) / 2;
+                _xs = new double[pairCount];
+                _ys = new double[pairCount];
+                int pairNumber = 1;
                 while (true)
                 {
-                    if (num2 > num)
+                    if (pairNumber > pairCount)
                     {
                         break;
                     }
                     // Pair k (1-based) sits at indices 2k and 2k+1. This holds only if the first
                     // pair starts at index 2.
-                    _xs[num2 - 1] = p[2 * num2];
-                    _ys[num2 - 1] = p[2 * num2 + 1];
-                    num2++;
+                    _xs[pairNumber - 1] = p[2 * pairNumber];
+                    _ys[pairNumber - 1] = p[2 * pairNumber + 1];
+                    pairNumber++;
                 }
             }
         }
