@@ -16,28 +16,28 @@ namespace Renrano.Data.DesignPersistence.Converter.V1
 		/// Version is stamped on write and is not read back. The other three fields copy straight
 		/// across.
 		/// </summary>
-		private MessagePackSerializeSchemaBatchPrintDataItem ToSchemaBatchPrintDataItem(BatchPrintDataItem x0)
+		private MessagePackSerializeSchemaBatchPrintDataItem ToSchemaBatchPrintDataItem(BatchPrintDataItem item)
         {
-            return x0 == null ? null :
+            return item == null ? null :
                 new MessagePackSerializeSchemaBatchPrintDataItem()
                 {
                     Version = 1,
-                    SubItemType = x0.SubItemType,
-                    OutputName = x0.OutputName,
-                    IsChecked = x0.IsChecked,
+                    SubItemType = item.SubItemType,
+                    OutputName = item.OutputName,
+                    IsChecked = item.IsChecked,
                 };
         }
         /// <summary>
         /// A null record gives null. Only the three data fields are restored.
         /// </summary>
-        private BatchPrintDataItem FromSchemaBatchPrintDataItem(MessagePackSerializeSchemaBatchPrintDataItem x0)
+        private BatchPrintDataItem FromSchemaBatchPrintDataItem(MessagePackSerializeSchemaBatchPrintDataItem schema)
         {
-            return x0 == null ? null :
+            return schema == null ? null :
                 new BatchPrintDataItem()
                 {
-                    SubItemType = x0.SubItemType,
-                    OutputName = x0.OutputName,
-                    IsChecked = x0.IsChecked,
+                    SubItemType = schema.SubItemType,
+                    OutputName = schema.OutputName,
+                    IsChecked = schema.IsChecked,
                 };
         }
         Data.DesignPersistence.Schema.V1.MessagePackSerializeSchemaDataSerializableObject ToSchemaSerializableObject(
