@@ -90,8 +90,8 @@ namespace Renrano.Data.IO
 					if (abstractHeader != null && Header.Path2Spaitial(abstractHeader.Path) != spatial2)
 					{
 						string msg = string.Empty;
-						string text2 = GetDefaultSourceName();
-						msg = LM.Message.Mes_ForciblyUseMasterdb.Message().F(text2, viewName);
+						string sourceName = GetDefaultSourceName();
+						msg = LM.Message.Mes_ForciblyUseMasterdb.Message().F(sourceName, viewName);
 						if (isPopup)
 						{
 							MessageDialog.Show(msg);
@@ -122,44 +122,44 @@ namespace Renrano.Data.IO
 			Library library = obj as Library;
 			if (library != null)
 			{
-				Library library2 = Ccm2IO.LoadObjectIncludingForce<Library>(SQLite.ObjectKey.Create(path));
-				if (library2 == null)
+				Library ccmLibrary = Ccm2IO.LoadObjectIncludingForce<Library>(SQLite.ObjectKey.Create(path));
+				if (ccmLibrary == null)
 				{
 					return (hasProb: false, ver1: "", ver2: "");
 				}
 				// A null workspace on the project copy compares as null, not false, so it counts
 				// as no conflict.
-				if (library.CcmWorkspace?.IsSameRevision(library2.CcmWorkspace) == false)
+				if (library.CcmWorkspace?.IsSameRevision(ccmLibrary.CcmWorkspace) == false)
 				{
-					return (hasProb: true, ver1: RevisionToText(library.CcmWorkspace.Revision.Revision), ver2: RevisionToText(library2.CcmWorkspace.Revision.Revision));
+					return (hasProb: true, ver1: RevisionToText(library.CcmWorkspace.Revision.Revision), ver2: RevisionToText(ccmLibrary.CcmWorkspace.Revision.Revision));
 				}
 				return (hasProb: false, ver1: "", ver2: "");
 			}
 			Symbol symbol = obj as Symbol;
 			if (symbol != null)
 			{
-				Symbol symbol2 = Ccm2IO.LoadObjectIncludingForce<Symbol>(SQLite.ObjectKey.Create(path));
-				if (symbol2 == null)
+				Symbol ccmSymbol = Ccm2IO.LoadObjectIncludingForce<Symbol>(SQLite.ObjectKey.Create(path));
+				if (ccmSymbol == null)
 				{
 					return (hasProb: false, ver1: "", ver2: "");
 				}
-				if (symbol.CcmWorkspace?.IsSameRevision(symbol2.CcmWorkspace) == false)
+				if (symbol.CcmWorkspace?.IsSameRevision(ccmSymbol.CcmWorkspace) == false)
 				{
-					return (hasProb: true, ver1: RevisionToText(symbol.CcmWorkspace.Revision.Revision), ver2: RevisionToText(symbol2.CcmWorkspace.Revision.Revision));
+					return (hasProb: true, ver1: RevisionToText(symbol.CcmWorkspace.Revision.Revision), ver2: RevisionToText(ccmSymbol.CcmWorkspace.Revision.Revision));
 				}
 				return (hasProb: false, ver1: "", ver2: "");
 			}
 			Renrano.Data.PCB.IOFootPrint iOFootPrint = obj as Renrano.Data.PCB.IOFootPrint;
 			if (iOFootPrint != null)
 			{
-				Renrano.Data.PCB.IOFootPrint iOFootPrint2 = Ccm2IO.LoadObjectIncludingForce<Renrano.Data.PCB.IOFootPrint>(SQLite.ObjectKey.Create(path));
-				if (iOFootPrint2 == null)
+				Renrano.Data.PCB.IOFootPrint ccmFootPrint = Ccm2IO.LoadObjectIncludingForce<Renrano.Data.PCB.IOFootPrint>(SQLite.ObjectKey.Create(path));
+				if (ccmFootPrint == null)
 				{
 					return (hasProb: false, ver1: "", ver2: "");
 				}
-				if (iOFootPrint.FootPrint?.CcmWorkspace?.IsSameRevision(iOFootPrint2.FootPrint?.CcmWorkspace) == false)
+				if (iOFootPrint.FootPrint?.CcmWorkspace?.IsSameRevision(ccmFootPrint.FootPrint?.CcmWorkspace) == false)
 				{
-					return (hasProb: true, ver1: RevisionToText(iOFootPrint.FootPrint.CcmWorkspace.Revision.Revision), ver2: RevisionToText(iOFootPrint2.FootPrint.CcmWorkspace.Revision.Revision));
+					return (hasProb: true, ver1: RevisionToText(iOFootPrint.FootPrint.CcmWorkspace.Revision.Revision), ver2: RevisionToText(ccmFootPrint.FootPrint.CcmWorkspace.Revision.Revision));
 				}
 				return (hasProb: false, ver1: "", ver2: "");
 			}
@@ -390,10 +390,10 @@ namespace Renrano.Data.IO
 				{
 					return abstractData.Clone<AbstractData>();
 				}
-				Renrano.Data.PCB.AbstractData abstractData2 = obj as Renrano.Data.PCB.AbstractData;
-				if (abstractData2 != null)
+				Renrano.Data.PCB.AbstractData pcbData = obj as Renrano.Data.PCB.AbstractData;
+				if (pcbData != null)
 				{
-					return abstractData2.Clone() as Renrano.Data.PCB.AbstractData;
+					return pcbData.Clone() as Renrano.Data.PCB.AbstractData;
 				}
 				Renrano.Data.PCB.IOFootPrint iOFootPrint = obj as Renrano.Data.PCB.IOFootPrint;
 				if (iOFootPrint != null)
@@ -550,11 +550,11 @@ namespace Renrano.Data.IO
 				// Each library gets a fresh Guid, and its symbols are rewritten to match. This
 				// must run after the symbol loop above, because that loop looks symbols up by the
 				// stored InstanceID. Afterwards the IDs no longer match those in the store.
-				string text = Guid.NewGuid().ToString();
-				item.Type1.Library.InstanceID = text;
-				foreach (Symbol item2 in item.Type2)
+				string libraryInstanceId = Guid.NewGuid().ToString();
+				item.Type1.Library.InstanceID = libraryInstanceId;
+				foreach (Symbol symbol in item.Type2)
 				{
-					item2.LibraryInstanceID = text;
+					symbol.LibraryInstanceID = libraryInstanceId;
 				}
 			}
 			return result;

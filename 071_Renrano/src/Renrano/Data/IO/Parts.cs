@@ -106,16 +106,16 @@ namespace Renrano.Data.IO
                     case Header.SubTypes.libraries:
                         // Libraries load through the header itself, so the store argument is not
                         // read on this path.
-                        var obj = objHeader.LoadObjectIncludingForce<Library>();
-                        obj.Path = objHeader.Path;
-                        obj.Name = objHeader.Name;
-                        obj.Header = objHeader;
+                        var library = objHeader.LoadObjectIncludingForce<Library>();
+                        library.Path = objHeader.Path;
+                        library.Name = objHeader.Name;
+                        library.Header = objHeader;
 
                         if (objHeader is IPartsBreathable binaryHeader)
                         {
-                            obj.Breath = binaryHeader.Breath;
+                            library.Breath = binaryHeader.Breath;
                         }
-                        return obj;
+                        return library;
 
                     case Header.SubTypes.foot_prints:
                         if (store != null)
@@ -123,17 +123,17 @@ namespace Renrano.Data.IO
                             //V7 footprint は変換できないので警告出す。
                             if (partsHeader.NeedV7Convert()) { throw new UnsupportedOperationException(); }
 
-                            var obj2 = PCB.SerializableObject.DeserializeXml(store) as IOFootPrint;
-                            if (obj2 != null)
+                            var footprint = PCB.SerializableObject.DeserializeXml(store) as IOFootPrint;
+                            if (footprint != null)
                             {
-                                obj2.Path = objHeader.Path;
-                                obj2.Name = objHeader.Name;
-                                obj2.Header = objHeader;
-                                obj2.FootPrint.FootprintRevision.SetRevision(objHeader);
+                                footprint.Path = objHeader.Path;
+                                footprint.Name = objHeader.Name;
+                                footprint.Header = objHeader;
+                                footprint.FootPrint.FootprintRevision.SetRevision(objHeader);
 
 
                                 if (partsHeader == null) { throw new InvalidObjectException(); }
-                                return partsHeader.ConvrtBody(obj2);
+                                return partsHeader.ConvrtBody(footprint);
                             }
                         }
                         break;
@@ -143,29 +143,29 @@ namespace Renrano.Data.IO
                         break;
 
                     case Header.SubTypes.deviceblocks:
-                        var obj4 = SerializableObject.DeserializeXml(store);
-                        if (obj4 != null)
+                        var deviceBlock = SerializableObject.DeserializeXml(store);
+                        if (deviceBlock != null)
                         {
                             if (partsHeader == null) { throw new InvalidObjectException(); }
-                            return partsHeader.ConvrtBody(obj4);
+                            return partsHeader.ConvrtBody(deviceBlock);
                         }
                         break;
                     default:
                         if (store != null)
                         {
-                            var obj3 = SerializableObject.DeserializeXml(store) as AbstractEditData;
-                            if (obj3 != null)
+                            var editData = SerializableObject.DeserializeXml(store) as AbstractEditData;
+                            if (editData != null)
                             {
-                                obj3.Path = objHeader.Path;
-                                obj3.Name = objHeader.Name;
-                                obj3.Header = objHeader;
+                                editData.Path = objHeader.Path;
+                                editData.Name = objHeader.Name;
+                                editData.Header = objHeader;
 
                                 if (objHeader is IPartsBreathable breathableHeader)
                                 {
-                                    obj3.Breath = breathableHeader.Breath;
+                                    editData.Breath = breathableHeader.Breath;
                                 }
                                 if (partsHeader == null) { throw new InvalidObjectException(); }
-                                return partsHeader.ConvrtBody(obj3);
+                                return partsHeader.ConvrtBody(editData);
                             }
                         }
                         break;
@@ -206,9 +206,9 @@ namespace Renrano.Data.IO
                             //V7 PCB/Panel は変換できないので警告出す。
                             if (partsHeader.NeedV7Convert()) { throw new UnsupportedOperationException(); }
 
-                            if (PCB.SerializableObject.DeserializeXml(store) is PCB.SerializableObject obj2)
+                            if (PCB.SerializableObject.DeserializeXml(store) is PCB.SerializableObject pcbObject)
                             {
-                                return PCB.DataDictionary.UseHightPerformanceCollection(partsHeader.ConvrtBody(obj2));
+                                return PCB.DataDictionary.UseHightPerformanceCollection(partsHeader.ConvrtBody(pcbObject));
                             }
 
                             break;
