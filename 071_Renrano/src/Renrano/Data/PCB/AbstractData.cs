@@ -15,7 +15,7 @@ using System.Xml.Serialization;
 
 namespace Renrano.Data.PCB
 {
-	// The type attributes of AbstractData stand in AbstractData.10.cs.
+	// The type attributes of AbstractData stand in AbstractData.BackupAndAreaCache.cs.
 	public abstract partial class AbstractData : SerializableObject, IGetableIsShowLayer, ICheckableLayer, IFilterableIType, IBreath, IMemorable, ICenterPoint, IAbstractData, IGetArea
 	{
 		protected Memorable<MementoByBackup<Backup>> _memorable;

@@ -1,5 +1,5 @@
 // The forms of RotateObject and MirrorObject that the items call with one edit target, or without the mirror axis
-// (RotateObject without an angle takes its targets as params in AbstractData.7).
+// (RotateObject without an angle takes its targets as params in AbstractData.RotateAndMirror).
 namespace Renrano.Data.PCB
 {
     public abstract partial class AbstractData

@@ -3,7 +3,7 @@ namespace Renrano.Data.PCB
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
 
-    // The type's serializer attributes (ProtoInclude, XmlInclude, KnownType) are declared once, in AbstractData.10.cs.
+    // The type's serializer attributes (ProtoInclude, XmlInclude, KnownType) are declared once, in AbstractData.BackupAndAreaCache.cs.
     public abstract partial class AbstractData : SerializableObject, Renrano.Data.Interface.IGetableIsShowLayer, Renrano.Data.Interface.ICheckableLayer, Renrano.Data.Interface.IFilterableIType, Renrano.Core.IBreath, Renrano.Core.IMemorable, Renrano.Data.Interface.ICenterPoint, Renrano.Data.Interface.IAbstractData, Renrano.Utility.Collection.IGetArea
     {
         protected override void OnAfterPropertyChanged(string propertyName, EntityBase sender)
