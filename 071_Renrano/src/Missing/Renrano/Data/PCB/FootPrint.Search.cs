@@ -1,5 +1,5 @@
 // ISearchable on FootPrint (which lists it but holds no Search): the footprint's own search, written as
-// GetSearchResults (FootPrint.9.cs: its reference, attribute values and paths), answers for it.
+// GetSearchResults (FootPrint.SearchResults.cs: its reference, attribute values and paths), answers for it.
 using System.Collections.Generic;
 using Renrano.Data.Interface;
 using Renrano.Utility.Interface;
