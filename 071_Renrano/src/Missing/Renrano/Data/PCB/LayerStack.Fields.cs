@@ -1,5 +1,5 @@
-// The backing fields of the generated LayerStack schema properties (LayerStack.5.cs, LayerStack.6.cs) and the lookup
-// caches that LayerStack.CacheSection fills (LayerStack.7.cs), which the first commit reads and writes but does not declare.
+// The backing fields of the generated LayerStack schema properties (LayerStack.ConstructorAndLayerProperties.cs, LayerStack.ArgsAndLayerViewBuilder.cs) and the lookup
+// caches that LayerStack.CacheSection fills (LayerStack.MessagesAndCacheSection.cs), which the first commit reads and writes but does not declare.
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.Data.Interface;
