@@ -9,7 +9,7 @@ namespace Renrano.Data
         /// <summary>
         /// The attribute view names of this symbol, each once, with the symbol prefix (the attribute view of 087's
         /// application lists them). A symbol of a part library answers its library's names. The body of the other
-        /// version's IAbstractCollection.Names (Symbol.7.cs, left out of the build).
+        /// version's IAbstractCollection.Names (Symbol.LibrarySymbolVersion.cs, left out of the build).
         /// </summary>
         public IEnumerable<string> GetSymbolAttributeViewNames()
         {

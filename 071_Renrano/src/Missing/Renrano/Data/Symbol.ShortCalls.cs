@@ -5,7 +5,7 @@ using Renrano.Type;
 namespace Renrano.Data
 {
     /// <summary>
-    /// The shorter call forms that the older pieces of Symbol (Symbol.cs, Symbol.2.cs, Symbol.3.cs)
+    /// The shorter call forms that the older pieces of Symbol (Symbol.cs, Symbol.ConstructionAndConversion.cs, Symbol.SharedMembersAndAttributeLookup.cs)
     /// use: without a QID they mean the symbol's own attributes (empty QID), and the name readers
     /// read the stored name as outside an export.
     /// </summary>
