@@ -301,18 +301,18 @@ namespace Renrano.Data.PCB
 				{
 					this.SharedPathVertexes.Clear();
 					// Each path vertex is cloned so the two items never share vertex objects.
-					foreach (AbstractPathVertex item2 in (Collection<AbstractPathVertex>)other.SharedPathVertexes)
+					foreach (AbstractPathVertex vertex in (Collection<AbstractPathVertex>)other.SharedPathVertexes)
 					{
-						this.SharedPathVertexes.Add(item2.Clone());
+						this.SharedPathVertexes.Add(vertex.Clone());
 					}
 					this.ClearCache();
 				}
 				if (other.SharedNetNames != null)
 				{
 					this.SharedNetNames.Clear();
-					foreach (string item3 in (Collection<string>)other.SharedNetNames)
+					foreach (string netName in (Collection<string>)other.SharedNetNames)
 					{
-						this.SharedNetNames.Add(item3);
+						this.SharedNetNames.Add(netName);
 					}
 					this.ClearCache();
 				}
@@ -426,9 +426,9 @@ namespace Renrano.Data.PCB
 			if (this.SharedInnerObjects != null)
 			{
 				// Tap() enumerates the inner objects while ClearCache runs on each one.
-				foreach (AbstractData item4 in this.SharedInnerObjects.Objects.Tap())
+				foreach (AbstractData innerObject in this.SharedInnerObjects.Objects.Tap())
 				{
-					item4.ClearCache();
+					innerObject.ClearCache();
 				}
 				this.ClearCache();
 			}

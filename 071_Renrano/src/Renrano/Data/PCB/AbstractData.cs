@@ -95,8 +95,8 @@ namespace Renrano.Data.PCB
 
 		public virtual bool GetIsShowLayer(ILayerSet layer_set)
 		{
-			bool flag = Renrano.QFileCreator.Utilitiy_.IsEmpty(layer_set.LayerType);
-			if (flag && layer_set.LayerNo == SharedLayer)
+			bool hasNoLayerType = Renrano.QFileCreator.Utilitiy_.IsEmpty(layer_set.LayerType);
+			if (hasNoLayerType && layer_set.LayerNo == SharedLayer)
 			{
 				return true;
 			}
