@@ -107,14 +107,14 @@ namespace Renrano.Data.PCB {
             }
             UseBottomFootprint = lib.UseBottomFootprint;
             TopFootprints.ClearAssignFootprints();
-            foreach (IAssignedFootprint val in lib.TopFootprints.AssignedFootprints)
+            foreach (IAssignedFootprint assignedFootprint in lib.TopFootprints.AssignedFootprints)
             {
-                TopFootprints.AssignFootprint(val.Path, val.SerializedName);
+                TopFootprints.AssignFootprint(assignedFootprint.Path, assignedFootprint.SerializedName);
             }
             BottomFootprints.ClearAssignFootprints();
-            foreach (IAssignedFootprint val in lib.BottomFootprints.AssignedFootprints)
+            foreach (IAssignedFootprint assignedFootprint in lib.BottomFootprints.AssignedFootprints)
             {
-                BottomFootprints.AssignFootprint(val.Path, val.SerializedName);
+                BottomFootprints.AssignFootprint(assignedFootprint.Path, assignedFootprint.SerializedName);
             }
             // Active paths are set only after both assignment lists are rebuilt, so they point at
             // entries that already exist.

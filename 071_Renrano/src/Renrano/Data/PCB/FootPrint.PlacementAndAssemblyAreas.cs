@@ -297,9 +297,9 @@ namespace Renrano.Data.PCB
 		{
 			Renrano.Utility.Builder.MaximalAreaBuilder maximalAreaBuilder = new Renrano.Utility.Builder.MaximalAreaBuilder();
 
-			List<int> list = this.GetAssemblyObjectIDs();
-			if (list.Any<int>())
-				foreach (int areaId in list)
+			List<int> assemblyAreaIds = this.GetAssemblyObjectIDs();
+			if (assemblyAreaIds.Any<int>())
+				foreach (int areaId in assemblyAreaIds)
 				{
 					AbstractData areaData = this.SharedInnerObjects[areaId];
 					maximalAreaBuilder.AddArea(areaData.GetArea(AbstractData.AreaStates.Coordinate));
@@ -307,14 +307,14 @@ namespace Renrano.Data.PCB
 			else
 			{
 				int layer = GetPlacedLayer();
-				foreach (System.Collections.Generic.KeyValuePair<int, System.Collections.Generic.Dictionary<string, System.Collections.Generic.IList<AbstractData>>> keyValuePair in SharedInnerObjects.LayerObjects)
+				foreach (System.Collections.Generic.KeyValuePair<int, System.Collections.Generic.Dictionary<string, System.Collections.Generic.IList<AbstractData>>> layerEntry in SharedInnerObjects.LayerObjects)
 				{
-					if (keyValuePair.Key == layer)
+					if (layerEntry.Key == layer)
 					{
-						System.Collections.Generic.Dictionary<string, System.Collections.Generic.IList<AbstractData>> dictionary2 = keyValuePair.Value;
-						if (dictionary2.ContainsKey("Silk"))
+						System.Collections.Generic.Dictionary<string, System.Collections.Generic.IList<AbstractData>> objectsByKind = layerEntry.Value;
+						if (objectsByKind.ContainsKey("Silk"))
 						{
-							foreach (AbstractData silk in dictionary2["Silk"])
+							foreach (AbstractData silk in objectsByKind["Silk"])
 							{
 								// Text is left out of the silkscreen bounds.
 								if (!(silk is Text))
@@ -344,15 +344,15 @@ namespace Renrano.Data.PCB
 			int layer = GetPlacedLayer();
 			List<int> areaIDs = new List<int>();
 
-			foreach (System.Collections.Generic.KeyValuePair<int, System.Collections.Generic.Dictionary<string, System.Collections.Generic.IList<AbstractData>>> keyValuePair in this.SharedInnerObjects.LayerObjects)
+			foreach (System.Collections.Generic.KeyValuePair<int, System.Collections.Generic.Dictionary<string, System.Collections.Generic.IList<AbstractData>>> layerEntry in this.SharedInnerObjects.LayerObjects)
 			{
-				int key = keyValuePair.Key;
-				if (key == layer)
+				int entryLayer = layerEntry.Key;
+				if (entryLayer == layer)
 				{
-					System.Collections.Generic.Dictionary<string, System.Collections.Generic.IList<AbstractData>> value = keyValuePair.Value;
-					if (value.ContainsKey("Assembly"))
+					System.Collections.Generic.Dictionary<string, System.Collections.Generic.IList<AbstractData>> objectsByKind = layerEntry.Value;
+					if (objectsByKind.ContainsKey("Assembly"))
 					{
-						foreach (AbstractData data in value["Assembly"])
+						foreach (AbstractData data in objectsByKind["Assembly"])
 						{
 							if (data is Text) continue;
 							areaIDs.Add(data.ID);
@@ -365,15 +365,15 @@ namespace Renrano.Data.PCB
 
 		System.Collections.Generic.IEnumerable<AssemblyArea> CreateOppositeAssemblyAreas()
 		{
-			System.Collections.Generic.List<AssemblyArea> list = new System.Collections.Generic.List<AssemblyArea>();
+			System.Collections.Generic.List<AssemblyArea> areas = new System.Collections.Generic.List<AssemblyArea>();
 			int layerL = GetOppositeLayer();
 			foreach (Vectors vertex in GetPadClearanceVectors())
 			{
-				AssemblyArea item = new AssemblyArea(0, layerL);
-				item.PathVertexes.AddRange(vertex.ToPathVertex(true));
-				list.Add(item);
+				AssemblyArea area = new AssemblyArea(0, layerL);
+				area.PathVertexes.AddRange(vertex.ToPathVertex(true));
+				areas.Add(area);
 			}
-			return list;
+			return areas;
 		}
 
 		IEnumerable<Vectors> GetPadClearanceVectors()
