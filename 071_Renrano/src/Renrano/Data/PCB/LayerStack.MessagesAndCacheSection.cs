@@ -122,23 +122,23 @@ namespace Renrano.Data.PCB {
 			public static void Convert(Renrano.Data.Web.ProjectNode.PanelFileIdentifier_Model from_ver, LayerStack target) {
 				// Stays true only if no upgrade step below applies, so the display notice is
 				// skipped for current files.
-				bool flag = true;
+				bool isUpToDate = true;
 				if(Data.Web.ProjectNode.Models_PanelFileIdentifier.IsConvertModel(Data.Web.ProjectNode.PanelFileIdentifier_Model.Value5, from_ver)) {
 					target.AddNecessaryLayer();
-					flag = false;
+					isUpToDate = false;
 				}
 				if(Data.Web.ProjectNode.Models_PanelFileIdentifier.IsConvertModel(Data.Web.ProjectNode.PanelFileIdentifier_Model.Value10, from_ver)) {
 					target.SpritRestricedLayer();
-					flag = false;
+					isUpToDate = false;
 				}
 				if(Data.Web.ProjectNode.Models_PanelFileIdentifier.IsConvertModel(Data.Web.ProjectNode.PanelFileIdentifier_Model.Value14, from_ver)) {
 					// Versions older than Value14 get a fixed color for the mount point layer and
 					// start hidden.
 					target.MountPointLayer.Color = 0xffffffff;
 					target.MountPointLayer.IsVisible = false;
-					flag = false;
+					isUpToDate = false;
 				}
-				if(!flag) {
+				if(!isUpToDate) {
 					// Sent once however many upgrade steps ran, and only when at least one did,
 					// since any of them can change which layers are shown.
 					Messenger.Default.Send(new LayerStackVisibleChangedMessage(target, target));//レイヤー表示が変更されるかもしれないので。

@@ -33,10 +33,10 @@ namespace Renrano.Data.PCB
                             conductive.IsVisible = true;
                             conductive.IsEnable = true;
                             conductive.CopperLayerName = CopperLayerType.Route.ToString();
-                            foreach (var item2 in item.SharedLayers)
+                            foreach (var layer in item.SharedLayers)
                             {
-                                item2.IsVisible = true;
-                                item2.IsEnable = true;
+                                layer.IsVisible = true;
+                                layer.IsEnable = true;
                             }
                             conductive.GetElectricLayer().IsVisibleRoute = true;
                             conductive.GetElectricLayer().IsVisibleCopper = true;
@@ -150,10 +150,10 @@ namespace Renrano.Data.PCB
                             conductive.IsVisible = true;
                             conductive.IsEnable = true;
                             conductive.CopperLayerName = CopperLayerType.Route.ToString();
-                            foreach (var item2 in item.SharedLayers)
+                            foreach (var layer in item.SharedLayers)
                             {
-                                item2.IsVisible = true;
-                                item2.IsEnable = true;
+                                layer.IsVisible = true;
+                                layer.IsEnable = true;
                             }
                             conductive.GetElectricLayer().IsVisibleRoute = true;
                             conductive.GetElectricLayer().IsVisibleCopper = true;
@@ -259,10 +259,10 @@ namespace Renrano.Data.PCB
                             conductive.IsVisible = true;
                             conductive.IsEnable = true;
                             conductive.CopperLayerName = CopperLayerType.Route.ToString();
-                            foreach (var item2 in item.SharedLayers)
+                            foreach (var layer in item.SharedLayers)
                             {
-                                item2.IsVisible = true;
-                                item2.IsEnable = true;
+                                layer.IsVisible = true;
+                                layer.IsEnable = true;
                             }
                             conductive.GetElectricLayer().IsVisibleRoute = true;
                             conductive.GetElectricLayer().IsVisibleCopper = true;
