@@ -669,9 +669,9 @@ namespace Renrano.Data.PCB
 			{
 				return true;
 			}
-			QID.QID val = ((first_footprint == null) ? null : first_footprint.Path.PathToQID());
-			QID.QID val2 = ((second_footprint == null) ? null : second_footprint.Path?.PathToQID());
-			return (QID.ValueObject<string>)val == val2;
+			QID.QID firstQid = ((first_footprint == null) ? null : first_footprint.Path.PathToQID());
+			QID.QID secondQid = ((second_footprint == null) ? null : second_footprint.Path?.PathToQID());
+			return (QID.ValueObject<string>)firstQid == secondQid;
 		}
 
 		public PCBEnvironmentModeComponentSwapMode()
