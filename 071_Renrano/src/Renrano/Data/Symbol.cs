@@ -208,10 +208,10 @@ namespace Renrano.Data
             HashSet<String> hash = remove_names as HashSet<String> ?? new HashSet<String>(remove_names);
             if (this.InnerObjects != null)
             {
-                AttributeText[] array = InnerObjects.Objects.OfType<AttributeText>().Where(x => hash.Contains(x.Attribute)).ToArray();
-                if (array.Any())
+                AttributeText[] attributeTexts = InnerObjects.Objects.OfType<AttributeText>().Where(x => hash.Contains(x.Attribute)).ToArray();
+                if (attributeTexts.Any())
                 {
-                    foreach (var attr in array)
+                    foreach (var attr in attributeTexts)
                     {
                         InnerObjects.Remove(attr);
                     }
@@ -241,10 +241,10 @@ namespace Renrano.Data
             HashSet<String> hash = remove_names as HashSet<String> ?? new HashSet<String>(remove_names);
             if (this.InnerObjects != null)
             {
-                AttributeText[] array = InnerObjects.Objects.OfType<AttributeText>().Where(x => hash.Contains(x.Attribute)).ToArray();
-                if (array.Any())
+                AttributeText[] attributeTexts = InnerObjects.Objects.OfType<AttributeText>().Where(x => hash.Contains(x.Attribute)).ToArray();
+                if (attributeTexts.Any())
                 {
-                    foreach (AttributeText attr in array)
+                    foreach (AttributeText attr in attributeTexts)
                     {
                         ((ILinkedAttribute)attr).Value = null;
                         ((IUnLinkedAttribute)attr).Value = null;
