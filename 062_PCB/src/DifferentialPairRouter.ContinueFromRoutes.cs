@@ -14,7 +14,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
     /// it as the only entry in DirectionsStack. Angles use 1e9 units per degree, so 90 degrees is
     /// 90000000000.
     /// </summary>
-    private void UpdatePreDirection(IPCBDataCore p, long x, PointL y)
+    private void UpdatePreDirection(IPCBDataCore p, long direction, PointL cursorPoint)
     {
         long angle45 = 45000000000L;
         long angle90 = 90000000000L;
@@ -40,16 +40,16 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             {
                 // A zero distance means the pair end already lies on the perpendicular through the
                 // selected end. The ends face each other, so the direction is taken perpendicular
-                // to x instead.
+                // to direction instead.
                 if (Math.Instance.Diagonal(orthPoint1.Value, diffPairs.AxisRoutes.PairPoint) == 0)
                 {
-                    nextDirection = Math.Instance.NormalizeAngle(x + angle90);
+                    nextDirection = Math.Instance.NormalizeAngle(direction + angle90);
 
-                    long culcAngle1 = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(diffPairs.AxisRoutes.SelectPoint, y) -
+                    long culcAngle1 = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(diffPairs.AxisRoutes.SelectPoint, cursorPoint) -
                         nextDirection);
 
                     // A relative angle strictly between 90 and 270 degrees means the candidate
-                    // points away from the cursor y. Turning it by 180 degrees keeps the route
+                    // points away from the cursorPoint. Turning it by 180 degrees keeps the route
                     // heading toward the cursor.
                     if (culcAngle1 > angle90 && culcAngle1 < angle270)
                     {
@@ -58,10 +58,10 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 }
                 else
                 {
-                    // The ends are staggered, so x becomes the direction from the selected end to
+                    // The ends are staggered, so direction becomes the direction from the selected end to
                     // its foot on the pair line. The route then continues from that foot toward
                     // the pair end.
-                    x = Math.Instance.GetAngleOfRightAngledTriangle(diffPairs.AxisRoutes.SelectPoint, orthPoint1.Value);
+                    direction = Math.Instance.GetAngleOfRightAngledTriangle(diffPairs.AxisRoutes.SelectPoint, orthPoint1.Value);
                     nextDirection = Math.Instance.GetAngleOfRightAngledTriangle(orthPoint1.Value, diffPairs.AxisRoutes.PairPoint);
                 }
             }
@@ -69,9 +69,9 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             {
                 if (Math.Instance.Diagonal(orthPoint2.Value, diffPairs.AxisRoutes.SelectPoint) == 0)
                 {
-                    nextDirection = Math.Instance.NormalizeAngle(x + angle90);
+                    nextDirection = Math.Instance.NormalizeAngle(direction + angle90);
 
-                    long culcAngle1 = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(diffPairs.AxisRoutes.SelectPoint, y) -
+                    long culcAngle1 = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(diffPairs.AxisRoutes.SelectPoint, cursorPoint) -
                         nextDirection);
 
                     if (culcAngle1 > angle90 && culcAngle1 < angle270)
@@ -81,7 +81,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 }
                 else
                 {
-                    x = Math.Instance.GetAngleOfRightAngledTriangle(diffPairs.AxisRoutes.PairPoint, orthPoint2.Value);
+                    direction = Math.Instance.GetAngleOfRightAngledTriangle(diffPairs.AxisRoutes.PairPoint, orthPoint2.Value);
                     nextDirection = Math.Instance.GetAngleOfRightAngledTriangle(orthPoint2.Value, diffPairs.AxisRoutes.SelectPoint);
                 }
             }
@@ -101,18 +101,18 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 if (Math.Instance.NormalizeAngle(angleSelect - anglePair) <= angle45 ||
                     Math.Instance.NormalizeAngle(anglePair - angleSelect) <= angle45)
                 {
-                    x = Math.Instance.GetAngleOfRightAngledTriangle(diffPairs.AxisRoutes.PairPoint, orthPoint2.Value);
+                    direction = Math.Instance.GetAngleOfRightAngledTriangle(diffPairs.AxisRoutes.PairPoint, orthPoint2.Value);
                     nextDirection = Math.Instance.GetAngleOfRightAngledTriangle(orthPoint2.Value, diffPairs.AxisRoutes.SelectPoint);
                 }
                 else
                 {
                     // The lines diverge, so the step across the pair runs straight from the
                     // selected end to the pair end.
-                    x = Math.Instance.GetAngleOfRightAngledTriangle(diffPairs.AxisRoutes.SelectPoint, diffPairs.AxisRoutes.PairPoint);
+                    direction = Math.Instance.GetAngleOfRightAngledTriangle(diffPairs.AxisRoutes.SelectPoint, diffPairs.AxisRoutes.PairPoint);
 
-                    nextDirection = Math.Instance.NormalizeAngle(x + angle90);
+                    nextDirection = Math.Instance.NormalizeAngle(direction + angle90);
 
-                    long culcAngle1 = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(diffPairs.AxisRoutes.SelectPoint, y) -
+                    long culcAngle1 = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(diffPairs.AxisRoutes.SelectPoint, cursorPoint) -
                         nextDirection);
 
                     if (culcAngle1 > angle90 && culcAngle1 < angle270)
@@ -124,9 +124,9 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
         }
         else
         {
-            nextDirection = Math.Instance.NormalizeAngle(x + angle90);
+            nextDirection = Math.Instance.NormalizeAngle(direction + angle90);
 
-            long culcAngle1 = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(diffPairs.AxisRoutes.SelectPoint, y) -
+            long culcAngle1 = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(diffPairs.AxisRoutes.SelectPoint, cursorPoint) -
                 nextDirection);
 
             if (culcAngle1 > angle90 && culcAngle1 < angle270)
@@ -147,7 +147,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
     /// first adds a jog to each trace, then extends both, moves the axis start point and records
     /// the new pieces as temporary edits.
     /// </summary>
-    private void CreateDifferentialPairSegments(IPCBDataCore p, long x, PointL y)
+    private void CreateDifferentialPairSegments(IPCBDataCore p, long direction, PointL cursorPoint)
     {
         long angle45 = 45000000000L;
         long angle90 = 90000000000L;
@@ -263,14 +263,14 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 long angle2 = Math.Instance.NormalizeAngle(diff > 0 ?
                     data.NowPreDirection - preAngle : data.NowPreDirection + preAngle);
 
-                PointL point1 = Math.Instance.GetPointOfRightAngledTriangle(data.LeftStartPoint, (long)preDistance, angle1, true);
-                PointL point2 = Math.Instance.GetPointOfRightAngledTriangle(data.RightStartPoint, (long)preDistance, angle2, true);
+                PointL newLeftStart = Math.Instance.GetPointOfRightAngledTriangle(data.LeftStartPoint, (long)preDistance, angle1, true);
+                PointL newRightStart = Math.Instance.GetPointOfRightAngledTriangle(data.RightStartPoint, (long)preDistance, angle2, true);
 
-                newRouteL.Add(new Route(data.NetNameL, data.LeftStartPoint.X, data.LeftStartPoint.Y, point1.X, point1.Y, lineWidthL, LineCapType.Circle, p.Environment.CurrentLayer));
-                newRouteR.Add(new Route(data.NetNameR, data.RightStartPoint.X, data.RightStartPoint.Y, point2.X, point2.Y, lineWidthR, LineCapType.Circle, p.Environment.CurrentLayer));
+                newRouteL.Add(new Route(data.NetNameL, data.LeftStartPoint.X, data.LeftStartPoint.Y, newLeftStart.X, newLeftStart.Y, lineWidthL, LineCapType.Circle, p.Environment.CurrentLayer));
+                newRouteR.Add(new Route(data.NetNameR, data.RightStartPoint.X, data.RightStartPoint.Y, newRightStart.X, newRightStart.Y, lineWidthR, LineCapType.Circle, p.Environment.CurrentLayer));
 
-                data.LeftStartPoint = point1;
-                data.RightStartPoint = point2;
+                data.LeftStartPoint = newLeftStart;
+                data.RightStartPoint = newRightStart;
             }
             else if (ams.SharedCornerShapeType == CornerShapeType.Arc)
             {
@@ -366,14 +366,14 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
         }
 
         // The trace on the trailing side is extended along NowPreDirection until it is level with
-        // the other trace across direction x.
+        // the other trace across direction.
         if (isLinearlyConnect && !CrossTest.Instance.CheckOnLine(rightC.GetStartPoint(), rightC.GetEndPoint(), tempPointOnC1.Value))
         {
             if (data.NetNameL == rightC.SharedNetName)
             {
-                // This is the point one spacing away from the right start along x. Its distance
+                // This is the point one spacing away from the right start along direction. Its distance
                 // from the left start is the length the left trace needs.
-                PointL newPoint = Math.Instance.GetPointOfRightAngledTriangle(data.RightStartPoint, data.AxisRoutes.Distance, x, false);
+                PointL newPoint = Math.Instance.GetPointOfRightAngledTriangle(data.RightStartPoint, data.AxisRoutes.Distance, direction, false);
                 long dis = Math.Instance.Diagonal(data.LeftStartPoint, newPoint);
 
                 newPoint = Math.Instance.GetPointOfRightAngledTriangle(data.LeftStartPoint, dis, data.NowPreDirection, false);
@@ -382,7 +382,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             }
             else
             {
-                PointL newPoint = Math.Instance.GetPointOfRightAngledTriangle(data.LeftStartPoint, data.AxisRoutes.Distance, x, false);
+                PointL newPoint = Math.Instance.GetPointOfRightAngledTriangle(data.LeftStartPoint, data.AxisRoutes.Distance, direction, false);
                 long dis = Math.Instance.Diagonal(data.RightStartPoint, newPoint);
 
                 newPoint = Math.Instance.GetPointOfRightAngledTriangle(data.RightStartPoint, dis, data.NowPreDirection, false);
@@ -408,9 +408,9 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 
         // The axis start point is set halfway across the pair. It lies Distance/2 from the left
         // start, on the line toward the right start.
-        x = Math.Instance.GetAngleOfRightAngledTriangle(data.LeftStartPoint, data.RightStartPoint);
+        direction = Math.Instance.GetAngleOfRightAngledTriangle(data.LeftStartPoint, data.RightStartPoint);
 
-        data.AxisRoutes.StartPoint = Math.Instance.GetPointOfRightAngledTriangle(data.LeftStartPoint, data.AxisRoutes.Distance / 2, x, false);
+        data.AxisRoutes.StartPoint = Math.Instance.GetPointOfRightAngledTriangle(data.LeftStartPoint, data.AxisRoutes.Distance / 2, direction, false);
 
         // Segments left from the previous update are removed before the new set is recorded.
         ClearDifferentialPairSegments(p);
@@ -436,14 +436,14 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                         data.AxisRoutes.StartPoint.X, data.AxisRoutes.StartPoint.Y, data.AxisRoutes.Distance, LineCapType.Circle, p.Environment.CurrentLayer)));
         }
 
-        foreach (AbstractData abstractData in newRouteL)
+        foreach (AbstractData segment in newRouteL)
         {
-            p.TempDataManager.Objects.Add(abstractData);
+            p.TempDataManager.Objects.Add(segment);
         }
 
-        foreach (AbstractData abstractData in newRouteR)
+        foreach (AbstractData segment in newRouteR)
         {
-            p.TempDataManager.Objects.Add(abstractData);
+            p.TempDataManager.Objects.Add(segment);
         }
 
         data.CreationStarted = true;

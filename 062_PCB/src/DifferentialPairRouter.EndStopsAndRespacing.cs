@@ -429,34 +429,34 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
     /// </summary>
     private long GetPadStackClearance(AbstractData lastTrack, AbstractData startTrack)
     {
-        PadStack item1 = lastTrack as PadStack;
-        PadStack item2 = startTrack as PadStack;
+        PadStack lastPad = lastTrack as PadStack;
+        PadStack startPad = startTrack as PadStack;
 
-        if (item1 != null && item2 != null)
+        if (lastPad != null && startPad != null)
         {
-            if (item1.ParentData != null && item1.ParentData is FootPrint
-                && item2.ParentData != null && item2.ParentData is FootPrint
-                && item1.ParentData == item2.ParentData)
+            if (lastPad.ParentData != null && lastPad.ParentData is FootPrint
+                && startPad.ParentData != null && startPad.ParentData is FootPrint
+                && lastPad.ParentData == startPad.ParentData)
             {
-                // The largest of l1's height when it is taller than wide, l2's height and l2's
-                // width is found, and 3/4 of it is returned. For example, l1 40 wide by 60 high
-                // and l2 50 wide by 30 high give 60 * 3 / 4 = 45.
-                var l1 = item1.GetArea();
-                var l2 = item2.GetArea();
-                long local2 = 0;
-                if (l1.Height > l1.Width)
+                // The largest of lastPadArea's height when it is taller than wide, startPadArea's height and startPadArea's
+                // width is found, and 3/4 of it is returned. For example, lastPadArea 40 wide by 60 high
+                // and startPadArea 50 wide by 30 high give 60 * 3 / 4 = 45.
+                var lastPadArea = lastPad.GetArea();
+                var startPadArea = startPad.GetArea();
+                long largestSize = 0;
+                if (lastPadArea.Height > lastPadArea.Width)
                 {
-                    local2 = l1.Height;
+                    largestSize = lastPadArea.Height;
                 }
-                if (l2.Height > local2)
+                if (startPadArea.Height > largestSize)
                 {
-                    local2 = l2.Height;
+                    largestSize = startPadArea.Height;
                 }
-                if (l2.Width > local2)
+                if (startPadArea.Width > largestSize)
                 {
-                    local2 = l2.Width;
+                    largestSize = startPadArea.Width;
                 }
-                return local2 * 3 / 4;
+                return largestSize * 3 / 4;
             }
         }
         return 0;

@@ -11,25 +11,25 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
     /// <summary>
     /// 分離線のパターン制御点を作ったときの処理
     /// </summary>
-    private void ResolveCornerSegments(IPCBDataCore p, long x, long y, long v1, AbstractData route1, AbstractData route2, AbstractData route3, List<AbstractData> listl, List<AbstractData> listr)
+    private void ResolveCornerSegments(IPCBDataCore p, long angle, long cornerNextAngle, long bendNextAngle, AbstractData leftData, AbstractData centerData, AbstractData rightData, List<AbstractData> leftSegments, List<AbstractData> rightSegments)
     {
         var multipleInfo = p.Environment.TempEnv.RouteDifferentialPairInfo;
 
-        var ps = route1.GetEndPoint();
-        var pe = route3.GetEndPoint();
+        var leftPoint = leftData.GetEndPoint();
+        var rightPoint = rightData.GetEndPoint();
 
-        // Corner segments are built first, from the end points of route1 and route3.
-        RouteDifferentialPairCorner(p, ps, pe, x, y, route1, route2, route3, listl, listr);
+        // Corner segments are built first, from the end points of leftData and rightData.
+        RouteDifferentialPairCorner(p, leftPoint, rightPoint, angle, cornerNextAngle, leftData, centerData, rightData, leftSegments, rightSegments);
 
         // The bend call takes the right list before the left, the reverse of the corner call, and
-        // passes 0L in place of y.
-        RouteDifferentialPairBend(p, ps, pe, x, v1, route1, route2, route3, 0L, listr, listl);
+        // passes 0L in place of cornerNextAngle.
+        RouteDifferentialPairBend(p, leftPoint, rightPoint, angle, bendNextAngle, leftData, centerData, rightData, 0L, rightSegments, leftSegments);
     }
 
     /// <summary>
     /// 分離線のパターンを作ったときの処理
     /// </summary>
-    private bool TryCreateCornerRoutes(IPCBDataCore p, long a, PointL point)
+    private bool TryCreateCornerRoutes(IPCBDataCore p, long direction, PointL point)
     {
         var SkewStreetC = 22500000000;
         var StreetSkewC = 45000000000;
@@ -64,7 +64,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             var nowDifferential = Utility.Instance.NormalizeAngle(multipleInfo.NowPreDirection, StreetSkewC);
             if (nowDifferential != 0)
             {
-                var route1 = multipleInfo.RightStartPoint;
+                var pivotPoint = multipleInfo.RightStartPoint;
                 var cd = Utility.Instance.NormalizeAngle(multipleInfo.NowPreDirection, HorizontalVerticalC);
                 // The remainder within one HorizontalVerticalC span picks the snap direction.
                 // Below each SkewStreetC midpoint the heading is rounded down and the right trace
@@ -74,61 +74,61 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 if (cd < SkewStreetC)
                 {
                     multipleInfo.NowPreDirection -= nowDifferential;
-                    route1 = multipleInfo.RightStartPoint;
+                    pivotPoint = multipleInfo.RightStartPoint;
                 }
                 else if (cd > SkewStreetC && cd < StreetSkewC)
                 {
                     multipleInfo.NowPreDirection += StreetSkewC - nowDifferential;
-                    route1 = multipleInfo.LeftStartPoint;
+                    pivotPoint = multipleInfo.LeftStartPoint;
                 }
                 else if (cd > StreetSkewC && cd < StreetSkewC + SkewStreetC)
                 {
                     multipleInfo.NowPreDirection -= nowDifferential;
-                    route1 = multipleInfo.RightStartPoint;
+                    pivotPoint = multipleInfo.RightStartPoint;
                 }
                 else if (cd > StreetSkewC + SkewStreetC && cd < HorizontalVerticalC)
                 {
                     multipleInfo.NowPreDirection += StreetSkewC - nowDifferential;
-                    route1 = multipleInfo.LeftStartPoint;
+                    pivotPoint = multipleInfo.LeftStartPoint;
                 }
                 multipleInfo.NowPreDirection = Utility.Instance.NormalizeAngle(multipleInfo.NowPreDirection);
 
                 // This is the size of the turn between the old heading and the snapped one.
-                var rood = Math.Abs(multipleInfo.NowPreDirection - nowDirection);
+                var turnAngle = Math.Abs(multipleInfo.NowPreDirection - nowDirection);
                 // This is the jog length along the old heading: spacing × |tan(turn / 2)|. It
                 // keeps the outer trace's corner on the bisector. For example, spacing 1000 with
                 // tan(turn / 2) = 0.5 gives a 500 jog.
-                var result = (long)(multipleInfo.AxisRoutes.Distance * Math.Abs(Utility.ToTan(rood / 2)));
+                var jogLength = (long)(multipleInfo.AxisRoutes.Distance * Math.Abs(Utility.ToTan(turnAngle / 2)));
                 // Jogs of up to one hundredth of the left line thickness are skipped, so no
                 // near-zero segments are drawn. The heading is still snapped.
-                if (result > multipleInfo.LineThicknessL / 100)
+                if (jogLength > multipleInfo.LineThicknessL / 100)
                 {
                     // The turn direction decides which trace is outer. That trace gets the jog
                     // plus a joint back to the pivot trace's perpendicular, and its start point
                     // moves there.
                     if (Utility.Instance.NormalizeAngle(multipleInfo.NowPreDirection - nowDirection) < VerticalHorizontalC)
                     {
-                        var ze = Utility.Instance.GetPointOfRightAngledTriangle(multipleInfo.RightStartPoint, result, nowDirection, false);
-                        routeRs.Add(new Route(multipleInfo.NetNameR, multipleInfo.RightStartPoint.X, multipleInfo.RightStartPoint.Y, ze.X, ze.Y,
+                        var rightJogEnd = Utility.Instance.GetPointOfRightAngledTriangle(multipleInfo.RightStartPoint, jogLength, nowDirection, false);
+                        routeRs.Add(new Route(multipleInfo.NetNameR, multipleInfo.RightStartPoint.X, multipleInfo.RightStartPoint.Y, rightJogEnd.X, rightJogEnd.Y,
                             multipleInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
-                        var routese = Utility.Instance.GetPointOfRightAngledTriangle(route1, multipleInfo.AxisRoutes.Distance, multipleInfo.NowPreDirection - HorizontalVerticalC, false);
-                        routeRs.Add(new Route(multipleInfo.NetNameR, ze.X, ze.Y, routese.X, routese.Y,
+                        var jointEnd = Utility.Instance.GetPointOfRightAngledTriangle(pivotPoint, multipleInfo.AxisRoutes.Distance, multipleInfo.NowPreDirection - HorizontalVerticalC, false);
+                        routeRs.Add(new Route(multipleInfo.NetNameR, rightJogEnd.X, rightJogEnd.Y, jointEnd.X, jointEnd.Y,
                             multipleInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
                         // The centre line start is set to half the spacing along the same
                         // perpendicular, so it stays midway between the traces.
-                        multipleInfo.RightStartPoint = routese;
-                        multipleInfo.AxisRoutes.StartPoint = Utility.Instance.GetPointOfRightAngledTriangle(route1, distance, multipleInfo.NowPreDirection - HorizontalVerticalC, false);
+                        multipleInfo.RightStartPoint = jointEnd;
+                        multipleInfo.AxisRoutes.StartPoint = Utility.Instance.GetPointOfRightAngledTriangle(pivotPoint, distance, multipleInfo.NowPreDirection - HorizontalVerticalC, false);
                     }
                     else
                     {
-                        var qe = Utility.Instance.GetPointOfRightAngledTriangle(multipleInfo.LeftStartPoint, result, nowDirection, false);
-                        routeLs.Add(new Route(multipleInfo.NetNameL, multipleInfo.LeftStartPoint.X, multipleInfo.LeftStartPoint.Y, qe.X, qe.Y,
+                        var leftJogEnd = Utility.Instance.GetPointOfRightAngledTriangle(multipleInfo.LeftStartPoint, jogLength, nowDirection, false);
+                        routeLs.Add(new Route(multipleInfo.NetNameL, multipleInfo.LeftStartPoint.X, multipleInfo.LeftStartPoint.Y, leftJogEnd.X, leftJogEnd.Y,
                             multipleInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
-                        var routese = Utility.Instance.GetPointOfRightAngledTriangle(route1, multipleInfo.AxisRoutes.Distance, multipleInfo.NowPreDirection + HorizontalVerticalC, false);
-                        routeLs.Add(new Route(multipleInfo.NetNameL, qe.X, qe.Y, routese.X, routese.Y,
+                        var jointEnd = Utility.Instance.GetPointOfRightAngledTriangle(pivotPoint, multipleInfo.AxisRoutes.Distance, multipleInfo.NowPreDirection + HorizontalVerticalC, false);
+                        routeLs.Add(new Route(multipleInfo.NetNameL, leftJogEnd.X, leftJogEnd.Y, jointEnd.X, jointEnd.Y,
                             multipleInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
-                        multipleInfo.LeftStartPoint = routese;
-                        multipleInfo.AxisRoutes.StartPoint = Utility.Instance.GetPointOfRightAngledTriangle(route1, distance, multipleInfo.NowPreDirection + HorizontalVerticalC, false);
+                        multipleInfo.LeftStartPoint = jointEnd;
+                        multipleInfo.AxisRoutes.StartPoint = Utility.Instance.GetPointOfRightAngledTriangle(pivotPoint, distance, multipleInfo.NowPreDirection + HorizontalVerticalC, false);
                     }
 
                 }
@@ -151,80 +151,80 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
         {
             var nowDirection = Utility.Instance.NormalizeAngle(multipleInfo.DirectionsStack.Last());
             // This value is only consulted when the remainder equals StreetSkewC exactly. In that
-            // case the pointer's angle relative to a picks the turn direction.
-            var nowDifferential = Utility.Instance.NormalizeAngle(Utility.Instance.GetAngleOfRightAngledTriangle(multipleInfo.AxisRoutes.BasePoint, point) - a);
+            // case the pointer's angle relative to direction picks the turn direction.
+            var nowDifferential = Utility.Instance.NormalizeAngle(Utility.Instance.GetAngleOfRightAngledTriangle(multipleInfo.AxisRoutes.BasePoint, point) - direction);
             var nowDifferencialS = Utility.Instance.NormalizeAngle(multipleInfo.NowPreDirection, StreetSkewC);
             var cd = Utility.Instance.NormalizeAngle(multipleInfo.NowPreDirection, HorizontalVerticalC);
             // A heading that is already a multiple of HorizontalVerticalC needs no snap in this
             // style.
             if (cd != 0)
             {
-                var route1 = multipleInfo.RightStartPoint;
+                var pivotPoint = multipleInfo.RightStartPoint;
 
 
                 if (cd < StreetSkewC)
                 {
                     multipleInfo.NowPreDirection -= nowDifferencialS;
-                    route1 = multipleInfo.RightStartPoint;
+                    pivotPoint = multipleInfo.RightStartPoint;
                 }
                 else if (cd > StreetSkewC)
                 {
                     multipleInfo.NowPreDirection += (StreetSkewC - nowDifferencialS);
-                    route1 = multipleInfo.LeftStartPoint;
+                    pivotPoint = multipleInfo.LeftStartPoint;
 
                 }
                 else if (nowDifferential > HorizontalVerticalC && nowDifferential < VerticalC)
                 {
                     multipleInfo.NowPreDirection += StreetSkewC;
-                    route1 = multipleInfo.LeftStartPoint;
+                    pivotPoint = multipleInfo.LeftStartPoint;
                 }
                 else
                 {
                     multipleInfo.NowPreDirection -= StreetSkewC;
-                    route1 = multipleInfo.RightStartPoint;
+                    pivotPoint = multipleInfo.RightStartPoint;
                 }
 
                 multipleInfo.NowPreDirection = Utility.Instance.NormalizeAngle(multipleInfo.NowPreDirection);
 
-                var rood = Math.Abs(multipleInfo.NowPreDirection - nowDirection);
-                var result = (long)(multipleInfo.AxisRoutes.Distance * Math.Abs(Utility.ToTan(rood / 2)));
+                var turnAngle = Math.Abs(multipleInfo.NowPreDirection - nowDirection);
+                var jogLength = (long)(multipleInfo.AxisRoutes.Distance * Math.Abs(Utility.ToTan(turnAngle / 2)));
                 // Unlike the skew branch, any non-zero jog is drawn here.
-                if (result > 0)
+                if (jogLength > 0)
                 {
                     // The centre line start is captured before it moves, so that its joint segment
                     // can be recorded below.
-                    var route2 = multipleInfo.AxisRoutes.StartPoint;
+                    var oldCenterStart = multipleInfo.AxisRoutes.StartPoint;
                     if (Utility.Instance.NormalizeAngle(multipleInfo.NowPreDirection - nowDirection) < VerticalHorizontalC)
                     {
                         //急クランク処理
-                        var ze = Utility.Instance.GetPointOfRightAngledTriangle(multipleInfo.RightStartPoint, result, nowDirection, false);
-                        routeRs.Add(new Route(multipleInfo.NetNameR, multipleInfo.RightStartPoint.X, multipleInfo.RightStartPoint.Y, ze.X, ze.Y,
+                        var rightJogEnd = Utility.Instance.GetPointOfRightAngledTriangle(multipleInfo.RightStartPoint, jogLength, nowDirection, false);
+                        routeRs.Add(new Route(multipleInfo.NetNameR, multipleInfo.RightStartPoint.X, multipleInfo.RightStartPoint.Y, rightJogEnd.X, rightJogEnd.Y,
                             multipleInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
 
                         //緩クランク処理
-                        var routese = Utility.Instance.GetPointOfRightAngledTriangle(route1, multipleInfo.AxisRoutes.Distance, multipleInfo.NowPreDirection - HorizontalVerticalC, false);
-                        routeRs.Add(new Route(multipleInfo.NetNameR, ze.X, ze.Y, routese.X, routese.Y,
+                        var jointEnd = Utility.Instance.GetPointOfRightAngledTriangle(pivotPoint, multipleInfo.AxisRoutes.Distance, multipleInfo.NowPreDirection - HorizontalVerticalC, false);
+                        routeRs.Add(new Route(multipleInfo.NetNameR, rightJogEnd.X, rightJogEnd.Y, jointEnd.X, jointEnd.Y,
                              multipleInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
-                        multipleInfo.RightStartPoint = routese;
-                        multipleInfo.AxisRoutes.StartPoint = Utility.Instance.GetPointOfRightAngledTriangle(route1, distance, multipleInfo.NowPreDirection - HorizontalVerticalC, false);
+                        multipleInfo.RightStartPoint = jointEnd;
+                        multipleInfo.AxisRoutes.StartPoint = Utility.Instance.GetPointOfRightAngledTriangle(pivotPoint, distance, multipleInfo.NowPreDirection - HorizontalVerticalC, false);
                     }
                     else
                     {
                         //急クランク処理
-                        var qe = Utility.Instance.GetPointOfRightAngledTriangle(multipleInfo.LeftStartPoint, result, nowDirection, false);
-                        routeLs.Add(new Route(multipleInfo.NetNameL, multipleInfo.LeftStartPoint.X, multipleInfo.LeftStartPoint.Y, qe.X, qe.Y,
+                        var leftJogEnd = Utility.Instance.GetPointOfRightAngledTriangle(multipleInfo.LeftStartPoint, jogLength, nowDirection, false);
+                        routeLs.Add(new Route(multipleInfo.NetNameL, multipleInfo.LeftStartPoint.X, multipleInfo.LeftStartPoint.Y, leftJogEnd.X, leftJogEnd.Y,
                             multipleInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
                         //緩クランク処理
-                        var routese = Utility.Instance.GetPointOfRightAngledTriangle(route1, multipleInfo.AxisRoutes.Distance, multipleInfo.NowPreDirection + HorizontalVerticalC, false);
-                        routeLs.Add(new Route(multipleInfo.NetNameL, qe.X, qe.Y, routese.X, routese.Y,
+                        var jointEnd = Utility.Instance.GetPointOfRightAngledTriangle(pivotPoint, multipleInfo.AxisRoutes.Distance, multipleInfo.NowPreDirection + HorizontalVerticalC, false);
+                        routeLs.Add(new Route(multipleInfo.NetNameL, leftJogEnd.X, leftJogEnd.Y, jointEnd.X, jointEnd.Y,
                             multipleInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
-                        multipleInfo.LeftStartPoint = routese;
-                        multipleInfo.AxisRoutes.StartPoint = Utility.Instance.GetPointOfRightAngledTriangle(route1, distance, multipleInfo.NowPreDirection + HorizontalVerticalC, false);
+                        multipleInfo.LeftStartPoint = jointEnd;
+                        multipleInfo.AxisRoutes.StartPoint = Utility.Instance.GetPointOfRightAngledTriangle(pivotPoint, distance, multipleInfo.NowPreDirection + HorizontalVerticalC, false);
                     }
                     // The centre line joint goes on the last node's editing segments, not into the
                     // temp objects. It therefore has no net name and uses Distance as its width.
                     multipleInfo.AxisRoutes.Nodes.Last().EditingSegments.Add(new PCBTempDataManager.RouteSegment(
-                        new Route("", route2.X, route2.Y, multipleInfo.AxisRoutes.StartPoint.X, multipleInfo.AxisRoutes.StartPoint.Y,
+                        new Route("", oldCenterStart.X, oldCenterStart.Y, multipleInfo.AxisRoutes.StartPoint.X, multipleInfo.AxisRoutes.StartPoint.Y,
                         multipleInfo.AxisRoutes.Distance, LineCapType.Circle, p.Environment.CurrentLayer)));
                 }
                 created = true;

@@ -20,16 +20,16 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
     {
         // Angles are scaled integers where 90° is 90000000000, so these hold 45°, 90°, 180° and
         // 270°.
-        long num = 45000000000L;
-        long num2 = 90000000000L;
-        long num3 = 180000000000L;
-        long num4 = 270000000000L;
+        long angle45 = 45000000000L;
+        long angle90 = 90000000000L;
+        long angle180 = 180000000000L;
+        long angle270 = 270000000000L;
         AbstractModeSetting modeSetting = p.Environment.GetModeSetting(p.CommandManager.CurrentType);
         DifferentialPairMultipleInfo routeDifferentialPairInfo = p.Environment.TempEnv.RouteDifferentialPairInfo;
-        AbstractData abstractData = p.DataManager.Objects[(p.Environment.CustomSnap as CreateRouteSnap).SnappingID];
-        System.Drawing.PointL pointL = abstractData.CenterPoint();
+        AbstractData snappedObject = p.DataManager.Objects[(p.Environment.CustomSnap as CreateRouteSnap).SnappingID];
+        System.Drawing.PointL snappedPoint = snappedObject.CenterPoint();
         // Snapping onto an existing trace builds nothing but still counts as handled.
-        if (abstractData is Route || abstractData is ArcRoute)
+        if (snappedObject is Route || snappedObject is ArcRoute)
         {
             return true;
         }
@@ -44,209 +44,209 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
         {
             return false;
         }
-        string[] array = p.Environment.DesignRule.GetDifferentialPairCandidateNetNames(abstractData.SharedNetName).ToArray();
+        string[] candidateNetNames = p.Environment.DesignRule.GetDifferentialPairCandidateNetNames(snappedObject.SharedNetName).ToArray();
         // Without a candidate partner net there is nothing to pair, and the snap is still treated
         // as handled.
-        if (array.IsEmpty())
+        if (candidateNetNames.IsEmpty())
         {
             return true;
         }
         // Only the first candidate net name is searched for a partner.
-        Pair<AbstractData, System.Drawing.PointL> pair = RouteLogicThuningInfo.FindPairObjectWithinPitch(p, abstractData, p.Environment.CurrentLayer, pointL, array.First<string>(), false);
+        Pair<AbstractData, System.Drawing.PointL> pair = RouteLogicThuningInfo.FindPairObjectWithinPitch(p, snappedObject, p.Environment.CurrentLayer, snappedPoint, candidateNetNames.First<string>(), false);
         if (pair == null)
         {
             return false;
         }
-        AbstractData type = pair.Type1;
-        System.Drawing.PointL pointL2 = type.CenterPoint();
+        AbstractData partnerObject = pair.Type1;
+        System.Drawing.PointL partnerPoint = partnerObject.CenterPoint();
         // When the partner is a trace, its endpoint nearer the current target point stands in for
         // the pad centre. The comparison is strict, so on a tie the end point is used.
-        if (type is Route || type is ArcRoute)
+        if (partnerObject is Route || partnerObject is ArcRoute)
         {
-            if (Renrano.Utility.Math.Instance.Diagonal(routeDifferentialPairInfo.AxisRoutes.TargetPoint.X, routeDifferentialPairInfo.AxisRoutes.TargetPoint.Y, type.SharedStartPointX, type.SharedStartPointY, true) < Renrano.Utility.Math.Instance.Diagonal(routeDifferentialPairInfo.AxisRoutes.TargetPoint.X, routeDifferentialPairInfo.AxisRoutes.TargetPoint.Y, type.SharedEndPointX, type.SharedEndPointY, true))
+            if (Renrano.Utility.Math.Instance.Diagonal(routeDifferentialPairInfo.AxisRoutes.TargetPoint.X, routeDifferentialPairInfo.AxisRoutes.TargetPoint.Y, partnerObject.SharedStartPointX, partnerObject.SharedStartPointY, true) < Renrano.Utility.Math.Instance.Diagonal(routeDifferentialPairInfo.AxisRoutes.TargetPoint.X, routeDifferentialPairInfo.AxisRoutes.TargetPoint.Y, partnerObject.SharedEndPointX, partnerObject.SharedEndPointY, true))
             {
-                pointL2 = type.GetStartPoint();
+                partnerPoint = partnerObject.GetStartPoint();
             }
             else
             {
-                pointL2 = type.GetEndPoint();
+                partnerPoint = partnerObject.GetEndPoint();
             }
         }
-        System.Drawing.PointL lineCenterPoint = Renrano.Utility.Math.Instance.GetLineCenterPoint(pointL.X, pointL.Y, pointL2.X, pointL2.Y);
-        long angleOfRightAngledTriangle = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(pointL2, pointL);
-        long num6 = Renrano.Utility.Math.Instance.Diagonal(pointL, pointL2);
-        System.Drawing.PointL pointL3 = pointL;
-        System.Drawing.PointL pointL4 = pointL2;
-        string sharedNetName = abstractData.SharedNetName;
-        string sharedNetName2 = type.SharedNetName;
-        // num7 is the direction of the axis start point, seen from the pad midpoint, measured
+        System.Drawing.PointL lineCenterPoint = Renrano.Utility.Math.Instance.GetLineCenterPoint(snappedPoint.X, snappedPoint.Y, partnerPoint.X, partnerPoint.Y);
+        long padAxisAngle = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(partnerPoint, snappedPoint);
+        long padDistance = Renrano.Utility.Math.Instance.Diagonal(snappedPoint, partnerPoint);
+        System.Drawing.PointL leftPadPoint = snappedPoint;
+        System.Drawing.PointL rightPadPoint = partnerPoint;
+        string leftNetName = snappedObject.SharedNetName;
+        string rightNetName = partnerObject.SharedNetName;
+        // startSideAngle is the direction of the axis start point, seen from the pad midpoint, measured
         // against the perpendicular of the pad-to-pad line. Outside the 90° to 270° band the start
         // lies on the other side, so the pads and net names swap and the axis direction turns by
-        // 180°. This keeps pointL3 on the left net.
-        long num7 = Renrano.Utility.Math.Instance.NormalizeAngle(Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(lineCenterPoint, routeDifferentialPairInfo.AxisRoutes.StartPoint) - (angleOfRightAngledTriangle - num2));
-        if (num7 < num2 || num7 > num4)
+        // 180°. This keeps leftPadPoint on the left net.
+        long startSideAngle = Renrano.Utility.Math.Instance.NormalizeAngle(Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(lineCenterPoint, routeDifferentialPairInfo.AxisRoutes.StartPoint) - (padAxisAngle - angle90));
+        if (startSideAngle < angle90 || startSideAngle > angle270)
         {
-            pointL3 = pointL2;
-            pointL4 = pointL;
-            sharedNetName = type.SharedNetName;
-            sharedNetName2 = abstractData.SharedNetName;
-            angleOfRightAngledTriangle = Renrano.Utility.Math.Instance.NormalizeAngle(angleOfRightAngledTriangle + num3);
+            leftPadPoint = partnerPoint;
+            rightPadPoint = snappedPoint;
+            leftNetName = partnerObject.SharedNetName;
+            rightNetName = snappedObject.SharedNetName;
+            padAxisAngle = Renrano.Utility.Math.Instance.NormalizeAngle(padAxisAngle + angle180);
         }
         // The orientation is fixed by geometry, so a pad pair whose nets come out reversed
         // relative to the pair definition is rejected rather than swapped.
-        if (sharedNetName != routeDifferentialPairInfo.NetNameL || sharedNetName2 != routeDifferentialPairInfo.NetNameR)
+        if (leftNetName != routeDifferentialPairInfo.NetNameL || rightNetName != routeDifferentialPairInfo.NetNameR)
         {
             return false;
         }
-        List<AbstractData> list = new List<AbstractData>();
-        List<AbstractData> list2 = new List<AbstractData>();
-        // num8 points perpendicular to the pad-to-pad axis, away from the pads, and is the
+        List<AbstractData> leftSegments = new List<AbstractData>();
+        List<AbstractData> rightSegments = new List<AbstractData>();
+        // exitAngle points perpendicular to the pad-to-pad axis, away from the pads, and is the
         // direction the traces leave in.
-        long num8 = Renrano.Utility.Math.Instance.NormalizeAngle(angleOfRightAngledTriangle + num2);
-        System.Drawing.PointL pointL5 = lineCenterPoint;
-        long num9 = this.GetPadStackClearance(abstractData, type);
-        // A nonzero clearance pushes both pads and the midpoint out along num8. A short stub from
+        long exitAngle = Renrano.Utility.Math.Instance.NormalizeAngle(padAxisAngle + angle90);
+        System.Drawing.PointL pairCenterPoint = lineCenterPoint;
+        long clearance = this.GetPadStackClearance(snappedObject, partnerObject);
+        // A nonzero clearance pushes both pads and the midpoint out along exitAngle. A short stub from
         // each pad to its shifted point is added so the trace still connects to the pad.
-        if (num9 != 0L)
+        if (clearance != 0L)
         {
-            System.Drawing.PointL pointL6 = pointL3;
-            System.Drawing.PointL pointL7 = pointL4;
-            pointL3 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL3, num9, Renrano.Utility.Math.Instance.NormalizeAngle(angleOfRightAngledTriangle + num2), false);
-            pointL4 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL4, num9, Renrano.Utility.Math.Instance.NormalizeAngle(angleOfRightAngledTriangle + num2), false);
-            pointL5 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL5, num9, Renrano.Utility.Math.Instance.NormalizeAngle(angleOfRightAngledTriangle + num2), false);
-            list.Add(new Route(routeDifferentialPairInfo.NetNameL, pointL3.X, pointL3.Y, pointL6.X, pointL6.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
-            list2.Add(new Route(routeDifferentialPairInfo.NetNameR, pointL4.X, pointL4.Y, pointL7.X, pointL7.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
+            System.Drawing.PointL unshiftedLeftPoint = leftPadPoint;
+            System.Drawing.PointL unshiftedRightPoint = rightPadPoint;
+            leftPadPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(leftPadPoint, clearance, Renrano.Utility.Math.Instance.NormalizeAngle(padAxisAngle + angle90), false);
+            rightPadPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(rightPadPoint, clearance, Renrano.Utility.Math.Instance.NormalizeAngle(padAxisAngle + angle90), false);
+            pairCenterPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pairCenterPoint, clearance, Renrano.Utility.Math.Instance.NormalizeAngle(padAxisAngle + angle90), false);
+            leftSegments.Add(new Route(routeDifferentialPairInfo.NetNameL, leftPadPoint.X, leftPadPoint.Y, unshiftedLeftPoint.X, unshiftedLeftPoint.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
+            rightSegments.Add(new Route(routeDifferentialPairInfo.NetNameR, rightPadPoint.X, rightPadPoint.Y, unshiftedRightPoint.X, unshiftedRightPoint.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
         }
-        System.Drawing.PointL item = pointL3;
-        System.Drawing.PointL item2 = pointL4;
+        System.Drawing.PointL leftEnd = leftPadPoint;
+        System.Drawing.PointL rightEnd = rightPadPoint;
         // This is the inward or outward jog each trace needs so the pad spacing meets the pair
         // pitch. Example: pads 1000 apart with a pitch of 600 give 200 per side. Integer division
         // drops an odd remainder.
-        long num10 = (num6 - routeDifferentialPairInfo.AxisRoutes.Distance) / 2L;
+        long jog = (padDistance - routeDifferentialPairInfo.AxisRoutes.Distance) / 2L;
         // With line corners and vertical or horizontal bends, the jog is a straight run along the
         // pad axis, and the bend helper adds the turn later.
         if (modeSetting.SharedCornerShapeType == CornerShapeType.Line && (modeSetting.SharedLineBrokenType == LineBrokenType.VerticalHorizontal || modeSetting.SharedLineBrokenType == LineBrokenType.HorizontalVertical))
         {
-            item = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL3, num10, angleOfRightAngledTriangle - num3, false);
-            list.Add(new Route(routeDifferentialPairInfo.NetNameL, item.X, item.Y, pointL3.X, pointL3.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
-            item2 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL4, num10, angleOfRightAngledTriangle, false);
-            list2.Add(new Route(routeDifferentialPairInfo.NetNameR, item2.X, item2.Y, pointL4.X, pointL4.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
+            leftEnd = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(leftPadPoint, jog, padAxisAngle - angle180, false);
+            leftSegments.Add(new Route(routeDifferentialPairInfo.NetNameL, leftEnd.X, leftEnd.Y, leftPadPoint.X, leftPadPoint.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
+            rightEnd = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(rightPadPoint, jog, padAxisAngle, false);
+            rightSegments.Add(new Route(routeDifferentialPairInfo.NetNameR, rightEnd.X, rightEnd.Y, rightPadPoint.X, rightPadPoint.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
         }
-        else if (num6 > routeDifferentialPairInfo.AxisRoutes.Distance)
+        else if (padDistance > routeDifferentialPairInfo.AxisRoutes.Distance)
         {
             // The chamfer leg is Miter times the left line thickness, capped at the jog so the
             // corner never overshoots the converged position.
-            long num11 = (long)routeDifferentialPairInfo.AxisRoutes.Miter * routeDifferentialPairInfo.LineThicknessL;
-            if (num11 > num10)
+            long chamferLeg = (long)routeDifferentialPairInfo.AxisRoutes.Miter * routeDifferentialPairInfo.LineThicknessL;
+            if (chamferLeg > jog)
             {
-                num11 = num10;
+                chamferLeg = jog;
             }
-            long num12 = num10 - num11;
-            // This is the diagonal length of a 45° chamfer with leg num11. Example: a leg of 100
+            long straightJog = jog - chamferLeg;
+            // This is the diagonal length of a 45° chamfer with leg chamferLeg. Example: a leg of 100
             // gives 141.
-            long num13 = (long)((double)num11 * System.Math.Sqrt(2.0));
+            long chamferDiagonal = (long)((double)chamferLeg * System.Math.Sqrt(2.0));
             // The whole jog is taken up by the chamfer, so only the diagonal segment is added.
-            if (num12 <= 0L)
+            if (straightJog <= 0L)
             {
-                item = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL3, num13, num8 + num, true);
-                list.Add(new Route(routeDifferentialPairInfo.NetNameL, item.X, item.Y, pointL3.X, pointL3.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
-                item2 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL4, num13, num8 - num, true);
-                list2.Add(new Route(routeDifferentialPairInfo.NetNameR, item2.X, item2.Y, pointL4.X, pointL4.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
+                leftEnd = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(leftPadPoint, chamferDiagonal, exitAngle + angle45, true);
+                leftSegments.Add(new Route(routeDifferentialPairInfo.NetNameL, leftEnd.X, leftEnd.Y, leftPadPoint.X, leftPadPoint.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
+                rightEnd = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(rightPadPoint, chamferDiagonal, exitAngle - angle45, true);
+                rightSegments.Add(new Route(routeDifferentialPairInfo.NetNameR, rightEnd.X, rightEnd.Y, rightPadPoint.X, rightPadPoint.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
             }
             else
             {
                 // The straight part of the jog runs along the pad axis. Left and right run in
                 // opposite axis directions, and each meets its chamfer diagonal.
-                System.Drawing.PointL pointOfRightAngledTriangle = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL3, num12, angleOfRightAngledTriangle - num3, false);
-                list.Add(new Route(routeDifferentialPairInfo.NetNameL, pointOfRightAngledTriangle.X, pointOfRightAngledTriangle.Y, pointL3.X, pointL3.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
-                item = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointOfRightAngledTriangle, num13, num8 + num, true);
-                System.Drawing.PointL pointOfRightAngledTriangle2 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL4, num12, angleOfRightAngledTriangle, false);
-                list2.Add(new Route(routeDifferentialPairInfo.NetNameR, pointOfRightAngledTriangle2.X, pointOfRightAngledTriangle2.Y, pointL4.X, pointL4.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
-                item2 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointOfRightAngledTriangle2, num13, num8 - num, true);
+                System.Drawing.PointL leftJogPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(leftPadPoint, straightJog, padAxisAngle - angle180, false);
+                leftSegments.Add(new Route(routeDifferentialPairInfo.NetNameL, leftJogPoint.X, leftJogPoint.Y, leftPadPoint.X, leftPadPoint.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
+                leftEnd = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(leftJogPoint, chamferDiagonal, exitAngle + angle45, true);
+                System.Drawing.PointL rightJogPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(rightPadPoint, straightJog, padAxisAngle, false);
+                rightSegments.Add(new Route(routeDifferentialPairInfo.NetNameR, rightJogPoint.X, rightJogPoint.Y, rightPadPoint.X, rightPadPoint.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
+                rightEnd = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(rightJogPoint, chamferDiagonal, exitAngle - angle45, true);
                 if (modeSetting.SharedCornerShapeType == CornerShapeType.Line)
                 {
-                    list.Add(new Route(routeDifferentialPairInfo.NetNameL, item.X, item.Y, pointOfRightAngledTriangle.X, pointOfRightAngledTriangle.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
-                    list2.Add(new Route(routeDifferentialPairInfo.NetNameR, item2.X, item2.Y, pointOfRightAngledTriangle2.X, pointOfRightAngledTriangle2.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
+                    leftSegments.Add(new Route(routeDifferentialPairInfo.NetNameL, leftEnd.X, leftEnd.Y, leftJogPoint.X, leftJogPoint.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
+                    rightSegments.Add(new Route(routeDifferentialPairInfo.NetNameR, rightEnd.X, rightEnd.Y, rightJogPoint.X, rightJogPoint.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
                 }
                 else if (modeSetting.SharedCornerShapeType == CornerShapeType.Arc)
                 {
-                    // The arc centre lies one leg length from the corner along num8. The last flag
+                    // The arc centre lies one leg length from the corner along exitAngle. The last flag
                     // differs between left and right because the two bends turn opposite ways.
-                    System.Drawing.PointL pointOfRightAngledTriangle3 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointOfRightAngledTriangle, num11, num8, false);
-                    list.Add(new ArcRoute(routeDifferentialPairInfo.NetNameL, pointOfRightAngledTriangle3.X, pointOfRightAngledTriangle3.Y, num11, item.X, item.Y, pointOfRightAngledTriangle.X, pointOfRightAngledTriangle.Y, routeDifferentialPairInfo.LineThicknessL, false, p.Environment.CurrentLayer));
-                    System.Drawing.PointL pointOfRightAngledTriangle4 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointOfRightAngledTriangle2, num11, num8, false);
-                    list2.Add(new ArcRoute(routeDifferentialPairInfo.NetNameR, pointOfRightAngledTriangle4.X, pointOfRightAngledTriangle4.Y, num11, item2.X, item2.Y, pointOfRightAngledTriangle2.X, pointOfRightAngledTriangle2.Y, routeDifferentialPairInfo.LineThicknessR, true, p.Environment.CurrentLayer));
+                    System.Drawing.PointL leftArcCenter = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(leftJogPoint, chamferLeg, exitAngle, false);
+                    leftSegments.Add(new ArcRoute(routeDifferentialPairInfo.NetNameL, leftArcCenter.X, leftArcCenter.Y, chamferLeg, leftEnd.X, leftEnd.Y, leftJogPoint.X, leftJogPoint.Y, routeDifferentialPairInfo.LineThicknessL, false, p.Environment.CurrentLayer));
+                    System.Drawing.PointL rightArcCenter = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(rightJogPoint, chamferLeg, exitAngle, false);
+                    rightSegments.Add(new ArcRoute(routeDifferentialPairInfo.NetNameR, rightArcCenter.X, rightArcCenter.Y, chamferLeg, rightEnd.X, rightEnd.Y, rightJogPoint.X, rightJogPoint.Y, routeDifferentialPairInfo.LineThicknessR, true, p.Environment.CurrentLayer));
                 }
             }
         }
-        else if (num6 < routeDifferentialPairInfo.AxisRoutes.Distance)
+        else if (padDistance < routeDifferentialPairInfo.AxisRoutes.Distance)
         {
             // When the pads are closer than the pitch, the traces diverge. The jog is recomputed
             // as a positive value, and the axis and ±45° directions are mirrored relative to the
             // converging case.
-            num10 = (routeDifferentialPairInfo.AxisRoutes.Distance - num6) / 2L;
-            long num14 = (long)routeDifferentialPairInfo.AxisRoutes.Miter * routeDifferentialPairInfo.LineThicknessL;
-            if (num14 > num10)
+            jog = (routeDifferentialPairInfo.AxisRoutes.Distance - padDistance) / 2L;
+            long chamferLeg = (long)routeDifferentialPairInfo.AxisRoutes.Miter * routeDifferentialPairInfo.LineThicknessL;
+            if (chamferLeg > jog)
             {
-                num14 = num10;
+                chamferLeg = jog;
             }
-            long num15 = num10 - num14;
-            long num16 = (long)((double)num14 * System.Math.Sqrt(2.0));
-            if (num15 <= 0L)
+            long straightJog = jog - chamferLeg;
+            long chamferDiagonal = (long)((double)chamferLeg * System.Math.Sqrt(2.0));
+            if (straightJog <= 0L)
             {
-                item = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL3, num16, num8 - num, true);
-                list.Add(new Route(routeDifferentialPairInfo.NetNameL, item.X, item.Y, pointL3.X, pointL3.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
-                item2 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL4, num16, num8 + num, true);
-                list2.Add(new Route(routeDifferentialPairInfo.NetNameR, item2.X, item2.Y, pointL4.X, pointL4.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
+                leftEnd = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(leftPadPoint, chamferDiagonal, exitAngle - angle45, true);
+                leftSegments.Add(new Route(routeDifferentialPairInfo.NetNameL, leftEnd.X, leftEnd.Y, leftPadPoint.X, leftPadPoint.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
+                rightEnd = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(rightPadPoint, chamferDiagonal, exitAngle + angle45, true);
+                rightSegments.Add(new Route(routeDifferentialPairInfo.NetNameR, rightEnd.X, rightEnd.Y, rightPadPoint.X, rightPadPoint.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
             }
             else
             {
-                System.Drawing.PointL pointOfRightAngledTriangle5 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL3, num15, angleOfRightAngledTriangle, false);
-                list.Add(new Route(routeDifferentialPairInfo.NetNameL, pointOfRightAngledTriangle5.X, pointOfRightAngledTriangle5.Y, pointL3.X, pointL3.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
-                item = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointOfRightAngledTriangle5, num16, num8 - num, true);
-                System.Drawing.PointL pointOfRightAngledTriangle6 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL4, num15, angleOfRightAngledTriangle - num3, false);
-                list2.Add(new Route(routeDifferentialPairInfo.NetNameR, pointOfRightAngledTriangle6.X, pointOfRightAngledTriangle6.Y, pointL4.X, pointL4.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
-                item2 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointOfRightAngledTriangle6, num16, num8 + num, true);
+                System.Drawing.PointL leftJogPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(leftPadPoint, straightJog, padAxisAngle, false);
+                leftSegments.Add(new Route(routeDifferentialPairInfo.NetNameL, leftJogPoint.X, leftJogPoint.Y, leftPadPoint.X, leftPadPoint.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
+                leftEnd = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(leftJogPoint, chamferDiagonal, exitAngle - angle45, true);
+                System.Drawing.PointL rightJogPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(rightPadPoint, straightJog, padAxisAngle - angle180, false);
+                rightSegments.Add(new Route(routeDifferentialPairInfo.NetNameR, rightJogPoint.X, rightJogPoint.Y, rightPadPoint.X, rightPadPoint.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
+                rightEnd = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(rightJogPoint, chamferDiagonal, exitAngle + angle45, true);
                 if (modeSetting.SharedCornerShapeType == CornerShapeType.Line)
                 {
-                    list.Add(new Route(routeDifferentialPairInfo.NetNameL, item.X, item.Y, pointOfRightAngledTriangle5.X, pointOfRightAngledTriangle5.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
-                    list2.Add(new Route(routeDifferentialPairInfo.NetNameR, item2.X, item2.Y, pointOfRightAngledTriangle6.X, pointOfRightAngledTriangle6.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
+                    leftSegments.Add(new Route(routeDifferentialPairInfo.NetNameL, leftEnd.X, leftEnd.Y, leftJogPoint.X, leftJogPoint.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
+                    rightSegments.Add(new Route(routeDifferentialPairInfo.NetNameR, rightEnd.X, rightEnd.Y, rightJogPoint.X, rightJogPoint.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
                 }
                 else if (modeSetting.SharedCornerShapeType == CornerShapeType.Arc)
                 {
-                    System.Drawing.PointL pointOfRightAngledTriangle7 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointOfRightAngledTriangle5, num14, num8, false);
-                    list.Add(new ArcRoute(routeDifferentialPairInfo.NetNameL, pointOfRightAngledTriangle7.X, pointOfRightAngledTriangle7.Y, num14, item.X, item.Y, pointOfRightAngledTriangle5.X, pointOfRightAngledTriangle5.Y, routeDifferentialPairInfo.LineThicknessL, false, p.Environment.CurrentLayer));
-                    System.Drawing.PointL pointOfRightAngledTriangle8 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointOfRightAngledTriangle6, num14, num8, false);
-                    list2.Add(new ArcRoute(routeDifferentialPairInfo.NetNameR, pointOfRightAngledTriangle8.X, pointOfRightAngledTriangle8.Y, num14, item2.X, item2.Y, pointOfRightAngledTriangle6.X, pointOfRightAngledTriangle6.Y, routeDifferentialPairInfo.LineThicknessR, true, p.Environment.CurrentLayer));
+                    System.Drawing.PointL leftArcCenter = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(leftJogPoint, chamferLeg, exitAngle, false);
+                    leftSegments.Add(new ArcRoute(routeDifferentialPairInfo.NetNameL, leftArcCenter.X, leftArcCenter.Y, chamferLeg, leftEnd.X, leftEnd.Y, leftJogPoint.X, leftJogPoint.Y, routeDifferentialPairInfo.LineThicknessL, false, p.Environment.CurrentLayer));
+                    System.Drawing.PointL rightArcCenter = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(rightJogPoint, chamferLeg, exitAngle, false);
+                    rightSegments.Add(new ArcRoute(routeDifferentialPairInfo.NetNameR, rightArcCenter.X, rightArcCenter.Y, chamferLeg, rightEnd.X, rightEnd.Y, rightJogPoint.X, rightJogPoint.Y, routeDifferentialPairInfo.LineThicknessR, true, p.Environment.CurrentLayer));
                 }
             }
         }
         // This is a provisional target half a pitch beyond the right start point. The bend helpers
         // and the reference-line step below overwrite it.
-        routeDifferentialPairInfo.AxisRoutes.TargetPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(item2, routeDifferentialPairInfo.AxisRoutes.Distance / 2L, angleOfRightAngledTriangle, false);
+        routeDifferentialPairInfo.AxisRoutes.TargetPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(rightEnd, routeDifferentialPairInfo.AxisRoutes.Distance / 2L, padAxisAngle, false);
         if (modeSetting.SharedLineBrokenType == LineBrokenType.VerticalHorizontal || modeSetting.SharedLineBrokenType == LineBrokenType.HorizontalVertical)
         {
-            this.AddOrthogonalSegments(p, item, item2, num8, list, list2);
+            this.AddOrthogonalSegments(p, leftEnd, rightEnd, exitAngle, leftSegments, rightSegments);
         }
         else if (modeSetting.SharedLineBrokenType == LineBrokenType.SkewStreet || modeSetting.SharedLineBrokenType == LineBrokenType.StreetSkew)
         {
-            this.AddSkewSegments(p, item, item2, num8, list, list2);
+            this.AddSkewSegments(p, leftEnd, rightEnd, exitAngle, leftSegments, rightSegments);
         }
         else
         {
-            this.RouteDifferentialPairBend(p, item, item2, num8, list, list2);
+            this.RouteDifferentialPairBend(p, leftEnd, rightEnd, exitAngle, leftSegments, rightSegments);
         }
         // Building continues from the start of the most recently added segment on each side, since
         // lists grow from the pad outward.
-        item = list.Count > 0 ? list.Last<AbstractData>().GetStartPoint() : item;
-        item2 = list2.Count > 0 ? list2.Last<AbstractData>().GetStartPoint() : item2;
+        leftEnd = leftSegments.Count > 0 ? leftSegments.Last<AbstractData>().GetStartPoint() : leftEnd;
+        rightEnd = rightSegments.Count > 0 ? rightSegments.Last<AbstractData>().GetStartPoint() : rightEnd;
         // The final parallel run leaves perpendicular to the current left-to-right line, so both
         // traces stay a pitch apart. Each run is one pitch long.
-        num8 = Renrano.Utility.Math.Instance.NormalizeAngle(Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(item, item2) - num2);
-        System.Drawing.PointL pointOfRightAngledTriangle9 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(item, routeDifferentialPairInfo.AxisRoutes.Distance, num8, false);
-        list.Add(new Route(routeDifferentialPairInfo.NetNameL, pointOfRightAngledTriangle9.X, pointOfRightAngledTriangle9.Y, item.X, item.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
-        System.Drawing.PointL pointOfRightAngledTriangle10 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(item2, routeDifferentialPairInfo.AxisRoutes.Distance, num8, false);
-        list2.Add(new Route(routeDifferentialPairInfo.NetNameR, pointOfRightAngledTriangle10.X, pointOfRightAngledTriangle10.Y, item2.X, item2.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
+        exitAngle = Renrano.Utility.Math.Instance.NormalizeAngle(Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(leftEnd, rightEnd) - angle90);
+        System.Drawing.PointL leftRunEnd = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(leftEnd, routeDifferentialPairInfo.AxisRoutes.Distance, exitAngle, false);
+        leftSegments.Add(new Route(routeDifferentialPairInfo.NetNameL, leftRunEnd.X, leftRunEnd.Y, leftEnd.X, leftEnd.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
+        System.Drawing.PointL rightRunEnd = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(rightEnd, routeDifferentialPairInfo.AxisRoutes.Distance, exitAngle, false);
+        rightSegments.Add(new Route(routeDifferentialPairInfo.NetNameR, rightRunEnd.X, rightRunEnd.Y, rightEnd.X, rightEnd.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
         // On the first pad-pair entry, leftover pair segments are cleared before the new ones are
         // stored.
         if (!routeDifferentialPairInfo.CreationStarted)
@@ -255,30 +255,30 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
         }
         // The lists were built from the pad outward. Reversing them orders each segment set from
         // the free end back toward the pad.
-        list.Reverse();
-        PCBTempDataManager.RouteSegment item3 = new PCBTempDataManager.RouteSegment(list);
+        leftSegments.Reverse();
+        PCBTempDataManager.RouteSegment leftRouteSegment = new PCBTempDataManager.RouteSegment(leftSegments);
         (from x in routeDifferentialPairInfo.NodesL
-         select x).Last<PCBTempDataManager.RouteNode>().EditingSegments.Add(item3);
-        list2.Reverse();
-        PCBTempDataManager.RouteSegment item4 = new PCBTempDataManager.RouteSegment(list2);
+         select x).Last<PCBTempDataManager.RouteNode>().EditingSegments.Add(leftRouteSegment);
+        rightSegments.Reverse();
+        PCBTempDataManager.RouteSegment rightRouteSegment = new PCBTempDataManager.RouteSegment(rightSegments);
         (from x in routeDifferentialPairInfo.NodesR
-         select x).Last<PCBTempDataManager.RouteNode>().EditingSegments.Add(item4);
-        p.TempDataManager.Objects.AddRange(list);
-        p.TempDataManager.Objects.AddRange(list2);
+         select x).Last<PCBTempDataManager.RouteNode>().EditingSegments.Add(rightRouteSegment);
+        p.TempDataManager.Objects.AddRange(leftSegments);
+        p.TempDataManager.Objects.AddRange(rightSegments);
         // The next target follows the reference line. Left or Right uses the free end of that
         // trace, and any other setting uses the point half a pitch in from the right end, which is
         // the pair centre.
         if (routeDifferentialPairInfo.ReferenceLine == DifferentialPairReferenceLineType.Left)
         {
-            routeDifferentialPairInfo.AxisRoutes.TargetPoint = list.First<AbstractData>().GetStartPoint();
+            routeDifferentialPairInfo.AxisRoutes.TargetPoint = leftSegments.First<AbstractData>().GetStartPoint();
         }
         else if (routeDifferentialPairInfo.ReferenceLine != DifferentialPairReferenceLineType.Right)
         {
-            routeDifferentialPairInfo.AxisRoutes.TargetPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointOfRightAngledTriangle10, routeDifferentialPairInfo.AxisRoutes.Distance / 2L, angleOfRightAngledTriangle, false);
+            routeDifferentialPairInfo.AxisRoutes.TargetPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(rightRunEnd, routeDifferentialPairInfo.AxisRoutes.Distance / 2L, padAxisAngle, false);
         }
         else
         {
-            routeDifferentialPairInfo.AxisRoutes.TargetPoint = list2.First<AbstractData>().GetStartPoint();
+            routeDifferentialPairInfo.AxisRoutes.TargetPoint = rightSegments.First<AbstractData>().GetStartPoint();
         }
         // After this flag is set, later calls no longer clear the existing segments.
         routeDifferentialPairInfo.CreationStarted = true;
@@ -293,75 +293,75 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
     {
         // This is 22.5°, the halfway point that decides whether to round down or up to a 45°
         // multiple.
-        long value = 22500000000L;
-        long num = 45000000000L;
-        long num2 = 90000000000L;
-        long num3 = 180000000000L;
+        long halfStepAngle = 22500000000L;
+        long angle45 = 45000000000L;
+        long angle90 = 90000000000L;
+        long angle180 = 180000000000L;
         AbstractModeSetting modeSetting = p.Environment.GetModeSetting(p.CommandManager.CurrentType);
         DifferentialPairMultipleInfo routeDifferentialPairInfo = p.Environment.TempEnv.RouteDifferentialPairInfo;
-        long num4 = routeDifferentialPairInfo.AxisRoutes.Distance / 2L;
+        long halfDistance = routeDifferentialPairInfo.AxisRoutes.Distance / 2L;
         // Thickness here comes from the mode setting at the select and pair points, not from the
         // pair's stored line thicknesses.
-        long thickness = modeSetting.GetThickness(p, routeDifferentialPairInfo.NetNameL, routeDifferentialPairInfo.AxisRoutes.SelectPoint, p.Environment.CurrentLayer);
-        long thickness2 = modeSetting.GetThickness(p, routeDifferentialPairInfo.NetNameR, routeDifferentialPairInfo.AxisRoutes.PairPoint, p.Environment.CurrentLayer);
-        long angle = Renrano.Utility.Math.Instance.NormalizeAngle(basicAngle, num);
-        long angle3 = Renrano.Utility.Math.Instance.NormalizeAngle(basicAngle, num2);
-        if (angle != 0L)
+        long leftThickness = modeSetting.GetThickness(p, routeDifferentialPairInfo.NetNameL, routeDifferentialPairInfo.AxisRoutes.SelectPoint, p.Environment.CurrentLayer);
+        long rightThickness = modeSetting.GetThickness(p, routeDifferentialPairInfo.NetNameR, routeDifferentialPairInfo.AxisRoutes.PairPoint, p.Environment.CurrentLayer);
+        long remainder45 = Renrano.Utility.Math.Instance.NormalizeAngle(basicAngle, angle45);
+        long remainder90 = Renrano.Utility.Math.Instance.NormalizeAngle(basicAngle, angle90);
+        if (remainder45 != 0L)
         {
-            long num5 = basicAngle;
-            System.Drawing.PointL pointL2 = routeR;
+            long originalAngle = basicAngle;
+            System.Drawing.PointL pivotPoint = routeR;
             // Each 45° band is split at its midpoint. The lower half rounds down and pivots on the
             // left trace, and the upper half rounds up and pivots on the right trace. A direction
             // exactly on a 22.5° boundary matches no branch and is left unrotated.
-            if (angle3 < value)
+            if (remainder90 < halfStepAngle)
             {
-                basicAngle -= angle;
-                pointL2 = routeL;
+                basicAngle -= remainder45;
+                pivotPoint = routeL;
             }
-            else if (angle3 > value && angle3 < num)
+            else if (remainder90 > halfStepAngle && remainder90 < angle45)
             {
-                basicAngle += num - angle;
-                pointL2 = routeR;
+                basicAngle += angle45 - remainder45;
+                pivotPoint = routeR;
             }
-            else if (angle3 > num && angle3 < num + value)
+            else if (remainder90 > angle45 && remainder90 < angle45 + halfStepAngle)
             {
-                basicAngle -= angle;
-                pointL2 = routeL;
+                basicAngle -= remainder45;
+                pivotPoint = routeL;
             }
-            else if (angle3 > num + value && angle3 < num2)
+            else if (remainder90 > angle45 + halfStepAngle && remainder90 < angle90)
             {
-                basicAngle += num - angle;
-                pointL2 = routeR;
+                basicAngle += angle45 - remainder45;
+                pivotPoint = routeR;
             }
             basicAngle = Renrano.Utility.Math.Instance.NormalizeAngle(basicAngle);
-            long num6 = System.Math.Abs(basicAngle - num5);
+            long turnAngle = System.Math.Abs(basicAngle - originalAngle);
             // This is the extra length the outer trace needs so both corners stay one pitch apart,
             // equal to pitch × tan(turn/2). Example: a 22.5° turn at a pitch of 1000 gives about
             // 199.
-            long num7 = (long)(routeDifferentialPairInfo.AxisRoutes.Distance * System.Math.Abs(Renrano.Utility.Math.ToTan(num6 / 2L)));
+            long outerExtension = (long)(routeDifferentialPairInfo.AxisRoutes.Distance * System.Math.Abs(Renrano.Utility.Math.ToTan(turnAngle / 2L)));
             // The normalised turn direction decides which side is outer. A turn past 180° in
             // normalised terms extends the right trace, and any other turn extends the left.
-            if (Renrano.Utility.Math.Instance.NormalizeAngle(basicAngle - num5) > num3)
+            if (Renrano.Utility.Math.Instance.NormalizeAngle(basicAngle - originalAngle) > angle180)
             {
-                System.Drawing.PointL pointOfRightAngledTriangle = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(routeR, num7, num5, false);
-                Route route = new Route(routeDifferentialPairInfo.NetNameR, pointOfRightAngledTriangle.X, pointOfRightAngledTriangle.Y, routeR.X, routeR.Y, thickness2, LineCapType.Circle, p.Environment.CurrentLayer);
-                insertedR.Add(route);
-                System.Drawing.PointL pointOfRightAngledTriangle2 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL2, routeDifferentialPairInfo.AxisRoutes.Distance, basicAngle + num2, false);
-                Route route2 = new Route(routeDifferentialPairInfo.NetNameR, pointOfRightAngledTriangle2.X, pointOfRightAngledTriangle2.Y, pointOfRightAngledTriangle.X, pointOfRightAngledTriangle.Y, thickness2, LineCapType.Circle, p.Environment.CurrentLayer);
-                insertedR.Add(route2);
+                System.Drawing.PointL outerCornerPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(routeR, outerExtension, originalAngle, false);
+                Route extensionRoute = new Route(routeDifferentialPairInfo.NetNameR, outerCornerPoint.X, outerCornerPoint.Y, routeR.X, routeR.Y, rightThickness, LineCapType.Circle, p.Environment.CurrentLayer);
+                insertedR.Add(extensionRoute);
+                System.Drawing.PointL outerEndPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pivotPoint, routeDifferentialPairInfo.AxisRoutes.Distance, basicAngle + angle90, false);
+                Route jointRoute = new Route(routeDifferentialPairInfo.NetNameR, outerEndPoint.X, outerEndPoint.Y, outerCornerPoint.X, outerCornerPoint.Y, rightThickness, LineCapType.Circle, p.Environment.CurrentLayer);
+                insertedR.Add(jointRoute);
                 // The next target sits half a pitch from the pivot, across the new direction, on
                 // the centre line of the pair.
-                routeDifferentialPairInfo.AxisRoutes.TargetPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL2, num4, basicAngle + num2, false);
+                routeDifferentialPairInfo.AxisRoutes.TargetPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pivotPoint, halfDistance, basicAngle + angle90, false);
             }
             else
             {
-                System.Drawing.PointL pointOfRightAngledTriangle3 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(routeL, num7, num5, false);
-                Route route3 = new Route(routeDifferentialPairInfo.NetNameL, pointOfRightAngledTriangle3.X, pointOfRightAngledTriangle3.Y, routeL.X, routeL.Y, thickness, LineCapType.Circle, p.Environment.CurrentLayer);
-                insertedL.Add(route3);
-                System.Drawing.PointL pointOfRightAngledTriangle4 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL2, routeDifferentialPairInfo.AxisRoutes.Distance, basicAngle - num2, false);
-                Route route4 = new Route(routeDifferentialPairInfo.NetNameL, pointOfRightAngledTriangle4.X, pointOfRightAngledTriangle4.Y, pointOfRightAngledTriangle3.X, pointOfRightAngledTriangle3.Y, thickness, LineCapType.Circle, p.Environment.CurrentLayer);
-                insertedL.Add(route4);
-                routeDifferentialPairInfo.AxisRoutes.TargetPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL2, num4, basicAngle - num2, false);
+                System.Drawing.PointL outerCornerPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(routeL, outerExtension, originalAngle, false);
+                Route extensionRoute = new Route(routeDifferentialPairInfo.NetNameL, outerCornerPoint.X, outerCornerPoint.Y, routeL.X, routeL.Y, leftThickness, LineCapType.Circle, p.Environment.CurrentLayer);
+                insertedL.Add(extensionRoute);
+                System.Drawing.PointL outerEndPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pivotPoint, routeDifferentialPairInfo.AxisRoutes.Distance, basicAngle - angle90, false);
+                Route jointRoute = new Route(routeDifferentialPairInfo.NetNameL, outerEndPoint.X, outerEndPoint.Y, outerCornerPoint.X, outerCornerPoint.Y, leftThickness, LineCapType.Circle, p.Environment.CurrentLayer);
+                insertedL.Add(jointRoute);
+                routeDifferentialPairInfo.AxisRoutes.TargetPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pivotPoint, halfDistance, basicAngle - angle90, false);
             }
         }
     }
@@ -372,71 +372,71 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
     /// </summary>
     private void AddOrthogonalSegments(IPCBDataCore p, System.Drawing.PointL routeL, System.Drawing.PointL routeR, long basicAngle, List<AbstractData> insertedL, List<AbstractData> insertedR)
     {
-        long num = 45000000000L;
-        long num2 = 90000000000L;
-        long num3 = 180000000000L;
+        long angle45 = 45000000000L;
+        long angle90 = 90000000000L;
+        long angle180 = 180000000000L;
         AbstractModeSetting modeSetting = p.Environment.GetModeSetting(p.CommandManager.CurrentType);
         DifferentialPairMultipleInfo routeDifferentialPairInfo = p.Environment.TempEnv.RouteDifferentialPairInfo;
-        long num5 = routeDifferentialPairInfo.AxisRoutes.Distance / 2L;
+        long halfDistance = routeDifferentialPairInfo.AxisRoutes.Distance / 2L;
         // This direction from the target back toward the axis start only breaks the tie when the
         // direction sits exactly on 45°.
-        long angleOfRightAngledTriangle = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(routeDifferentialPairInfo.AxisRoutes.TargetPoint, routeDifferentialPairInfo.AxisRoutes.StartPoint);
-        long num6 = Renrano.Utility.Math.Instance.NormalizeAngle(basicAngle, num2);
-        long num7 = Renrano.Utility.Math.Instance.NormalizeAngle(basicAngle, num);
-        long num8 = Renrano.Utility.Math.Instance.NormalizeAngle(basicAngle, num2);
-        if (num6 != 0L)
+        long targetToStartAngle = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(routeDifferentialPairInfo.AxisRoutes.TargetPoint, routeDifferentialPairInfo.AxisRoutes.StartPoint);
+        long remainder90 = Renrano.Utility.Math.Instance.NormalizeAngle(basicAngle, angle90);
+        long remainder45 = Renrano.Utility.Math.Instance.NormalizeAngle(basicAngle, angle45);
+        long quadrantAngle = Renrano.Utility.Math.Instance.NormalizeAngle(basicAngle, angle90);
+        if (remainder90 != 0L)
         {
-            long num9 = basicAngle;
-            System.Drawing.PointL pointL = routeR;
+            long originalAngle = basicAngle;
+            System.Drawing.PointL pivotPoint = routeR;
             // Below 45° within its quadrant, the direction rounds down to the quadrant start and
             // pivots on the left trace. Above 45°, it rounds up to the next 90° multiple and
             // pivots on the right.
-            if (num8 < num)
+            if (quadrantAngle < angle45)
             {
-                basicAngle -= num7;
-                pointL = routeL;
+                basicAngle -= remainder45;
+                pivotPoint = routeL;
             }
-            else if (num8 > num)
+            else if (quadrantAngle > angle45)
             {
-                basicAngle += num - num7;
-                pointL = routeR;
+                basicAngle += angle45 - remainder45;
+                pivotPoint = routeR;
             }
-            else if (Renrano.Utility.Math.Instance.NormalizeAngle(angleOfRightAngledTriangle - basicAngle) > num2)
+            else if (Renrano.Utility.Math.Instance.NormalizeAngle(targetToStartAngle - basicAngle) > angle90)
             {
-                basicAngle -= num;
-                pointL = routeL;
+                basicAngle -= angle45;
+                pivotPoint = routeL;
             }
             else
             {
-                basicAngle += num;
-                pointL = routeR;
+                basicAngle += angle45;
+                pivotPoint = routeR;
             }
             basicAngle = Renrano.Utility.Math.Instance.NormalizeAngle(basicAngle);
-            long num10 = System.Math.Abs(basicAngle - num9);
+            long turnAngle = System.Math.Abs(basicAngle - originalAngle);
             // The outer trace is lengthened by pitch × tan(turn/2) so the pair stays parallel.
             // Example: a 45° turn at a pitch of 1000 gives about 414.
-            long num11 = (long)(routeDifferentialPairInfo.AxisRoutes.Distance * System.Math.Abs(Renrano.Utility.Math.ToTan(num10 / 2L)));
+            long outerExtension = (long)(routeDifferentialPairInfo.AxisRoutes.Distance * System.Math.Abs(Renrano.Utility.Math.ToTan(turnAngle / 2L)));
             // A turn under 180° in normalised terms makes the left trace the outer one, and any
             // other turn makes the right trace outer.
-            if (Renrano.Utility.Math.Instance.NormalizeAngle(basicAngle - num9) < num3)
+            if (Renrano.Utility.Math.Instance.NormalizeAngle(basicAngle - originalAngle) < angle180)
             {
-                System.Drawing.PointL pointOfRightAngledTriangle = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(routeL, num11, num9, false);
-                Route route = new Route(routeDifferentialPairInfo.NetNameL, pointOfRightAngledTriangle.X, pointOfRightAngledTriangle.Y, routeL.X, routeL.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer);
-                insertedL.Add(route);
-                System.Drawing.PointL pointOfRightAngledTriangle2 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL, routeDifferentialPairInfo.AxisRoutes.Distance, basicAngle - num2, false);
-                Route route2 = new Route(routeDifferentialPairInfo.NetNameL, pointOfRightAngledTriangle2.X, pointOfRightAngledTriangle2.Y, pointOfRightAngledTriangle.X, pointOfRightAngledTriangle.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer);
-                insertedL.Add(route2);
-                routeDifferentialPairInfo.AxisRoutes.TargetPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL, num5, basicAngle - num2, false);
+                System.Drawing.PointL outerCornerPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(routeL, outerExtension, originalAngle, false);
+                Route extensionRoute = new Route(routeDifferentialPairInfo.NetNameL, outerCornerPoint.X, outerCornerPoint.Y, routeL.X, routeL.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer);
+                insertedL.Add(extensionRoute);
+                System.Drawing.PointL outerEndPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pivotPoint, routeDifferentialPairInfo.AxisRoutes.Distance, basicAngle - angle90, false);
+                Route jointRoute = new Route(routeDifferentialPairInfo.NetNameL, outerEndPoint.X, outerEndPoint.Y, outerCornerPoint.X, outerCornerPoint.Y, routeDifferentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer);
+                insertedL.Add(jointRoute);
+                routeDifferentialPairInfo.AxisRoutes.TargetPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pivotPoint, halfDistance, basicAngle - angle90, false);
             }
             else
             {
-                System.Drawing.PointL pointOfRightAngledTriangle3 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(routeR, num11, num9, false);
-                Route route3 = new Route(routeDifferentialPairInfo.NetNameR, pointOfRightAngledTriangle3.X, pointOfRightAngledTriangle3.Y, routeR.X, routeR.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer);
-                insertedR.Add(route3);
-                System.Drawing.PointL pointOfRightAngledTriangle4 = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL, routeDifferentialPairInfo.AxisRoutes.Distance, basicAngle + num2, false);
-                Route route4 = new Route(routeDifferentialPairInfo.NetNameR, pointOfRightAngledTriangle4.X, pointOfRightAngledTriangle4.Y, pointOfRightAngledTriangle3.X, pointOfRightAngledTriangle3.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer);
-                insertedR.Add(route4);
-                routeDifferentialPairInfo.AxisRoutes.TargetPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pointL, num5, basicAngle + num2, false);
+                System.Drawing.PointL outerCornerPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(routeR, outerExtension, originalAngle, false);
+                Route extensionRoute = new Route(routeDifferentialPairInfo.NetNameR, outerCornerPoint.X, outerCornerPoint.Y, routeR.X, routeR.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer);
+                insertedR.Add(extensionRoute);
+                System.Drawing.PointL outerEndPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pivotPoint, routeDifferentialPairInfo.AxisRoutes.Distance, basicAngle + angle90, false);
+                Route jointRoute = new Route(routeDifferentialPairInfo.NetNameR, outerEndPoint.X, outerEndPoint.Y, outerCornerPoint.X, outerCornerPoint.Y, routeDifferentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer);
+                insertedR.Add(jointRoute);
+                routeDifferentialPairInfo.AxisRoutes.TargetPoint = Renrano.Utility.Math.Instance.GetPointOfRightAngledTriangle(pivotPoint, halfDistance, basicAngle + angle90, false);
             }
         }
     }

@@ -15,10 +15,10 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 {
 	private void RouteDifferentialPair(IPCBDataCore p)
 	{
-		const long hogehogehoge1 = 45000000000L;
-		const long hogehogehoge2 = 90000000000L;
-		const long hogehogehoge3 = 180000000000L;
-		const long hogehogehoge4 = 270000000000L;
+		const long angle45 = 45000000000L;
+		const long angle90 = 90000000000L;
+		const long angle180 = 180000000000L;
+		const long angle270 = 270000000000L;
 		AbstractModeSetting modeSetting = p.Environment.GetModeSetting(p.CommandManager.CurrentType);
 
 		DifferentialPairMultipleInfo differentialPairInfo = p.Environment.TempEnv.RouteDifferentialPairInfo;
@@ -30,9 +30,9 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 		double circleAdjustment = differentialPairInfo.AxisRoutes.Miter * differentialPairInfo.LineThicknessL;
 
 		// isUnder45 is true when the angle from the axis start to the axis target, taken relative
-		// to NowPreDirection and normalized, is below hogehogehoge3. It picks the reference side
+		// to NowPreDirection and normalized, is below angle180. It picks the reference side
 		// (left or right start) in several later branches.
-		bool isUnder45 = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(differentialPairInfo.AxisRoutes.StartPoint, differentialPairInfo.AxisRoutes.TargetPoint) - differentialPairInfo.NowPreDirection) < hogehogehoge3;
+		bool isUnder45 = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(differentialPairInfo.AxisRoutes.StartPoint, differentialPairInfo.AxisRoutes.TargetPoint) - differentialPairInfo.NowPreDirection) < angle180;
 
 		PointL targetPoint = differentialPairInfo.AxisRoutes.TargetPoint;
 		bool isAddMedianInOldLeftSegment = false;
@@ -45,17 +45,17 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 				if (differentialPairInfo.ReferenceLine == DifferentialPairReferenceLineType.Left) startPoint = differentialPairInfo.LeftStartPoint;
 				else if (differentialPairInfo.ReferenceLine == DifferentialPairReferenceLineType.Right) startPoint = differentialPairInfo.RightStartPoint;
 				long angle = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(startPoint, differentialPairInfo.AxisRoutes.TargetPoint) - differentialPairInfo.NowPreDirection);
-				// An angle from hogehogehoge2 through hogehogehoge4 inclusive means the target
+				// An angle from angle90 through angle270 inclusive means the target
 				// lies behind the current direction, so nothing is drawn for this move.
-				if (angle >= hogehogehoge2 && angle <= hogehogehoge4) return;
+				if (angle >= angle90 && angle <= angle270) return;
 
 				long nowDifDir = Math.Instance.NormalizeAngle(differentialPairInfo.NowPreDirection - differentialPairInfo.InitialDirection);
 				// This branch applies only when the current direction differs from the initial one
-				// by exactly hogehogehoge2 or hogehogehoge4, and the target lies on the matching
-				// side of hogehogehoge3.
-				if((nowDifDir == hogehogehoge2 && angle < hogehogehoge3) || (nowDifDir == hogehogehoge4 && angle > hogehogehoge3))
+				// by exactly angle90 or angle270, and the target lies on the matching
+				// side of angle180.
+				if((nowDifDir == angle90 && angle < angle180) || (nowDifDir == angle270 && angle > angle180))
 				{
-					PointL preAddPoint = CalcDiffPairEndPoint(p, isUnder45, true, hogehogehoge3);
+					PointL preAddPoint = CalcDiffPairEndPoint(p, isUnder45, true, angle180);
 					PointL referenceStartPoint = isUnder45 ? differentialPairInfo.LeftStartPoint : differentialPairInfo.RightStartPoint;
 					//増幅点と始点までの距離
 					long addPointDis = Math.Instance.Diagonal(referenceStartPoint, preAddPoint);
@@ -71,10 +71,10 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 						isAddMedianInOldLeftSegment = true;
 						// The target is moved by the excess over circleAdjustment along
 						// InitialDirection, then by centerDistance diagonally toward the reference
-						// side. The sign of the hogehogehoge1 offset follows isUnder45.
+						// side. The sign of the angle45 offset follows isUnder45.
 						targetPoint = Math.Instance.GetPointOfRightAngledTriangle(preAddPoint, (long)(addLen - circleAdjustment), differentialPairInfo.InitialDirection, false);
-						if (isUnder45) targetPoint = Math.Instance.GetPointOfRightAngledTriangle(targetPoint, centerDistance, differentialPairInfo.NowPreDirection - hogehogehoge1, false);
-						else targetPoint = Math.Instance.GetPointOfRightAngledTriangle(targetPoint, centerDistance, differentialPairInfo.NowPreDirection + hogehogehoge1, false);
+						if (isUnder45) targetPoint = Math.Instance.GetPointOfRightAngledTriangle(targetPoint, centerDistance, differentialPairInfo.NowPreDirection - angle45, false);
+						else targetPoint = Math.Instance.GetPointOfRightAngledTriangle(targetPoint, centerDistance, differentialPairInfo.NowPreDirection + angle45, false);
 					}
 					
 					double addCos = addPointDis * Math.ToCos(angle);
@@ -87,7 +87,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 						differentialPairInfo.AxisRoutes.TargetPoint = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.AxisRoutes.TargetPoint, (long)((circleAdjustment + centerDistance) - addCos), differentialPairInfo.NowPreDirection, false);
 					}
 				}
-				else if (nowDifDir != hogehogehoge2 && nowDifDir != hogehogehoge4)
+				else if (nowDifDir != angle90 && nowDifDir != angle270)
 				{
 					long leftDis = Math.Instance.Diagonal(differentialPairInfo.LeftStartPoint, differentialPairInfo.AxisRoutes.TargetPoint);
 					long rightDis = Math.Instance.Diagonal(differentialPairInfo.RightStartPoint, differentialPairInfo.AxisRoutes.TargetPoint);
@@ -99,16 +99,16 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 			else
 			{
 				PointL thisStartPoint = isUnder45 ? differentialPairInfo.LeftStartPoint : differentialPairInfo.RightStartPoint;
-				PointL preAddPoint = CalcDiffPairEndPoint(p, isUnder45, true, hogehogehoge3);
+				PointL preAddPoint = CalcDiffPairEndPoint(p, isUnder45, true, angle180);
 				long preAngle = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(thisStartPoint, preAddPoint) - differentialPairInfo.InitialDirection);
 				long addPointDis = Math.Instance.Diagonal(thisStartPoint, preAddPoint);
 				long angle = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(thisStartPoint, differentialPairInfo.AxisRoutes.TargetPoint) - differentialPairInfo.InitialDirection);
-				if (angle > hogehogehoge2 && angle < hogehogehoge4)
+				if (angle > angle90 && angle < angle270)
 				{
 					// If the sideways offset of the pre-added point is below the pair distance, no
 					// arc fits and the move is dropped.
 					if (System.Math.Abs(addPointDis * Math.ToSin(preAngle)) < differentialPairInfo.AxisRoutes.Distance) return;
-					preAddPoint = CalcDiffPairEndPoint(p, isUnder45, true, -hogehogehoge2);
+					preAddPoint = CalcDiffPairEndPoint(p, isUnder45, true, -angle90);
 					addPointDis = Math.Instance.Diagonal(thisStartPoint, preAddPoint);
 					isAddMedianInOldLeftSegment = true;
 					targetPoint = ComputeCornerPoint(p, differentialPairInfo.AxisRoutes.TargetPoint, isAddMedianInOldLeftSegment);
@@ -172,7 +172,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 				// When the tail is shorter than half the pair distance and the pre-tail is longer,
 				// the end of the pre-tail is used as the anchor instead of the tail end.
 				if (tailLen < centerDistance && len > tailLen) tempPointL = newRoute.GetEndPoint();
-				tempPointL = Math.Instance.GetPointOfRightAngledTriangle(tempPointL, centerDistance, differentialPairInfo.NowDirection + hogehogehoge2, false);
+				tempPointL = Math.Instance.GetPointOfRightAngledTriangle(tempPointL, centerDistance, differentialPairInfo.NowDirection + angle90, false);
 				long pLen = Math.Instance.Diagonal(differentialPairInfo.LeftStartPoint, tempPointL);
 				// The offset point only supplies a length. The trace is rebuilt from its own start
 				// along NowDirection so that it stays parallel to the axis.
@@ -180,8 +180,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 				Route lRoute = new Route(differentialPairInfo.NetNameL, differentialPairInfo.LeftStartPoint.X, differentialPairInfo.LeftStartPoint.Y, tempPointL.X, tempPointL.Y, differentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer);
 				tempLeftSegment.Add(lRoute);
 
-				tempPointL = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection - hogehogehoge2, false);
-				if(tailLen < centerDistance && len > tailLen) tempPointL = Math.Instance.GetPointOfRightAngledTriangle(newRoute.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection - hogehogehoge2, false);
+				tempPointL = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection - angle90, false);
+				if(tailLen < centerDistance && len > tailLen) tempPointL = Math.Instance.GetPointOfRightAngledTriangle(newRoute.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection - angle90, false);
 				long pLen2 = Math.Instance.Diagonal(differentialPairInfo.RightStartPoint, tempPointL);
 				tempPointL = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.RightStartPoint, pLen2, differentialPairInfo.NowDirection, false);
 				Route rRoute = new Route(differentialPairInfo.NetNameR, differentialPairInfo.RightStartPoint.X, differentialPairInfo.RightStartPoint.Y, tempPointL.X, tempPointL.Y, differentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer);
@@ -192,18 +192,18 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 			{
 				differentialPairInfo.NowDirection = tailAngle;
 
-				PointL tempLeft = Math.Instance.GetPointOfRightAngledTriangle(newRoute.GetEndPoint(), centerDistance, differentialPairInfo.NowPreDirection + hogehogehoge2, false);
+				PointL tempLeft = Math.Instance.GetPointOfRightAngledTriangle(newRoute.GetEndPoint(), centerDistance, differentialPairInfo.NowPreDirection + angle90, false);
 				long pLen = Math.Instance.Diagonal(differentialPairInfo.LeftStartPoint, tempLeft);
 				tempLeft = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.LeftStartPoint, pLen, differentialPairInfo.NowPreDirection, false);
 
-				PointL tempRight = Math.Instance.GetPointOfRightAngledTriangle(newRoute.GetEndPoint(), centerDistance, differentialPairInfo.NowPreDirection - hogehogehoge2, false);
+				PointL tempRight = Math.Instance.GetPointOfRightAngledTriangle(newRoute.GetEndPoint(), centerDistance, differentialPairInfo.NowPreDirection - angle90, false);
 				long pLen2 = Math.Instance.Diagonal(differentialPairInfo.RightStartPoint, tempRight);
 				tempRight = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.RightStartPoint, pLen2, differentialPairInfo.NowPreDirection, false);
 
 				long dir = GetQuadrantSide(differentialPairInfo.NowPreDirection, isUnder45);
 
-				PointL backup = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.First().GetStartPoint(), centerDistance, differentialPairInfo.NowDirection + hogehogehoge2, false);
-				PointL backup2 = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.First().GetStartPoint(), centerDistance, differentialPairInfo.NowDirection - hogehogehoge2, false);
+				PointL backup = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.First().GetStartPoint(), centerDistance, differentialPairInfo.NowDirection + angle90, false);
+				PointL backup2 = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.First().GetStartPoint(), centerDistance, differentialPairInfo.NowDirection - angle90, false);
 
 				// ComputeOffsetPoints replaces the straight-run end points with corner points.
 				// This keeps the two traces from forming a parallelogram where the directions
@@ -214,7 +214,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 				tempRight.X = pp.Type2.X;
 				tempRight.Y = pp.Type2.Y;
 
-				PointL lastPoint = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.First().GetEndPoint(), centerDistance, differentialPairInfo.NowDirection + hogehogehoge2, false);
+				PointL lastPoint = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.First().GetEndPoint(), centerDistance, differentialPairInfo.NowDirection + angle90, false);
 
 				Route lRoute = new Route(differentialPairInfo.NetNameL, differentialPairInfo.LeftStartPoint.X, differentialPairInfo.LeftStartPoint.Y, tempLeft.X, tempLeft.Y, differentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer);
 				//左
@@ -235,7 +235,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 				Route lRoute2 = new Route(differentialPairInfo.NetNameL, tempLeft.X, tempLeft.Y, lastPoint.X, lastPoint.Y, differentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer);
 				tempLeftSegment.Add(lRoute2);
 
-				PointL lastPoint2 = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.First().GetEndPoint(), centerDistance, differentialPairInfo.NowDirection - hogehogehoge2, false);
+				PointL lastPoint2 = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.First().GetEndPoint(), centerDistance, differentialPairInfo.NowDirection - angle90, false);
 				Route rRoute = new Route(differentialPairInfo.NetNameR, differentialPairInfo.RightStartPoint.X, differentialPairInfo.RightStartPoint.Y, tempRight.X, tempRight.Y, differentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer);
 
 				//右
@@ -261,12 +261,12 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 					differentialPairInfo.NowPreDirection = differentialPairInfo.NowDirection;
 					differentialPairInfo.NowDirection = tailRoute.Last().GetLineAngle();
 					// This overwrites the value just read from the tail's last segment.
-					// NowDirection ends up opposite the initial direction by hogehogehoge3.
-					differentialPairInfo.NowDirection = Renrano.Utility.Math.Instance.NormalizeAngle(differentialPairInfo.InitialDirection - hogehogehoge3);
+					// NowDirection ends up opposite the initial direction by angle180.
+					differentialPairInfo.NowDirection = Renrano.Utility.Math.Instance.NormalizeAngle(differentialPairInfo.InitialDirection - angle180);
 
 					//角度調整用のポイント
-					PointL lp2 = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.Last().GetEndPoint(), centerDistance, differentialPairInfo.NowDirection + hogehogehoge2, false);
-					PointL rp2 = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.Last().GetEndPoint(), centerDistance, differentialPairInfo.NowDirection - hogehogehoge2, false);
+					PointL lp2 = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.Last().GetEndPoint(), centerDistance, differentialPairInfo.NowDirection + angle90, false);
+					PointL rp2 = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.Last().GetEndPoint(), centerDistance, differentialPairInfo.NowDirection - angle90, false);
 					LineBrokenType broken = LineBrokenType.StreetSkew;
 					// The broken-line type follows whether the previous direction is diagonal.
 					if (RouteMultipleCommand2.GetInstance().IsDiagonalAngle(differentialPairInfo.NowPreDirection)) broken = LineBrokenType.SkewStreet;
@@ -307,10 +307,10 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 						// then set to match.
 						differentialPairInfo.NowPreDirection = gAngle != differentialPairInfo.NowPreDirection ? gAngle : differentialPairInfo.NowPreDirection;
 						differentialPairInfo.NowDirection = differentialPairInfo.NowPreDirection;
-						PointL pl = Math.Instance.GetPointOfRightAngledTriangle(g.GetEndPoint(), centerDistance, g.GetLineAngle() + hogehogehoge2, false);
+						PointL pl = Math.Instance.GetPointOfRightAngledTriangle(g.GetEndPoint(), centerDistance, g.GetLineAngle() + angle90, false);
 						long lLen = Math.Instance.Diagonal(differentialPairInfo.LeftStartPoint, pl);
 						pl = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.LeftStartPoint, lLen, differentialPairInfo.NowPreDirection, false);
-						PointL pr = Math.Instance.GetPointOfRightAngledTriangle(g.GetEndPoint(), centerDistance, g.GetLineAngle() - hogehogehoge2, false);
+						PointL pr = Math.Instance.GetPointOfRightAngledTriangle(g.GetEndPoint(), centerDistance, g.GetLineAngle() - angle90, false);
 						long rLen = Math.Instance.Diagonal(differentialPairInfo.RightStartPoint, pr);
 						pr = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.RightStartPoint, rLen, differentialPairInfo.NowPreDirection, false);
 
@@ -352,8 +352,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 					if (rad > 0 && rad2 > 0)
 					{
 						differentialPairInfo.NowDirection = Math.Instance.NormalizeAngle(differentialPairInfo.NowPreDirection + ar.SharedEndAngle - ar.SharedStartAngle);
-						PointL pl = Math.Instance.GetPointOfRightAngledTriangle(ar.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection + hogehogehoge2, false);
-						PointL pr = Math.Instance.GetPointOfRightAngledTriangle(ar.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection - hogehogehoge2, false);
+						PointL pl = Math.Instance.GetPointOfRightAngledTriangle(ar.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection + angle90, false);
+						PointL pr = Math.Instance.GetPointOfRightAngledTriangle(ar.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection - angle90, false);
 
 						ArcRoute lRoute = new ArcRoute(differentialPairInfo.NetNameL, centerPoint.X, centerPoint.Y, rad, differentialPairInfo.LeftStartPoint.X, differentialPairInfo.LeftStartPoint.Y, pl.X, pl.Y, differentialPairInfo.LineThicknessL, ar.SharedIsClockwise, p.Environment.CurrentLayer);
 						tempLeftSegment.Add(lRoute);
@@ -368,8 +368,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 			// A zero-length tail segment adds no final routes.
 			if ((Math.Instance.Diagonal(tSegment.GetStartPoint(), tSegment.GetEndPoint()) > 0))
 			{
-				PointL p1 = Math.Instance.GetPointOfRightAngledTriangle(tSegment.GetStartPoint(), centerDistance, differentialPairInfo.NowDirection + hogehogehoge2, false);
-				PointL p2 = Math.Instance.GetPointOfRightAngledTriangle(tSegment.GetStartPoint(), centerDistance, differentialPairInfo.NowDirection - hogehogehoge2, false);
+				PointL p1 = Math.Instance.GetPointOfRightAngledTriangle(tSegment.GetStartPoint(), centerDistance, differentialPairInfo.NowDirection + angle90, false);
+				PointL p2 = Math.Instance.GetPointOfRightAngledTriangle(tSegment.GetStartPoint(), centerDistance, differentialPairInfo.NowDirection - angle90, false);
 
 				//円弧が書けなかった時の処理
 				if (isWrote == false)
@@ -377,20 +377,20 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 					differentialPairInfo.NowDirection = tSegment.GetLineAngle();
 					if (isUnder45)
 					{
-						p2 = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.LeftStartPoint, differentialPairInfo.AxisRoutes.Distance, differentialPairInfo.NowDirection - hogehogehoge2, false);
+						p2 = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.LeftStartPoint, differentialPairInfo.AxisRoutes.Distance, differentialPairInfo.NowDirection - angle90, false);
 						AddPairArcRoute(p, differentialPairInfo.LeftStartPoint, differentialPairInfo.RightStartPoint, p2, differentialPairInfo.NetNameR, differentialPairInfo.LineThicknessR, !isUnder45, tempRightSegment);
 						p1 = differentialPairInfo.LeftStartPoint;
 					}
 					else
 					{
-						p1 = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.RightStartPoint, differentialPairInfo.AxisRoutes.Distance, differentialPairInfo.NowDirection + hogehogehoge2, false);
+						p1 = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.RightStartPoint, differentialPairInfo.AxisRoutes.Distance, differentialPairInfo.NowDirection + angle90, false);
 						AddPairArcRoute(p, differentialPairInfo.RightStartPoint, differentialPairInfo.LeftStartPoint, p1, differentialPairInfo.NetNameL, differentialPairInfo.LineThicknessL, !isUnder45, tempLeftSegment);
 						p2 = differentialPairInfo.RightStartPoint;
 					}
 				}
 
-				PointL lastPoint = Math.Instance.GetPointOfRightAngledTriangle(tSegment.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection + hogehogehoge2, false);
-				PointL lastPoint2 = Math.Instance.GetPointOfRightAngledTriangle(tSegment.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection - hogehogehoge2, false);
+				PointL lastPoint = Math.Instance.GetPointOfRightAngledTriangle(tSegment.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection + angle90, false);
+				PointL lastPoint2 = Math.Instance.GetPointOfRightAngledTriangle(tSegment.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection - angle90, false);
 
 				Route finalLRoute = new Route(differentialPairInfo.NetNameL, p1.X, p1.Y, lastPoint.X, lastPoint.Y, differentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer);
 				tempLeftSegment.Add(finalLRoute);

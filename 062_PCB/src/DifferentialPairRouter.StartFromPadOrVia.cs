@@ -11,14 +11,14 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
     /// <summary>
     /// 差動ライン結線編集開始部分
     /// </summary>
-    private void CreateDifferentialPairRoute(IPCBDataCore p, long x)
+    private void CreateDifferentialPairRoute(IPCBDataCore p, long direction)
     {
         // Angles are in fixed-point units where 45 degrees is 45000000000, so 90 degrees is
         // 90000000000 and 180 degrees is 180000000000; every angle passed to the math helpers must
         // use this same scale.
-        long y = 45000000000L;//45度
-        long ab = 90000000000L;//90度
-        long AxisArgument = 180000000000L;//180度
+        long angle45 = 45000000000L;//45度
+        long angle90 = 90000000000L;//90度
+        long angle180 = 180000000000L;//180度
         Renrano.Utility.Math math = Renrano.Utility.Math.Instance;
 
         AbstractModeSetting Mode = p.Environment.GetModeSetting(p.CommandManager.CurrentType);
@@ -48,9 +48,9 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             // stack length unchanged instead of growing it.
             info.DirectionsStack.RemoveAt(info.DirectionsStack.Count - 1);
         }
-        // The route runs 90 degrees from x; x itself is used further down as the sideways
+        // The route runs 90 degrees from direction; direction itself is used further down as the sideways
         // direction in which the left trace steps away from the pair.
-        info.DirectionsStack.Add(math.NormalizeAngle(x + ab));
+        info.DirectionsStack.Add(math.NormalizeAngle(direction + angle90));
         info.NowPreDirection = info.DirectionsStack.Last();
 
         // When set, a final straight run of AxisRoutes.Distance is added to both traces after the
@@ -65,8 +65,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             // W and WW are the sideways turns for the left and right traces and always have
             // opposite signs, so the traces move toward each other or apart symmetrically. They
             // turn outward when the current gap is smaller than the target.
-            long W = DiffDistance < info.AxisRoutes.Distance ? ab : -ab;
-            long WW = DiffDistance < info.AxisRoutes.Distance ? -ab : ab;
+            long W = DiffDistance < info.AxisRoutes.Distance ? angle90 : -angle90;
+            long WW = DiffDistance < info.AxisRoutes.Distance ? -angle90 : angle90;
             // Total amount the gap must change. Each trace covers half of it, which is why
             // Distance / 2 is compared against corner sizes below.
             long Distance = Math.Abs(DiffDistance - info.AxisRoutes.Distance);
@@ -173,8 +173,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 
                         // IW and IWW are the diagonal 45-degree headings between the two arcs and
                         // are opposite in sign, so the two traces are mirrored.
-                        long IW = DiffDistance < info.AxisRoutes.Distance ? -y : y;
-                        long IWW = DiffDistance < info.AxisRoutes.Distance ? y : -y;
+                        long IW = DiffDistance < info.AxisRoutes.Distance ? -angle45 : angle45;
+                        long IWW = DiffDistance < info.AxisRoutes.Distance ? angle45 : -angle45;
                         PointL LeftStartedPoint = math.GetPointOfRightAngledTriangle(info.LeftStartPoint, NowDistance - HypotenuseLength, info.NowPreDirection);
                         dataL.Add(new Route(info.NetNameL, info.LeftStartPoint.X, info.LeftStartPoint.Y, LeftStartedPoint.X, LeftStartedPoint.Y, info.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
                         // The trailing boolean is passed through unchanged as given at each call;
@@ -235,9 +235,9 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             {
                 //この場合左右ここから直線で何度でも伸びない。
                 //片方移動させて、その後そこから直線状にルートを伸ばし、近づけることで斜めに接続することができる。
-                info.LeftStartPoint = math.GetPointOfRightAngledTriangle(LeftStartPoint, HLength, x);
+                info.LeftStartPoint = math.GetPointOfRightAngledTriangle(LeftStartPoint, HLength, direction);
                 dataL.Add(new Route(info.NetNameL, LeftStartPoint.X, LeftStartPoint.Y, info.LeftStartPoint.X, info.LeftStartPoint.Y, info.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
-                info.RightStartPoint = math.GetPointOfRightAngledTriangle(RightStartPoint, HLength, x - AxisArgument);
+                info.RightStartPoint = math.GetPointOfRightAngledTriangle(RightStartPoint, HLength, direction - angle180);
                 dataR.Add(new Route(info.NetNameR, RightStartPoint.X, RightStartPoint.Y, info.RightStartPoint.X, info.RightStartPoint.Y, info.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
                 Flag1 = true;
             }
@@ -260,8 +260,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             // other with no straight sideways run before it.
             if (OtherD <= 0)
             {
-                info.LeftStartPoint = math.GetPointOfRightAngledTriangle(LeftStartPoint, EndDistance, info.NowPreDirection - y, true);
-                info.RightStartPoint = math.GetPointOfRightAngledTriangle(RightStartPoint, EndDistance, info.NowPreDirection + y, true);
+                info.LeftStartPoint = math.GetPointOfRightAngledTriangle(LeftStartPoint, EndDistance, info.NowPreDirection - angle45, true);
+                info.RightStartPoint = math.GetPointOfRightAngledTriangle(RightStartPoint, EndDistance, info.NowPreDirection + angle45, true);
                 if (Mode.SharedCornerShapeType == CornerShapeType.Line)
                 {
                     dataL.Add(new Route(info.NetNameL, LeftStartPoint.X, LeftStartPoint.Y, info.LeftStartPoint.X, info.LeftStartPoint.Y, info.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
@@ -281,27 +281,27 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             {
                 // The sideways run covers what the corner cannot; the corner then covers the rest
                 // of the leg.
-                PointL NowPoint = math.GetPointOfRightAngledTriangle(LeftStartPoint, OtherD, x);
+                PointL NowPoint = math.GetPointOfRightAngledTriangle(LeftStartPoint, OtherD, direction);
                 dataL.Add(new Route(info.NetNameL, LeftStartPoint.X, LeftStartPoint.Y, NowPoint.X, NowPoint.Y, info.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
 
-                PointL NowPointR = math.GetPointOfRightAngledTriangle(RightStartPoint, OtherD, x - AxisArgument);
+                PointL NowPointR = math.GetPointOfRightAngledTriangle(RightStartPoint, OtherD, direction - angle180);
                 dataR.Add(new Route(info.NetNameR, RightStartPoint.X, RightStartPoint.Y, NowPointR.X, NowPointR.Y, info.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
                 if (Mode.SharedCornerShapeType == CornerShapeType.Line)
                 {
                     PointL CornerPoint = math.GetPointOfRightAngledTriangle(NowPoint, EndHypotenuseLength, info.NowPreDirection);
-                    info.LeftStartPoint = math.GetPointOfRightAngledTriangle(CornerPoint, EndHypotenuseLength, x);
+                    info.LeftStartPoint = math.GetPointOfRightAngledTriangle(CornerPoint, EndHypotenuseLength, direction);
                     dataL.Add(new Route(info.NetNameL, NowPoint.X, NowPoint.Y, info.LeftStartPoint.X, info.LeftStartPoint.Y, info.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
                     CornerPoint = math.GetPointOfRightAngledTriangle(NowPointR, EndHypotenuseLength, info.NowPreDirection);
-                    info.RightStartPoint = math.GetPointOfRightAngledTriangle(CornerPoint, EndHypotenuseLength, x - AxisArgument);
+                    info.RightStartPoint = math.GetPointOfRightAngledTriangle(CornerPoint, EndHypotenuseLength, direction - angle180);
                     dataR.Add(new Route(info.NetNameR, NowPointR.X, NowPointR.Y, info.RightStartPoint.X, info.RightStartPoint.Y, info.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
                 }
                 else if (Mode.SharedCornerShapeType == CornerShapeType.Arc)
                 {
                     PointL ArcBase = math.GetPointOfRightAngledTriangle(NowPoint, EndHypotenuseLength, info.NowPreDirection);
-                    info.LeftStartPoint = math.GetPointOfRightAngledTriangle(ArcBase, EndHypotenuseLength, x);
+                    info.LeftStartPoint = math.GetPointOfRightAngledTriangle(ArcBase, EndHypotenuseLength, direction);
                     dataL.Add(new ArcRoute(info.NetNameL, ArcBase.X, ArcBase.Y, EndHypotenuseLength, NowPoint.X, NowPoint.Y, info.LeftStartPoint.X, info.LeftStartPoint.Y, info.LineThicknessL, false, p.Environment.CurrentLayer));
                     PointL ArcBaseR = math.GetPointOfRightAngledTriangle(NowPointR, EndHypotenuseLength, info.NowPreDirection);
-                    info.RightStartPoint = math.GetPointOfRightAngledTriangle(ArcBaseR, EndHypotenuseLength, x - AxisArgument);
+                    info.RightStartPoint = math.GetPointOfRightAngledTriangle(ArcBaseR, EndHypotenuseLength, direction - angle180);
                     dataR.Add(new ArcRoute(info.NetNameR, ArcBaseR.X, ArcBaseR.Y, EndHypotenuseLength, NowPointR.X, NowPointR.Y, info.RightStartPoint.X, info.RightStartPoint.Y, info.LineThicknessR, true, p.Environment.CurrentLayer));
 
                 }
@@ -323,24 +323,24 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             long EndDistance = (long)(EndHypotenuseLength * Math.Sqrt(2));
             if (OtherD <= 0)
             {
-                info.LeftStartPoint = math.GetPointOfRightAngledTriangle(LeftStartPoint, EndDistance, info.NowPreDirection + y, true);
+                info.LeftStartPoint = math.GetPointOfRightAngledTriangle(LeftStartPoint, EndDistance, info.NowPreDirection + angle45, true);
                 dataL.Add(new Route(info.NetNameL, LeftStartPoint.X, LeftStartPoint.Y, info.LeftStartPoint.X, info.LeftStartPoint.Y, info.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
-                info.RightStartPoint = math.GetPointOfRightAngledTriangle(RightStartPoint, EndDistance, info.NowPreDirection - y, true);
+                info.RightStartPoint = math.GetPointOfRightAngledTriangle(RightStartPoint, EndDistance, info.NowPreDirection - angle45, true);
                 dataR.Add(new Route(info.NetNameR, RightStartPoint.X, RightStartPoint.Y, info.RightStartPoint.X, info.RightStartPoint.Y, info.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
             }
             else
             {
                 // The directions are swapped compared with the narrowing branch, so the traces
                 // move apart.
-                PointL NowPoint = math.GetPointOfRightAngledTriangle(LeftStartPoint, OtherD, x - AxisArgument);
+                PointL NowPoint = math.GetPointOfRightAngledTriangle(LeftStartPoint, OtherD, direction - angle180);
                 dataL.Add(new Route(info.NetNameL, LeftStartPoint.X, LeftStartPoint.Y, NowPoint.X, NowPoint.Y, info.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
                 // The end point is set before the corner shape is chosen; the line case and the
                 // arc case both end at this same point.
-                info.LeftStartPoint = math.GetPointOfRightAngledTriangle(NowPoint, EndDistance, info.NowPreDirection + y, true);
+                info.LeftStartPoint = math.GetPointOfRightAngledTriangle(NowPoint, EndDistance, info.NowPreDirection + angle45, true);
 
-                PointL NowPointR = math.GetPointOfRightAngledTriangle(RightStartPoint, OtherD, x);
+                PointL NowPointR = math.GetPointOfRightAngledTriangle(RightStartPoint, OtherD, direction);
                 dataR.Add(new Route(info.NetNameR, RightStartPoint.X, RightStartPoint.Y, NowPointR.X, NowPointR.Y, info.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
-                info.RightStartPoint = math.GetPointOfRightAngledTriangle(NowPointR, EndDistance, info.NowPreDirection - y, true);
+                info.RightStartPoint = math.GetPointOfRightAngledTriangle(NowPointR, EndDistance, info.NowPreDirection - angle45, true);
                 if (Mode.SharedCornerShapeType == CornerShapeType.Line)
                 {
                     dataL.Add(new Route(info.NetNameL, NowPoint.X, NowPoint.Y, info.LeftStartPoint.X, info.LeftStartPoint.Y, info.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
@@ -369,7 +369,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             info.RightStartPoint = RightPoint;
         }
         //これ以降任意の角度に制御を移行する。
-        info.AxisRoutes.StartPoint = math.GetPointOfRightAngledTriangle(info.LeftStartPoint, info.AxisRoutes.Distance / 2, x);
+        info.AxisRoutes.StartPoint = math.GetPointOfRightAngledTriangle(info.LeftStartPoint, info.AxisRoutes.Distance / 2, direction);
         // Old preview segments are cleared before new ones are stored so that each edit does not
         // add duplicates.
         ClearDifferentialPairSegments(p);

@@ -340,8 +340,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                   viaDirection + d90, false);
             startPointR = info.AxisRoutes.TargetPoint;
         }
-        // point1 is where the left trace's jog begins, at cornerLength back from its via.
-        PointL point1 = Math.Instance
+        // leftJogStart is where the left trace's jog begins, at cornerLength back from its via.
+        PointL leftJogStart = Math.Instance
            .GetPointOfRightAngledTriangle(startPointL, cornerLength, viaDirection - angleBalance, true);
         if (modeSetting.SharedCornerShapeType == CornerShapeType.Line)
         {
@@ -352,26 +352,26 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 // jog along viaDirection. They are added from the via end first so the list runs
                 // from the via outward before it is reversed later.
                 PointL centerPoint = Math.Instance
-                   .GetPointOfRightAngledTriangle(point1, jogAmount / 2, viaDirection, false);
-                Route route1_1 =
-                    new Route(info.NetNameL, point1.X, point1.Y,
+                   .GetPointOfRightAngledTriangle(leftJogStart, jogAmount / 2, viaDirection, false);
+                Route leftJogOuterPiece =
+                    new Route(info.NetNameL, leftJogStart.X, leftJogStart.Y,
                        centerPoint.X, centerPoint.Y, info.LineThicknessL, LineCapType.Circle,
                        p.Environment.CurrentLayer);
-                Route route1_2 =
+                Route leftJogViaPiece =
                     new Route(info.NetNameL,
                        centerPoint.X, centerPoint.Y, startPointL.X,
                        startPointL.Y, info.LineThicknessL, LineCapType.Circle,
                        p.Environment.CurrentLayer);
-                arL.Add(route1_2);
-                arL.Add(route1_1);
+                arL.Add(leftJogViaPiece);
+                arL.Add(leftJogOuterPiece);
             }
             else
             {
-                Route route1 =
-                    new Route(info.NetNameL, point1.X, point1.Y,
+                Route leftJogRoute =
+                    new Route(info.NetNameL, leftJogStart.X, leftJogStart.Y,
                        startPointL.X, startPointL.Y, info.LineThicknessL, LineCapType.Circle,
                        p.Environment.CurrentLayer);
-                arL.Add(route1);
+                arL.Add(leftJogRoute);
             }
         }
         else
@@ -379,16 +379,16 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             // In arc mode, the jog is a single arc whose radius is half the jog. When jogAmount is
             // 0 this becomes a zero-radius arc.
             PointL centerPointL = Math.Instance
-               .GetPointOfRightAngledTriangle(point1, jogAmount / 2, viaDirection + d90, false);
+               .GetPointOfRightAngledTriangle(leftJogStart, jogAmount / 2, viaDirection + d90, false);
             arL.Add(
                 new ArcRoute(info.NetNameL, centerPointL.X,
-                   centerPointL.Y, jogAmount / 2, point1.X, point1.Y,
+                   centerPointL.Y, jogAmount / 2, leftJogStart.X, leftJogStart.Y,
                    startPointL.X, startPointL.Y, info.LineThicknessL, false,
                    p.Environment.CurrentLayer));
         }
-        // point2 mirrors point1 for the right net. It uses the opposite angle sign and the
+        // rightJogStart mirrors leftJogStart for the right net. It uses the opposite angle sign and the
         // opposite arc winding below.
-        PointL point2 = Math.Instance
+        PointL rightJogStart = Math.Instance
            .GetPointOfRightAngledTriangle(startPointR,
               cornerLength, viaDirection + angleBalance, true);
         if (modeSetting.SharedCornerShapeType == CornerShapeType.Line)
@@ -397,83 +397,83 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                  modeSetting.SharedLineBrokenType == LineBrokenType.HorizontalVertical)
             {
                 PointL centerPoint = Math.Instance
-                   .GetPointOfRightAngledTriangle(point2, jogAmount / 2, viaDirection, false);
-                Route route2_1 =
-                    new Route(info.NetNameR, point2.X, point2.Y,
+                   .GetPointOfRightAngledTriangle(rightJogStart, jogAmount / 2, viaDirection, false);
+                Route rightJogOuterPiece =
+                    new Route(info.NetNameR, rightJogStart.X, rightJogStart.Y,
                        centerPoint.X, centerPoint.Y, info.LineThicknessR, LineCapType.Circle,
                        p.Environment.CurrentLayer);
-                Route route2_2 =
+                Route rightJogViaPiece =
                     new Route(info.NetNameR,
                        centerPoint.X, centerPoint.Y, startPointR.X,
                        startPointR.Y, info.LineThicknessR, LineCapType.Circle,
                        p.Environment.CurrentLayer);
-                arR.Add(route2_2);
-                arR.Add(route2_1);
+                arR.Add(rightJogViaPiece);
+                arR.Add(rightJogOuterPiece);
             }
             else
             {
-                Route route2 =
-                     new Route(info.NetNameR, point2.X, point2.Y, startPointR.X,
+                Route rightJogRoute =
+                     new Route(info.NetNameR, rightJogStart.X, rightJogStart.Y, startPointR.X,
                         startPointR.Y, info.LineThicknessR, LineCapType.Circle,
                         p.Environment.CurrentLayer);
-                arR.Add(route2);
+                arR.Add(rightJogRoute);
             }
         }
         else
         {
             PointL centerPointR = Math.Instance
-               .GetPointOfRightAngledTriangle(point2, jogAmount / 2, viaDirection - d90, false);
+               .GetPointOfRightAngledTriangle(rightJogStart, jogAmount / 2, viaDirection - d90, false);
             arR.Add(
                 new ArcRoute(info.NetNameR, centerPointR.X,
-                   centerPointR.Y, jogAmount / 2, point2.X, point2.Y,
+                   centerPointR.Y, jogAmount / 2, rightJogStart.X, rightJogStart.Y,
                    startPointR.X, startPointR.Y, info.LineThicknessR, true,
                    p.Environment.CurrentLayer));
         }
         // ビアを除き最終的な直線を算出
         List<AbstractData> wlL = new List<AbstractData>();
         List<AbstractData> wlR = new List<AbstractData>();
-        // These are the straight stubs that lead back from each jog by one trace spacing. route3_2
+        // These are the straight stubs that lead back from each jog by one trace spacing. centerStub
         // carries no net and is as wide as the full spacing; it is passed into the corner helpers
         // with the pair's shape and is not added to the output directly.
-        PointL point3 = Math.Instance
-           .GetPointOfRightAngledTriangle(point1, info.AxisRoutes.Distance,
+        PointL leftStubEnd = Math.Instance
+           .GetPointOfRightAngledTriangle(leftJogStart, info.AxisRoutes.Distance,
               viaDirection - d180, false);
-        Route route3_1 =
-            new Route(info.NetNameL, point1.X, point1.Y, point3.X,
-               point3.Y, info.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer);
-        wlL.Add(route3_1);
-        PointL point4 = Math.Instance
-           .GetPointOfRightAngledTriangle(point1, miterLength,
+        Route leftStub =
+            new Route(info.NetNameL, leftJogStart.X, leftJogStart.Y, leftStubEnd.X,
+               leftStubEnd.Y, info.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer);
+        wlL.Add(leftStub);
+        PointL centerStubStart = Math.Instance
+           .GetPointOfRightAngledTriangle(leftJogStart, miterLength,
               viaDirection - d90, false);
-        PointL point5 = Math.Instance
-           .GetPointOfRightAngledTriangle(point4, info.AxisRoutes.Distance,
+        PointL centerStubEnd = Math.Instance
+           .GetPointOfRightAngledTriangle(centerStubStart, info.AxisRoutes.Distance,
               viaDirection - d180, false);
-        Route route3_2 =
-            new Route("", point4.X,
-               point4.Y, point5.X, point5.Y, info.AxisRoutes.Distance, LineCapType.Circle,
+        Route centerStub =
+            new Route("", centerStubStart.X,
+               centerStubStart.Y, centerStubEnd.X, centerStubEnd.Y, info.AxisRoutes.Distance, LineCapType.Circle,
                p.Environment.CurrentLayer);
-        PointL point6 = Math.Instance
-           .GetPointOfRightAngledTriangle(point2, info.AxisRoutes.Distance,
+        PointL rightStubEnd = Math.Instance
+           .GetPointOfRightAngledTriangle(rightJogStart, info.AxisRoutes.Distance,
               viaDirection - d180, false);
-        Route route4_1 =
-            new Route(info.NetNameR, point2.X, point2.Y, point6.X,
-               point6.Y, info.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer);
-        wlR.Add(route4_1);
+        Route rightStub =
+            new Route(info.NetNameR, rightJogStart.X, rightJogStart.Y, rightStubEnd.X,
+               rightStubEnd.Y, info.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer);
+        wlR.Add(rightStub);
         // The target is moved provisionally to the reference trace's stub end so the corner logic
         // below can measure the cursor angle against it.
         if (info.ReferenceLine == DifferentialPairReferenceLineType.Left)
         {
-            info.AxisRoutes.TargetPoint = point3;
+            info.AxisRoutes.TargetPoint = leftStubEnd;
         }
         else if (info.ReferenceLine == DifferentialPairReferenceLineType.Center)
         {
-            info.AxisRoutes.TargetPoint = point4;
+            info.AxisRoutes.TargetPoint = centerStubStart;
         }
         else if (info.ReferenceLine == DifferentialPairReferenceLineType.Right)
         {
-            info.AxisRoutes.TargetPoint = point6;
+            info.AxisRoutes.TargetPoint = rightStubEnd;
         }
-        long currentAngle2 = Math.Instance
+        long stubTargetAngle = Math.Instance
            .NormalizeAngle(Math.Instance
               .GetAngleOfRightAngledTriangle(refPoint,
                  info.AxisRoutes.TargetPoint) -
@@ -489,8 +489,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             if (modeSetting.SharedCornerShapeType ==
                CornerShapeType.Line && modeSetting.SharedIsSwapLineBrokenType)
             {
-                if (currentAngle2 <= d45 ||
-                   currentAngle2 >= d315)
+                if (stubTargetAngle <= d45 ||
+                   stubTargetAngle >= d315)
                 {
                     if (pS == d90 ||
                        pS == d270)
@@ -499,53 +499,53 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                            Math.Instance
                               .NormalizeAngle(viaDirection - d180),
                            straightDirectionL, straightDirectionR,
-                           route4_1, route3_2, route3_1, wlL, wlR);
+                           rightStub, centerStub, leftStub, wlL, wlR);
                     }
                     else if (pS == 0)
                     {
                         RouteDifferentialPairCorner(p,
-                           point6, point3,
+                           rightStubEnd, leftStubEnd,
                            Math.Instance
                               .NormalizeAngle(viaDirection - d180),
-                           straightDirectionL, route4_1,
-                           route3_2, route3_1, wlL, wlR);
+                           straightDirectionL, rightStub,
+                           centerStub, leftStub, wlL, wlR);
                     }
                 }
                 else if (pS == d90 ||
                    pS == 0)
                 {
                     RouteDifferentialPairCorner(p,
-                       point6, point3,
+                       rightStubEnd, leftStubEnd,
                        Math.Instance
                           .NormalizeAngle(viaDirection - d180),
-                       straightDirectionL, route4_1, route3_2,
-                       route3_1, wlL, wlR);
+                       straightDirectionL, rightStub, centerStub,
+                       leftStub, wlL, wlR);
                 }
             }
             else if (pS == d90 ||
                pS == d270)
             {
-                if (currentAngle2 < d45 ||
-                   currentAngle2 > d315)
+                if (stubTargetAngle < d45 ||
+                   stubTargetAngle > d315)
                 {
                     RouteDifferentialPairCorner(p,
-                       point6, point3,
+                       rightStubEnd, leftStubEnd,
                        Math.Instance
                           .NormalizeAngle(viaDirection - d180),
-                       straightDirectionL, route4_1, route3_2,
-                       route3_1, wlL, wlR);
+                       straightDirectionL, rightStub, centerStub,
+                       leftStub, wlL, wlR);
                 }
             }
             else if (pS == d45)
             {
-                if (currentAngle2 > d180)
+                if (stubTargetAngle > d180)
                 {
-                    if (currentAngle2 > d315)
+                    if (stubTargetAngle > d315)
                     {
                         ResolveCornerSegments(p,
                            Math.Instance.NormalizeAngle(viaDirection - d180),
                            straightDirectionL,
-                           straightDirectionR, route4_1, route3_2, route3_1,
+                           straightDirectionR, rightStub, centerStub, leftStub,
                            wlL, wlR);
                     }
                     else
@@ -554,163 +554,163 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                            Math.Instance
                               .NormalizeAngle(viaDirection - d180),
                            straightDirectionL, straightDirectionR,
-                           route4_1, route3_2, route3_1, wlL, wlR);
+                           rightStub, centerStub, leftStub, wlL, wlR);
                         // After the corner is resolved, arc mode needs a second corner that starts
                         // from the new stub ends, turned 45 degrees off the right stub.
                         if (modeSetting.SharedCornerShapeType ==
                            CornerShapeType.Arc)
                         {
                             PointL pointR =
-                               route4_1.GetEndPoint();
+                               rightStub.GetEndPoint();
                             PointL pointL =
-                               route3_1.GetEndPoint();
+                               leftStub.GetEndPoint();
                             RouteDifferentialPairCorner(p,
                                pointR, pointL,
                                straightDirectionR,
                                Math.Instance
                                      .NormalizeAngle(straightDirectionR - d45),
-                               route4_1, route3_2, route3_1, wlL, wlR);
+                               rightStub, centerStub, leftStub, wlL, wlR);
                         }
                     }
                 }
-                else if (currentAngle2 > d45)
+                else if (stubTargetAngle > d45)
                 {
                     RouteDifferentialPairCorner(p,
-                       point6, point3,
+                       rightStubEnd, leftStubEnd,
                        Math.Instance
                           .NormalizeAngle(viaDirection - d180),
                        Math.Instance
                           .NormalizeAngle(straightDirectionL - d90),
-                       route4_1, route3_2, route3_1, wlL, wlR);
+                       rightStub, centerStub, leftStub, wlL, wlR);
                 }
             }
             else if (pS == d135)
             {
-                if (currentAngle2 < d45)
+                if (stubTargetAngle < d45)
                 {
                     ResolveCornerSegments(p,
                        Math.Instance
                           .NormalizeAngle(viaDirection - d180),
                        straightDirectionL, straightDirectionR,
-                       route4_1, route3_2, route3_1, wlL, wlR);
+                       rightStub, centerStub, leftStub, wlL, wlR);
                 }
-                else if (currentAngle2 > d180 &&
-                   currentAngle2 < d315)
+                else if (stubTargetAngle > d180 &&
+                   stubTargetAngle < d315)
                 {
                     RouteDifferentialPairCorner(p,
-                       point6, point3,
+                       rightStubEnd, leftStubEnd,
                        Math.Instance
                           .NormalizeAngle(viaDirection - d180),
                        Math.Instance
                           .NormalizeAngle(straightDirectionL - d90),
-                       route4_1,
-                       route3_2, route3_1, wlL, wlR);
+                       rightStub,
+                       centerStub, leftStub, wlL, wlR);
                 }
                 else
                 {
                     RouteDifferentialPairCorner(p,
-                       point6, point3,
+                       rightStubEnd, leftStubEnd,
                        Math.Instance
                           .NormalizeAngle(viaDirection - d180),
-                       straightDirectionL, route4_1, route3_2,
-                       route3_1, wlL, wlR);
+                       straightDirectionL, rightStub, centerStub,
+                       leftStub, wlL, wlR);
                 }
             }
             else if (pS == d225)
             {
-                if (currentAngle2 > d315)
+                if (stubTargetAngle > d315)
                 {
                     ResolveCornerSegments(p,
                        Math.Instance.NormalizeAngle(viaDirection - d180),
                        straightDirectionL,
-                       straightDirectionR, route4_1, route3_2, route3_1, wlL,
+                       straightDirectionR, rightStub, centerStub, leftStub, wlL,
                        wlR);
                 }
-                else if (currentAngle2 < d180 &&
-                   currentAngle2 > d45)
+                else if (stubTargetAngle < d180 &&
+                   stubTargetAngle > d45)
                 {
                     RouteDifferentialPairCorner(p,
-                       point6, point3,
+                       rightStubEnd, leftStubEnd,
                        Math.Instance
                           .NormalizeAngle(viaDirection - d180),
                        Math.Instance
                           .NormalizeAngle(straightDirectionL - d90),
-                       route4_1,
-                       route3_2, route3_1, wlL, wlR);
+                       rightStub,
+                       centerStub, leftStub, wlL, wlR);
                 }
                 else
                 {
                     RouteDifferentialPairCorner(p,
-                       point6, point3,
+                       rightStubEnd, leftStubEnd,
                        Math.Instance
                           .NormalizeAngle(viaDirection - d180),
-                       straightDirectionL, route4_1,
-                       route3_2, route3_1, wlL, wlR);
+                       straightDirectionL, rightStub,
+                       centerStub, leftStub, wlL, wlR);
                 }
             }
             else if (pS == d315)
             {
-                if (currentAngle2 < d45)
+                if (stubTargetAngle < d45)
                 {
                     ResolveCornerSegments(p,
                        Math.Instance.NormalizeAngle(viaDirection - d180),
                        straightDirectionL,
-                       straightDirectionR, route4_1, route3_2, route3_1, wlL,
+                       straightDirectionR, rightStub, centerStub, leftStub, wlL,
                        wlR);
                 }
-                else if (currentAngle2 < d180)
+                else if (stubTargetAngle < d180)
                 {
                     ResolveCornerSegments(p,
                        Math.Instance.NormalizeAngle(viaDirection - d180),
                        straightDirectionL,
-                       straightDirectionR, route4_1, route3_2, route3_1, wlL,
+                       straightDirectionR, rightStub, centerStub, leftStub, wlL,
                        wlR);
                     if (modeSetting.SharedCornerShapeType ==
                        CornerShapeType.Arc)
                     {
                         PointL pointR =
-                           route4_1.GetEndPoint();
+                           rightStub.GetEndPoint();
                         PointL pointL =
-                           route3_1.GetEndPoint();
+                           leftStub.GetEndPoint();
                         RouteDifferentialPairCorner(p,
                            pointR, pointL,
                            straightDirectionR,
                            Math.Instance
                                  .NormalizeAngle(straightDirectionR + d45),
-                           route4_1, route3_2, route3_1, wlL, wlR);
+                           rightStub, centerStub, leftStub, wlL, wlR);
                     }
                 }
-                else if (currentAngle2 < d315)
+                else if (stubTargetAngle < d315)
                 {
                     RouteDifferentialPairCorner(p,
-                       point6, point3,
+                       rightStubEnd, leftStubEnd,
                        Math.Instance
                           .NormalizeAngle(viaDirection - d180),
                        Math.Instance
                           .NormalizeAngle(straightDirectionL - d90),
-                       route4_1,
-                       route3_2, route3_1, wlL, wlR);
+                       rightStub,
+                       centerStub, leftStub, wlL, wlR);
                 }
             }
             else if (pS == 0)
             {
-                if (currentAngle2 >= d45 &&
-                   currentAngle2 <= d315)
+                if (stubTargetAngle >= d45 &&
+                   stubTargetAngle <= d315)
                 {
                     ResolveCornerSegments(p,
                        Math.Instance.NormalizeAngle(viaDirection - d180),
                        straightDirectionL,
-                       straightDirectionR, route4_1, route3_2, route3_1, wlL,
+                       straightDirectionR, rightStub, centerStub, leftStub, wlL,
                        wlR);
                 }
                 else
                 {
                     RouteDifferentialPairCorner(p,
-                       point6, point3,
+                       rightStubEnd, leftStubEnd,
                        Math.Instance
                           .NormalizeAngle(viaDirection - d180),
-                       straightDirectionL, route4_1, route3_2,
-                       route3_1, wlL, wlR);
+                       straightDirectionL, rightStub, centerStub,
+                       leftStub, wlL, wlR);
                 }
             }
         }
@@ -735,49 +735,49 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                     // In the right-angle modes, the right list is passed first (wlR, wlL), so the
                     // helpers treat the right net as the leading one.
                     RouteDifferentialPairBend(p,
-                       point6, point3,
+                       rightStubEnd, leftStubEnd,
                        Math.Instance
                           .NormalizeAngle(viaDirection - d180),
-                       straightDirectionR, route4_1, route3_2, route3_1,
+                       straightDirectionR, rightStub, centerStub, leftStub,
                        distance, wlR, wlL);
                 }
                 else if (viaPattern ==
                    DifferentialPairViaPatternType.DiagonalUp)
                 {
                     if (pS == d225 &&
-                       currentAngle2 > d180)
+                       stubTargetAngle > d180)
                     {
                         RouteDifferentialPairBend(p,
-                           point6, point3,
+                           rightStubEnd, leftStubEnd,
                            Math.Instance
                               .NormalizeAngle(viaDirection - d180),
-                           straightDirectionR, route4_1,
-                           route3_2, route3_1, 0, wlR, wlL);
+                           straightDirectionR, rightStub,
+                           centerStub, leftStub, 0, wlR, wlL);
                         RouteDifferentialPairCorner(p,
-                           point6, point3,
+                           rightStubEnd, leftStubEnd,
                            Math.Instance
                               .NormalizeAngle(viaDirection - d180),
-                           straightDirectionR, route4_1,
-                           route3_2, route3_1, wlR, wlL);
+                           straightDirectionR, rightStub,
+                           centerStub, leftStub, wlR, wlL);
                     }
                 }
                 else if (viaPattern ==
                    DifferentialPairViaPatternType.DiagonalDown)
                 {
-                    if (pS == d135 && currentAngle2 < d180)
+                    if (pS == d135 && stubTargetAngle < d180)
                     {
                         RouteDifferentialPairBend(p,
-                           point6, point3,
+                           rightStubEnd, leftStubEnd,
                            Math.Instance
                               .NormalizeAngle(viaDirection - d180),
-                           straightDirectionR, route4_1, route3_2,
-                           route3_1, 0, wlR, wlL);
+                           straightDirectionR, rightStub, centerStub,
+                           leftStub, 0, wlR, wlL);
                         RouteDifferentialPairCorner(p,
-                           point6, point3,
+                           rightStubEnd, leftStubEnd,
                            Math.Instance
                               .NormalizeAngle(viaDirection - d180),
-                           straightDirectionR, route4_1, route3_2,
-                           route3_1, wlR, wlL);
+                           straightDirectionR, rightStub, centerStub,
+                           leftStub, wlR, wlL);
                     }
                 }
             }
@@ -795,48 +795,48 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                         distance = isClockwise ? miterLength : -miterLength;
                     }
                     RouteDifferentialPairBend(p,
-                       point6, point3,
+                       rightStubEnd, leftStubEnd,
                        Math.Instance
                           .NormalizeAngle(viaDirection - d180),
-                       straightDirectionR, route4_1, route3_2, route3_1,
+                       straightDirectionR, rightStub, centerStub, leftStub,
                        distance, wlR, wlL);
                 }
                 else if (viaPattern ==
                    DifferentialPairViaPatternType.DiagonalUp)
                 {
-                    if (pS == d45 && currentAngle2 > d180)
+                    if (pS == d45 && stubTargetAngle > d180)
                     {
                         RouteDifferentialPairBend(p,
-                           point6, point3,
+                           rightStubEnd, leftStubEnd,
                            Math.Instance
                               .NormalizeAngle(viaDirection - d180),
-                           straightDirectionR, route4_1, route3_2,
-                           route3_1, 0, wlR, wlL);
+                           straightDirectionR, rightStub, centerStub,
+                           leftStub, 0, wlR, wlL);
                         RouteDifferentialPairCorner(p,
-                           point6, point3,
+                           rightStubEnd, leftStubEnd,
                            Math.Instance
                               .NormalizeAngle(viaDirection - d180),
-                           straightDirectionR, route4_1, route3_2,
-                           route3_1, wlR, wlL);
+                           straightDirectionR, rightStub, centerStub,
+                           leftStub, wlR, wlL);
                     }
                 }
                 else if (viaPattern ==
                    DifferentialPairViaPatternType.DiagonalDown)
                 {
-                    if (pS == d315 && currentAngle2 < d180)
+                    if (pS == d315 && stubTargetAngle < d180)
                     {
                         RouteDifferentialPairBend(p,
-                           point6, point3,
+                           rightStubEnd, leftStubEnd,
                            Math.Instance
                               .NormalizeAngle(viaDirection - d180),
-                           straightDirectionR, route4_1, route3_2,
-                           route3_1, 0, wlR, wlL);
+                           straightDirectionR, rightStub, centerStub,
+                           leftStub, 0, wlR, wlL);
                         RouteDifferentialPairCorner(p,
-                           point6, point3,
+                           rightStubEnd, leftStubEnd,
                            Math.Instance
                               .NormalizeAngle(viaDirection - d180),
-                           straightDirectionR, route4_1, route3_2,
-                           route3_1, wlR, wlL);
+                           straightDirectionR, rightStub, centerStub,
+                           leftStub, wlR, wlL);
                     }
                 }
             }
@@ -846,109 +846,109 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             // In free-angle mode, the cursor angle is clamped into the sector each pattern can
             // reach and folded to an angle between 0 and 90 degrees. That angle then sets how far
             // the stubs are lengthened.
-            bool isLeft = currentAngle2 < d180;
+            bool isLeft = stubTargetAngle < d180;
             if (viaPattern == DifferentialPairViaPatternType.Horizontal)
             {
-                if (currentAngle2 > d90 &&
-                   currentAngle2 < d180)
+                if (stubTargetAngle > d90 &&
+                   stubTargetAngle < d180)
                 {
-                    currentAngle2 = d90;
+                    stubTargetAngle = d90;
                 }
-                else if (currentAngle2 > d180 &&
-                   currentAngle2 < d270)
+                else if (stubTargetAngle > d180 &&
+                   stubTargetAngle < d270)
                 {
-                    currentAngle2 = d270;
+                    stubTargetAngle = d270;
                 }
-                currentAngle2 = Math.Instance
-                   .NormalizeAngle(currentAngle2, d180);
-                currentAngle2 = currentAngle2 > d90 ?
-                   d180 - currentAngle2 : currentAngle2;
+                stubTargetAngle = Math.Instance
+                   .NormalizeAngle(stubTargetAngle, d180);
+                stubTargetAngle = stubTargetAngle > d90 ?
+                   d180 - stubTargetAngle : stubTargetAngle;
             }
             else if (viaPattern == DifferentialPairViaPatternType.Vertical)
             {
                 isLeft = Math.Instance
                    .NormalizeAngle(viaDirection - info.NowPreDirection) <
                    d180;
-                if (isLeft && currentAngle2 > d180)
+                if (isLeft && stubTargetAngle > d180)
                 {
-                    currentAngle2 = 0;
+                    stubTargetAngle = 0;
                 }
-                else if (!isLeft && currentAngle2 < d180)
+                else if (!isLeft && stubTargetAngle < d180)
                 {
-                    currentAngle2 = 0;
+                    stubTargetAngle = 0;
                 }
-                currentAngle2 = Math.Instance
-                   .NormalizeAngle(currentAngle2, d180);
-                currentAngle2 = currentAngle2 > d90 ?
-                   d180 - currentAngle2 : currentAngle2;
-                currentAngle2 = d90 - currentAngle2;
+                stubTargetAngle = Math.Instance
+                   .NormalizeAngle(stubTargetAngle, d180);
+                stubTargetAngle = stubTargetAngle > d90 ?
+                   d180 - stubTargetAngle : stubTargetAngle;
+                stubTargetAngle = d90 - stubTargetAngle;
             }
             else if (viaPattern ==
                DifferentialPairViaPatternType.DiagonalUp)
             {
-                if (isLeft && currentAngle2 > d90)
+                if (isLeft && stubTargetAngle > d90)
                 {
-                    currentAngle2 = d90;
+                    stubTargetAngle = d90;
                 }
-                else if (!isLeft && currentAngle2 < d270)
+                else if (!isLeft && stubTargetAngle < d270)
                 {
-                    currentAngle2 = d270;
+                    stubTargetAngle = d270;
                 }
-                currentAngle2 = Math.Instance
-                   .NormalizeAngle(currentAngle2, d180);
+                stubTargetAngle = Math.Instance
+                   .NormalizeAngle(stubTargetAngle, d180);
                 if (Math.Instance
                        .NormalizeAngle(viaDirection - info.NowPreDirection) ==
                    d45)
                 {
-                    currentAngle2 = currentAngle2 > d90 ?
-                       currentAngle2 - d180 : currentAngle2;
-                    currentAngle2 = d45 - currentAngle2;
+                    stubTargetAngle = stubTargetAngle > d90 ?
+                       stubTargetAngle - d180 : stubTargetAngle;
+                    stubTargetAngle = d45 - stubTargetAngle;
                 }
                 else if (Math.Instance
                       .NormalizeAngle(viaDirection -
                          info.NowPreDirection) == d225)
                 {
-                    currentAngle2 = currentAngle2 > d135 ?
-                       d135 : currentAngle2;
-                    currentAngle2 = d45 - currentAngle2;
+                    stubTargetAngle = stubTargetAngle > d135 ?
+                       d135 : stubTargetAngle;
+                    stubTargetAngle = d45 - stubTargetAngle;
                 }
             }
             else if (viaPattern ==
                DifferentialPairViaPatternType.DiagonalDown)
             {
-                if (isLeft && currentAngle2 > d90)
+                if (isLeft && stubTargetAngle > d90)
                 {
-                    currentAngle2 = d90;
+                    stubTargetAngle = d90;
                 }
-                else if (!isLeft && currentAngle2 < d270)
+                else if (!isLeft && stubTargetAngle < d270)
                 {
-                    currentAngle2 = d270;
+                    stubTargetAngle = d270;
                 }
-                currentAngle2 = Math.Instance
-                   .NormalizeAngle(currentAngle2, d180);
+                stubTargetAngle = Math.Instance
+                   .NormalizeAngle(stubTargetAngle, d180);
                 if (Math.Instance
                        .NormalizeAngle((info.NowPreDirection -
                           viaDirection)) == d45)
                 {
-                    currentAngle2 = currentAngle2 >= d90 ?
-                        d180 - currentAngle2 : -currentAngle2;
-                    currentAngle2 = currentAngle2 - d45;
+                    stubTargetAngle = stubTargetAngle >= d90 ?
+                        d180 - stubTargetAngle : -stubTargetAngle;
+                    stubTargetAngle = stubTargetAngle - d45;
                 }
                 else if (Math.Instance
                       .NormalizeAngle((info.NowPreDirection -
                          viaDirection)) == d225)
                 {
-                    currentAngle2 = currentAngle2 < d45 ? d45 : currentAngle2;
-                    currentAngle2 = d135 - currentAngle2;
+                    stubTargetAngle = stubTargetAngle < d45 ? d45 : stubTargetAngle;
+                    stubTargetAngle = d135 - stubTargetAngle;
                 }
             }
-            if (currentAngle2 != 0)
+            if (stubTargetAngle != 0)
             {
                 // The stub shift is miterLength multiplied by (1 - cos a) / sin a, which equals
                 // tan(a/2). For example, with a at 90 degrees and a miterLength of 200000, the
                 // shift is 200000. When the angle folds to 0 the division is skipped.
                 double distance = miterLength *
-                   (1 - Math.ToCos(currentAngle2)) / Math.ToSin(currentAngle2);
+                   (1 - Math.ToCos(stubTargetAngle)) / Math.ToSin(stubTargetAngle);
                 if ((isLeft &&
                     viaPattern == DifferentialPairViaPatternType.Horizontal) ||
                    (!isLeft &&
@@ -961,43 +961,43 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                        DifferentialPairReferenceLineType.Left)
                     {
                         PointL pointL = Math.Instance
-                           .GetPointOfRightAngledTriangle(route3_2.GetEndPoint(), (long)
+                           .GetPointOfRightAngledTriangle(centerStub.GetEndPoint(), (long)
                               distance, viaDirection, false);
-                        route3_2.SharedEndPointX = pointL.X;
-                        route3_2.SharedEndPointY = pointL.Y;
+                        centerStub.SharedEndPointX = pointL.X;
+                        centerStub.SharedEndPointY = pointL.Y;
                         PointL pointR = Math.Instance
-                           .GetPointOfRightAngledTriangle(route4_1.GetEndPoint(), 2 *
+                           .GetPointOfRightAngledTriangle(rightStub.GetEndPoint(), 2 *
                               (long)distance, viaDirection, false);
-                        route4_1.SharedEndPointX = pointR.X;
-                        route4_1.SharedEndPointY = pointR.Y;
+                        rightStub.SharedEndPointX = pointR.X;
+                        rightStub.SharedEndPointY = pointR.Y;
                     }
                     else if (info.ReferenceLine ==
                        DifferentialPairReferenceLineType.Center)
                     {
                         PointL pointL = Math.Instance
-                           .GetPointOfRightAngledTriangle(route3_1.GetEndPoint(), (long)
+                           .GetPointOfRightAngledTriangle(leftStub.GetEndPoint(), (long)
                               distance, viaDirection - d180, false);
-                        route3_1.SharedEndPointX = pointL.X;
-                        route3_1.SharedEndPointY = pointL.Y;
+                        leftStub.SharedEndPointX = pointL.X;
+                        leftStub.SharedEndPointY = pointL.Y;
                         PointL pointR = Math.Instance
-                           .GetPointOfRightAngledTriangle(route4_1.GetEndPoint(), (long)
+                           .GetPointOfRightAngledTriangle(rightStub.GetEndPoint(), (long)
                               distance, viaDirection, false);
-                        route4_1.SharedEndPointX = pointR.X;
-                        route4_1.SharedEndPointY = pointR.Y;
+                        rightStub.SharedEndPointX = pointR.X;
+                        rightStub.SharedEndPointY = pointR.Y;
                     }
                     else if (info.ReferenceLine ==
                        DifferentialPairReferenceLineType.Right)
                     {
                         PointL pointL = Math.Instance
-                           .GetPointOfRightAngledTriangle(route3_1.GetEndPoint(), 2 *
+                           .GetPointOfRightAngledTriangle(leftStub.GetEndPoint(), 2 *
                               (long)distance, viaDirection - d180, false);
-                        route3_1.SharedEndPointX = pointL.X;
-                        route3_1.SharedEndPointY = pointL.Y;
+                        leftStub.SharedEndPointX = pointL.X;
+                        leftStub.SharedEndPointY = pointL.Y;
                         PointL pointR = Math.Instance
-                           .GetPointOfRightAngledTriangle(route3_2.GetEndPoint(), (long)
+                           .GetPointOfRightAngledTriangle(centerStub.GetEndPoint(), (long)
                               distance, viaDirection + d180, false);
-                        route3_2.SharedEndPointX = pointR.X;
-                        route3_2.SharedEndPointY = pointR.Y;
+                        centerStub.SharedEndPointX = pointR.X;
+                        centerStub.SharedEndPointY = pointR.Y;
                     }
                 }
                 else
@@ -1006,43 +1006,43 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                        DifferentialPairReferenceLineType.Left)
                     {
                         PointL pointL = Math.Instance
-                           .GetPointOfRightAngledTriangle(route3_2.GetEndPoint(), (long)
+                           .GetPointOfRightAngledTriangle(centerStub.GetEndPoint(), (long)
                               distance, viaDirection + d180, false);
-                        route3_2.SharedEndPointX = pointL.X;
-                        route3_2.SharedEndPointY = pointL.Y;
+                        centerStub.SharedEndPointX = pointL.X;
+                        centerStub.SharedEndPointY = pointL.Y;
                         PointL pointR = Math.Instance
-                           .GetPointOfRightAngledTriangle(route4_1.GetEndPoint(), 2 *
+                           .GetPointOfRightAngledTriangle(rightStub.GetEndPoint(), 2 *
                               (long)distance, viaDirection + d180, false);
-                        route4_1.SharedEndPointX = pointR.X;
-                        route4_1.SharedEndPointY = pointR.Y;
+                        rightStub.SharedEndPointX = pointR.X;
+                        rightStub.SharedEndPointY = pointR.Y;
                     }
                     else if (info.ReferenceLine ==
                        DifferentialPairReferenceLineType.Center)
                     {
                         PointL pointL = Math.Instance
-                           .GetPointOfRightAngledTriangle(route3_1.GetEndPoint(), (long)
+                           .GetPointOfRightAngledTriangle(leftStub.GetEndPoint(), (long)
                               distance, viaDirection, false);
-                        route3_1.SharedEndPointX = pointL.X;
-                        route3_1.SharedEndPointY = pointL.Y;
+                        leftStub.SharedEndPointX = pointL.X;
+                        leftStub.SharedEndPointY = pointL.Y;
                         PointL pointR = Math.Instance
-                           .GetPointOfRightAngledTriangle(route4_1.GetEndPoint(), (long)
+                           .GetPointOfRightAngledTriangle(rightStub.GetEndPoint(), (long)
                               distance, viaDirection + d180, false);
-                        route4_1.SharedEndPointX = pointR.X;
-                        route4_1.SharedEndPointY = pointR.Y;
+                        rightStub.SharedEndPointX = pointR.X;
+                        rightStub.SharedEndPointY = pointR.Y;
                     }
                     else if (info.ReferenceLine ==
                        DifferentialPairReferenceLineType.Right)
                     {
                         PointL pointL = Math.Instance
-                           .GetPointOfRightAngledTriangle(route3_1.GetEndPoint(), 2 *
+                           .GetPointOfRightAngledTriangle(leftStub.GetEndPoint(), 2 *
                               (long)distance, viaDirection, false);
-                        route3_1.SharedEndPointX = pointL.X;
-                        route3_1.SharedEndPointY = pointL.Y;
+                        leftStub.SharedEndPointX = pointL.X;
+                        leftStub.SharedEndPointY = pointL.Y;
                         PointL pointR = Math.Instance
-                           .GetPointOfRightAngledTriangle(route3_2.GetEndPoint(), (long)
+                           .GetPointOfRightAngledTriangle(centerStub.GetEndPoint(), (long)
                               distance, viaDirection, false);
-                        route3_2.SharedEndPointX = pointR.X;
-                        route3_2.SharedEndPointY = pointR.Y;
+                        centerStub.SharedEndPointX = pointR.X;
+                        centerStub.SharedEndPointY = pointR.Y;
                     }
                 }
             }
@@ -1117,7 +1117,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
         {
             info.AxisRoutes.TargetPoint = arR.First().GetStartPoint();
         }
-        currentAngle2 = 
+        stubTargetAngle = 
             Math.Instance.NormalizeAngle(Math.Instance
               .GetAngleOfRightAngledTriangle(refPoint,
                  info.AxisRoutes.TargetPoint) -
@@ -1127,8 +1127,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
         // adjacent and opposite split the reference-to-target distance along the heading and
         // across it. A negative adjacent means the target lies behind the reference point, and the
         // sign of opposite matches the side given by isClockwise.
-        double adjacent = diagonalLength * Math.ToCos(currentAngle2);
-        double opposite = diagonalLength * Math.ToSin(currentAngle2);
+        double adjacent = diagonalLength * Math.ToCos(stubTargetAngle);
+        double opposite = diagonalLength * Math.ToSin(stubTargetAngle);
         long moveA = 0;
         long moveO = 0;
         bool hasCut = false;
@@ -1276,15 +1276,15 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                         {
                             info.AxisRoutes.TargetPoint = arR.First().GetStartPoint();
                         }
-                        currentAngle2 = 
+                        stubTargetAngle = 
                             Math.Instance.NormalizeAngle(Math.Instance
                           .GetAngleOfRightAngledTriangle(refPoint,
                              info.AxisRoutes.TargetPoint) -
                           info.NowPreDirection);
                         long diagonal = 
                             Math.Instance.Diagonal(refPoint, info.AxisRoutes.TargetPoint);
-                        adjacent = diagonal * Math.ToCos(currentAngle2);
-                        opposite = diagonal * Math.ToSin(currentAngle2);
+                        adjacent = diagonal * Math.ToCos(stubTargetAngle);
+                        opposite = diagonal * Math.ToSin(stubTargetAngle);
                         if (isClockwise)
                         {
                             moveO = opposite < info.AxisRoutes.Distance ? -(long)
@@ -2240,14 +2240,14 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             {
                 info.AxisRoutes.TargetPoint = arR.First().GetStartPoint();
             }
-            currentAngle2 = 
+            stubTargetAngle = 
                 Math.Instance.NormalizeAngle(Math.Instance
               .GetAngleOfRightAngledTriangle(refPoint,
                  info.AxisRoutes.TargetPoint) -
               info.NowPreDirection);
             moveO = (long)-System.Math.Abs(Math.Instance
                .Diagonal(refPoint, info.AxisRoutes.TargetPoint) *
-               Math.ToSin(currentAngle2));
+               Math.ToSin(stubTargetAngle));
         }
         // The same offsets are applied to every end point and arc centre of both nets and to the
         // target, so the pair keeps its shape while it moves. Radii are left unchanged.

@@ -181,14 +181,14 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             // and the heading turns half a turn.
             if (Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(TempInfo.AxisRoutes.SelectPoint, pointL) - direction) > straightAngle)
             {
-                PointL value = TempInfo.RightStartPoint;
-                PointL value2 = TempInfo.LeftStartPoint;
-                TempInfo.LeftStartPoint = value;
-                TempInfo.RightStartPoint = value2;
-                string value3 = TempInfo.NetNameR;
-                string value4 = TempInfo.NetNameL;
-                TempInfo.NetNameL = value3;
-                TempInfo.NetNameR = value4;
+                PointL oldRightStart = TempInfo.RightStartPoint;
+                PointL oldLeftStart = TempInfo.LeftStartPoint;
+                TempInfo.LeftStartPoint = oldRightStart;
+                TempInfo.RightStartPoint = oldLeftStart;
+                string oldRightNet = TempInfo.NetNameR;
+                string oldLeftNet = TempInfo.NetNameL;
+                TempInfo.NetNameL = oldRightNet;
+                TempInfo.NetNameR = oldLeftNet;
 
                 TempInfo.LineThicknessL = TempSetting.GetThickness(Obj, TempInfo.NetNameL, TempInfo.LeftStartPoint, Obj.Environment.CurrentLayer);
                 TempInfo.LineThicknessR = TempSetting.GetThickness(Obj, TempInfo.NetNameR, TempInfo.RightStartPoint, Obj.Environment.CurrentLayer);
@@ -210,14 +210,14 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             // direction is then a quarter turn off the previous heading, toward that side.
             if (Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(TempInfo.AxisRoutes.SelectPoint, TempInfo.AxisRoutes.PairPoint) - TempInfo.NowPreDirection) < straightAngle)
             {
-                PointL value2 = TempInfo.RightStartPoint;
-                PointL value = TempInfo.LeftStartPoint;
-                TempInfo.LeftStartPoint = value2;
-                TempInfo.RightStartPoint = value;
-                string value4 = TempInfo.NetNameR;
-                string value3 = TempInfo.NetNameL;
-                TempInfo.NetNameL = value4;
-                TempInfo.NetNameR = value3;
+                PointL oldRightStart = TempInfo.RightStartPoint;
+                PointL oldLeftStart = TempInfo.LeftStartPoint;
+                TempInfo.LeftStartPoint = oldRightStart;
+                TempInfo.RightStartPoint = oldLeftStart;
+                string oldRightNet = TempInfo.NetNameR;
+                string oldLeftNet = TempInfo.NetNameL;
+                TempInfo.NetNameL = oldRightNet;
+                TempInfo.NetNameR = oldLeftNet;
 
                 TempInfo.LineThicknessL = TempSetting.GetThickness(Obj, TempInfo.NetNameL, TempInfo.LeftStartPoint, Obj.Environment.CurrentLayer);
                 TempInfo.LineThicknessR = TempSetting.GetThickness(Obj, TempInfo.NetNameR, TempInfo.RightStartPoint, Obj.Environment.CurrentLayer);
