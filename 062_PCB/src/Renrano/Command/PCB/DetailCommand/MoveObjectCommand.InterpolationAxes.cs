@@ -79,13 +79,13 @@ namespace Renrano.Command.PCB.DetailCommand
                         var lines = startObjects;
                         var lines2 = endObjects;
                         var angle2 = info.MoveRouteAngle;
-                        var point3 = target.GetStartPoint();
+                        var draggedEnd = target.GetStartPoint();
                         if (target.HandleType == ItemHandleType.Route_EndPoint)
                         {
                             var swap = lines;
                             lines = lines2;
                             lines2 = swap;
-                            point3 = target.GetEndPoint();
+                            draggedEnd = target.GetEndPoint();
                             // When the end point is dragged, the start and end lists are swapped
                             // and the reference angle is reversed. The code below can then always
                             // treat the dragged end as the start.
@@ -93,7 +93,7 @@ namespace Renrano.Command.PCB.DetailCommand
                         }
                         // A dragged end that sits on a pad, via or junction cannot be cornered, so
                         // the move is refused.
-                        if (point.Contains(point3))
+                        if (point.Contains(draggedEnd))
                         {
                             p.Environment.MoveRouteInterpolationInfoGroup.Clear();
                             result = info; return false;
@@ -123,7 +123,7 @@ namespace Renrano.Command.PCB.DetailCommand
                             // The neighbour's direction is taken pointing away from the shared
                             // point. This lets the angle comparison work whatever the neighbour's
                             // orientation.
-                            if (route.GetStartPoint() != point3)
+                            if (route.GetStartPoint() != draggedEnd)
                             {
                                 wireAngle = ColinearUtil.Instance.NormalizeAngle(wireAngle + 180000000000);
                             }
@@ -160,7 +160,7 @@ namespace Renrano.Command.PCB.DetailCommand
                         // The dragged end is replaced by a zero-length route at the corner point,
                         // which becomes the segment that moves. The real target goes on the
                         // opposite side, so it is re-angled like any other neighbour.
-                        target = new Route(target.SharedNetName, point3.X, point3.Y, point3.X, point3.Y, target.SharedLineThickness, target.SharedLineCap, target.SharedLayer);
+                        target = new Route(target.SharedNetName, draggedEnd.X, draggedEnd.Y, draggedEnd.X, draggedEnd.Y, target.SharedLineThickness, target.SharedLineCap, target.SharedLayer);
                         // The temporary segment moves perpendicular to that bisector, so the
                         // corner slides along the bisector's normal.
                         info.MoveRouteAngle = ColinearUtil.Instance.NormalizeAngle(wireAngle2 - 90000000000);
@@ -172,10 +172,10 @@ namespace Renrano.Command.PCB.DetailCommand
                     (target.GetStartPoint(),startObjects,target.GetLineAngle(),true) ,
                     (target.GetEndPoint(),endObjects,target.GetLineAngle() + 180000000000,false) })
                         {
-                            var (point2, lst, wireAngle, isStart) = route;
+                            var (endPoint, lst, wireAngle, isStart) = route;
                             // An axis is needed only where the end is fixed, or where an arc is
                             // attached that cannot follow by re-angling.
-                            var shouldAddAxis = point.Contains(point2);
+                            var shouldAddAxis = point.Contains(endPoint);
                             if (!shouldAddAxis)
                                 foreach (var obj in lst)
                                     if (obj.ItemType == PCBItemType.ArcRoute)
@@ -190,11 +190,11 @@ namespace Renrano.Command.PCB.DetailCommand
 
                             // The two guide axes sit 45 degrees either side of the segment
                             // direction, each 2000000000 units long, from the fixed end point.
-                            var vector = new VectorLine(point2, ColinearUtil.Instance.GetPointOfRightAngledTriangle(point2, 2000000000, ColinearUtil.Instance.NormalizeAngle(wireAngle + 45000000000), false));
-                            var vector90 = new VectorLine(point2, ColinearUtil.Instance.GetPointOfRightAngledTriangle(point2, 2000000000, ColinearUtil.Instance.NormalizeAngle(wireAngle - 45000000000), false));
+                            var vector = new VectorLine(endPoint, ColinearUtil.Instance.GetPointOfRightAngledTriangle(endPoint, 2000000000, ColinearUtil.Instance.NormalizeAngle(wireAngle + 45000000000), false));
+                            var vector90 = new VectorLine(endPoint, ColinearUtil.Instance.GetPointOfRightAngledTriangle(endPoint, 2000000000, ColinearUtil.Instance.NormalizeAngle(wireAngle - 45000000000), false));
                             // A zero-length route at the fixed point acts as the follower that the
                             // interpolation stretches.
-                            var inVia = new Pair<AbstractData, ItemHandleType>(new Route(target.SharedNetName, point2.X, point2.Y, point2.X, point2.Y, target.SharedLineThickness, target.SharedLineCap, target.SharedLayer), ItemHandleType.Route_StartPoint);
+                            var inVia = new Pair<AbstractData, ItemHandleType>(new Route(target.SharedNetName, endPoint.X, endPoint.Y, endPoint.X, endPoint.Y, target.SharedLineThickness, target.SharedLineCap, target.SharedLayer), ItemHandleType.Route_StartPoint);
 
                             if (isStart)
                             {

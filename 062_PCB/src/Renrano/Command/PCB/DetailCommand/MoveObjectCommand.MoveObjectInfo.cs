@@ -217,7 +217,7 @@ namespace Renrano.Command.PCB.DetailCommand
                         // a segment that shares the current point begin and does not lead back to
                         // end1, the point just left, and then steps begin to that segment's far
                         // end. A pass that finds nothing ends the walk.
-                        foreach (var num in sorc)
+                        foreach (var pass in sorc)
                         {
                             var findflag = false;
                             foreach (var rt in sorc)
@@ -320,7 +320,7 @@ namespace Renrano.Command.PCB.DetailCommand
                         List<Route> dist = new List<Route>();
                         PointL begin = end;
                         PointL end1 = start;
-                        foreach (var num in sorc)
+                        foreach (var pass in sorc)
                         {
                             var findflag = false;
                             foreach (Route rt_2 in sorc)
@@ -666,18 +666,18 @@ namespace Renrano.Command.PCB.DetailCommand
 
             public int CountChains()
             {
-                int num = 0;
+                int count = 0;
                 if (StartChain != null)
                 {
-                    num++;
+                    count++;
                 }
 
                 if (EndChain != null)
                 {
-                    num++;
+                    count++;
                 }
 
-                return num;
+                return count;
             }
 
             /// <summary>

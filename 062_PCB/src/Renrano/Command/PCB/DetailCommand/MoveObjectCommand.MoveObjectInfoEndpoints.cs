@@ -25,7 +25,7 @@ namespace Renrano.Command.PCB.DetailCommand {
             /// <returns>移動できるか</returns>
             public bool TryMoveEndpoints(IPCBDataCore p, long x, long y, int addSearchCount, bool onlyCheck = false) {
 
-                bool flg = true;
+                bool canMove = true;
                 if (movedRoute == null) { return false; }
 
                 // Hard stop for the recursive retries further down; every recursive call passes
@@ -59,8 +59,8 @@ namespace Renrano.Command.PCB.DetailCommand {
                 PointL startLineStart, startLineEnd, endLineStart, endLineEnd;
                 int startIndex = -1;
                 int endIndex = -1;
-                bool flag1 = false;
-                bool flag2 = false;
+                bool startTargetFound = false;
+                bool endTargetFound = false;
                 bool isConstraint = false;
                 bool isConstraint2 = false;
                 endLineStart.X = org_moveRouteX;
@@ -79,7 +79,7 @@ namespace Renrano.Command.PCB.DetailCommand {
                         }
                     }
 
-                    flag1 = StartChain.ComputeMoveTarget(p, org_moveRouteX + returnX, org_moveRouteY + returnY, org_moveRouteX2 + returnX, org_moveRouteY2 + returnY, returnX, returnY, OriginalRoute, movedRoute, isOnlyY, out endLineStart, out startLineStart, out startIndex);
+                    startTargetFound = StartChain.ComputeMoveTarget(p, org_moveRouteX + returnX, org_moveRouteY + returnY, org_moveRouteX2 + returnX, org_moveRouteY2 + returnY, returnX, returnY, OriginalRoute, movedRoute, isOnlyY, out endLineStart, out startLineStart, out startIndex);
                 } else {
                     long x_1 = org_moveRouteX + returnX;
                     long y_1 = org_moveRouteY + returnY;
@@ -136,7 +136,7 @@ namespace Renrano.Command.PCB.DetailCommand {
                     endLineStart.X = org_moveRouteX;
                     endLineStart.Y = org_moveRouteY;
 
-                    flag1 = true;
+                    startTargetFound = true;
                 }
                 if (EndChain != null) {
                     bool isOnlyX = false;
@@ -145,7 +145,7 @@ namespace Renrano.Command.PCB.DetailCommand {
                             isOnlyX = true;
                         }
                     }
-                    flag2 = EndChain.ComputeMoveTarget(p, org_moveRouteX2 + returnX, org_moveRouteY2 + returnY, org_moveRouteX + returnX, org_moveRouteY + returnY, returnX, returnY, OriginalRoute, movedRoute, isOnlyX, out endLineEnd, out startLineEnd, out endIndex);
+                    endTargetFound = EndChain.ComputeMoveTarget(p, org_moveRouteX2 + returnX, org_moveRouteY2 + returnY, org_moveRouteX + returnX, org_moveRouteY + returnY, returnX, returnY, OriginalRoute, movedRoute, isOnlyX, out endLineEnd, out startLineEnd, out endIndex);
                 } else {
                     long x_1 = org_moveRouteX + returnX;
                     long y_1 = org_moveRouteY + returnY;
@@ -197,13 +197,13 @@ namespace Renrano.Command.PCB.DetailCommand {
                     endLineEnd.X = org_moveRouteX2;
                     endLineEnd.Y = org_moveRouteY2;
 
-                    flag2 = true;
+                    endTargetFound = true;
                 }
 
                 // If either side could not compute a target, the method returns true without
                 // changing any data, so callers see this case as movable.
-                if (!flag1 || !flag2) {
-                    return flg;
+                if (!startTargetFound || !endTargetFound) {
+                    return canMove;
                 }
 
                 //線分同士の交点を求める
@@ -302,9 +302,9 @@ namespace Renrano.Command.PCB.DetailCommand {
                 if (onlyCheck) {
                     PointL anchorPoint;
                     if (HasFixedPoint() && startLineStart == startLineEnd && !TryGetAnchorPoint(p, out anchorPoint)) {
-                        flg = false;
+                        canMove = false;
                     }
-                    return flg;
+                    return canMove;
                 }
 
                 long lineThickness = movedRoute.SharedLineThickness;
@@ -329,7 +329,7 @@ namespace Renrano.Command.PCB.DetailCommand {
                         startLineStart.Y = anchorPoint.Y;
                         startLineEnd.X = anchorPoint.X;
                         startLineEnd.Y = anchorPoint.Y;
-                        flg = false;
+                        canMove = false;
                     }
 
                     StartChain.UpdateRouteEndpoints(p, startIndex, startLineStart.X, startLineStart.Y);
@@ -352,7 +352,7 @@ namespace Renrano.Command.PCB.DetailCommand {
                         startLineStart.Y = anchorPoint.Y;
                         startLineEnd.X = anchorPoint.X;
                         startLineEnd.Y = anchorPoint.Y;
-                        flg = false;
+                        canMove = false;
                     }
 
                     EndChain.UpdateRouteEndpoints(p, endIndex, startLineEnd.X, startLineEnd.Y);
@@ -367,7 +367,7 @@ namespace Renrano.Command.PCB.DetailCommand {
                 movedRoute.SharedEndPointX = startLineEnd.X;
                 movedRoute.SharedEndPointY = startLineEnd.Y;
 
-                return flg;
+                return canMove;
             }
 
             public void RegisterTempData(IPCBDataCore p) {
@@ -424,9 +424,9 @@ namespace Renrano.Command.PCB.DetailCommand {
                     p.TempDataManager.Objects.Add(StartStub);
                     return;
                 }
-                AbstractData bkstoper = p.TempDataManager.Objects[StartStub.ID];
-                bkstoper.SharedEndPointX = x;
-                bkstoper.SharedEndPointY = y;
+                AbstractData stub = p.TempDataManager.Objects[StartStub.ID];
+                stub.SharedEndPointX = x;
+                stub.SharedEndPointY = y;
             }
 
             public void UpdateStartNeighbor(IPCBDataCore p, long x, long y) {
@@ -439,9 +439,9 @@ namespace Renrano.Command.PCB.DetailCommand {
                     p.TempDataManager.Objects.Add(EndStub);
                     return;
                 }
-                AbstractData bkstoper = p.TempDataManager.Objects[EndStub.ID];
-                bkstoper.SharedStartPointX = x;
-                bkstoper.SharedStartPointY = y;
+                AbstractData stub = p.TempDataManager.Objects[EndStub.ID];
+                stub.SharedStartPointX = x;
+                stub.SharedStartPointY = y;
 
             }
 
@@ -471,19 +471,19 @@ namespace Renrano.Command.PCB.DetailCommand {
                 startY -= height * 100L;
                 endX += width * 100L;
                 endY += height * 100L;
-                long bkeX = x - height * 100L;
-                long aho = x + height * 100L;
-                long bkeY = y + width * 100L;
-                long hogehoge = y - width * 100L;
-                long hogetarou;
-                long hogetarou2;
-                if (!CrossTest.Instance.LineToLine(startX, startY, endX, endY, bkeX, bkeY, aho, hogehoge, out hogetarou, out hogetarou2)) {
+                long perpStartX = x - height * 100L;
+                long perpEndX = x + height * 100L;
+                long perpStartY = y + width * 100L;
+                long perpEndY = y - width * 100L;
+                long footX;
+                long footY;
+                if (!CrossTest.Instance.LineToLine(startX, startY, endX, endY, perpStartX, perpStartY, perpEndX, perpEndY, out footX, out footY)) {
                     return;
                 }
                 // The offset runs from the foot of the perpendicular to the point. Route
                 // (0,0)-(10,0) and point (4,7) give a foot of (4,0) and an offset of (0,7).
-                returnX = x - hogetarou;
-                returnY = y - hogetarou2;
+                returnX = x - footX;
+                returnY = y - footY;
                 return;
             }
 

@@ -170,18 +170,18 @@ namespace Renrano.Command.PCB.DetailCommand
             {
                 for (var i = 0; i < routeIds.Count; i++)
                 {
-                    var value = routeIds[i];
+                    var routeId = routeIds[i];
                     // This indexer is read without ContainsKey, unlike FindSelectedRoute.
-                    var route = data.TempDataManager.SelectedObjects[value] as Route;
-                    var route2 = route;
-                    if (route2 == null)
+                    var route = data.TempDataManager.SelectedObjects[routeId] as Route;
+                    var selectedRoute = route;
+                    if (selectedRoute == null)
                         continue;
-                    var route3 = routes[i];
-                    route3.LineThickness = route2.LineThickness;
-                    route3.SharedStartPointX = route2.SharedStartPointX;
-                    route3.SharedStartPointY = route2.SharedStartPointY;
-                    route3.SharedEndPointX = route2.SharedEndPointX;
-                    route3.SharedEndPointY = route2.SharedEndPointY;
+                    var storedRoute = routes[i];
+                    storedRoute.LineThickness = selectedRoute.LineThickness;
+                    storedRoute.SharedStartPointX = selectedRoute.SharedStartPointX;
+                    storedRoute.SharedStartPointY = selectedRoute.SharedStartPointY;
+                    storedRoute.SharedEndPointX = selectedRoute.SharedEndPointX;
+                    storedRoute.SharedEndPointY = selectedRoute.SharedEndPointY;
                 }
 
                 if (LinkedRoutes == null) return;
@@ -352,17 +352,17 @@ namespace Renrano.Command.PCB.DetailCommand
                 if (routes.Count < 1) return;
                 for (var i = 0; i < routes.Count; i++)
                 {
-                    var @object = routes[i].ID;
-                    if (!data.TempDataManager.Objects.ContainsKey(@object))
+                    var objectId = routes[i].ID;
+                    if (!data.TempDataManager.Objects.ContainsKey(objectId))
                         data.TempDataManager.Objects.Add(routes[i]);
 
-                    if (!data.TempDataManager.SelectedObjects.ContainsKey(@object))
+                    if (!data.TempDataManager.SelectedObjects.ContainsKey(objectId))
                     {
-                        var abstractData = data.DataManager.Objects[@object];
-                        if (abstractData == null)
+                        var savedObject = data.DataManager.Objects[objectId];
+                        if (savedObject == null)
                             data.TempDataManager.SelectedObjects.Add(routes[i].Clone(false));
                         else
-                            data.TempDataManager.SelectedObjects.Add(abstractData);
+                            data.TempDataManager.SelectedObjects.Add(savedObject);
                     }
 
                     Instance.SetWorkFlag(routes[i], true);
@@ -543,30 +543,30 @@ namespace Renrano.Command.PCB.DetailCommand
                         break;
                     }
 
-                    // flag marks a segment that the move direction runs against. Only such
+                    // runsAgainstMove marks a segment that the move direction runs against. Only such
                     // segments can give a fallback.
-                    var flag = false;
+                    var runsAgainstMove = false;
                     long diffX = pntNext.X - pntPrevious.X;
                     long diffY = pntNext.Y - pntPrevious.Y;
                     if (moveX == 0L || diffX == 0L)
                     {
                         if (diffY * (double) moveY < 0.0)
-                            flag = true;
+                            runsAgainstMove = true;
                     }
                     else if (moveY == 0L || diffY == 0L)
                     {
                         if (diffX * (double) moveX < 0.0)
-                            flag = true;
+                            runsAgainstMove = true;
                     }
                     else
                     {
                         long testX = pntPrevious.X + moveX;
                         long testY = pntPrevious.Y + moveY;
                         if (!CrossTest.IsAcute(testX, testY, pntPrevious.X, pntPrevious.Y, pntNext.X, pntNext.Y, false))
-                            flag = true;
+                            runsAgainstMove = true;
                     }
 
-                    if (!flag)
+                    if (!runsAgainstMove)
                         continue;
                     // Only the first qualifying segment is kept as the fallback. Later segments
                     // cannot replace it.
@@ -754,32 +754,32 @@ namespace Renrano.Command.PCB.DetailCommand
                 return -99;
 
             var box = bounds;
-            var area = target as Route;
+            var route = target as Route;
 
-            if (area != null)
+            if (route != null)
             {
-                var num = area.LineThickness;
+                var thickness = route.LineThickness;
 
                 // A pick box smaller than the trace width in both directions is grown by the
                 // larger of length/8 and thickness. Thickness 20 and length 400 grow it by 50.
-                if (box.Width < num && box.Height < num)
+                if (box.Width < thickness && box.Height < thickness)
                 {
-                    var num2 = area.Length / 8L;
-                    if (num2 > num)
-                        box.Inflate(num2, num2);
+                    var eighthLength = route.Length / 8L;
+                    if (eighthLength > thickness)
+                        box.Inflate(eighthLength, eighthLength);
                     else
-                        box.Inflate(num, num);
+                        box.Inflate(thickness, thickness);
                 }
 
-                var startPoint = area.GetStartPoint();
-                var endPoint = area.GetEndPoint();
+                var startPoint = route.GetStartPoint();
+                var endPoint = route.GetEndPoint();
                 // Each end is tested as a square one trace-width wide centred on the end point.
-                var rectangleL = new RectangleL(startPoint.X - num / 2, startPoint.Y - num / 2, num, num);
-                if (box.IsHit(rectangleL))
+                var startBox = new RectangleL(startPoint.X - thickness / 2, startPoint.Y - thickness / 2, thickness, thickness);
+                if (box.IsHit(startBox))
                     return 1;
 
-                var rectangleL2 = new RectangleL(endPoint.X - num / 2, endPoint.Y - num / 2, num, num);
-                if (box.IsHit(rectangleL2))
+                var endBox = new RectangleL(endPoint.X - thickness / 2, endPoint.Y - thickness / 2, thickness, thickness);
+                if (box.IsHit(endBox))
                     return 2;
                 return 0;
             }

@@ -469,9 +469,9 @@ namespace Renrano.Command.PCB.DetailCommand
                         // whether the first two routes overlap.
                         if (iPointNum > 2)
                         {
-                            Route route1 = FindSelectedRoute(pcbData, 0);
-                            Route route2 = FindSelectedRoute(pcbData, 1);
-                            if (MoveObjectCommand.AreRoutesOverlapping(route1, route2))
+                            Route firstRoute = FindSelectedRoute(pcbData, 0);
+                            Route secondRoute = FindSelectedRoute(pcbData, 1);
+                            if (MoveObjectCommand.AreRoutesOverlapping(firstRoute, secondRoute))
                             {
                                 PointL ptBase = points[0];
                                 PointL ptFar = points[2];
