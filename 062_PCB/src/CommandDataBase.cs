@@ -371,39 +371,39 @@ internal sealed class UnfoldPcbsInPanelCommand : OperationCommand
                 pcbContentNamesTable[key] = y.ParentProject.GetUniqeName(last);
             }
         }
-        var result2 = new List<string>();
+        var addedKeys = new List<string>();
         foreach (var key in pcbContentNames.Keys)
         {
-            var arg = pcbContentNames[key];
+            var extractedContent = pcbContentNames[key];
             var modifiedAt = modifiedAtTable[key];
             var name = pcbContentNamesTable[key];
             // This callback runs when the project adds the board. Only keys that reach it are
-            // recorded in result2, and the list dialog reports every other key as an error.
+            // recorded in addedKeys, and the list dialog reports every other key as an error.
             Action<IPCBDataCoreInfo> action = (pcb) =>
             {
-                var tmp = pcb as IPCBDataCore;
-                tmp.IsDirty = true;
-                if (tmp != null)
+                var newBoard = pcb as IPCBDataCore;
+                newBoard.IsDirty = true;
+                if (newBoard != null)
                 {
                     // Dummy or empty net names that are present are queued for recalculation and
                     // merged, so the new board's net names are settled before it is saved.
-                    var ds = tmp.DataManager.DataDictionary.NetNames.Where((q) => q.IsPresent() && q.IsDummyNetOrEmptyNet());
-                    tmp.NetMap.RecalcNetName.Add(ds);
-                    OptimizeDummyNetCommand.NetMergeAllRecalcNetNames(tmp);
+                    var dummyNetNames = newBoard.DataManager.DataDictionary.NetNames.Where((q) => q.IsPresent() && q.IsDummyNetOrEmptyNet());
+                    newBoard.NetMap.RecalcNetName.Add(dummyNetNames);
+                    OptimizeDummyNetCommand.NetMergeAllRecalcNetNames(newBoard);
                     y.IsDirty = true;
                     // Every panel of this key is repointed at the new board: its project path is
                     // cleared and its board path becomes the new board's ID.
                     foreach (var panel in panels[key])
                     {
                         panel.ProjectPath = string.Empty;
-                        panel.PCBPath = tmp.PCBID;
+                        panel.PCBPath = newBoard.PCBID;
                     }
                 }
-                result2.Add(key);
+                addedKeys.Add(key);
             };
             // The new board is created from the extracted content under the unique name and
             // modification time of its first panel, and is added as a project node.
-            Header.Create(y.ParentProject.AddPCBAs(null, name, modifiedAt, arg as IPCBDataCore, action), name).ToProjectNode();
+            Header.Create(y.ParentProject.AddPCBAs(null, name, modifiedAt, extractedContent as IPCBDataCore, action), name).ToProjectNode();
         }
 
         var listDialog = RenranoModule.UIDialog.CreateMessageListDialog(Renrano.Interface.UI.Dialog.Type.MessageListDialog_ButtonType.OK, MessageCaptionType.Information);
@@ -414,7 +414,7 @@ internal sealed class UnfoldPcbsInPanelCommand : OperationCommand
         {
             var oldName = pcbContentNamesKeyTable[key];
             var newName = pcbContentNamesTable[key];
-            if (result2.Contains(key))
+            if (addedKeys.Contains(key))
             {
                 listDialog.AddMessage(MessageCaptionType.Information, Renrano_.Message((LanguageMessages.Message)893, oldName, newName));
             }
