@@ -63,8 +63,8 @@ internal sealed class CreateLineCommand2 : DetailCommandBase
             // line or arc preview objects exist.
             PCBTempDataManager.RouteNode node = temp.RouteNodes.First();
             PointL firstPoint = node.OriginPoint;
-            PointL mid = core.GetLogicPoint(new Point(x, y));
-            PointL secondPoint = mid;
+            PointL cursorPoint = core.GetLogicPoint(new Point(x, y));
+            PointL secondPoint = cursorPoint;
             PointL thirdPoint = node.TailPoint;
 
             //セグメントに格納されていたラインを削除
@@ -87,7 +87,7 @@ internal sealed class CreateLineCommand2 : DetailCommandBase
                 firstPoint, thirdPoint, secondPoint, node.FixedTailRouteAngle(), setting.SharedIsSwapLineBrokenType);
 
             //コーナーの作成
-            PointL brokenPoint = Renrano.Utility.Math.Instance.GetBrokenPoint(firstPoint.X, firstPoint.Y, mid.X, mid.Y, setting.SharedLineBrokenType.ToString());
+            PointL brokenPoint = Renrano.Utility.Math.Instance.GetBrokenPoint(firstPoint.X, firstPoint.Y, cursorPoint.X, cursorPoint.Y, setting.SharedLineBrokenType.ToString());
 
             //コーナーの作成方法
             if (setting.SharedCornerShapeType == CornerShapeType.Arc)
@@ -342,7 +342,7 @@ internal sealed class CreatePadDimensionCommand : DetailCommandBase
         else if (core.Environment.CreatingMode == PCBEnvironment.PCBCreatingMode.LIBRARYPART_RECT_PADSTACK)
         {
             AbstractModeSetting setting = core.Environment.GetModeSetting(core.CommandManager.CurrentType);
-            PointL process = core.GetLogicPoint(new Point(x, y));
+            PointL logicPoint = core.GetLogicPoint(new Point(x, y));
             // Only properties of existing entries change here, so the key collection is never
             // changed while it is being enumerated.
             foreach (int oid in core.TempDataManager.Objects.Keys)
@@ -353,8 +353,8 @@ internal sealed class CreatePadDimensionCommand : DetailCommandBase
                 {
                     continue;
                 }
-                dimension.SharedPointX = process.X;
-                dimension.SharedPointY = process.Y;
+                dimension.SharedPointX = logicPoint.X;
+                dimension.SharedPointY = logicPoint.Y;
 
                 //テキストが中央配置ならば位置を調整する
                 if (setting.SharedDimensionTextHorizontalType == DimensionTextHorizontalType.Center)
@@ -420,14 +420,14 @@ internal sealed class CreatePadStackCommand : DetailCommandBase
         // Without pad stacks in the temp data, neither the move nor the redraw happens.
         if (core.TempDataManager.Objects.PadStackIDs.Any())
         {
-            PointL process = core.GetLogicPoint(new Point(x, y));
+            PointL logicPoint = core.GetLogicPoint(new Point(x, y));
 
             PointL centerAtGenerate = core.TempDataManager.Objects[core.TempDataManager.Objects.PadStackIDs.First()].CenterPoint();
             PointL endAtGenerate = core.TempDataManager.Objects[core.TempDataManager.Objects.PadStackIDs.Last()].CenterPoint();
             // The offset is taken from the first pad stack's current center to the cursor.
             // Subtracting it from every pad keeps the group's layout and puts the first pad on the
             // cursor.
-            PointL diffPoint = new PointL(centerAtGenerate.X - process.X, centerAtGenerate.Y - process.Y);
+            PointL diffPoint = new PointL(centerAtGenerate.X - logicPoint.X, centerAtGenerate.Y - logicPoint.Y);
 
             // With snap-to-center, half the span between the first and last pad is added, so the
             // cursor lands on the midpoint instead. Example: first (100,0), last (300,0), cursor
@@ -494,7 +494,7 @@ internal sealed class CreatePolygonCommand2 : DetailCommandBase
         if (core.TempDataManager.Objects.PolygonIDs.Any())
         {
             AbstractModeSetting setting = core.Environment.GetModeSetting(core.CommandManager.CurrentType);
-            PointL process = core.GetLogicPoint(new Point(x, y));
+            PointL logicPoint = core.GetLogicPoint(new Point(x, y));
 
             // Only the first polygon in the temp data follows the cursor.
             AbstractData data = core.TempDataManager.Objects[core.TempDataManager.Objects.PolygonIDs.First()];
@@ -502,7 +502,7 @@ internal sealed class CreatePolygonCommand2 : DetailCommandBase
 
             // The tail vertex is set to the cursor position. The cache is then cleared so the
             // shape's derived geometry is rebuilt from the changed vertices.
-            PathVertexLogic.AddTailVertex(core, setting, process, data.SharedPathVertexes);
+            PathVertexLogic.AddTailVertex(core, setting, logicPoint, data.SharedPathVertexes);
             data.ClearCache();
 
             //ハイライトのクリアのためにカーソルアクティベートする
@@ -571,7 +571,7 @@ internal sealed class CreateCopperCommand2 : DetailCommandBase
             if (core.TempDataManager.Objects.DynamicCopperIDs.Any())
             {
                 AbstractModeSetting setting = core.Environment.GetModeSetting(core.CommandManager.CurrentType);
-                PointL process = core.GetLogicPoint(new Point(x, y));
+                PointL logicPoint = core.GetLogicPoint(new Point(x, y));
 
                 // Only the first dynamic copper in the temp data is edited.
                 AbstractData data = core.TempDataManager.Objects[core.TempDataManager.Objects.DynamicCopperIDs.First()];
@@ -581,7 +581,7 @@ internal sealed class CreateCopperCommand2 : DetailCommandBase
                 if (data.SharedPathVertexes.Count >= 3)
                 {
                     string netName = data.SharedNetName;
-                    PathVertexLogic.AddTailVertex(core, setting, process, data.SharedPathVertexes);
+                    PathVertexLogic.AddTailVertex(core, setting, logicPoint, data.SharedPathVertexes);
                     data.ClearCache();
 
                     //ハイライトのクリアのためにカーソルアクティベートする
