@@ -288,23 +288,23 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 
         // All three lines advance by the same AxisRoutes.Distance in NowPreDirection, so the
         // traces stay parallel to the axis.
-        var seg1 = math.GetPointOfRightAngledTriangle(routeInfo.LeftStartPoint, routeInfo.AxisRoutes.Distance, routeInfo.NowPreDirection, false);
+        var newLeftStart = math.GetPointOfRightAngledTriangle(routeInfo.LeftStartPoint, routeInfo.AxisRoutes.Distance, routeInfo.NowPreDirection, false);
         firstSegments.Add(new Route(routeInfo.NetNameL, routeInfo.LeftStartPoint.X, routeInfo.LeftStartPoint.Y,
-            seg1.X, seg1.Y, routeInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
-        routeInfo.LeftStartPoint = seg1;
+            newLeftStart.X, newLeftStart.Y, routeInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer));
+        routeInfo.LeftStartPoint = newLeftStart;
 
-        var seg2 = math.GetPointOfRightAngledTriangle(routeInfo.AxisRoutes.StartPoint, routeInfo.AxisRoutes.Distance, routeInfo.NowPreDirection, false);
+        var newAxisStart = math.GetPointOfRightAngledTriangle(routeInfo.AxisRoutes.StartPoint, routeInfo.AxisRoutes.Distance, routeInfo.NowPreDirection, false);
         // The axis segment goes into the last axis node and is not added to the temp objects. It
         // takes Distance as its width and an empty net name.
         routeInfo.AxisRoutes.Nodes.Last().EditingSegments.Add(
             new RouteSegment(new Route("", routeInfo.AxisRoutes.StartPoint.X, routeInfo.AxisRoutes.StartPoint.Y,
-            seg2.X, seg2.Y, routeInfo.AxisRoutes.Distance, LineCapType.Circle, p.Environment.CurrentLayer)));
-        routeInfo.AxisRoutes.StartPoint = seg2;
+            newAxisStart.X, newAxisStart.Y, routeInfo.AxisRoutes.Distance, LineCapType.Circle, p.Environment.CurrentLayer)));
+        routeInfo.AxisRoutes.StartPoint = newAxisStart;
 
-        var seg3 = math.GetPointOfRightAngledTriangle(routeInfo.RightStartPoint, routeInfo.AxisRoutes.Distance, routeInfo.NowPreDirection, false);
+        var newRightStart = math.GetPointOfRightAngledTriangle(routeInfo.RightStartPoint, routeInfo.AxisRoutes.Distance, routeInfo.NowPreDirection, false);
         lastSegments.Add(new Route(routeInfo.NetNameR, routeInfo.RightStartPoint.X, routeInfo.RightStartPoint.Y,
-            seg3.X, seg3.Y, routeInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
-        routeInfo.RightStartPoint = seg3;
+            newRightStart.X, newRightStart.Y, routeInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer));
+        routeInfo.RightStartPoint = newRightStart;
 
         // Each side is registered with routeInfo and added to the temp objects, then
         // CreationStarted is set. While it stays set, later calls skip
@@ -335,38 +335,38 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
         // when all three tails are straight Route segments.
         long canN = canDivide ? Math.Min(leftEnd.GetLength(), rightEnd.GetLength()) : 0;
 
-        PointL s = routeInfo.LeftStartPoint;
-        long leftDeg = math.NormalizeAngle(math.GetAngleOfRightAngledTriangle(s, plus) - routeInfo.NowPreDirection);
-        PointL e = routeInfo.RightStartPoint;
-        long rightDeg = math.NormalizeAngle(math.GetAngleOfRightAngledTriangle(e, plus) - routeInfo.NowPreDirection);
+        PointL leftStart = routeInfo.LeftStartPoint;
+        long leftDeg = math.NormalizeAngle(math.GetAngleOfRightAngledTriangle(leftStart, plus) - routeInfo.NowPreDirection);
+        PointL rightStart = routeInfo.RightStartPoint;
+        long rightDeg = math.NormalizeAngle(math.GetAngleOfRightAngledTriangle(rightStart, plus) - routeInfo.NowPreDirection);
 
         long target = 0;
         long realMove = 0;
-        bool flg = false;
+        bool shouldStop = false;
 
         // The bearings lie on opposite sides of defDeg, so plus sits between the two traces, and
         // the pair always stops.
         if ((leftDeg > defDeg && rightDeg < defDeg) || (leftDeg < defDeg && rightDeg > defDeg))
         {
-            target = math.Diagonal(s, plus);
+            target = math.Diagonal(leftStart, plus);
             realMove = leftDeg;
-            flg = true;
+            shouldStop = true;
         }
         else if (leftDeg <= defDeg && rightDeg < defDeg)
         {
-            target = math.Diagonal(s, plus);
+            target = math.Diagonal(leftStart, plus);
             realMove = leftDeg;
             // Otherwise the pair stops only when plus lies within the miter distance to the side.
             // Miter is scaled by the left trace width.
-            flg = Math.Abs(target * UtilityMath.ToSin(leftDeg)) < miter;
+            shouldStop = Math.Abs(target * UtilityMath.ToSin(leftDeg)) < miter;
         }
         else if (leftDeg > defDeg && rightDeg >= defDeg)
         {
-            target = math.Diagonal(e, plus);
+            target = math.Diagonal(rightStart, plus);
             realMove = rightDeg;
-            flg = Math.Abs(target * UtilityMath.ToSin(rightDeg)) < miter;
+            shouldStop = Math.Abs(target * UtilityMath.ToSin(rightDeg)) < miter;
         }
-        if (flg)
+        if (shouldStop)
         {
             routeInfo.StopCreation = true;
             double minusValue = target * UtilityMath.ToCos(realMove);
@@ -379,20 +379,20 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
             // When a tail is not a straight Route, the pair is still stopped, but no end is moved.
             if (canDivide)
             {
-                var d1 = math.GetPointOfRightAngledTriangle(leftEnd.GetEndPoint(), (long)minusValue, routeInfo.NowPreDirection, false);
-                leftEnd.SharedEndPointX = d1.X;
-                leftEnd.SharedEndPointY = d1.Y;
-                routeInfo.LeftStartPoint = d1;
+                var newLeftEnd = math.GetPointOfRightAngledTriangle(leftEnd.GetEndPoint(), (long)minusValue, routeInfo.NowPreDirection, false);
+                leftEnd.SharedEndPointX = newLeftEnd.X;
+                leftEnd.SharedEndPointY = newLeftEnd.Y;
+                routeInfo.LeftStartPoint = newLeftEnd;
 
-                var d2 = math.GetPointOfRightAngledTriangle(axisEnd.GetEndPoint(), (long)minusValue, routeInfo.NowPreDirection, false);
-                axisEnd.SharedEndPointX = d2.X;
-                axisEnd.SharedEndPointY = d2.Y;
-                routeInfo.AxisRoutes.StartPoint = d2;
+                var newAxisEnd = math.GetPointOfRightAngledTriangle(axisEnd.GetEndPoint(), (long)minusValue, routeInfo.NowPreDirection, false);
+                axisEnd.SharedEndPointX = newAxisEnd.X;
+                axisEnd.SharedEndPointY = newAxisEnd.Y;
+                routeInfo.AxisRoutes.StartPoint = newAxisEnd;
 
-                var d3 = math.GetPointOfRightAngledTriangle(rightEnd.GetEndPoint(), (long)minusValue, routeInfo.NowPreDirection, false);
-                rightEnd.SharedEndPointX = d3.X;
-                rightEnd.SharedEndPointY = d3.Y;
-                routeInfo.RightStartPoint = d3;
+                var newRightEnd = math.GetPointOfRightAngledTriangle(rightEnd.GetEndPoint(), (long)minusValue, routeInfo.NowPreDirection, false);
+                rightEnd.SharedEndPointX = newRightEnd.X;
+                rightEnd.SharedEndPointY = newRightEnd.Y;
+                routeInfo.RightStartPoint = newRightEnd;
             }
             return true;
         }
@@ -400,28 +400,28 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
     }
 
     /// <summary>
-    /// Builds a two-segment path from i to k through the corner chosen by the broken-line mode
-    /// named in temp.
+    /// Builds a two-segment path from startPoint to endPoint through the corner chosen by the broken-line mode
+    /// named in brokenType.
     /// </summary>
-    private void AddBrokenRouteSegments(IPCBDataCore p, PointL i, PointL k, string net, long thick, string temp, List<AbstractData> forsetData)
+    private void AddBrokenRouteSegments(IPCBDataCore p, PointL startPoint, PointL endPoint, string net, long thick, string brokenType, List<AbstractData> segments)
     {
-        PointL j = UtilityMath.Instance.GetBrokenPoint(i.X, i.Y, k.X, k.Y, temp);
+        PointL brokenPoint = UtilityMath.Instance.GetBrokenPoint(startPoint.X, startPoint.Y, endPoint.X, endPoint.Y, brokenType);
 
-        Route l = new(net, i.X, i.Y, j.X, j.Y, thick, LineCapType.Circle, p.Environment.CurrentLayer);
-        Route m = new(net, j.X, j.Y, k.X, k.Y, thick, LineCapType.Circle, p.Environment.CurrentLayer);
-        forsetData.Add(l);
-        forsetData.Add(m);
+        Route firstRoute = new(net, startPoint.X, startPoint.Y, brokenPoint.X, brokenPoint.Y, thick, LineCapType.Circle, p.Environment.CurrentLayer);
+        Route secondRoute = new(net, brokenPoint.X, brokenPoint.Y, endPoint.X, endPoint.Y, thick, LineCapType.Circle, p.Environment.CurrentLayer);
+        segments.Add(firstRoute);
+        segments.Add(secondRoute);
     }
 
     /// <summary>
-    /// The radius is the distance from the end e to the centre s. The arc runs from e to m around
-    /// s.
+    /// The radius is the distance from arcStart to center. The arc runs from arcStart to arcEnd around
+    /// center.
     /// </summary>
-    private void AddPairArcRoute(IPCBDataCore p, PointL s, PointL e, PointL m, string net, long thick, bool isRight, List<AbstractData> forsetData)
+    private void AddPairArcRoute(IPCBDataCore p, PointL center, PointL arcStart, PointL arcEnd, string net, long thick, bool isRight, List<AbstractData> segments)
     {
-        long radius = UtilityMath.Instance.Diagonal(e.X, e.Y, s.X, s.Y, true);
-        ArcRoute routeArc = new(net, s.X, s.Y, radius, e.X, e.Y, m.X, m.Y, thick, isRight, p.Environment.CurrentLayer);
-        forsetData.Add(routeArc);
+        long radius = UtilityMath.Instance.Diagonal(arcStart.X, arcStart.Y, center.X, center.Y, true);
+        ArcRoute routeArc = new(net, center.X, center.Y, radius, arcStart.X, arcStart.Y, arcEnd.X, arcEnd.Y, thick, isRight, p.Environment.CurrentLayer);
+        segments.Add(routeArc);
     }
 
     /// <summary>

@@ -143,9 +143,9 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 				differentialPairInfo.AxisRoutes.StartPoint.X, differentialPairInfo.AxisRoutes.StartPoint.Y,
 				differentialPairInfo.AxisRoutes.TargetPoint.X, differentialPairInfo.AxisRoutes.TargetPoint.Y,
 				differentialPairInfo.AxisRoutes.Distance, LineCapType.Circle, p.Environment.CurrentLayer)));
-		// f is the result of MoveAxis. Only when it is false are the generated traces passed to
+		// axisMoved is the result of MoveAxis. Only when it is false are the generated traces passed to
 		// RouteSelectedObjects.
-		bool f = OptimizeViaStackToCreatingRouteCommand.MoveAxis(p, targetPoint, differentialPairInfo.AxisRoutes.TailNode, differentialPairInfo.NowPreDirection, false, p.Environment.OldMousePoint.X, p.Environment.OldMousePoint.Y);
+		bool axisMoved = OptimizeViaStackToCreatingRouteCommand.MoveAxis(p, targetPoint, differentialPairInfo.AxisRoutes.TailNode, differentialPairInfo.NowPreDirection, false, p.Environment.OldMousePoint.X, p.Environment.OldMousePoint.Y);
 
 		if (modeSetting.SharedCornerShapeType == CornerShapeType.Line) //斜線でつなぐ
 		{
@@ -200,19 +200,19 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 				long pLen2 = Math.Instance.Diagonal(differentialPairInfo.RightStartPoint, tempRight);
 				tempRight = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.RightStartPoint, pLen2, differentialPairInfo.NowPreDirection, false);
 
-				long dir = GetQuadrantSide(differentialPairInfo.NowPreDirection, isUnder45);
+				long quadrantSide = GetQuadrantSide(differentialPairInfo.NowPreDirection, isUnder45);
 
-				PointL backup = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.First().GetStartPoint(), centerDistance, differentialPairInfo.NowDirection + angle90, false);
-				PointL backup2 = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.First().GetStartPoint(), centerDistance, differentialPairInfo.NowDirection - angle90, false);
+				PointL leftTailStart = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.First().GetStartPoint(), centerDistance, differentialPairInfo.NowDirection + angle90, false);
+				PointL rightTailStart = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.First().GetStartPoint(), centerDistance, differentialPairInfo.NowDirection - angle90, false);
 
 				// ComputeOffsetPoints replaces the straight-run end points with corner points.
 				// This keeps the two traces from forming a parallelogram where the directions
 				// change.
-				var pp = ComputeOffsetPoints(differentialPairInfo, dir, differentialPairInfo.NowPreDirection, tempLeft, tempRight, backup, backup2);
-				tempLeft.X = pp.Type1.X;
-				tempLeft.Y = pp.Type1.Y;
-				tempRight.X = pp.Type2.X;
-				tempRight.Y = pp.Type2.Y;
+				var cornerPoints = ComputeOffsetPoints(differentialPairInfo, quadrantSide, differentialPairInfo.NowPreDirection, tempLeft, tempRight, leftTailStart, rightTailStart);
+				tempLeft.X = cornerPoints.Type1.X;
+				tempLeft.Y = cornerPoints.Type1.Y;
+				tempRight.X = cornerPoints.Type2.X;
+				tempRight.Y = cornerPoints.Type2.Y;
 
 				PointL lastPoint = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.First().GetEndPoint(), centerDistance, differentialPairInfo.NowDirection + angle90, false);
 
@@ -265,23 +265,23 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 					differentialPairInfo.NowDirection = Renrano.Utility.Math.Instance.NormalizeAngle(differentialPairInfo.InitialDirection - angle180);
 
 					//角度調整用のポイント
-					PointL lp2 = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.Last().GetEndPoint(), centerDistance, differentialPairInfo.NowDirection + angle90, false);
-					PointL rp2 = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.Last().GetEndPoint(), centerDistance, differentialPairInfo.NowDirection - angle90, false);
+					PointL leftTailEnd = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.Last().GetEndPoint(), centerDistance, differentialPairInfo.NowDirection + angle90, false);
+					PointL rightTailEnd = Math.Instance.GetPointOfRightAngledTriangle(tailRoute.Last().GetEndPoint(), centerDistance, differentialPairInfo.NowDirection - angle90, false);
 					LineBrokenType broken = LineBrokenType.StreetSkew;
 					// The broken-line type follows whether the previous direction is diagonal.
 					if (RouteMultipleCommand2.GetInstance().IsDiagonalAngle(differentialPairInfo.NowPreDirection)) broken = LineBrokenType.SkewStreet;
 					//最後から1つ前の点までを調整するルートを作る
 					if (isUnder45)
 					{
-						Route route = new Route(differentialPairInfo.NetNameL, lRoute2.SharedEndPointX, lRoute2.SharedEndPointY, lp2.X, lp2.Y, differentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer);
+						Route route = new Route(differentialPairInfo.NetNameL, lRoute2.SharedEndPointX, lRoute2.SharedEndPointY, leftTailEnd.X, leftTailEnd.Y, differentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer);
 						tempLeftSegment.Add(route);
-						AddBrokenRouteSegments(p, rRoute2.GetEndPoint(), rp2, differentialPairInfo.NetNameR, differentialPairInfo.LineThicknessR, broken.ToString(), tempRightSegment);
+						AddBrokenRouteSegments(p, rRoute2.GetEndPoint(), rightTailEnd, differentialPairInfo.NetNameR, differentialPairInfo.LineThicknessR, broken.ToString(), tempRightSegment);
 					}
 					else
 					{
-						Route rRoute3 = new Route(differentialPairInfo.NetNameR, rRoute2.SharedEndPointX, rRoute2.SharedEndPointY, rp2.X, rp2.Y, differentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer);
+						Route rRoute3 = new Route(differentialPairInfo.NetNameR, rRoute2.SharedEndPointX, rRoute2.SharedEndPointY, rightTailEnd.X, rightTailEnd.Y, differentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer);
 						tempRightSegment.Add(rRoute3);
-						AddBrokenRouteSegments(p, lRoute2.GetEndPoint(), lp2, differentialPairInfo.NetNameL, differentialPairInfo.LineThicknessL, broken.ToString(), tempLeftSegment);
+						AddBrokenRouteSegments(p, lRoute2.GetEndPoint(), leftTailEnd, differentialPairInfo.NetNameL, differentialPairInfo.LineThicknessL, broken.ToString(), tempLeftSegment);
 					}
 				}
 
@@ -296,69 +296,69 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 
 			for(int i = 0; i < lSegment.Count; i++)
 			{
-				AbstractData g = lSegment[i];
-				if(g is Route)
+				AbstractData segment = lSegment[i];
+				if(segment is Route)
 				{
-					if (Math.Instance.Diagonal(g.GetStartPoint(), g.GetEndPoint()) > 0)
+					if (Math.Instance.Diagonal(segment.GetStartPoint(), segment.GetEndPoint()) > 0)
 					{
-						long gAngle = g.GetLineAngle();
+						long segmentAngle = segment.GetLineAngle();
 						// When the segment angle differs from NowPreDirection, NowPreDirection
 						// takes the segment angle; otherwise it stays as it is. NowDirection is
 						// then set to match.
-						differentialPairInfo.NowPreDirection = gAngle != differentialPairInfo.NowPreDirection ? gAngle : differentialPairInfo.NowPreDirection;
+						differentialPairInfo.NowPreDirection = segmentAngle != differentialPairInfo.NowPreDirection ? segmentAngle : differentialPairInfo.NowPreDirection;
 						differentialPairInfo.NowDirection = differentialPairInfo.NowPreDirection;
-						PointL pl = Math.Instance.GetPointOfRightAngledTriangle(g.GetEndPoint(), centerDistance, g.GetLineAngle() + angle90, false);
-						long lLen = Math.Instance.Diagonal(differentialPairInfo.LeftStartPoint, pl);
-						pl = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.LeftStartPoint, lLen, differentialPairInfo.NowPreDirection, false);
-						PointL pr = Math.Instance.GetPointOfRightAngledTriangle(g.GetEndPoint(), centerDistance, g.GetLineAngle() - angle90, false);
-						long rLen = Math.Instance.Diagonal(differentialPairInfo.RightStartPoint, pr);
-						pr = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.RightStartPoint, rLen, differentialPairInfo.NowPreDirection, false);
+						PointL leftPoint = Math.Instance.GetPointOfRightAngledTriangle(segment.GetEndPoint(), centerDistance, segment.GetLineAngle() + angle90, false);
+						long lLen = Math.Instance.Diagonal(differentialPairInfo.LeftStartPoint, leftPoint);
+						leftPoint = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.LeftStartPoint, lLen, differentialPairInfo.NowPreDirection, false);
+						PointL rightPoint = Math.Instance.GetPointOfRightAngledTriangle(segment.GetEndPoint(), centerDistance, segment.GetLineAngle() - angle90, false);
+						long rLen = Math.Instance.Diagonal(differentialPairInfo.RightStartPoint, rightPoint);
+						rightPoint = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.RightStartPoint, rLen, differentialPairInfo.NowPreDirection, false);
 
-						Route lastLRoute = new Route(differentialPairInfo.NetNameL, differentialPairInfo.LeftStartPoint.X, differentialPairInfo.LeftStartPoint.Y, pl.X, pl.Y, differentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer);
+						Route lastLRoute = new Route(differentialPairInfo.NetNameL, differentialPairInfo.LeftStartPoint.X, differentialPairInfo.LeftStartPoint.Y, leftPoint.X, leftPoint.Y, differentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer);
 						tempLeftSegment.Add(lastLRoute);
 
 						// The start points advance to each new end, so the next segment in the
 						// loop continues from there.
-						differentialPairInfo.LeftStartPoint = pl;
-						Route lastRRoute = new Route(differentialPairInfo.NetNameR, differentialPairInfo.RightStartPoint.X, differentialPairInfo.RightStartPoint.Y, pr.X, pr.Y, differentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer);
+						differentialPairInfo.LeftStartPoint = leftPoint;
+						Route lastRRoute = new Route(differentialPairInfo.NetNameR, differentialPairInfo.RightStartPoint.X, differentialPairInfo.RightStartPoint.Y, rightPoint.X, rightPoint.Y, differentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer);
 						tempRightSegment.Add(lastRRoute);
-						differentialPairInfo.RightStartPoint = pr;
+						differentialPairInfo.RightStartPoint = rightPoint;
 						isWrote = true;
 					}
 				}
-				else if(g is ArcRoute)
+				else if(segment is ArcRoute)
 				{
-					ArcRoute ar = g as ArcRoute;
-					PointL centerPoint = ar.CenterPoint();
-					long rad = ar.SharedRadius;
-					long rad2 = ar.SharedRadius;
+					ArcRoute arc = segment as ArcRoute;
+					PointL centerPoint = arc.CenterPoint();
+					long leftRadius = arc.SharedRadius;
+					long rightRadius = arc.SharedRadius;
 					// The start point farther from the arc centre gets the outer radius. For
 					// example, with a radius of 1000 and a centerDistance of 150, that trace uses
 					// 1150 and the other uses 850.
 					if (Math.Instance.Diagonal(differentialPairInfo.LeftStartPoint, centerPoint) > Math.Instance.Diagonal(differentialPairInfo.RightStartPoint, centerPoint))
 					{
-						rad += centerDistance;
-						rad2 -= centerDistance;
+						leftRadius += centerDistance;
+						rightRadius -= centerDistance;
 					}
 					else
 					{
-						rad -= centerDistance;
-						rad2 += centerDistance;
+						leftRadius -= centerDistance;
+						rightRadius += centerDistance;
 					}
 
 					// Each offset radius is the axis radius plus or minus half the pair distance.
 					// The arc pair is drawn only when both stay above zero, so a tight axis
 					// arc whose inner radius is zero or less skips this arc.
-					if (rad > 0 && rad2 > 0)
+					if (leftRadius > 0 && rightRadius > 0)
 					{
-						differentialPairInfo.NowDirection = Math.Instance.NormalizeAngle(differentialPairInfo.NowPreDirection + ar.SharedEndAngle - ar.SharedStartAngle);
-						PointL pl = Math.Instance.GetPointOfRightAngledTriangle(ar.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection + angle90, false);
-						PointL pr = Math.Instance.GetPointOfRightAngledTriangle(ar.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection - angle90, false);
+						differentialPairInfo.NowDirection = Math.Instance.NormalizeAngle(differentialPairInfo.NowPreDirection + arc.SharedEndAngle - arc.SharedStartAngle);
+						PointL leftPoint = Math.Instance.GetPointOfRightAngledTriangle(arc.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection + angle90, false);
+						PointL rightPoint = Math.Instance.GetPointOfRightAngledTriangle(arc.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection - angle90, false);
 
-						ArcRoute lRoute = new ArcRoute(differentialPairInfo.NetNameL, centerPoint.X, centerPoint.Y, rad, differentialPairInfo.LeftStartPoint.X, differentialPairInfo.LeftStartPoint.Y, pl.X, pl.Y, differentialPairInfo.LineThicknessL, ar.SharedIsClockwise, p.Environment.CurrentLayer);
+						ArcRoute lRoute = new ArcRoute(differentialPairInfo.NetNameL, centerPoint.X, centerPoint.Y, leftRadius, differentialPairInfo.LeftStartPoint.X, differentialPairInfo.LeftStartPoint.Y, leftPoint.X, leftPoint.Y, differentialPairInfo.LineThicknessL, arc.SharedIsClockwise, p.Environment.CurrentLayer);
 						tempLeftSegment.Add(lRoute);
 
-						ArcRoute rRoute = new ArcRoute(differentialPairInfo.NetNameR, centerPoint.X, centerPoint.Y, rad2, differentialPairInfo.RightStartPoint.X, differentialPairInfo.RightStartPoint.Y, pr.X, pr.Y, differentialPairInfo.LineThicknessR, ar.SharedIsClockwise, p.Environment.CurrentLayer);
+						ArcRoute rRoute = new ArcRoute(differentialPairInfo.NetNameR, centerPoint.X, centerPoint.Y, rightRadius, differentialPairInfo.RightStartPoint.X, differentialPairInfo.RightStartPoint.Y, rightPoint.X, rightPoint.Y, differentialPairInfo.LineThicknessR, arc.SharedIsClockwise, p.Environment.CurrentLayer);
 						tempRightSegment.Add(rRoute);
 						isWrote = true;
 					}
@@ -368,8 +368,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 			// A zero-length tail segment adds no final routes.
 			if ((Math.Instance.Diagonal(tSegment.GetStartPoint(), tSegment.GetEndPoint()) > 0))
 			{
-				PointL p1 = Math.Instance.GetPointOfRightAngledTriangle(tSegment.GetStartPoint(), centerDistance, differentialPairInfo.NowDirection + angle90, false);
-				PointL p2 = Math.Instance.GetPointOfRightAngledTriangle(tSegment.GetStartPoint(), centerDistance, differentialPairInfo.NowDirection - angle90, false);
+				PointL leftFinalStart = Math.Instance.GetPointOfRightAngledTriangle(tSegment.GetStartPoint(), centerDistance, differentialPairInfo.NowDirection + angle90, false);
+				PointL rightFinalStart = Math.Instance.GetPointOfRightAngledTriangle(tSegment.GetStartPoint(), centerDistance, differentialPairInfo.NowDirection - angle90, false);
 
 				//円弧が書けなかった時の処理
 				if (isWrote == false)
@@ -377,32 +377,32 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 					differentialPairInfo.NowDirection = tSegment.GetLineAngle();
 					if (isUnder45)
 					{
-						p2 = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.LeftStartPoint, differentialPairInfo.AxisRoutes.Distance, differentialPairInfo.NowDirection - angle90, false);
-						AddPairArcRoute(p, differentialPairInfo.LeftStartPoint, differentialPairInfo.RightStartPoint, p2, differentialPairInfo.NetNameR, differentialPairInfo.LineThicknessR, !isUnder45, tempRightSegment);
-						p1 = differentialPairInfo.LeftStartPoint;
+						rightFinalStart = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.LeftStartPoint, differentialPairInfo.AxisRoutes.Distance, differentialPairInfo.NowDirection - angle90, false);
+						AddPairArcRoute(p, differentialPairInfo.LeftStartPoint, differentialPairInfo.RightStartPoint, rightFinalStart, differentialPairInfo.NetNameR, differentialPairInfo.LineThicknessR, !isUnder45, tempRightSegment);
+						leftFinalStart = differentialPairInfo.LeftStartPoint;
 					}
 					else
 					{
-						p1 = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.RightStartPoint, differentialPairInfo.AxisRoutes.Distance, differentialPairInfo.NowDirection + angle90, false);
-						AddPairArcRoute(p, differentialPairInfo.RightStartPoint, differentialPairInfo.LeftStartPoint, p1, differentialPairInfo.NetNameL, differentialPairInfo.LineThicknessL, !isUnder45, tempLeftSegment);
-						p2 = differentialPairInfo.RightStartPoint;
+						leftFinalStart = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.RightStartPoint, differentialPairInfo.AxisRoutes.Distance, differentialPairInfo.NowDirection + angle90, false);
+						AddPairArcRoute(p, differentialPairInfo.RightStartPoint, differentialPairInfo.LeftStartPoint, leftFinalStart, differentialPairInfo.NetNameL, differentialPairInfo.LineThicknessL, !isUnder45, tempLeftSegment);
+						rightFinalStart = differentialPairInfo.RightStartPoint;
 					}
 				}
 
 				PointL lastPoint = Math.Instance.GetPointOfRightAngledTriangle(tSegment.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection + angle90, false);
 				PointL lastPoint2 = Math.Instance.GetPointOfRightAngledTriangle(tSegment.GetEndPoint(), centerDistance, differentialPairInfo.NowDirection - angle90, false);
 
-				Route finalLRoute = new Route(differentialPairInfo.NetNameL, p1.X, p1.Y, lastPoint.X, lastPoint.Y, differentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer);
+				Route finalLRoute = new Route(differentialPairInfo.NetNameL, leftFinalStart.X, leftFinalStart.Y, lastPoint.X, lastPoint.Y, differentialPairInfo.LineThicknessL, LineCapType.Circle, p.Environment.CurrentLayer);
 				tempLeftSegment.Add(finalLRoute);
 
-				Route finalRRoute = new Route(differentialPairInfo.NetNameR, p2.X, p2.Y, lastPoint2.X, lastPoint2.Y, differentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer);
+				Route finalRRoute = new Route(differentialPairInfo.NetNameR, rightFinalStart.X, rightFinalStart.Y, lastPoint2.X, lastPoint2.Y, differentialPairInfo.LineThicknessR, LineCapType.Circle, p.Environment.CurrentLayer);
 				tempRightSegment.Add(finalRRoute);
 			}
 		}
 
 		// RouteSelectedObjects runs before the segments are stored and added to the temporary
 		// objects.
-		if (!f)
+		if (!axisMoved)
 		{
 			RouteSelectedObjects(p, tempLeftSegment);
 			RouteSelectedObjects(p, tempRightSegment);

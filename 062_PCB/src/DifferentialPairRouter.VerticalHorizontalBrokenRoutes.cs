@@ -17,7 +17,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
         const long halfTurn = 180000000000L;
         const long threeQuarterTurn = 270000000000L;
 
-        var mm = pcbeditor.Environment.GetModeSetting(pcbeditor.CommandManager.CurrentType);
+        var modeSetting = pcbeditor.Environment.GetModeSetting(pcbeditor.CommandManager.CurrentType);
         var differentialPairInfo = pcbeditor.Environment.TempEnv.RouteDifferentialPairInfo;
         var leftSegments = new List<AbstractData>();
         var rightSegments = new List<AbstractData>();
@@ -31,7 +31,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
         // offsets turn.
         var isAxisPre = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(differentialPairInfo.AxisRoutes.StartPoint, differentialPairInfo.AxisRoutes.TargetPoint) - differentialPairInfo.NowPreDirection) < halfTurn;
         // The unsnapped target is kept here because the snap below overwrites
-        // AxisRoutes.TargetPoint, and the check at the k4 step still needs the raw drag direction.
+        // AxisRoutes.TargetPoint, and the check at the rawDragAngle step still needs the raw drag direction.
         var axisForKeep = differentialPairInfo.AxisRoutes.TargetPoint;
         // This is the direction of the line joining the two start points. A pulled-back target is
         // placed along this line so it stays level with the pair's current ends.
@@ -40,8 +40,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
         // A pre-direction of exactly quarterTurn or threeQuarterTurn counts as vertical and gets
         // the vertical-first break. Every other heading, diagonals included, gets
         // horizontal-first.
-        if (differentialPairInfo.NowPreDirection == quarterTurn || differentialPairInfo.NowPreDirection == threeQuarterTurn) mm.SharedLineBrokenType = LineBrokenType.VerticalHorizontal;
-        else mm.SharedLineBrokenType = LineBrokenType.HorizontalVertical;
+        if (differentialPairInfo.NowPreDirection == quarterTurn || differentialPairInfo.NowPreDirection == threeQuarterTurn) modeSetting.SharedLineBrokenType = LineBrokenType.VerticalHorizontal;
+        else modeSetting.SharedLineBrokenType = LineBrokenType.HorizontalVertical;
 
         // The snapped target is what every later distance and angle is measured from.
         differentialPairInfo.AxisRoutes.TargetPoint = ComputeCornerPoint(pcbeditor, differentialPairInfo.AxisRoutes.TargetPoint, false);//正しい方向へ移動する
@@ -51,7 +51,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 
         if (!differentialPairInfo.HasVia) //ビアがないなら斜めをチェックする
         {
-            if (mm.SharedCornerShapeType == CornerShapeType.Line)
+            if (modeSetting.SharedCornerShapeType == CornerShapeType.Line)
             {
                 // The drag points backwards (strictly between quarterTurn and threeQuarterTurn)
                 // and its sideways distance is under the pair distance. The method returns before
@@ -72,8 +72,8 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 // then moved onto the line through the starts instead of being kept.
                 if (System.Math.Abs(abs) < offset)
                 {
-                    var k4 = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(newTarget, axisForKeep) - differentialPairInfo.InitialDirection);
-                    if (k4 < quarterTurn || k4 > threeQuarterTurn)
+                    var rawDragAngle = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(newTarget, axisForKeep) - differentialPairInfo.InitialDirection);
+                    if (rawDragAngle < quarterTurn || rawDragAngle > threeQuarterTurn)
                     {
                         // This applies only to a forward drag on a non-centre reference line. The
                         // distance shrinks by one offset because the reference start lies one
@@ -100,27 +100,27 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
         differentialPairInfo.AxisRoutes.TailNode.EditingSegments.Add(new RouteSegment(new Route(differentialPairInfo.AxisRoutes.ReferenceNetName, differentialPairInfo.AxisRoutes.StartPoint.X, differentialPairInfo.AxisRoutes.StartPoint.Y, differentialPairInfo.AxisRoutes.StartPoint.X, differentialPairInfo.AxisRoutes.StartPoint.Y, differentialPairInfo.AxisRoutes.Distance, LineCapType.Circle, pcbeditor.Environment.CurrentLayer)));
         differentialPairInfo.AxisRoutes.TailNode.EditingSegments.Add(new RouteSegment(new Route(differentialPairInfo.AxisRoutes.ReferenceNetName, differentialPairInfo.AxisRoutes.StartPoint.X, differentialPairInfo.AxisRoutes.StartPoint.Y, differentialPairInfo.AxisRoutes.TargetPoint.X, differentialPairInfo.AxisRoutes.TargetPoint.Y, differentialPairInfo.AxisRoutes.Distance, LineCapType.Circle, pcbeditor.Environment.CurrentLayer)));
         // This result later decides whether RouteSelectedObjects runs on the new traces.
-        var k5 = OptimizeViaStackToCreatingRouteCommand.MoveAxis(pcbeditor, differentialPairInfo.AxisRoutes.TargetPoint, differentialPairInfo.AxisRoutes.TailNode, differentialPairInfo.NowPreDirection, false, pcbeditor.Environment.OldMousePoint.X, pcbeditor.Environment.OldMousePoint.Y);//Axisの移動
+        var axisMoved = OptimizeViaStackToCreatingRouteCommand.MoveAxis(pcbeditor, differentialPairInfo.AxisRoutes.TargetPoint, differentialPairInfo.AxisRoutes.TailNode, differentialPairInfo.NowPreDirection, false, pcbeditor.Environment.OldMousePoint.X, pcbeditor.Environment.OldMousePoint.Y);//Axisの移動
 
-        if (mm.SharedCornerShapeType == CornerShapeType.Line)
+        if (modeSetting.SharedCornerShapeType == CornerShapeType.Line)
         {
             var segForTarget = differentialPairInfo.AxisRoutes.TailNode.PreTailSegment;
-            var k_TargetAngle = segForTarget.GetLineAngle();
+            var targetSegmentAngle = segForTarget.GetLineAngle();
             var segForTail = differentialPairInfo.AxisRoutes.TailNode.TailSegment;
-            var k_TailAngle = segForTail.GetLineAngle();
+            var tailSegmentAngle = segForTail.GetLineAngle();
 
             // This happens only when the segment before the tail is a single, non-degenerate
             // piece. The pair then follows that piece's actual angle, so the side offsets stay
             // perpendicular to a diagonal run.
             if (segForTarget.Count == 1)
             {
-                var k1 = segForTarget.GetStartPoint();
-                if (!k1.Equals(segForTarget.GetEndPoint())) differentialPairInfo.NowPreDirection = k_TargetAngle;//斜めに進むなら斜めの方向へ
+                var targetSegmentStart = segForTarget.GetStartPoint();
+                if (!targetSegmentStart.Equals(segForTarget.GetEndPoint())) differentialPairInfo.NowPreDirection = targetSegmentAngle;//斜めに進むなら斜めの方向へ
             }
 
             //Axisの終点が分岐点
-            var kk1 = Math.Instance.GetPointOfRightAngledTriangle(segForTarget.GetEndPoint(), offset, differentialPairInfo.NowPreDirection + quarterTurn, false);
-            var kk2 = Math.Instance.GetPointOfRightAngledTriangle(segForTarget.GetEndPoint(), offset, differentialPairInfo.NowPreDirection - quarterTurn, false);
+            var leftCorner = Math.Instance.GetPointOfRightAngledTriangle(segForTarget.GetEndPoint(), offset, differentialPairInfo.NowPreDirection + quarterTurn, false);
+            var rightCorner = Math.Instance.GetPointOfRightAngledTriangle(segForTarget.GetEndPoint(), offset, differentialPairInfo.NowPreDirection - quarterTurn, false);
 
             // With a tail shorter than one offset, or a direction of exactly 0 or
             // threeQuarterTurn, each side becomes one straight span from its start point. No bend
@@ -132,62 +132,62 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 //値変更Routeの削除
                 differentialPairInfo.AxisRoutes.Nodes.Last().EditingSegments.Remove(differentialPairInfo.AxisRoutes.Nodes.Last().EditingSegments.Last());
 
-                var k3 = new Route(differentialPairInfo.NetNameL, differentialPairInfo.LeftStartPoint.X, differentialPairInfo.LeftStartPoint.Y, kk1.X, kk1.Y, differentialPairInfo.LineThicknessL, LineCapType.Circle, pcbeditor.Environment.CurrentLayer);
-                leftSegments.Add(k3);
-                var k11 = new Route(differentialPairInfo.NetNameR, differentialPairInfo.RightStartPoint.X, differentialPairInfo.RightStartPoint.Y, kk2.X, kk2.Y, differentialPairInfo.LineThicknessR, LineCapType.Circle, pcbeditor.Environment.CurrentLayer);
-                rightSegments.Add(k11);
+                var leftRoute = new Route(differentialPairInfo.NetNameL, differentialPairInfo.LeftStartPoint.X, differentialPairInfo.LeftStartPoint.Y, leftCorner.X, leftCorner.Y, differentialPairInfo.LineThicknessL, LineCapType.Circle, pcbeditor.Environment.CurrentLayer);
+                leftSegments.Add(leftRoute);
+                var rightRoute = new Route(differentialPairInfo.NetNameR, differentialPairInfo.RightStartPoint.X, differentialPairInfo.RightStartPoint.Y, rightCorner.X, rightCorner.Y, differentialPairInfo.LineThicknessR, LineCapType.Circle, pcbeditor.Environment.CurrentLayer);
+                rightSegments.Add(rightRoute);
             }
             else
             {
                 // After the bend, the rails take the tail's angle.
-                differentialPairInfo.NowDirection = k_TailAngle != differentialPairInfo.NowDirection ? k_TailAngle : differentialPairInfo.NowDirection;
+                differentialPairInfo.NowDirection = tailSegmentAngle != differentialPairInfo.NowDirection ? tailSegmentAngle : differentialPairInfo.NowDirection;
 
                 if (isAxisPre)
                 {
                     // Each side point is pulled back or pushed forward by one offset along the
                     // pre-direction. The signs swap with isAxisPre so the inner and outer traces
                     // do not cross at the bend.
-                    kk1 = Math.Instance.GetPointOfRightAngledTriangle(kk1, yOffset, Math.Instance.NormalizeAngle(differentialPairInfo.NowPreDirection + halfTurn), false);//オフセット分を調整する
-                    kk2 = Math.Instance.GetPointOfRightAngledTriangle(kk2, yOffset, differentialPairInfo.NowPreDirection, false);
+                    leftCorner = Math.Instance.GetPointOfRightAngledTriangle(leftCorner, yOffset, Math.Instance.NormalizeAngle(differentialPairInfo.NowPreDirection + halfTurn), false);//オフセット分を調整する
+                    rightCorner = Math.Instance.GetPointOfRightAngledTriangle(rightCorner, yOffset, differentialPairInfo.NowPreDirection, false);
                 }
                 else
                 {//交差再考慮
-                    kk1 = Math.Instance.GetPointOfRightAngledTriangle(kk1, yOffset, differentialPairInfo.NowPreDirection, false);
-                    kk2 = Math.Instance.GetPointOfRightAngledTriangle(kk2, yOffset, Math.Instance.NormalizeAngle(differentialPairInfo.NowPreDirection + halfTurn), false);
+                    leftCorner = Math.Instance.GetPointOfRightAngledTriangle(leftCorner, yOffset, differentialPairInfo.NowPreDirection, false);
+                    rightCorner = Math.Instance.GetPointOfRightAngledTriangle(rightCorner, yOffset, Math.Instance.NormalizeAngle(differentialPairInfo.NowPreDirection + halfTurn), false);
                 }
 
                 //分岐点の始点からオフセット分調整した始点までの距離
-                var diagonal = Math.Instance.Diagonal(differentialPairInfo.LeftStartPoint, kk1);
+                var diagonal = Math.Instance.Diagonal(differentialPairInfo.LeftStartPoint, leftCorner);
                 //分岐点の始点からオフセット分調整した始点まで斜め分伸ばす
-                kk1 = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.LeftStartPoint, diagonal, differentialPairInfo.NowPreDirection, false);
+                leftCorner = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.LeftStartPoint, diagonal, differentialPairInfo.NowPreDirection, false);
                 //分岐点のオフセット分調整した終点
-                var jp = Math.Instance.GetPointOfRightAngledTriangle(segForTail.GetEndPoint(), offset, differentialPairInfo.NowDirection + quarterTurn, false);
-                diagonal = Math.Instance.Diagonal(kk1, jp);
+                var leftTailPoint = Math.Instance.GetPointOfRightAngledTriangle(segForTail.GetEndPoint(), offset, differentialPairInfo.NowDirection + quarterTurn, false);
+                diagonal = Math.Instance.Diagonal(leftCorner, leftTailPoint);
                 // The same re-projection is applied to the second leg, so it runs exactly along
                 // NowDirection from the bend point.
-                jp = Math.Instance.GetPointOfRightAngledTriangle(kk1, diagonal, differentialPairInfo.NowDirection, false);
+                leftTailPoint = Math.Instance.GetPointOfRightAngledTriangle(leftCorner, diagonal, differentialPairInfo.NowDirection, false);
                 //分岐点前リーフ
-                var rel = new Route(differentialPairInfo.NetNameL, differentialPairInfo.LeftStartPoint.X, differentialPairInfo.LeftStartPoint.Y, kk1.X, kk1.Y, differentialPairInfo.LineThicknessL, LineCapType.Circle, pcbeditor.Environment.CurrentLayer);
+                var leftFirstRoute = new Route(differentialPairInfo.NetNameL, differentialPairInfo.LeftStartPoint.X, differentialPairInfo.LeftStartPoint.Y, leftCorner.X, leftCorner.Y, differentialPairInfo.LineThicknessL, LineCapType.Circle, pcbeditor.Environment.CurrentLayer);
                 //分岐点後リーフ
-                var lel = new Route(differentialPairInfo.NetNameL, kk1.X, kk1.Y, jp.X, jp.Y, differentialPairInfo.LineThicknessL, LineCapType.Circle, pcbeditor.Environment.CurrentLayer);
+                var leftSecondRoute = new Route(differentialPairInfo.NetNameL, leftCorner.X, leftCorner.Y, leftTailPoint.X, leftTailPoint.Y, differentialPairInfo.LineThicknessL, LineCapType.Circle, pcbeditor.Environment.CurrentLayer);
                 //分岐点リーフの追加
-                leftSegments.Add(rel);
-                leftSegments.Add(lel);
+                leftSegments.Add(leftFirstRoute);
+                leftSegments.Add(leftSecondRoute);
                 //右の分岐点前リーフ
-                var ter = Math.Instance.Diagonal(differentialPairInfo.RightStartPoint, kk2);
+                var rightDiagonal = Math.Instance.Diagonal(differentialPairInfo.RightStartPoint, rightCorner);
                 // This mirrors the left-side re-projection for the right trace.
-                kk2 = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.RightStartPoint, ter, differentialPairInfo.NowPreDirection, false);
+                rightCorner = Math.Instance.GetPointOfRightAngledTriangle(differentialPairInfo.RightStartPoint, rightDiagonal, differentialPairInfo.NowPreDirection, false);
                 //差点後リーフ
-                var tesq = Math.Instance.GetPointOfRightAngledTriangle(segForTail.GetEndPoint(), offset, differentialPairInfo.NowDirection - quarterTurn, false);
-                ter = Math.Instance.Diagonal(kk2, tesq);
-                tesq = Math.Instance.GetPointOfRightAngledTriangle(kk2, ter, differentialPairInfo.NowDirection, false);
+                var rightTailPoint = Math.Instance.GetPointOfRightAngledTriangle(segForTail.GetEndPoint(), offset, differentialPairInfo.NowDirection - quarterTurn, false);
+                rightDiagonal = Math.Instance.Diagonal(rightCorner, rightTailPoint);
+                rightTailPoint = Math.Instance.GetPointOfRightAngledTriangle(rightCorner, rightDiagonal, differentialPairInfo.NowDirection, false);
                 //分岐点前リーフ
-                var rt = new Route(differentialPairInfo.NetNameR, differentialPairInfo.RightStartPoint.X, differentialPairInfo.RightStartPoint.Y, kk2.X, kk2.Y, differentialPairInfo.LineThicknessR, LineCapType.Circle, pcbeditor.Environment.CurrentLayer);
+                var rightFirstRoute = new Route(differentialPairInfo.NetNameR, differentialPairInfo.RightStartPoint.X, differentialPairInfo.RightStartPoint.Y, rightCorner.X, rightCorner.Y, differentialPairInfo.LineThicknessR, LineCapType.Circle, pcbeditor.Environment.CurrentLayer);
                 //分岐点後リーフ
-                var tr = new Route(differentialPairInfo.NetNameR, kk2.X, kk2.Y, tesq.X, tesq.Y, differentialPairInfo.LineThicknessR, LineCapType.Circle, pcbeditor.Environment.CurrentLayer);
+                var rightSecondRoute = new Route(differentialPairInfo.NetNameR, rightCorner.X, rightCorner.Y, rightTailPoint.X, rightTailPoint.Y, differentialPairInfo.LineThicknessR, LineCapType.Circle, pcbeditor.Environment.CurrentLayer);
                 //リーフの追加
-                rightSegments.Add(rt);
-                rightSegments.Add(tr);
+                rightSegments.Add(rightFirstRoute);
+                rightSegments.Add(rightSecondRoute);
             }
         }
         else
@@ -276,7 +276,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
                 rightSegments.Add(tsegR);
             }
         }
-        if (!k5)
+        if (!axisMoved)
         {
             RouteSelectedObjects(pcbeditor, leftSegments);
             RouteSelectedObjects(pcbeditor, rightSegments);
