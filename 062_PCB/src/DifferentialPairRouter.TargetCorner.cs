@@ -24,11 +24,11 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 		long angleCriterionHalf = 180 * 1000000000L;
 		long angleCriterionLeftO = 270 * 1000000000L;
 		long angleCriterionLeft45 = 315 * 1000000000L;
-		var m = item.Environment.GetModeSetting(item.CommandManager.CurrentType);
+		var modeSetting = item.Environment.GetModeSetting(item.CommandManager.CurrentType);
 		var pairRoute = item.Environment.TempEnv.RouteDifferentialPairInfo;
 		// Arc corners are not bent here. The method returns before anything is cleared or
 		// committed.
-		if (m.SharedCornerShapeType == CornerShapeType.Arc)
+		if (modeSetting.SharedCornerShapeType == CornerShapeType.Arc)
 		{
 			return;
 		}
@@ -54,7 +54,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 		// tailRouteLeft/Right lengths without a null check rely on this.
 		bool isTailRoute = tailRouteAxis is not null and Route && tailRouteLeft is not null and Route && tailRouteRight is not null and Route;
 
-		if (m.SharedLineBrokenType == LineBrokenType.SkewStreet || m.SharedLineBrokenType == LineBrokenType.StreetSkew)
+		if (modeSetting.SharedLineBrokenType == LineBrokenType.SkewStreet || modeSetting.SharedLineBrokenType == LineBrokenType.StreetSkew)
 		{
 
 			//始点から終点までの角度を出して終端で分岐を選択する(L,Rから終端までの直線ルートが存在するか)
@@ -154,7 +154,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 					isAdSwap = true;
 					pairRoute.NowDirection = Math.Instance.NormalizeAngle(isLeft ? pairRoute.NowPreDirection + angleCriterionO : pairRoute.NowPreDirection - angleCriterionO);
 				}
-				else if (angletoAdjustmentFrom > angleCriterionStreet && angletoAdjustmentFrom < angleCriterionLeft45 || m.SharedIsSwapLineBrokenType)
+				else if (angletoAdjustmentFrom > angleCriterionStreet && angletoAdjustmentFrom < angleCriterionLeft45 || modeSetting.SharedIsSwapLineBrokenType)
 				{
 					isTouch = true;
 					pairRoute.NowDirection = Math.Instance.NormalizeAngle(isLeft ? pairRoute.NowPreDirection + angleCriterionStreet : pairRoute.NowPreDirection - angleCriterionStreet);
@@ -210,7 +210,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 
 
 				//スワップ時補正
-				if (m.SharedIsSwapLineBrokenType)
+				if (modeSetting.SharedIsSwapLineBrokenType)
 				{
 					if (angleStartFrom >= angleCriterionStreet && angleStartFrom <= angleCriterionLeft45)
 					{
@@ -277,7 +277,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 					}
 				}
 
-				if (m.SharedIsSwapLineBrokenType)
+				if (modeSetting.SharedIsSwapLineBrokenType)
 				{
 					// Before accepting the 45° result, the code projects the would-be 90° corner
 					// and tests whether the target is still reachable from there.
@@ -335,21 +335,21 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 							{
 								amountAdjustment = -limit;
 							}
-							var tSPoint = Math.Instance.GetPointOfRightAngledTriangle(tailRouteLeft.GetEndPoint(), amountAdjustment, pairRoute.NowPreDirection, false);
-							tailRouteLeft.SharedEndPointX = tSPoint.X;
-							tailRouteLeft.SharedEndPointY = tSPoint.Y;
+							var newLeftEnd = Math.Instance.GetPointOfRightAngledTriangle(tailRouteLeft.GetEndPoint(), amountAdjustment, pairRoute.NowPreDirection, false);
+							tailRouteLeft.SharedEndPointX = newLeftEnd.X;
+							tailRouteLeft.SharedEndPointY = newLeftEnd.Y;
 
-							var aSPoint = Math.Instance.GetPointOfRightAngledTriangle(tailRouteAxis.GetEndPoint(), amountAdjustment, pairRoute.NowPreDirection, false);
-							tailRouteAxis.SharedEndPointX = aSPoint.X;
-							tailRouteAxis.SharedEndPointY = aSPoint.Y;
+							var newAxisEnd = Math.Instance.GetPointOfRightAngledTriangle(tailRouteAxis.GetEndPoint(), amountAdjustment, pairRoute.NowPreDirection, false);
+							tailRouteAxis.SharedEndPointX = newAxisEnd.X;
+							tailRouteAxis.SharedEndPointY = newAxisEnd.Y;
 
-							var eSPoint = Math.Instance.GetPointOfRightAngledTriangle(tailRouteRight.GetEndPoint(), amountAdjustment, pairRoute.NowPreDirection, false);
-							tailRouteRight.SharedEndPointX = eSPoint.X;
-							tailRouteRight.SharedEndPointY = eSPoint.Y;
+							var newRightEnd = Math.Instance.GetPointOfRightAngledTriangle(tailRouteRight.GetEndPoint(), amountAdjustment, pairRoute.NowPreDirection, false);
+							tailRouteRight.SharedEndPointX = newRightEnd.X;
+							tailRouteRight.SharedEndPointY = newRightEnd.Y;
 
-							pairRoute.LeftStartPoint = tSPoint;
-							pairRoute.AxisRoutes.StartPoint = aSPoint;
-							pairRoute.RightStartPoint = eSPoint;
+							pairRoute.LeftStartPoint = newLeftEnd;
+							pairRoute.AxisRoutes.StartPoint = newAxisEnd;
+							pairRoute.RightStartPoint = newRightEnd;
 						}
 						else
 						{
@@ -387,14 +387,14 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 			pairRoute.NowPreDirection = pairRoute.NowDirection;
 			if (RouteMultipleCommand2.GetInstance().IsDiagonalAngle(pairRoute.NowPreDirection))
 			{
-				m.SharedLineBrokenType = LineBrokenType.SkewStreet;
+				modeSetting.SharedLineBrokenType = LineBrokenType.SkewStreet;
 			}
 			else
 			{
-				m.SharedLineBrokenType = LineBrokenType.StreetSkew;
+				modeSetting.SharedLineBrokenType = LineBrokenType.StreetSkew;
 			}
 		}
-		else if (m.SharedLineBrokenType == LineBrokenType.HorizontalVertical || m.SharedLineBrokenType == LineBrokenType.VerticalHorizontal)
+		else if (modeSetting.SharedLineBrokenType == LineBrokenType.HorizontalVertical || modeSetting.SharedLineBrokenType == LineBrokenType.VerticalHorizontal)
 		{
 			//始点から終点までの角度を出して終端で分岐を選択する(L,Rから終端までの直線ルートが存在するか)
 			double angleLeftStart = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(pairRoute.AxisRoutes.BasePoint, pairRoute.AxisRoutes.TargetPoint) - pairRoute.NowPreDirection);
@@ -454,7 +454,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 			double strToTarget = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(pairRoute.AxisRoutes.StartPoint, pairRoute.AxisRoutes.TargetPoint) - pairRoute.NowPreDirection);
 			// The route is re-checked when the target is off to the side or behind, or in swap
 			// mode when it is off the heading at all.
-			bool isCompare = strToTarget >= angleCriterionO && strToTarget <= angleCriterionLeftO || m.SharedIsSwapLineBrokenType && strToTarget != 0;
+			bool isCompare = strToTarget >= angleCriterionO && strToTarget <= angleCriterionLeftO || modeSetting.SharedIsSwapLineBrokenType && strToTarget != 0;
 
 			double hypotenuse = Math.Instance.Diagonal(toAdjustmentCorner, toCompareCornerBlockPoint);
 			long cornerDiffrece = Math.Instance.NormalizeAngle(Math.Instance.GetAngleOfRightAngledTriangle(toAdjustmentCorner, toCompareCornerBlockPoint) - pairRoute.NowPreDirection);
@@ -468,7 +468,7 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 					// The extension is the reference offset minus that projection, and is never
 					// negative. Swap mode always uses 0.
 					long amountAdjustBase = amountAdjustment - (long)System.Math.Abs(angleAdjacentToAdjustment);
-					if ((m.SharedIsSwapLineBrokenType || amountAdjustBase < 0))
+					if ((modeSetting.SharedIsSwapLineBrokenType || amountAdjustBase < 0))
 					{
 						amountAdjustBase = 0;
 					}
@@ -504,45 +504,45 @@ internal sealed partial class DifferentialPairRouter : DetailCommandBase
 					// trace makes the tight corner.
 					if (isLeft)
 					{
-						PointL pointE2 = Math.Instance.GetPointOfRightAngledTriangle(pairRoute.RightStartPoint, pairRoute.AxisRoutes.Distance, pairRoute.NowPreDirection, false);
-						var newTailRouteRight = new Route(pairRoute.NetNameR, pairRoute.RightStartPoint.X, pairRoute.RightStartPoint.Y, pointE2.X, pointE2.Y, pairRoute.LineThicknessR, LineCapType.Circle, item.Environment.CurrentLayer);
+						PointL newRightStart = Math.Instance.GetPointOfRightAngledTriangle(pairRoute.RightStartPoint, pairRoute.AxisRoutes.Distance, pairRoute.NowPreDirection, false);
+						var newTailRouteRight = new Route(pairRoute.NetNameR, pairRoute.RightStartPoint.X, pairRoute.RightStartPoint.Y, newRightStart.X, newRightStart.Y, pairRoute.LineThicknessR, LineCapType.Circle, item.Environment.CurrentLayer);
 						addListR.Add(newTailRouteRight);
 						pairRoute.AxisRoutes.StartPoint = Math.Instance.GetPointOfRightAngledTriangle(pairRoute.AxisRoutes.StartPoint,
 																				halfDistance, pairRoute.NowPreDirection, false);
 						pairRoute.NowPreDirection = Math.Instance.NormalizeAngle(pairRoute.NowPreDirection + angleCriterionO);
-						pairRoute.RightStartPoint = pointE2;
+						pairRoute.RightStartPoint = newRightStart;
 					}
 					else
 					{
-						PointL pointW2 = Math.Instance.GetPointOfRightAngledTriangle(pairRoute.LeftStartPoint, pairRoute.AxisRoutes.Distance, pairRoute.NowPreDirection, false);
-						var newTailRouteLeft = new Route(pairRoute.NetNameL, pairRoute.LeftStartPoint.X, pairRoute.LeftStartPoint.Y, pointW2.X, pointW2.Y, pairRoute.LineThicknessL, LineCapType.Circle, item.Environment.CurrentLayer);
+						PointL newLeftStart = Math.Instance.GetPointOfRightAngledTriangle(pairRoute.LeftStartPoint, pairRoute.AxisRoutes.Distance, pairRoute.NowPreDirection, false);
+						var newTailRouteLeft = new Route(pairRoute.NetNameL, pairRoute.LeftStartPoint.X, pairRoute.LeftStartPoint.Y, newLeftStart.X, newLeftStart.Y, pairRoute.LineThicknessL, LineCapType.Circle, item.Environment.CurrentLayer);
 						addListL.Add(newTailRouteLeft);
 						pairRoute.AxisRoutes.StartPoint = Math.Instance.GetPointOfRightAngledTriangle(pairRoute.AxisRoutes.StartPoint,
 																				halfDistance, pairRoute.NowPreDirection, false);
 						pairRoute.NowPreDirection = Math.Instance.NormalizeAngle(pairRoute.NowPreDirection - angleCriterionO);
-						pairRoute.LeftStartPoint = pointW2;
+						pairRoute.LeftStartPoint = newLeftStart;
 					}
 				}
 			}
 		}
-		else if (m.SharedCornerShapeType == CornerShapeType.Line)
+		else if (modeSetting.SharedCornerShapeType == CornerShapeType.Line)
 		{
 			// With no axis tail, all three lines first get straight stubs one gap long. The axis
 			// stub is drawn from the new point back to the old start and is stored on the last
 			// node's editing segments.
 			if (!(tailRouteAxis is Route))
 			{
-				PointL pointW2 = Math.Instance.GetPointOfRightAngledTriangle(pairRoute.LeftStartPoint, pairRoute.AxisRoutes.Distance, pairRoute.NowPreDirection, false);
-				tailRouteLeft = new Route(pairRoute.NetNameL, pairRoute.LeftStartPoint.X, pairRoute.LeftStartPoint.Y, pointW2.X, pointW2.Y, pairRoute.LineThicknessL, LineCapType.Circle, item.Environment.CurrentLayer);
+				PointL newLeftStart = Math.Instance.GetPointOfRightAngledTriangle(pairRoute.LeftStartPoint, pairRoute.AxisRoutes.Distance, pairRoute.NowPreDirection, false);
+				tailRouteLeft = new Route(pairRoute.NetNameL, pairRoute.LeftStartPoint.X, pairRoute.LeftStartPoint.Y, newLeftStart.X, newLeftStart.Y, pairRoute.LineThicknessL, LineCapType.Circle, item.Environment.CurrentLayer);
 				addListL.Add(tailRouteLeft);
-				pairRoute.LeftStartPoint = pointW2;
-				PointL pointE2 = Math.Instance.GetPointOfRightAngledTriangle(pairRoute.AxisRoutes.StartPoint, pairRoute.AxisRoutes.Distance, pairRoute.NowPreDirection, false);
-				pairRoute.AxisRoutes.Nodes.Last().EditingSegments.Add(new RouteSegment(new Route("", pointE2.X, pointE2.Y, pairRoute.AxisRoutes.StartPoint.X, pairRoute.AxisRoutes.StartPoint.Y, pairRoute.AxisRoutes.Distance, LineCapType.Circle, item.Environment.CurrentLayer)));
-				pairRoute.AxisRoutes.StartPoint = pointE2;
-				PointL pointE22 = Math.Instance.GetPointOfRightAngledTriangle(pairRoute.RightStartPoint, pairRoute.AxisRoutes.Distance, pairRoute.NowPreDirection, false);
-				tailRouteRight = new Route(pairRoute.NetNameR, pairRoute.RightStartPoint.X, pairRoute.RightStartPoint.Y, pointE22.X, pointE22.Y, pairRoute.LineThicknessR, LineCapType.Circle, item.Environment.CurrentLayer);
+				pairRoute.LeftStartPoint = newLeftStart;
+				PointL newAxisStart = Math.Instance.GetPointOfRightAngledTriangle(pairRoute.AxisRoutes.StartPoint, pairRoute.AxisRoutes.Distance, pairRoute.NowPreDirection, false);
+				pairRoute.AxisRoutes.Nodes.Last().EditingSegments.Add(new RouteSegment(new Route("", newAxisStart.X, newAxisStart.Y, pairRoute.AxisRoutes.StartPoint.X, pairRoute.AxisRoutes.StartPoint.Y, pairRoute.AxisRoutes.Distance, LineCapType.Circle, item.Environment.CurrentLayer)));
+				pairRoute.AxisRoutes.StartPoint = newAxisStart;
+				PointL newRightStart = Math.Instance.GetPointOfRightAngledTriangle(pairRoute.RightStartPoint, pairRoute.AxisRoutes.Distance, pairRoute.NowPreDirection, false);
+				tailRouteRight = new Route(pairRoute.NetNameR, pairRoute.RightStartPoint.X, pairRoute.RightStartPoint.Y, newRightStart.X, newRightStart.Y, pairRoute.LineThicknessR, LineCapType.Circle, item.Environment.CurrentLayer);
 				addListR.Add(tailRouteRight);
-				pairRoute.RightStartPoint = pointE22;
+				pairRoute.RightStartPoint = newRightStart;
 			}
 			PointL vertex = pairRoute.AxisRoutes.StartPoint;
 			if (pairRoute.ReferenceLine == DifferentialPairReferenceLineType.Right)
