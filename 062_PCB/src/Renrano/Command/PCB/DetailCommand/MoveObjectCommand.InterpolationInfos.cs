@@ -226,9 +226,9 @@ namespace Renrano.Command.PCB.DetailCommand
                             // The widened bounds come from SharedLayer and not from the stored
                             // span, so the first shape's own span counts only through its
                             // GetLayerLength entry.
-                            int v1 = tmpData.SharedLayer < dictionary[start].Type1 ? tmpData.SharedLayer : dictionary[start].Type1;
-                            int v2 = tmpData.SharedLayer > dictionary[start].Type2 ? tmpData.SharedLayer : dictionary[start].Type2;
-                            dictionary[start] = new LayerLength(v1, v2);
+                            int lowLayer = tmpData.SharedLayer < dictionary[start].Type1 ? tmpData.SharedLayer : dictionary[start].Type1;
+                            int highLayer = tmpData.SharedLayer > dictionary[start].Type2 ? tmpData.SharedLayer : dictionary[start].Type2;
+                            dictionary[start] = new LayerLength(lowLayer, highLayer);
                             pointHash[tmpData.SharedNetName].Add(start);
                         }
                         else
@@ -238,9 +238,9 @@ namespace Renrano.Command.PCB.DetailCommand
                         var end = tmpData.GetEndPoint();
                         if (dictionary.ContainsKey(end))
                         {
-                            int v1 = tmpData.SharedLayer < dictionary[end].Type1 ? tmpData.SharedLayer : dictionary[end].Type1;
-                            int v2 = tmpData.SharedLayer > dictionary[end].Type2 ? tmpData.SharedLayer : dictionary[end].Type2;
-                            dictionary[end] = new LayerLength(v1, v2);
+                            int lowLayer = tmpData.SharedLayer < dictionary[end].Type1 ? tmpData.SharedLayer : dictionary[end].Type1;
+                            int highLayer = tmpData.SharedLayer > dictionary[end].Type2 ? tmpData.SharedLayer : dictionary[end].Type2;
+                            dictionary[end] = new LayerLength(lowLayer, highLayer);
                             pointHash[tmpData.SharedNetName].Add(end);
                         }
                         else

@@ -313,8 +313,8 @@ namespace Renrano.Command.PCB.DetailCommand
 
             // The original end point is kept here. The fill-in segment has to reach it after
             // ifFurther1Route has been shortened.
-            var ifVar = x.SharedEndPointX;
-            var ifVar2 = x.SharedEndPointY;
+            var originalEndX = x.SharedEndPointX;
+            var originalEndY = x.SharedEndPointY;
             Route ifFurther1Route = null;
             // An existing temp copy is reused instead of adding a second object with the same ID
             // to the temp data.
@@ -366,13 +366,13 @@ namespace Renrano.Command.PCB.DetailCommand
             end.X += offsetX * 10;
             end.Y += offsetY * 10;
             PointL cross;
-            InterpolationMoveRouteCommand.Instance.GetShortestCrossPointInc135Line(end, start, ifVar, ifVar2,out cross);
+            InterpolationMoveRouteCommand.Instance.GetShortestCrossPointInc135Line(end, start, originalEndX, originalEndY,out cross);
 
             ifFurther1Route.SharedEndPointX = cross.X;
             ifFurther1Route.SharedEndPointY = cross.Y;
             // The second segment runs from the crossing point back to the original end, so the two
             // pieces together still link start to end.
-            var ifFurther2Route = CloneRouteWithPoints(p, ifFurther1Route, new PointL(ifVar, ifVar2),
+            var ifFurther2Route = CloneRouteWithPoints(p, ifFurther1Route, new PointL(originalEndX, originalEndY),
                 ifFurther1Route.GetEndPoint(), ItemHandleType.EndPoint);
             p.TempDataManager.Objects.Add(ifFurther2Route);
 
