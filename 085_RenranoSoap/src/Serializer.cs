@@ -57,9 +57,9 @@ namespace Renrano.Soap
                     {
                         if (directoryInfo.Exists)
                         {
-                            foreach (FileInfo current in directoryInfo.EnumerateFiles("*", SearchOption.TopDirectoryOnly))
+                            foreach (FileInfo file in directoryInfo.EnumerateFiles("*", SearchOption.TopDirectoryOnly))
                             {
-                                yield return current;
+                                yield return file;
                             }
                         }
                         yield break;
@@ -72,10 +72,10 @@ namespace Renrano.Soap
                             DirectoryInfo[] directories = directoryInfo.GetDirectories("*");
                             for (int i = 0; i < directories.Length; i++)
                             {
-                                DirectoryInfo directoryInfo2 = directories[i];
-                                foreach (FileInfo current2 in directoryInfo2.EnumerateFiles("*", SearchOption.TopDirectoryOnly))
+                                DirectoryInfo subDirectory = directories[i];
+                                foreach (FileInfo file in subDirectory.EnumerateFiles("*", SearchOption.TopDirectoryOnly))
                                 {
-                                    yield return current2;
+                                    yield return file;
                                 }
                             }
                         }
@@ -182,12 +182,12 @@ namespace Renrano.Soap
             }
             // Placeholder folder name for keys shorter than two characters; such keys all share
             // it, and it is only replaced when at least two characters are available.
-            string text = string.Empty + '\0' + '\0' + '\0' + '\0';
+            string sliceFolderName = string.Empty + '\0' + '\0' + '\0' + '\0';
             if (key.Length >= 2)
             {
-                text = key.Substring(startIndex, 2).Replace('/', '_');
+                sliceFolderName = key.Substring(startIndex, 2).Replace('/', '_');
             }
-            string directoryPath = Path.Combine(this.RootPath, text);
+            string directoryPath = Path.Combine(this.RootPath, sliceFolderName);
             if (!Directory.Exists(directoryPath))
             {
                 lock (this._lock)
@@ -204,17 +204,17 @@ namespace Renrano.Soap
         internal static string GetMd5String(string input)
         {
             byte[] bytes = Encoding.UTF8.GetBytes((input == null) ? "" : input);
-            MD5CryptoServiceProvider mD5CryptoServiceProvider = new MD5CryptoServiceProvider();
-            byte[] array = mD5CryptoServiceProvider.ComputeHash(bytes);
-            if (array == null)
+            MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
+            byte[] hash = md5.ComputeHash(bytes);
+            if (hash == null)
             {
                 return null;
             }
             StringBuilder stringBuilder = new StringBuilder();
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < hash.Length; i++)
             {
                 // "X2" writes each byte as two uppercase hex digits, e.g. 10 becomes "0A".
-                stringBuilder.Append(array[i].ToString("X2"));
+                stringBuilder.Append(hash[i].ToString("X2"));
             }
             return stringBuilder.ToString();
         }
