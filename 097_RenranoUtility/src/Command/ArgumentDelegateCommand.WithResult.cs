@@ -95,31 +95,31 @@ namespace Renrano.Utility.Command
         {
             add
             {
-                EventHandler eventHandler ;
-                EventHandler eventHandler2 = this.mCanExecuteChanged ;
+                EventHandler expected ;
+                EventHandler current = this.mCanExecuteChanged ;
                 // Retries until no other thread changed the field between the read and the
                 // exchange, so concurrent adds or removes never lose a handler.
                 do
                 {
-                    eventHandler = eventHandler2 ;
-                    System.EventHandler value2 = ( EventHandler ) Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange<EventHandler>( ref this.mCanExecuteChanged, value2, eventHandler ) ;
+                    expected = current ;
+                    System.EventHandler combined = ( EventHandler ) Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange<EventHandler>( ref this.mCanExecuteChanged, combined, expected ) ;
                 }
-                while( eventHandler2 != eventHandler ) ;
+                while( current != expected ) ;
             }
             remove
             {
-                EventHandler eventHandler ;
-                EventHandler eventHandler2 = this.mCanExecuteChanged ;
+                EventHandler expected ;
+                EventHandler current = this.mCanExecuteChanged ;
                 // Removing a handler that is not present leaves the list unchanged. Removing the
                 // last one sets the field to null.
                 do
                 {
-                    eventHandler = eventHandler2 ;
-                    System.EventHandler value2 = ( EventHandler ) Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange<EventHandler>( ref this.mCanExecuteChanged, value2, eventHandler ) ;
+                    expected = current ;
+                    System.EventHandler remaining = ( EventHandler ) Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange<EventHandler>( ref this.mCanExecuteChanged, remaining, expected ) ;
                 }
-                while( eventHandler2 != eventHandler ) ;
+                while( current != expected ) ;
             }
         }
     }
