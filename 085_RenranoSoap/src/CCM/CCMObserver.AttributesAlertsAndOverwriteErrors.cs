@@ -291,13 +291,13 @@ namespace Renrano.Soap.CCM
 			(CcmQFilesErrorInfo, string, string)[] duplicateNames = (from p in errors
 				where p.Item1.NonNull != null && !p.Item1.NonNull.isJson
 				select p).ToArray();
-			List<OverWriteError> list = new List<OverWriteError>();
+			List<OverWriteError> overwriteErrors = new List<OverWriteError>();
 			if (differentNames.Any())
 			{
 				foreach (var (info, localPath, errorPath) in differentNames)
 				{
 					// A missing Id becomes -1 and a missing Name the text "null".
-					list.Add(new OverWriteErrorForDifferentName(localPath, info.Id ?? (-1), errorPath, info.Name ?? "null", ToOverWriteObjectType(info.Type)));
+					overwriteErrors.Add(new OverWriteErrorForDifferentName(localPath, info.Id ?? (-1), errorPath, info.Name ?? "null", ToOverWriteObjectType(info.Type)));
 				}
 			}
 			if (underReviews.Any())
@@ -305,23 +305,23 @@ namespace Renrano.Soap.CCM
 				// An under-review entry becomes an error only when an approved request exists for
 				// its local path; entries without one are dropped.
 				Dictionary<string, Ccm2ObjectForCheckCancelableApprovedRequest> approvedRequests = bjm(errorQids);
-				foreach (var (info2, localPath2, errorPath2) in underReviews)
+				foreach (var (info, localPath, errorPath) in underReviews)
 				{
-					Ccm2ObjectForCheckCancelableApprovedRequest approvedRequest = approvedRequests.At(localPath2);
+					Ccm2ObjectForCheckCancelableApprovedRequest approvedRequest = approvedRequests.At(localPath);
 					if (approvedRequest != null)
 					{
-						list.Add(new OverWriteErrorForUnderReview(localPath2, info2.Id ?? (-1), errorPath2, approvedRequest.ApprovedRequestId, ToOverWriteObjectType(info2.Type)));
+						overwriteErrors.Add(new OverWriteErrorForUnderReview(localPath, info.Id ?? (-1), errorPath, approvedRequest.ApprovedRequestId, ToOverWriteObjectType(info.Type)));
 					}
 				}
 			}
 			if (duplicateNames.Any())
 			{
-				foreach (var (info3, localPath3, errorPath3) in duplicateNames)
+				foreach (var (info, localPath, errorPath) in duplicateNames)
 				{
-					list.Add(new OverWriteErrorDuplicateName(localPath3, info3.Id ?? (-1), errorPath3, info3.Name ?? "null", ToOverWriteObjectType(info3.Type)));
+					overwriteErrors.Add(new OverWriteErrorDuplicateName(localPath, info.Id ?? (-1), errorPath, info.Name ?? "null", ToOverWriteObjectType(info.Type)));
 				}
 			}
-			result.Objects = list.ToArray();
+			result.Objects = overwriteErrors.ToArray();
 			return result;
 		}
 

@@ -342,10 +342,10 @@ namespace Renrano.Soap.CCM
 			internal IEnumerable<Ccm2AttributeType> GetCcmAttributeTypesOfCcmLink()
 			{
 				Ccm2AlertFilter ccm2AlertFilter = Ccm2SettingFile.BuildAlertFilter();
-				string[] array = new string[2] { ccm2AlertFilter.AlertsProduct, ccm2AlertFilter.AlertsStatus };
+				string[] alertAttributeNames = new string[2] { ccm2AlertFilter.AlertsProduct, ccm2AlertFilter.AlertsStatus };
 				foreach (Ccm2AttributeType ccmAttributeType in _ccmAlertsThread.GetCcmAttributeTypes())
 				{
-					if (!array.Contains(ccmAttributeType.Name))
+					if (!alertAttributeNames.Contains(ccmAttributeType.Name))
 					{
 						yield return ccmAttributeType;
 					}

@@ -54,14 +54,14 @@ namespace Renrano.Soap.CCM
 			/// </summary>
 			private void ObserveLoop()
 			{
-				int num = 0;
+				int documentPollCountdown = 0;
 				int num2 = 0;
 				try
 				{
-					int num3 = gi.due(436);
+					int projectCheckCountdown = gi.due(436);
 					num2 = gi.due(436);
-					num = gi.due(163);
-					string text = string.Empty;
+					documentPollCountdown = gi.due(163);
+					string activeDocumentId = string.Empty;
 					while (true)
 					{
 						if (this.bwk)
@@ -70,24 +70,24 @@ namespace Renrano.Soap.CCM
 						}
 						Thread.Sleep(gi.due(230));
 						this.ahz(false);
-						num--;
-						if (num <= 0)
+						documentPollCountdown--;
+						if (documentPollCountdown <= 0)
 						{
-							num = gi.due(163);
-							string text2 = StaticResource.ActiveDocumentIDGetter?.Invoke() ?? string.Empty;
-							if (text != text2)
+							documentPollCountdown = gi.due(163);
+							string currentDocumentId = StaticResource.ActiveDocumentIDGetter?.Invoke() ?? string.Empty;
+							if (activeDocumentId != currentDocumentId)
 							{
-								text = text2;
+								activeDocumentId = currentDocumentId;
 								// A changed active document resets the countdown so the project
 								// check runs on this same tick.
-								num3 = 0;
+								projectCheckCountdown = 0;
 							}
 						}
 						// With no active document, no project objects are checked, but the ehi
 						// countdown keeps running.
-						if (!text.IsEmpty() && --num3 <= 0)
+						if (!activeDocumentId.IsEmpty() && --projectCheckCountdown <= 0)
 						{
-							num3 = gi.due(436);
+							projectCheckCountdown = gi.due(436);
 							this.CheckProjectObjects();
 						}
 						if (--num2 > 0)
@@ -132,44 +132,44 @@ namespace Renrano.Soap.CCM
 				bwj.byn(resouceUpdateFunction, bws, targets);
 			}
 
-			private string[] ResolveQids(IEnumerable<string> sts)
+			private string[] ResolveQids(IEnumerable<string> qids)
 			{
-				string text = dyb();
-				string[] array = bwi.bxa(sts).ToArray();
-				if (array.Length == 0)
+				string workspaceId = dyb();
+				string[] queriedQids = bwi.bxa(qids).ToArray();
+				if (queriedQids.Length == 0)
 				{
 					return Array.Empty<string>();
 				}
 				// The workspace can change while this call is in flight; the check below drops the
 				// reply unless the workspace captured before the call is still current.
-				SearchByQidResponse findedQids = DirectAPI.GetIds(new SearchByQidRequest(array));
-				if (text == Helper.Workspace.GetCurrentWorkspaceID())
+				SearchByQidResponse findedQids = DirectAPI.GetIds(new SearchByQidRequest(queriedQids));
+				if (workspaceId == Helper.Workspace.GetCurrentWorkspaceID())
 				{
 					// The sequence is enumerated twice, once to refresh updated items and again to
 					// collect NotFound entries, so any work it does is repeated.
-					IEnumerable<(QidToIdDictionary.QidUpdateType, string, ObjectType)> keyValuePairs = bwi.bxa(array, findedQids, text);
+					IEnumerable<(QidToIdDictionary.QidUpdateType, string, ObjectType)> keyValuePairs = bwi.bxa(queriedQids, findedQids, workspaceId);
 					IEnumerator<(QidToIdDictionary.QidUpdateType, string, ObjectType)> enumerator = keyValuePairs.Tap().GetEnumerator();
 					try
 					{
 						while (enumerator.MoveNext())
 						{
 							(QidToIdDictionary.QidUpdateType, string, ObjectType) current = enumerator.Current;
-							QidToIdDictionary.QidUpdateType key = current.Item1;
-							string item = current.Item2;
-							ObjectType item2 = current.Item3;
-							switch (key)
+							QidToIdDictionary.QidUpdateType updateType = current.Item1;
+							string qid = current.Item2;
+							ObjectType objectType = current.Item3;
+							switch (updateType)
 							{
 							case QidToIdDictionary.QidUpdateType.Updated:
-								switch (item2)
+								switch (objectType)
 								{
 								case ObjectType.Part:
-									bwt(item, text);
+									bwt(qid, workspaceId);
 									break;
 								case ObjectType.Symbol:
-									bwv(item, text);
+									bwv(qid, workspaceId);
 									break;
 								case ObjectType.Footprint:
-									bwx(item, text);
+									bwx(qid, workspaceId);
 									break;
 								}
 								break;
@@ -183,27 +183,27 @@ namespace Renrano.Soap.CCM
 					HashSet<string> source = keyValuePairs.Where(((QidToIdDictionary.QidUpdateType, string, ObjectType) x) => x.Item1 == QidToIdDictionary.QidUpdateType.NotFound).Select(((QidToIdDictionary.QidUpdateType, string, ObjectType) x) => x.Item2).ToHashSet();
 					// Returns the queried identifiers reported NotFound; a workspace
 					// switch during the lookup returns an empty array instead.
-					return array.Where(x => source.Contains(x)).ToArray();
+					return queriedQids.Where(x => source.Contains(x)).ToArray();
 				}
 				return Array.Empty<string>();
 			}
 
-			private void ResolveIds(IEnumerable<int> itt, ObjectType ty)
+			private void ResolveIds(IEnumerable<int> ids, ObjectType objectType)
 			{
-				string text = dyb();
-				int[] array = bwi.bxa(itt, ty).ToArray();
-				if (array.Length == 0)
+				string workspaceId = dyb();
+				int[] queriedIds = bwi.bxa(ids, objectType).ToArray();
+				if (queriedIds.Length == 0)
 				{
 					return;
 				}
-				SearchByIdResponse findedIds = DirectAPI.GetQids(new SearchByIdRequest(array, ty));
+				SearchByIdResponse findedIds = DirectAPI.GetQids(new SearchByIdRequest(queriedIds, objectType));
 				// Results for a workspace that is no longer current are discarded rather than
 				// written into the new workspace's caches.
-				if (!(text == Helper.Workspace.GetCurrentWorkspaceID()))
+				if (!(workspaceId == Helper.Workspace.GetCurrentWorkspaceID()))
 				{
 					return;
 				}
-				IEnumerator<KeyValuePair<string, ObjectType>> enumerator = bwi.bxa(array, ty, findedIds, text).Tap().GetEnumerator();
+				IEnumerator<KeyValuePair<string, ObjectType>> enumerator = bwi.bxa(queriedIds, objectType, findedIds, workspaceId).Tap().GetEnumerator();
 				try
 				{
 					while (enumerator.MoveNext())
@@ -212,13 +212,13 @@ namespace Renrano.Soap.CCM
 						switch (current.Value)
 						{
 						case ObjectType.Part:
-							bwt(current.Key, text);
+							bwt(current.Key, workspaceId);
 							break;
 						case ObjectType.Symbol:
-							bwv(current.Key, text);
+							bwv(current.Key, workspaceId);
 							break;
 						case ObjectType.Footprint:
-							bwx(current.Key, text);
+							bwx(current.Key, workspaceId);
 							break;
 						}
 					}

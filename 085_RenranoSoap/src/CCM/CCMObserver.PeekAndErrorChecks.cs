@@ -58,18 +58,18 @@ namespace Renrano.Soap.CCM
         /// <param name="parse"></param>
         private void CarryPeek(GetPartsSearchByResponse parse)
         {
-            var temp = parse.Items.Items;
+            var searchItems = parse.Items.Items;
             // A null result list means there is nothing to queue. An entry whose Hits is null is
             // skipped on its own.
-            if (temp == null) return;
-            foreach (var item1 in temp)
+            if (searchItems == null) return;
+            foreach (var searchItem in searchItems)
             {
-                if (item1.Hits == null) continue;
-                foreach (var item2 in item1.Hits)
+                if (searchItem.Hits == null) continue;
+                foreach (var hit in searchItem.Hits)
                 {
                     // The `as` cast yields null for a hit of another type, and that null is passed
                     // to Add as it is.
-                    bjl?.Add(item2 as Part);
+                    bjl?.Add(hit as Part);
                 }
             }
         }
@@ -81,16 +81,16 @@ namespace Renrano.Soap.CCM
         /// <param name="parse"></param>
         private void CarryPeek(GetFootprintsSearchByResponse parse)
         {
-            var temp = parse.Items.Items;
-            if (temp == null) return;
-            foreach (var item1 in temp)
+            var searchItems = parse.Items.Items;
+            if (searchItems == null) return;
+            foreach (var searchItem in searchItems)
             {
-                if (item1.Hits == null) continue;
-                foreach (var item2 in item1.Hits)
+                if (searchItem.Hits == null) continue;
+                foreach (var hit in searchItem.Hits)
                 {
                     // The `as` cast yields null for a hit that is not a Footprint, and that null
                     // is passed to Add as it is.
-                    bjl?.Add(item2 as Footprint);
+                    bjl?.Add(hit as Footprint);
                 }
             }
         }
@@ -102,16 +102,16 @@ namespace Renrano.Soap.CCM
         /// <param name="parse"></param>
         private void CarryPeek(GetSymbolsSearchByResponse parse)
         {
-            var temp = parse.Items.Items;
-            if (temp == null) return;
-            foreach (var item1 in temp)
+            var searchItems = parse.Items.Items;
+            if (searchItems == null) return;
+            foreach (var searchItem in searchItems)
             {
-                if (item1.Hits == null) continue;
-                foreach (var item2 in item1.Hits)
+                if (searchItem.Hits == null) continue;
+                foreach (var hit in searchItem.Hits)
                 {
                     // The `as` cast yields null for a hit that is not a Symbol, and that null is
                     // passed to Add as it is.
-                    bjl?.Add(item2 as Symbol);
+                    bjl?.Add(hit as Symbol);
                 }
             }
         }

@@ -95,15 +95,15 @@ namespace Renrano.Soap.CCM
                     id = json.Info.ID;
                 }
 
-                using (TemporaryFile ext0 = new TemporaryFile(true))
+                using (TemporaryFile settingsFile = new TemporaryFile(true))
                 {
                     // The settings are written to a temporary file that is removed when the using
                     // block ends, after the request has completed.
-                    this.bkk.bhh(ext0.Path, cadSetting);
+                    this.bkk.bhh(settingsFile.Path, cadSetting);
 
                     if (id == -1)
                     {
-                        UploadCadFileResponse response = DirectAPI.dgz(new UploadCadFileRequest(ext0, this.dyb()));
+                        UploadCadFileResponse response = DirectAPI.dgz(new UploadCadFileRequest(settingsFile, this.dyb()));
                         // The loop never repeats: every path returns on its first pass.
                         while (true)
                         {
@@ -119,15 +119,15 @@ namespace Renrano.Soap.CCM
                         }
                     }
 
-                    UpdateCadFileResponse response2 = DirectAPI.dgz(new UpdateCadFileRequest(ext0, this.dyb(), id));
+                    UpdateCadFileResponse updateResponse = DirectAPI.dgz(new UpdateCadFileRequest(settingsFile, this.dyb(), id));
                     while (true)
                     {
-                        if (response2.StatusCode == BaseResponse.HttpStatus.OK)
+                        if (updateResponse.StatusCode == BaseResponse.HttpStatus.OK)
                         {
-                            this.bkk.bhh(response2);
+                            this.bkk.bhh(updateResponse);
                             this.bkk.ahf();
                         }
-                        this.bkm(response2);
+                        this.bkm(updateResponse);
                         return;
                     }
                 }
@@ -176,9 +176,9 @@ namespace Renrano.Soap.CCM
             /// <summary>
             /// Turns any non-OK response into a CcmRequestException; OK returns without throwing.
             /// </summary>
-            private void bkm(BaseResponse a)
+            private void bkm(BaseResponse response)
             {
-                if (a.StatusCode == BaseResponse.HttpStatus.OK)
+                if (response.StatusCode == BaseResponse.HttpStatus.OK)
                 {
                     return;
                 }
@@ -187,17 +187,17 @@ namespace Renrano.Soap.CCM
 
                 // A transport-level failure takes priority over the HTTP status, because the HTTP
                 // status may carry no meaning when no reply arrived.
-                if (a.ExceptionStatusCode != System.Net.WebExceptionStatus.Success)
+                if (response.ExceptionStatusCode != System.Net.WebExceptionStatus.Success)
                 {
-                    exception.StatusCode = a.ExceptionStatusCode.ToString();
+                    exception.StatusCode = response.ExceptionStatusCode.ToString();
                 }
                 else
                 {
-                    exception.StatusCode = a.StatusCode.ToString();
+                    exception.StatusCode = response.StatusCode.ToString();
                 }
 
-                if (!String_.IsEmpty(a.ErrorMessage))
-                    exception.ErrorMessage = a.ErrorMessage;
+                if (!String_.IsEmpty(response.ErrorMessage))
+                    exception.ErrorMessage = response.ErrorMessage;
 
                 throw exception;
             }
