@@ -24,7 +24,7 @@ namespace Renrano.Soap.CPM
                 // This holds only the revision time of the current cached copy and is overwritten
                 // on each pass.
                 DateTime latestRequestDate = new DateTime();
-                List<(IForceCpmFile, IForceCpmFile)> list = new List<(IForceCpmFile, IForceCpmFile)>();
+                List<(IForceCpmFile, IForceCpmFile)> updateTargets = new List<(IForceCpmFile, IForceCpmFile)>();
                 foreach (IForceCpmFile file in uploadedFiles)
                 {
                     // Uploaded files with no cached copy are left out of the result.
@@ -37,10 +37,10 @@ namespace Renrano.Soap.CPM
                     // A file is queued only when its cached copy has a strictly later revision
                     // time than the uploaded one; equal times are skipped.
                     if (latestRequestDate.CompareTo(file.Info.RevisionUpdatedAt) > 0)
-                        list.Add((file, target));
+                        updateTargets.Add((file, target));
                 }
                 // The flag is false when nothing is newer, so the caller can skip the update.
-                return (list.Any(), list);
+                return (updateTargets.Any(), updateTargets);
             }
             //Request
             private UploadFileInfoProvider[] CreateUpdateTarget(IEnumerable<IForceCpmFile> requestedFiles)
