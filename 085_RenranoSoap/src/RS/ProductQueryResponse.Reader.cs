@@ -10,11 +10,11 @@ namespace Renrano.Soap.RS
         /// Maps one product object key by key; absent keys leave the defaults of a new Product in
         /// place.
         /// </summary>
-        private static Product ProductToProductQueryResponse(Utf8JsonToken a)
+        private static Product ProductToProductQueryResponse(Utf8JsonToken productToken)
         {
             var dataStack = new Stack<Utf8JsonToken>();
             var product = new Product();
-            foreach (var item in a.KeyValueTap())
+            foreach (var item in productToken.KeyValueTap())
             {
                 if (item.Key == "ProductSummary")
                 {
@@ -95,11 +95,11 @@ namespace Renrano.Soap.RS
         /// Each array element becomes one variant; variants with no number, description or extra
         /// field are dropped, so an all-empty array yields an empty list.
         /// </summary>
-        private static List<CalibratedProduct> ToCalibratedProductCollection(Utf8JsonToken a)
+        private static List<CalibratedProduct> ToCalibratedProductCollection(Utf8JsonToken collectionToken)
         {
-            if (a == null) return null;
+            if (collectionToken == null) return null;
             var list = new List<CalibratedProduct>();
-            foreach (var item in a.ObjectTap())
+            foreach (var item in collectionToken.ObjectTap())
             {
                 var product = new CalibratedProduct();
                 foreach (var kv in item.KeyValueTap())
