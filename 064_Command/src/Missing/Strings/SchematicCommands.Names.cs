@@ -1,4 +1,4 @@
-// The command names that the property commands of SchematicCommands (SchematicCommands.33.cs) record and ask the
+// The command names that the property commands of SchematicCommands (SchematicCommands.SetSelectedObjectsTextToSetSwapCommands.cs) record and ask the
 // resolver for (SchematicSet...Command, Set...CommandBase); their texts are not in the first commit. Decodes nothing:
 // each answers a fixed mark made of its own name, as Strings/CommandNameTables.cs does.
 namespace Renrano.Command.Schematic
