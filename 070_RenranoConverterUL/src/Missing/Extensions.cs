@@ -3,7 +3,7 @@ using System;
 namespace Renrano.Converter.UL
 {
     /// <summary>
-    /// Number helpers that ULConverter_Utility and ULConverter.4 call as extensions.
+    /// Number helpers that ULConverter_Utility and ULConverter.SymbolAdjustmentsAndSpice call as extensions.
     /// </summary>
     internal static class ULNumber_
     {

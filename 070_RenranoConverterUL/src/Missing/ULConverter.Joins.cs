@@ -5,7 +5,9 @@ using Renrano.Utility.Collection;
 namespace Renrano.Converter.UL
 {
     /// <summary>
-    /// The converter's parts in ULConverter.2-.7 name the state and unit helpers that ULConverter.cs
+    /// The converter's parts in ULConverter.DatabaseSetupAndStructConversion, .SymbolAndLibraryConversion,
+    /// .SymbolAdjustmentsAndSpice, .PcbConversion, .PinNameMapping and .FootPrintBuilding name the state and
+    /// unit helpers that ULConverter.cs
     /// declares under other names (bl, br, bt, bu, bv, cb, cc, Conv, Conv_angle), and MakeQCOM calls
     /// the steps of those parts under other names (SetupLayer, CreateEnvironment, Convert of a
     /// footprint and of the symbol's pins and graphics); these hand on to them.

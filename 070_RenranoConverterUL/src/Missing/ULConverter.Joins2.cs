@@ -7,8 +7,9 @@ using PCB = Renrano.Data.PCB;
 namespace Renrano.Converter.UL
 {
     /// <summary>
-    /// More steps that ULConverter.2, .3, .5 and .7 call under short names and ULConverter.cs and .4
-    /// declare under readable ones. Overloads of cb/cc/Conv follow ULConverter.cs's unit helpers by
+    /// More steps that ULConverter.DatabaseSetupAndStructConversion, .SymbolAndLibraryConversion,
+    /// .PcbConversion and .FootPrintBuilding call under short names and ULConverter.cs and
+    /// .SymbolAdjustmentsAndSpice declare under readable ones. Overloads of cb/cc/Conv follow ULConverter.cs's unit helpers by
     /// parameter type (double: ToDU, string: ToAlign, long: RoundDown); the template pins follow
     /// ULConverter.cs's field order (bn: symPin1031, bq: pcbPad).
     /// </summary>

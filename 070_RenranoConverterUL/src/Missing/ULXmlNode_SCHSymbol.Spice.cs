@@ -3,7 +3,7 @@ using System.Linq;
 namespace Renrano.Converter.UL
 {
     /// <summary>
-    /// The SPICE fields of a symbol that ULConverter.4's SPICE attributes read: the named labels of
+    /// The SPICE fields of a symbol that ULConverter.SymbolAdjustmentsAndSpice's SPICE attributes read: the named labels of
     /// the symbol (SchSymLabel with a name) by field name, and the package, pin order and template of
     /// its model.
     /// </summary>

@@ -339,7 +339,7 @@ namespace Renrano.Data {
 
             SpiceAttributeInvalid,
 
-            // Keys of the UL converter's SPICE attributes (070, ULConverter.4), after the end so the
+            // Keys of the UL converter's SPICE attributes (070, ULConverter.SymbolAdjustmentsAndSpice), after the end so the
             // values above stay as they are.
             DEVICE,
             TEMPLATE,

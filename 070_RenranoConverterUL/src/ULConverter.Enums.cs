@@ -39,7 +39,7 @@ namespace Renrano.Converter.UL
             SamacSys,
             Toshiba_Electronic_Devices_and_Storage,
             RenranoConvert,
-            // Provider names that ULConverter.4, QIDGen and the main frame's import commands (061) name;
+            // Provider names that ULConverter.SymbolAdjustmentsAndSpice, QIDGen and the main frame's import commands (061) name;
             // no marker of the library file sets them.
             Z,
             Board,
