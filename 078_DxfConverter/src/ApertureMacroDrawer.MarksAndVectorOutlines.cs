@@ -19,56 +19,56 @@ internal sealed partial class ApertureMacroDrawer
     /// Draws one track or arc track. In the marge route mode it draws the clearance outline as
     /// closed polylines, and otherwise the centre line, with optional end caps in the centre mode.
     /// </summary>
-    private void DrawJunction(OdDbBlockTableRecord m, OdDbObjectId x, AbstractData y)
+    private void DrawJunction(OdDbBlockTableRecord blockRecord, OdDbObjectId layerId, AbstractData data)
     {
         // The polyline is created and appended before the mode is checked, so every path through
         // this method leaves one entity in the block, even if it gets no vertices.
         OdDbPolyline odDbPolyline = OdDbPolyline.createObject();
-        OdDbDatabase odDbDatabase = ((OdDbObject)m).database();
+        OdDbDatabase odDbDatabase = ((OdDbObject)blockRecord).database();
         ((OdDbEntity)odDbPolyline).setDatabaseDefaults(odDbDatabase);
-        OdDbObjectId odDbObjectId = m.appendOdDbEntity(odDbPolyline);
-        ((OdDbEntity)odDbPolyline).setLayer(x);
-        ((OdDbEntity)odDbPolyline).setLinetype(this.LineTypeToDxfName(((object)y.SharedLineType).ToString()));
+        OdDbObjectId odDbObjectId = blockRecord.appendOdDbEntity(odDbPolyline);
+        ((OdDbEntity)odDbPolyline).setLayer(layerId);
+        ((OdDbEntity)odDbPolyline).setLinetype(this.LineTypeToDxfName(((object)data.SharedLineType).ToString()));
         // The export options are read once here so that every branch below sees the same mode and
         // cap setting.
-        bool flag = OdWriteParam.routemode == ExportDXFDialog_RouteType.Outline;
-        bool flag2 = OdWriteParam.routemode == ExportDXFDialog_RouteType.Center;
+        bool isOutlineMode = OdWriteParam.routemode == ExportDXFDialog_RouteType.Outline;
+        bool isCenterMode = OdWriteParam.routemode == ExportDXFDialog_RouteType.Center;
         bool routecap = OdWriteParam.routecap;
         // A zero or negative thickness has no outline to offset. Such items fall through to the
         // centre-line branches even when marge is chosen.
-        if (flag && y.SharedLineThickness > 0L)
+        if (isOutlineMode && data.SharedLineThickness > 0L)
         {
             // The shape is closed by the polyline itself, so the first vertex is never repeated at
             // the end.
             odDbPolyline.setClosed(true);
-            using (List<Vectors>.Enumerator enumerator = y.GetClosedClearanceVectors(0, 0L).GetEnumerator())
+            using (List<Vectors>.Enumerator enumerator = data.GetClosedClearanceVectors(0, 0L).GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
-                    Vectors list = enumerator.Current;
-                    foreach (AbstractVector abstractVector in list)
+                    Vectors clearanceVectors = enumerator.Current;
+                    foreach (AbstractVector abstractVector in clearanceVectors)
                     {
                         // The current vertex count is taken as the insert index, so each vector
                         // appends after everything added so far and order follows the vector list.
-                        uint num = odDbPolyline.numVerts();
+                        uint vertexIndex = odDbPolyline.numVerts();
                         if (abstractVector is VectorCircle)
                         {
-                            this.AddQuadVertices(odDbPolyline, num, abstractVector.SharedPointX, abstractVector.SharedPointY, abstractVector.SharedRadius, 0L);
+                            this.AddQuadVertices(odDbPolyline, vertexIndex, abstractVector.SharedPointX, abstractVector.SharedPointY, abstractVector.SharedRadius, 0L);
                         }
                         else if (abstractVector is VectorArc)
                         {
                             long centerAngle = ArcMath.GetCenterAngle(abstractVector.SharedStartAngle, abstractVector.SharedEndAngle, abstractVector.SharedIsClockwise);
-                            this.AddArcVertices(odDbPolyline, num, abstractVector.SharedStartPointX, abstractVector.SharedStartPointY, abstractVector.SharedEndPointX, abstractVector.SharedEndPointY, centerAngle, abstractVector.SharedIsClockwise, 0L);
+                            this.AddArcVertices(odDbPolyline, vertexIndex, abstractVector.SharedStartPointX, abstractVector.SharedStartPointY, abstractVector.SharedEndPointX, abstractVector.SharedEndPointY, centerAngle, abstractVector.SharedIsClockwise, 0L);
                         }
                         else if (abstractVector is VectorLine)
                         {
                             // A line adds only its start point, because its end is the start of
                             // the next vector or, for the last one, is reached by closing the
                             // polyline. Design units are converted to millimetres for the drawing.
-                            double num2 = UnitConverterD.Du2Mm((double)abstractVector.SharedStartPointX);
-                            double num3 = UnitConverterD.Du2Mm((double)abstractVector.SharedStartPointY);
-                            OdGePoint2d pPt = new OdGePoint2d(num2, num3);
-                            odDbPolyline.addVertexAt(num, pPt, 0.0);
+                            double pointX = UnitConverterD.Du2Mm((double)abstractVector.SharedStartPointX);
+                            double pointY = UnitConverterD.Du2Mm((double)abstractVector.SharedStartPointY);
+                            OdGePoint2d pPt = new OdGePoint2d(pointX, pointY);
+                            odDbPolyline.addVertexAt(vertexIndex, pPt, 0.0);
                         }
                     }
                 }
@@ -76,51 +76,51 @@ internal sealed partial class ApertureMacroDrawer
                 return;
             }
         }
-        else if (y is Route || y is ThermalLine)
+        else if (data is Route || data is ThermalLine)
         {
             // In the centre mode the item's thickness is passed along with the centre line. Other
             // modes pass zero for a bare line.
-            if (flag2)
+            if (isCenterMode)
             {
-                this.AddLineVertices(odDbPolyline, 0U, y.SharedStartPointX, y.SharedStartPointY, y.SharedEndPointX, y.SharedEndPointY, y.SharedLineThickness);
+                this.AddLineVertices(odDbPolyline, 0U, data.SharedStartPointX, data.SharedStartPointY, data.SharedEndPointX, data.SharedEndPointY, data.SharedLineThickness);
                 if (routecap)
                 {
                     // The cap sizes come from the thickness. For a thickness of 400 the first
                     // value is 200 (half) and the second 100 (quarter). Integer division
                     // truncates, so a thickness of 1 gives 0 and 0.
-                    long num4 = y.SharedLineThickness / 2L;
-                    long num5 = num4 / 2L;
+                    long capLineWidth = data.SharedLineThickness / 2L;
+                    long capRadius = capLineWidth / 2L;
                     // Each cap is a separate entity drawn at one end point, not a vertex of this
                     // polyline.
-                    this.DrawSlot(m, x, 0U, y.SharedStartPointX, y.SharedStartPointY, num5, num4);
-                    this.DrawSlot(m, x, 0U, y.SharedEndPointX, y.SharedEndPointY, num5, num4);
+                    this.DrawSlot(blockRecord, layerId, 0U, data.SharedStartPointX, data.SharedStartPointY, capRadius, capLineWidth);
+                    this.DrawSlot(blockRecord, layerId, 0U, data.SharedEndPointX, data.SharedEndPointY, capRadius, capLineWidth);
                     return;
                 }
             }
             else
             {
-                this.AddLineVertices(odDbPolyline, 0U, y.SharedStartPointX, y.SharedStartPointY, y.SharedEndPointX, y.SharedEndPointY, 0L);
+                this.AddLineVertices(odDbPolyline, 0U, data.SharedStartPointX, data.SharedStartPointY, data.SharedEndPointX, data.SharedEndPointY, 0L);
             }
         }
-        else if (y is ArcRoute)
+        else if (data is ArcRoute)
         {
-            if (flag2)
+            if (isCenterMode)
             {
-                long centerAngle2 = ArcMath.GetCenterAngle(y.SharedStartAngle, y.SharedEndAngle, y.SharedIsClockwise);
-                this.AddArcVertices(odDbPolyline, 0U, y.SharedStartPointX, y.SharedStartPointY, y.SharedEndPointX, y.SharedEndPointY, centerAngle2, y.SharedIsClockwise, y.SharedLineThickness);
+                long centerAngle2 = ArcMath.GetCenterAngle(data.SharedStartAngle, data.SharedEndAngle, data.SharedIsClockwise);
+                this.AddArcVertices(odDbPolyline, 0U, data.SharedStartPointX, data.SharedStartPointY, data.SharedEndPointX, data.SharedEndPointY, centerAngle2, data.SharedIsClockwise, data.SharedLineThickness);
                 if (routecap)
                 {
-                    long num6 = y.SharedLineThickness / 2L;
-                    long num7 = num6 / 2L;
-                    this.DrawSlot(m, x, 0U, y.SharedStartPointX, y.SharedStartPointY, num7, num6);
-                    this.DrawSlot(m, x, 0U, y.SharedEndPointX, y.SharedEndPointY, num7, num6);
+                    long arcCapLineWidth = data.SharedLineThickness / 2L;
+                    long arcCapRadius = arcCapLineWidth / 2L;
+                    this.DrawSlot(blockRecord, layerId, 0U, data.SharedStartPointX, data.SharedStartPointY, arcCapRadius, arcCapLineWidth);
+                    this.DrawSlot(blockRecord, layerId, 0U, data.SharedEndPointX, data.SharedEndPointY, arcCapRadius, arcCapLineWidth);
                     return;
                 }
             }
             else
             {
-                long centerAngle3 = ArcMath.GetCenterAngle(y.SharedStartAngle, y.SharedEndAngle, y.SharedIsClockwise);
-                this.AddArcVertices(odDbPolyline, 0U, y.SharedStartPointX, y.SharedStartPointY, y.SharedEndPointX, y.SharedEndPointY, centerAngle3, y.SharedIsClockwise, 0L);
+                long centerAngle3 = ArcMath.GetCenterAngle(data.SharedStartAngle, data.SharedEndAngle, data.SharedIsClockwise);
+                this.AddArcVertices(odDbPolyline, 0U, data.SharedStartPointX, data.SharedStartPointY, data.SharedEndPointX, data.SharedEndPointY, centerAngle3, data.SharedIsClockwise, 0L);
             }
         }
     }
@@ -130,44 +130,44 @@ internal sealed partial class ApertureMacroDrawer
     /// polyline. In the other modes each segment between consecutive points becomes its own open
     /// polyline.
     /// </summary>
-    private void DrawConnectionPoint(OdDbBlockTableRecord m, OdDbObjectId x, AbstractData y)
+    private void DrawConnectionPoint(OdDbBlockTableRecord blockRecord, OdDbObjectId layerId, AbstractData data)
     {
-        bool flag = OdWriteParam.routemode == ExportDXFDialog_RouteType.Outline;
-        bool flag2 = OdWriteParam.routemode == ExportDXFDialog_RouteType.Center;
-        if (flag)
+        bool isOutlineMode = OdWriteParam.routemode == ExportDXFDialog_RouteType.Outline;
+        bool isCenterMode = OdWriteParam.routemode == ExportDXFDialog_RouteType.Center;
+        if (isOutlineMode)
         {
             // The as-cast assumes the item is a PolyRoute whenever this mode is active.
-            using (List<List<AbstractPathVertex>>.Enumerator enumerator = (y as PolyRoute).ToOnePathes().GetEnumerator())
+            using (List<List<AbstractPathVertex>>.Enumerator enumerator = (data as PolyRoute).ToOnePathes().GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
-                    List<AbstractPathVertex> list = enumerator.Current;
+                    List<AbstractPathVertex> path = enumerator.Current;
                     OdDbPolyline odDbPolyline = OdDbPolyline.createObject();
-                    ((OdDbEntity)odDbPolyline).setDatabaseDefaults(((OdDbObject)m).database());
-                    m.appendOdDbEntity(odDbPolyline);
-                    ((OdDbEntity)odDbPolyline).setLayer(x);
-                    ((OdDbEntity)odDbPolyline).setLinetype(this.LineTypeToDxfName(((object)y.SharedLineType).ToString()));
+                    ((OdDbEntity)odDbPolyline).setDatabaseDefaults(((OdDbObject)blockRecord).database());
+                    blockRecord.appendOdDbEntity(odDbPolyline);
+                    ((OdDbEntity)odDbPolyline).setLayer(layerId);
+                    ((OdDbEntity)odDbPolyline).setLinetype(this.LineTypeToDxfName(((object)data.SharedLineType).ToString()));
                     // An empty path still leaves an empty, unclosed polyline in the block.
-                    if (list.Any<AbstractPathVertex>())
+                    if (path.Any<AbstractPathVertex>())
                     {
                         // The loop runs one step past the end and the index wraps to 0, so the
                         // first vertex is visited again last. For three vertices the order is 0,
                         // 1, 2, 0.
-                        for (int i = 0; i <= list.Count; i++)
+                        for (int i = 0; i <= path.Count; i++)
                         {
                             // A path with a single vertex skips the wrap step, so that vertex is
                             // not added twice.
-                            if (list.Count != 1 || i != 1)
+                            if (path.Count != 1 || i != 1)
                             {
-                                AbstractPathVertex abstractPathVertex = list[(i == list.Count) ? 0 : i];
-                                uint num = ((OdDbPolyline)odDbPolyline).numVerts();
+                                AbstractPathVertex abstractPathVertex = path[(i == path.Count) ? 0 : i];
+                                uint vertexIndex = ((OdDbPolyline)odDbPolyline).numVerts();
                                 if (abstractPathVertex is LinePathVertex)
                                 {
-                                    double num2 = UnitConverterD.Du2Mm((double)abstractPathVertex.SharedPointX);
-                                    double num3 = UnitConverterD.Du2Mm((double)abstractPathVertex.SharedPointY);
-                                    int num4 = 0;
-                                    OdGePoint2d pPt = new OdGePoint2d(num2, num3);
-                                    ((OdDbPolyline)odDbPolyline).addVertexAt(num, pPt, 0.0, (double)num4, (double)num4);
+                                    double pointX = UnitConverterD.Du2Mm((double)abstractPathVertex.SharedPointX);
+                                    double pointY = UnitConverterD.Du2Mm((double)abstractPathVertex.SharedPointY);
+                                    int vertexWidth = 0;
+                                    OdGePoint2d pPt = new OdGePoint2d(pointX, pointY);
+                                    ((OdDbPolyline)odDbPolyline).addVertexAt(vertexIndex, pPt, 0.0, (double)vertexWidth, (double)vertexWidth);
                                 }
                                 else if (abstractPathVertex is ArcPathVertex)
                                 {
@@ -177,11 +177,11 @@ internal sealed partial class ApertureMacroDrawer
                                     // from its centre and radius instead.
                                     if (centerAngle == 0L || centerAngle == 360000000000L)
                                     {
-                                        this.AddQuadVertices(odDbPolyline, num, abstractPathVertex.SharedPointX, abstractPathVertex.SharedPointY, abstractPathVertex.SharedRadius, 0L);
+                                        this.AddQuadVertices(odDbPolyline, vertexIndex, abstractPathVertex.SharedPointX, abstractPathVertex.SharedPointY, abstractPathVertex.SharedRadius, 0L);
                                     }
                                     else
                                     {
-                                        this.AddArcVertices(odDbPolyline, num, abstractPathVertex.SharedStartPointX, abstractPathVertex.SharedStartPointY, abstractPathVertex.SharedEndPointX, abstractPathVertex.SharedEndPointY, centerAngle, abstractPathVertex.SharedIsClockwise, 0L);
+                                        this.AddArcVertices(odDbPolyline, vertexIndex, abstractPathVertex.SharedStartPointX, abstractPathVertex.SharedStartPointY, abstractPathVertex.SharedEndPointX, abstractPathVertex.SharedEndPointY, centerAngle, abstractPathVertex.SharedIsClockwise, 0L);
                                     }
                                 }
                             }
@@ -194,29 +194,29 @@ internal sealed partial class ApertureMacroDrawer
         }
         // Both coordinate lists need at least two entries to form a segment. Only the X count
         // bounds the loop, so the Y list must be at least as long.
-        if (((Collection<long>)y.SharedPointXs).Count >= 2 && ((Collection<long>)y.SharedPointYs).Count >= 2)
+        if (((Collection<long>)data.SharedPointXs).Count >= 2 && ((Collection<long>)data.SharedPointYs).Count >= 2)
         {
             int j = 0;
             // n points give n − 1 polylines, one per pair. Four points give three separate
             // two-point polylines.
-            while (j < ((Collection<long>)y.SharedPointXs).Count - 1)
+            while (j < ((Collection<long>)data.SharedPointXs).Count - 1)
             {
-                long num5 = ((Collection<long>)y.SharedPointXs)[j];
-                long num6 = ((Collection<long>)y.SharedPointYs)[j];
-                long num7 = ((Collection<long>)y.SharedPointXs)[j + 1];
-                long num8 = ((Collection<long>)y.SharedPointYs)[j + 1];
-                OdDbPolyline odDbPolyline2 = OdDbPolyline.createObject();
-                ((OdDbEntity)odDbPolyline2).setDatabaseDefaults(((OdDbObject)m).database());
-                m.appendOdDbEntity(odDbPolyline2);
-                ((OdDbEntity)odDbPolyline2).setLayer(x);
-                ((OdDbEntity)odDbPolyline2).setLinetype(this.LineTypeToDxfName(((object)y.SharedLineType).ToString()));
-                if (flag2)
+                long startX = ((Collection<long>)data.SharedPointXs)[j];
+                long startY = ((Collection<long>)data.SharedPointYs)[j];
+                long endX = ((Collection<long>)data.SharedPointXs)[j + 1];
+                long endY = ((Collection<long>)data.SharedPointYs)[j + 1];
+                OdDbPolyline segmentPolyline = OdDbPolyline.createObject();
+                ((OdDbEntity)segmentPolyline).setDatabaseDefaults(((OdDbObject)blockRecord).database());
+                blockRecord.appendOdDbEntity(segmentPolyline);
+                ((OdDbEntity)segmentPolyline).setLayer(layerId);
+                ((OdDbEntity)segmentPolyline).setLinetype(this.LineTypeToDxfName(((object)data.SharedLineType).ToString()));
+                if (isCenterMode)
                 {
-                    this.AddLineVertices(odDbPolyline2, 0U, num5, num6, num7, num8, y.SharedLineThickness);
+                    this.AddLineVertices(segmentPolyline, 0U, startX, startY, endX, endY, data.SharedLineThickness);
                 }
                 else
                 {
-                    this.AddLineVertices(odDbPolyline2, 0U, num5, num6, num7, num8, 0L);
+                    this.AddLineVertices(segmentPolyline, 0U, startX, startY, endX, endY, 0L);
                 }
                 j++;
             }
@@ -227,66 +227,66 @@ internal sealed partial class ApertureMacroDrawer
     /// Draws a copper fill or cutout area. Grid-meshed fills are drawn per fill object, the
     /// one-path option draws one closed path, and otherwise the thickness outline is drawn.
     /// </summary>
-    private void DrawArrow(OdDbBlockTableRecord m, OdDbObjectId x, AbstractData y)
+    private void DrawArrow(OdDbBlockTableRecord blockRecord, OdDbObjectId layerId, AbstractData data)
     {
-        bool sharedUseMesh = y.SharedUseMesh;
+        bool sharedUseMesh = data.SharedUseMesh;
         // A grid fill is expanded into its fill objects only when the mesh flag is also set.
         // Otherwise the area is treated as solid.
-        bool flag = y.SharedPlaneFilledType == PlaneFilledType.Grid && sharedUseMesh;
-        bool flag2 = OdWriteParam.routemode == ExportDXFDialog_RouteType.Outline;
-        if (flag)
+        bool isGridMesh = data.SharedPlaneFilledType == PlaneFilledType.Grid && sharedUseMesh;
+        bool isOutlineMode = OdWriteParam.routemode == ExportDXFDialog_RouteType.Outline;
+        if (isGridMesh)
         {
-            List<AbstractData> list = null;
-            if (y is StaticCopper)
+            List<AbstractData> fillObjects = null;
+            if (data is StaticCopper)
             {
-                list = ((StaticCopper)y).GetFillObjects();
+                fillObjects = ((StaticCopper)data).GetFillObjects();
             }
             else
             {
-                FillingShape fillingShape = y as FillingShape;
+                FillingShape fillingShape = data as FillingShape;
                 // Items that are neither StaticCopper nor FillingShape are skipped without drawing
                 // anything.
                 if (fillingShape == null)
                 {
                     return;
                 }
-                list = fillingShape.GetFillObjects();
+                fillObjects = fillingShape.GetFillObjects();
             }
-            foreach (AbstractData abstractData in list)
+            foreach (AbstractData abstractData in fillObjects)
             {
                 // In the marge mode each fill object is drawn here as a closed clearance outline.
                 // Otherwise it is passed to WritePcbItem as an item of its own.
-                if (flag2)
+                if (isOutlineMode)
                 {
                     OdDbPolyline odDbPolyline = OdDbPolyline.createObject();
-                    ((OdDbEntity)odDbPolyline).setDatabaseDefaults(((OdDbObject)m).database());
-                    m.appendOdDbEntity(odDbPolyline);
-                    ((OdDbEntity)odDbPolyline).setLayer(x);
-                    ((OdDbEntity)odDbPolyline).setLinetype(this.LineTypeToDxfName(((object)y.SharedLineType).ToString()));
+                    ((OdDbEntity)odDbPolyline).setDatabaseDefaults(((OdDbObject)blockRecord).database());
+                    blockRecord.appendOdDbEntity(odDbPolyline);
+                    ((OdDbEntity)odDbPolyline).setLayer(layerId);
+                    ((OdDbEntity)odDbPolyline).setLinetype(this.LineTypeToDxfName(((object)data.SharedLineType).ToString()));
                     odDbPolyline.setClosed(true);
-                    using (List<Vectors>.Enumerator enumerator2 = abstractData.GetClosedClearanceVectors(0, 0L).GetEnumerator())
+                    using (List<Vectors>.Enumerator clearanceEnumerator = abstractData.GetClosedClearanceVectors(0, 0L).GetEnumerator())
                     {
-                        while (enumerator2.MoveNext())
+                        while (clearanceEnumerator.MoveNext())
                         {
-                            Vectors list2 = enumerator2.Current;
-                            foreach (AbstractVector abstractVector in list2)
+                            Vectors clearanceVectors = clearanceEnumerator.Current;
+                            foreach (AbstractVector abstractVector in clearanceVectors)
                             {
-                                uint num = odDbPolyline.numVerts();
+                                uint vertexIndex = odDbPolyline.numVerts();
                                 if (abstractVector is VectorCircle)
                                 {
-                                    this.AddQuadVertices(odDbPolyline, num, abstractVector.SharedPointX, abstractVector.SharedPointY, abstractVector.SharedRadius, 0L);
+                                    this.AddQuadVertices(odDbPolyline, vertexIndex, abstractVector.SharedPointX, abstractVector.SharedPointY, abstractVector.SharedRadius, 0L);
                                 }
                                 else if (abstractVector is VectorArc)
                                 {
                                     long centerAngle = ArcMath.GetCenterAngle(abstractVector.SharedStartAngle, abstractVector.SharedEndAngle, abstractVector.SharedIsClockwise);
-                                    this.AddArcVertices(odDbPolyline, num, abstractVector.SharedStartPointX, abstractVector.SharedStartPointY, abstractVector.SharedEndPointX, abstractVector.SharedEndPointY, centerAngle, abstractVector.SharedIsClockwise, 0L);
+                                    this.AddArcVertices(odDbPolyline, vertexIndex, abstractVector.SharedStartPointX, abstractVector.SharedStartPointY, abstractVector.SharedEndPointX, abstractVector.SharedEndPointY, centerAngle, abstractVector.SharedIsClockwise, 0L);
                                 }
                                 else if (abstractVector is VectorLine)
                                 {
-                                    double num2 = UnitConverterD.Du2Mm((double)abstractVector.SharedStartPointX);
-                                    double num3 = UnitConverterD.Du2Mm((double)abstractVector.SharedStartPointY);
-                                    OdGePoint2d pPt = new OdGePoint2d(num2, num3);
-                                    odDbPolyline.addVertexAt(num, pPt, 0.0);
+                                    double pointX = UnitConverterD.Du2Mm((double)abstractVector.SharedStartPointX);
+                                    double pointY = UnitConverterD.Du2Mm((double)abstractVector.SharedStartPointY);
+                                    OdGePoint2d pPt = new OdGePoint2d(pointX, pointY);
+                                    odDbPolyline.addVertexAt(vertexIndex, pPt, 0.0);
                                 }
                             }
                         }
@@ -294,7 +294,7 @@ internal sealed partial class ApertureMacroDrawer
                         continue;
                     }
                 }
-                this.WritePcbItem(m, x, abstractData);
+                this.WritePcbItem(blockRecord, layerId, abstractData);
             }
             return;
         }
@@ -302,48 +302,48 @@ internal sealed partial class ApertureMacroDrawer
         // own.
         if (OdWriteParam.onepathmode)
         {
-            OdDbPolyline odDbPolyline2 = OdDbPolyline.createObject();
-            ((OdDbEntity)odDbPolyline2).setDatabaseDefaults(((OdDbObject)m).database());
-            m.appendOdDbEntity(odDbPolyline2);
-            ((OdDbEntity)odDbPolyline2).setLayer(x);
-            ((OdDbEntity)odDbPolyline2).setLinetype(this.LineTypeToDxfName(((object)y.SharedLineType).ToString()));
-            odDbPolyline2.setClosed(true);
-            List<AbstractPathVertex> list3;
-            if (y is StaticCopper)
+            OdDbPolyline pathPolyline = OdDbPolyline.createObject();
+            ((OdDbEntity)pathPolyline).setDatabaseDefaults(((OdDbObject)blockRecord).database());
+            blockRecord.appendOdDbEntity(pathPolyline);
+            ((OdDbEntity)pathPolyline).setLayer(layerId);
+            ((OdDbEntity)pathPolyline).setLinetype(this.LineTypeToDxfName(((object)data.SharedLineType).ToString()));
+            pathPolyline.setClosed(true);
+            List<AbstractPathVertex> path;
+            if (data is StaticCopper)
             {
-                list3 = ((StaticCopper)(y as StaticCopper)).ToOnePath();
+                path = ((StaticCopper)(data as StaticCopper)).ToOnePath();
             }
             else
             {
-                list3 = (y as FillingShape).ToOnePath();
+                path = (data as FillingShape).ToOnePath();
             }
-            if (list3.Any<AbstractPathVertex>())
+            if (path.Any<AbstractPathVertex>())
             {
                 // This uses the same wrap-around as the poly track path: the first vertex is
                 // revisited at the end, except when the path has only one vertex.
-                for (int j = 0; j <= list3.Count; j++)
+                for (int j = 0; j <= path.Count; j++)
                 {
-                    if (list3.Count != 1 || j != 1)
+                    if (path.Count != 1 || j != 1)
                     {
-                        AbstractPathVertex abstractPathVertex = list3[(j == list3.Count) ? 0 : j];
-                        uint num4 = odDbPolyline2.numVerts();
+                        AbstractPathVertex abstractPathVertex = path[(j == path.Count) ? 0 : j];
+                        uint pathVertexIndex = pathPolyline.numVerts();
                         if (abstractPathVertex is LinePathVertex)
                         {
-                            double num2 = UnitConverterD.Du2Mm((double)abstractPathVertex.SharedPointX);
-                            double num3 = UnitConverterD.Du2Mm((double)abstractPathVertex.SharedPointY);
-                            OdGePoint2d pPt2 = new OdGePoint2d(num2, num3);
-                            odDbPolyline2.addVertexAt(num4, pPt2, 0.0);
+                            double pointX = UnitConverterD.Du2Mm((double)abstractPathVertex.SharedPointX);
+                            double pointY = UnitConverterD.Du2Mm((double)abstractPathVertex.SharedPointY);
+                            OdGePoint2d pPt2 = new OdGePoint2d(pointX, pointY);
+                            pathPolyline.addVertexAt(pathVertexIndex, pPt2, 0.0);
                         }
                         else if (abstractPathVertex is ArcPathVertex)
                         {
                             long centerAngle2 = ArcMath.GetCenterAngle(abstractPathVertex.SharedStartAngle, abstractPathVertex.SharedEndAngle, abstractPathVertex.SharedIsClockwise);
                             if (centerAngle2 == 0L || centerAngle2 == 360000000000L)
                             {
-                                this.AddQuadVertices(odDbPolyline2, num4, abstractPathVertex.SharedPointX, abstractPathVertex.SharedPointY, abstractPathVertex.SharedRadius, 0L);
+                                this.AddQuadVertices(pathPolyline, pathVertexIndex, abstractPathVertex.SharedPointX, abstractPathVertex.SharedPointY, abstractPathVertex.SharedRadius, 0L);
                             }
                             else
                             {
-                                this.AddArcVertices(odDbPolyline2, num4, abstractPathVertex.SharedStartPointX, abstractPathVertex.SharedStartPointY, abstractPathVertex.SharedEndPointX, abstractPathVertex.SharedEndPointY, centerAngle2, abstractPathVertex.SharedIsClockwise, 0L);
+                                this.AddArcVertices(pathPolyline, pathVertexIndex, abstractPathVertex.SharedStartPointX, abstractPathVertex.SharedStartPointY, abstractPathVertex.SharedEndPointX, abstractPathVertex.SharedEndPointY, centerAngle2, abstractPathVertex.SharedIsClockwise, 0L);
                             }
                         }
                     }
@@ -351,19 +351,19 @@ internal sealed partial class ApertureMacroDrawer
             }
             // The polyline is closed again after the vertices are added. It is already closed at
             // creation, so the result is the same.
-            odDbPolyline2.setClosed(true);
+            pathPolyline.setClosed(true);
             return;
         }
         // Type1 vectors form a single closed outer polyline, while each Type2 group is drawn by
         // AddVectorsOutline as its own closed outline.
         VectorsSet vectorsSet;
-        if (y is StaticCopper)
+        if (data is StaticCopper)
         {
-            vectorsSet = ((StaticCopper)y).GetThicknessVectorsSet(false);
+            vectorsSet = ((StaticCopper)data).GetThicknessVectorsSet(false);
         }
         else
         {
-            FillingShape fillingShape2 = y as FillingShape;
+            FillingShape fillingShape2 = data as FillingShape;
             if (fillingShape2 == null)
             {
                 return;
@@ -371,20 +371,20 @@ internal sealed partial class ApertureMacroDrawer
             // FillingShape takes an extra argument that StaticCopper does not.
             vectorsSet = fillingShape2.GetThicknessVectorsSet(false, true);
         }
-        OdDbPolyline odDbPolyline3 = OdDbPolyline.createObject();
-        ((OdDbEntity)odDbPolyline3).setDatabaseDefaults(((OdDbObject)m).database());
-        m.appendOdDbEntity(odDbPolyline3);
-        ((OdDbEntity)odDbPolyline3).setLayer(x);
-        ((OdDbEntity)odDbPolyline3).setLinetype(this.LineTypeToDxfName(((object)y.SharedLineType).ToString()));
-        odDbPolyline3.setClosed(true);
+        OdDbPolyline outlinePolyline = OdDbPolyline.createObject();
+        ((OdDbEntity)outlinePolyline).setDatabaseDefaults(((OdDbObject)blockRecord).database());
+        blockRecord.appendOdDbEntity(outlinePolyline);
+        ((OdDbEntity)outlinePolyline).setLayer(layerId);
+        ((OdDbEntity)outlinePolyline).setLinetype(this.LineTypeToDxfName(((object)data.SharedLineType).ToString()));
+        outlinePolyline.setClosed(true);
         // Vectors are appended in list order, so they must already run end to end around the
         // outline.
         foreach (AbstractVector abstractVector2 in vectorsSet.Type1)
         {
-            uint num5 = odDbPolyline3.numVerts();
+            uint outlineVertexIndex = outlinePolyline.numVerts();
             if (abstractVector2 is VectorCircle)
             {
-                this.AddQuadVertices(odDbPolyline3, num5, abstractVector2.SharedPointX, abstractVector2.SharedPointY, abstractVector2.SharedRadius, 0L);
+                this.AddQuadVertices(outlinePolyline, outlineVertexIndex, abstractVector2.SharedPointX, abstractVector2.SharedPointY, abstractVector2.SharedRadius, 0L);
             }
             else if (abstractVector2 is VectorArc)
             {
@@ -393,24 +393,24 @@ internal sealed partial class ApertureMacroDrawer
                 // because its start and end points give no sweep.
                 if (centerAngle3 == 0L || centerAngle3 == 360000000000L)
                 {
-                    this.AddQuadVertices(odDbPolyline3, num5, abstractVector2.SharedPointX, abstractVector2.SharedPointY, abstractVector2.SharedRadius, 0L);
+                    this.AddQuadVertices(outlinePolyline, outlineVertexIndex, abstractVector2.SharedPointX, abstractVector2.SharedPointY, abstractVector2.SharedRadius, 0L);
                 }
                 else
                 {
-                    this.AddArcVertices(odDbPolyline3, num5, abstractVector2.SharedStartPointX, abstractVector2.SharedStartPointY, abstractVector2.SharedEndPointX, abstractVector2.SharedEndPointY, centerAngle3, abstractVector2.SharedIsClockwise, 0L);
+                    this.AddArcVertices(outlinePolyline, outlineVertexIndex, abstractVector2.SharedStartPointX, abstractVector2.SharedStartPointY, abstractVector2.SharedEndPointX, abstractVector2.SharedEndPointY, centerAngle3, abstractVector2.SharedIsClockwise, 0L);
                 }
             }
             else if (abstractVector2 is VectorLine)
             {
-                double num2 = UnitConverterD.Du2Mm((double)abstractVector2.SharedStartPointX);
-                double num3 = UnitConverterD.Du2Mm((double)abstractVector2.SharedStartPointY);
-                OdGePoint2d pPt3 = new OdGePoint2d(num2, num3);
-                odDbPolyline3.addVertexAt(num5, pPt3, 0.0);
+                double pointX = UnitConverterD.Du2Mm((double)abstractVector2.SharedStartPointX);
+                double pointY = UnitConverterD.Du2Mm((double)abstractVector2.SharedStartPointY);
+                OdGePoint2d pPt3 = new OdGePoint2d(pointX, pointY);
+                outlinePolyline.addVertexAt(outlineVertexIndex, pPt3, 0.0);
             }
         }
         foreach (Vectors vectors in vectorsSet.Type2)
         {
-            this.AddVectorsOutline(m, x, vectors);
+            this.AddVectorsOutline(blockRecord, layerId, vectors);
         }
     }
 
@@ -418,42 +418,42 @@ internal sealed partial class ApertureMacroDrawer
     /// Draws one group of vectors as a single closed polyline. Its linetype comes from an embedded
     /// setting rather than from the item.
     /// </summary>
-    private void AddVectorsOutline(OdDbBlockTableRecord m, OdDbObjectId x, Vectors y)
+    private void AddVectorsOutline(OdDbBlockTableRecord blockRecord, OdDbObjectId layerId, Vectors vectors)
     {
         OdDbPolyline odDbPolyline = OdDbPolyline.createObject();
-        OdDbDatabase odDbDatabase = ((OdDbObject)m).database();
+        OdDbDatabase odDbDatabase = ((OdDbObject)blockRecord).database();
         ((OdDbEntity)odDbPolyline).setDatabaseDefaults(odDbDatabase);
-        OdDbObjectId odDbObjectId = m.appendOdDbEntity(odDbPolyline);
-        ((OdDbEntity)odDbPolyline).setLayer(x);
+        OdDbObjectId odDbObjectId = blockRecord.appendOdDbEntity(odDbPolyline);
+        ((OdDbEntity)odDbPolyline).setLayer(layerId);
         ((OdDbEntity)odDbPolyline).setLinetype(this.LineTypeToDxfName(EmbeddedSettings.GetSetting(25427)));
         odDbPolyline.setClosed(true);
         // Only the start of each line is added, and the end comes from the next vector or from
         // closing the polyline.
-        foreach (AbstractVector abstractVector in y)
+        foreach (AbstractVector abstractVector in vectors)
         {
-            uint num = odDbPolyline.numVerts();
+            uint vertexIndex = odDbPolyline.numVerts();
             if (abstractVector is VectorCircle)
             {
-                this.AddQuadVertices(odDbPolyline, num, abstractVector.SharedPointX, abstractVector.SharedPointY, abstractVector.SharedRadius, 0L);
+                this.AddQuadVertices(odDbPolyline, vertexIndex, abstractVector.SharedPointX, abstractVector.SharedPointY, abstractVector.SharedRadius, 0L);
             }
             else if (abstractVector is VectorArc)
             {
                 long centerAngle = ArcMath.GetCenterAngle(abstractVector.SharedStartAngle, abstractVector.SharedEndAngle, abstractVector.SharedIsClockwise);
                 if (centerAngle == 0L || centerAngle == 360000000000L)
                 {
-                    this.AddQuadVertices(odDbPolyline, num, abstractVector.SharedPointX, abstractVector.SharedPointY, abstractVector.SharedRadius, 0L);
+                    this.AddQuadVertices(odDbPolyline, vertexIndex, abstractVector.SharedPointX, abstractVector.SharedPointY, abstractVector.SharedRadius, 0L);
                 }
                 else
                 {
-                    this.AddArcVertices(odDbPolyline, num, abstractVector.SharedStartPointX, abstractVector.SharedStartPointY, abstractVector.SharedEndPointX, abstractVector.SharedEndPointY, centerAngle, abstractVector.SharedIsClockwise, 0L);
+                    this.AddArcVertices(odDbPolyline, vertexIndex, abstractVector.SharedStartPointX, abstractVector.SharedStartPointY, abstractVector.SharedEndPointX, abstractVector.SharedEndPointY, centerAngle, abstractVector.SharedIsClockwise, 0L);
                 }
             }
             else if (abstractVector is VectorLine)
             {
-                double num2 = UnitConverterD.Du2Mm((double)abstractVector.SharedStartPointX);
-                double num3 = UnitConverterD.Du2Mm((double)abstractVector.SharedStartPointY);
-                OdGePoint2d pPt = new OdGePoint2d(num2, num3);
-                odDbPolyline.addVertexAt(num, pPt, 0.0);
+                double pointX = UnitConverterD.Du2Mm((double)abstractVector.SharedStartPointX);
+                double pointY = UnitConverterD.Du2Mm((double)abstractVector.SharedStartPointY);
+                OdGePoint2d pPt = new OdGePoint2d(pointX, pointY);
+                odDbPolyline.addVertexAt(vertexIndex, pPt, 0.0);
             }
         }
     }
@@ -462,26 +462,26 @@ internal sealed partial class ApertureMacroDrawer
     /// Draws a cutout's path as one closed polyline, with its linetype taken from an embedded
     /// setting.
     /// </summary>
-    private void AddCutoutOutline(OdDbBlockTableRecord m, OdDbObjectId x, Cutout y)
+    private void AddCutoutOutline(OdDbBlockTableRecord blockRecord, OdDbObjectId layerId, Cutout cutout)
     {
         OdDbPolyline odDbPolyline = OdDbPolyline.createObject();
-        OdDbDatabase odDbDatabase = ((OdDbObject)m).database();
+        OdDbDatabase odDbDatabase = ((OdDbObject)blockRecord).database();
         ((OdDbEntity)odDbPolyline).setDatabaseDefaults(odDbDatabase);
-        OdDbObjectId odDbObjectId = m.appendOdDbEntity(odDbPolyline);
-        ((OdDbEntity)odDbPolyline).setLayer(x);
+        OdDbObjectId odDbObjectId = blockRecord.appendOdDbEntity(odDbPolyline);
+        ((OdDbEntity)odDbPolyline).setLayer(layerId);
         ((OdDbEntity)odDbPolyline).setLinetype(this.LineTypeToDxfName(EmbeddedSettings.GetSetting(25438)));
         odDbPolyline.setClosed(true);
         // Path vertices are appended in their stored order, and the closing segment back to the
         // first vertex comes from setClosed, not from repeating it.
-        foreach (AbstractPathVertex abstractPathVertex in y.SharedPathVertexes)
+        foreach (AbstractPathVertex abstractPathVertex in cutout.SharedPathVertexes)
         {
-            uint num = odDbPolyline.numVerts();
+            uint vertexIndex = odDbPolyline.numVerts();
             if (abstractPathVertex is LinePathVertex)
             {
-                double num2 = UnitConverterD.Du2Mm((double)abstractPathVertex.SharedPointX);
-                double num3 = UnitConverterD.Du2Mm((double)abstractPathVertex.SharedPointY);
-                OdGePoint2d pPt = new OdGePoint2d(num2, num3);
-                odDbPolyline.addVertexAt(num, pPt, 0.0);
+                double pointX = UnitConverterD.Du2Mm((double)abstractPathVertex.SharedPointX);
+                double pointY = UnitConverterD.Du2Mm((double)abstractPathVertex.SharedPointY);
+                OdGePoint2d pPt = new OdGePoint2d(pointX, pointY);
+                odDbPolyline.addVertexAt(vertexIndex, pPt, 0.0);
             }
             else if (abstractPathVertex is ArcPathVertex)
             {
@@ -490,11 +490,11 @@ internal sealed partial class ApertureMacroDrawer
                 // methods.
                 if (centerAngle == 0L || centerAngle == 360000000000L)
                 {
-                    this.AddQuadVertices(odDbPolyline, num, abstractPathVertex.SharedPointX, abstractPathVertex.SharedPointY, abstractPathVertex.SharedRadius, 0L);
+                    this.AddQuadVertices(odDbPolyline, vertexIndex, abstractPathVertex.SharedPointX, abstractPathVertex.SharedPointY, abstractPathVertex.SharedRadius, 0L);
                 }
                 else
                 {
-                    this.AddArcVertices(odDbPolyline, num, abstractPathVertex.SharedStartPointX, abstractPathVertex.SharedStartPointY, abstractPathVertex.SharedEndPointX, abstractPathVertex.SharedEndPointY, centerAngle, abstractPathVertex.SharedIsClockwise, 0L);
+                    this.AddArcVertices(odDbPolyline, vertexIndex, abstractPathVertex.SharedStartPointX, abstractPathVertex.SharedStartPointY, abstractPathVertex.SharedEndPointX, abstractPathVertex.SharedEndPointY, centerAngle, abstractPathVertex.SharedIsClockwise, 0L);
                 }
             }
         }
