@@ -64,13 +64,13 @@ namespace Renrano.Converter.UL
                 using (SQLiteTransaction pkg_transaction = pkg_connection.BeginTransaction())
                 using (SQLiteTransaction lib_transaction = lib_connection.BeginTransaction())
                 {
-                    foreach (ULXmlNode_SCHComponent item in input_xml.Components)
+                    foreach (ULXmlNode_SCHComponent component in input_xml.Components)
                     {
                         // issue starts true. It is cleared when an attached symbol has an empty
                         // name, when a new symbol or footprint is recorded, or when a known
                         // footprint has Type3 false.
                         bool issue = true;
-                        foreach (ULXmlNode_SCHComponent_AttachedSymbol symbol in item.Childs.OfType<ULXmlNode_SCHComponent_AttachedSymbol>())
+                        foreach (ULXmlNode_SCHComponent_AttachedSymbol symbol in component.Childs.OfType<ULXmlNode_SCHComponent_AttachedSymbol>())
                         {
                             // A blank symbol name is never recorded, but it still clears issue for
                             // this component.
@@ -102,12 +102,12 @@ namespace Renrano.Converter.UL
                         }
                         // Only non-empty footprints are considered, and each one only once per
                         // run, because footprint_done is shared across components.
-                        if (!item.FootPrint.IsEmpty() && footprint_done.Add(item.FootPrint))
+                        if (!component.FootPrint.IsEmpty() && footprint_done.Add(component.FootPrint))
                         {
-                            if (bt.GetID(item.FootPrint, false) == null)
+                            if (bt.GetID(component.FootPrint, false) == null)
                             {
                                 issue = false;
-                                String footname = item.FootPrint;
+                                String footname = component.FootPrint;
                                 String footqid = bv.GetFootprintQID(footname);
                                 int footvisible = 0;
                                 bool foottype = false;
@@ -122,7 +122,7 @@ namespace Renrano.Converter.UL
                                 }
                             }
                             else
-                                if (!bt.GetProperty(item.FootPrint).Type3)
+                                if (!bt.GetProperty(component.FootPrint).Type3)
                             {
                                 issue = false;
                             }
@@ -130,14 +130,14 @@ namespace Renrano.Converter.UL
                         // Each component name is written once. The first occurrence decides its
                         // row, and later duplicates are skipped even if their symbols or
                         // footprints differ.
-                        if (component_done.Add(item.Name))
+                        if (component_done.Add(component.Name))
                         {
                             // The pin check only runs while issue is still true. Any pin with an
                             // empty designator clears it.
                             if (issue)
                             {
                                 List<string> libpinbuf = new List<string>();
-                                foreach (ULXmlNode_SCHCompPin pin in item.Childs.OfType<ULXmlNode_SCHCompPin>())
+                                foreach (ULXmlNode_SCHCompPin pin in component.Childs.OfType<ULXmlNode_SCHCompPin>())
                                 {
                                     if (!pin.Designator.IsEmpty())
                                     {
@@ -152,10 +152,10 @@ namespace Renrano.Converter.UL
                                     }
                                 }
                             }
-                            string libname = item.Name;
+                            string libname = component.Name;
                             string libvqid = bv.GetLibraryQID(libname);
                             // This counts every pin, including those without a designator.
-                            int libpinnum = item.Childs.OfType<ULXmlNode_SCHCompPin>().Count();
+                            int libpinnum = component.Childs.OfType<ULXmlNode_SCHCompPin>().Count();
                             // The final issue flag is what gets stored for the component.
                             bool libtype = issue;
                             using (SQLiteCommand command = lib_connection.CreateCommand())
@@ -208,14 +208,14 @@ namespace Renrano.Converter.UL
                 }
                 using (SQLiteTransaction transaction = connection.BeginTransaction())
                 {
-                    foreach (ULXmlNode_SCHComponent item in input_xml.Components)
+                    foreach (ULXmlNode_SCHComponent component in input_xml.Components)
                     {
                         //重複回避
-                        if (!addset.Add(item.Name))
+                        if (!addset.Add(component.Name))
                         {
                             continue;
                         }
-                        string att = item.Name;
+                        string att = component.Name;
                         string att2 = "回路番号";
                         // A slot with no matching text stays an empty string rather than null.
                         string input = string.Empty; //回路番号
@@ -227,7 +227,7 @@ namespace Renrano.Converter.UL
                         string input7 = string.Empty;
                         // Several text names map to the same slot, so when more than one is
                         // present, the last one read overwrites the earlier values.
-                        foreach (ULXmlNode_SCHText text in item.Childs.OfType<ULXmlNode_SCHText>())
+                        foreach (ULXmlNode_SCHText text in component.Childs.OfType<ULXmlNode_SCHText>())
                         {
                             // Unnamed texts cannot be matched to a slot and are ignored.
                             if (string.IsNullOrEmpty(text.Name))
@@ -388,12 +388,12 @@ namespace Renrano.Converter.UL
                 setting.LayerSetting.SetDefaultLayersForFootPrint(4);
                 AbstractConfig.ColorPalette.ResetCacheColor();
             }
-            foreach (var item in bw.Values)
+            foreach (var layerEntry in bw.Values)
             {
-                int loadlayerno = item.Type1;
-                string loadlayername = item.Type2;
+                int loadlayerno = layerEntry.Type1;
+                string loadlayername = layerEntry.Type2;
                 // Entries whose Type3 is false, or whose layer is -1, add no layer.
-                if (item.Type3 == false || loadlayerno == -1) continue;
+                if (layerEntry.Type3 == false || loadlayerno == -1) continue;
                 if (setting.LayerSetting.GetLayer(loadlayerno, loadlayername) != null) continue;
                 //ここから登録「忘れ」検出(+登録)
                 var customlayer = SetupCustomLayerStruct(loadlayerno, loadlayername);
@@ -511,10 +511,10 @@ namespace Renrano.Converter.UL
 
             // X and Y go into parallel lists, so both must receive one entry per point to stay
             // aligned.
-            foreach (ULXmlNode_SCHPoint item in polygon.Points)
+            foreach (ULXmlNode_SCHPoint point in polygon.Points)
             {
-                poly.PointX.Add(Conv(item.X));
-                poly.PointY.Add(Conv(item.Y));
+                poly.PointX.Add(Conv(point.X));
+                poly.PointY.Add(Conv(point.Y));
             }
             return poly;
         }

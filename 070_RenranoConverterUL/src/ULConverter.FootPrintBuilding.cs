@@ -15,92 +15,92 @@ namespace Renrano.Converter.UL
         /// <summary>
         /// Initialize of LayerInterconverter;
         /// </summary>
-        /// <param name="p"></param>
-        private void cc(ULXmlDocument p)
+        /// <param name="document"></param>
+        private void cc(ULXmlDocument document)
         {
             // Rebuilds the layer map from scratch for each document, keyed by layer style name.
             // Each value holds the layer number, the layer type and a usable flag, which starts
             // out true.
             bw = new Utility.Collection.SafetyDictionary<string, Utility.Pair<int, string, bool>>();
 
-            foreach (ULXmlNode_LayerStyle x in p.LayerStyles)
+            foreach (ULXmlNode_LayerStyle layerStyle in document.LayerStyles)
             {
-                bw.Add(x.Name, new Utility.Pair<int, string, bool>(x.Layer, x.LayerType, true));
+                bw.Add(layerStyle.Name, new Utility.Pair<int, string, bool>(layerStyle.Layer, layerStyle.LayerType, true));
             }
         }
 
-        private bool ns(string p)
+        private bool ns(string layerName)
         {
             // A layer counts as usable only when it was registered from the document's layer
             // styles and its third pair value is true.
-            return bw.ContainsKey(p) && bw[p].Type3;
+            return bw.ContainsKey(layerName) && bw[layerName].Type3;
         }
 
-        private void cb(ULXmlDocument p, ULXmlNode_PCBFootPrint x, PCB.FootPrint y)
+        private void cb(ULXmlDocument document, ULXmlNode_PCBFootPrint footPrintNode, PCB.FootPrint footPrint)
         {
-            foreach (IULXmlNode_IFootPrintChild x2 in x.Childs)
+            foreach (IULXmlNode_IFootPrintChild child in footPrintNode.Childs)
             {
-                switch (x2)
+                switch (child)
                 {
-                    case ULXmlNode_PCBPolygon p2:
+                    case ULXmlNode_PCBPolygon polygonNode:
                         {
                             // Polygons are added only when their layer is registered; a null
                             // result from the converter is ignored.
-                            if (ns(p2.Layer))
+                            if (ns(polygonNode.Layer))
                             {
-                                PCB.AbstractVoid v = cb(p2);
-                                if (v != null)
+                                PCB.AbstractVoid area = cb(polygonNode);
+                                if (area != null)
                                 {
-                                    y.SharedInnerObjects.Add(v);
+                                    footPrint.SharedInnerObjects.Add(area);
                                 }
                             }
 
                             break;
                         }
-                    case ULXmlNode_PCBLine p3:
+                    case ULXmlNode_PCBLine lineNode:
                         {
                             // Lines on unregistered layers, COMPONENT_OUTLINE or TOP_GLUE are
                             // skipped; continue moves to the next child without adding anything.
-                            if (!ns(p3.Layer) || p3.Layer == "COMPONENT_OUTLINE" || p3.Layer == "TOP_GLUE") {
+                            if (!ns(lineNode.Layer) || lineNode.Layer == "COMPONENT_OUTLINE" || lineNode.Layer == "TOP_GLUE") {
                                 continue;
                             }
 
-                            PCB.Line v2 = cb(p3);
-                            if (v2 != null) {
-                                y.SharedInnerObjects.Add(v2);
+                            PCB.Line pcbLine = cb(lineNode);
+                            if (pcbLine != null) {
+                                footPrint.SharedInnerObjects.Add(pcbLine);
                             }
 
                             break;
                         }
-                    case ULXmlNode_PCBArc p4:
+                    case ULXmlNode_PCBArc arcNode:
                         {
-                            if (!ns(p4.Layer) || p4.Layer == "COMPONENT_OUTLINE" || p4.Layer == "TOP_GLUE") {
+                            if (!ns(arcNode.Layer) || arcNode.Layer == "COMPONENT_OUTLINE" || arcNode.Layer == "TOP_GLUE") {
                                 continue;
                             }
 
-                            PCB.Arc v3 = cb(p4);
-                            if (v3 != null) {
-                                y.SharedInnerObjects.Add(v3);
+                            PCB.Arc pcbArc = cb(arcNode);
+                            if (pcbArc != null) {
+                                footPrint.SharedInnerObjects.Add(pcbArc);
                             }
 
                             break;
                         }
-                    case ULXmlNode_PCBText p5:
+                    case ULXmlNode_PCBText textNode:
                         {
                             // Text on PCB_DESIGNER_DATA is kept even when that layer is not
                             // registered. COMPONENT_OUTLINE and TOP_GLUE text is always dropped.
                             // The && binds tighter than ||, so the first pair is tested together.
-                            if (!ns(p5.Layer) && p5.Layer != "PCB_DESIGNER_DATA" || p5.Layer == "COMPONENT_OUTLINE" || p5.Layer == "TOP_GLUE")
+                            if (!ns(textNode.Layer) && textNode.Layer != "PCB_DESIGNER_DATA" || textNode.Layer == "COMPONENT_OUTLINE" || textNode.Layer == "TOP_GLUE")
                             {
                                 continue;
                             }
 
-                            PCB.Text v4 = cb(p, p5);
-                            if (v4 == null) {
+                            PCB.Text pcbText = cb(document, textNode);
+                            if (pcbText == null) {
                                 continue;
                             }
 
-                            y.SharedInnerObjects.Add(v4);
+                            footPrint.SharedInnerObjects.Add(pcbText);
 
                             break;
                         }
@@ -118,9 +118,9 @@ namespace Renrano.Converter.UL
         /// <returns></returns>
         private PCB.AttributeText nw()
         {
-            string text = "Default";
-            string text2 = Type.DefinitionedAttribute.Reference.ToString();
-            string text3 = "Designator";
+            string fontName = "Default";
+            string attributeName = Type.DefinitionedAttribute.Reference.ToString();
+            string designator = "Designator";
             long height = Utility.Converter.UnitConverterD.Mm2Du(1.5);
             long width = Utility.Converter.UnitConverterD.Mm2Du(1.5);
             long borderWidth = Utility.Converter.UnitConverterD.Mm2Du(0.2);
@@ -136,7 +136,7 @@ namespace Renrano.Converter.UL
             string content = "{PartName}";
 
             // Takes a new ID from bx on every call.
-            PCB.AttributeText result = new PCB.AttributeText(bx++, text2, text3, text, isVisible, pointX, pointY, width, height, layer, outlineWidth, isMirror, false, default(bool), Type.TextType.Outline, borderWidth, align, angle, content);
+            PCB.AttributeText result = new PCB.AttributeText(bx++, attributeName, designator, fontName, isVisible, pointX, pointY, width, height, layer, outlineWidth, isMirror, false, default(bool), Type.TextType.Outline, borderWidth, align, angle, content);
 
             return result;
         }
@@ -144,9 +144,9 @@ namespace Renrano.Converter.UL
         /// <summary>
         /// Make PadStack from UL PadStyle which has common padShape..
         /// </summary>
-        /// <param name="p"></param>
+        /// <param name="padStyle"></param>
         /// <returns></returns>
-        private PCB.PadStack cc(ULXmlNode_PCBPadStyle p)
+        private PCB.PadStack cc(ULXmlNode_PCBPadStyle padStyle)
         {
             // Every new object takes the next ID from bx, so IDs depend on the order objects are
             // created.
@@ -154,7 +154,7 @@ namespace Renrano.Converter.UL
             padStack.ID = bx++;
             padStack.NetName = string.Empty;
 
-            foreach (ULXmlNode_PCBPadShape padShape in p.PadShapes)
+            foreach (ULXmlNode_PCBPadShape padShape in padStyle.PadShapes)
             {
                 PCB.AbstractPad abstractPad = cb(padShape, true);
                 abstractPad.ParentData = padStack;
@@ -162,19 +162,19 @@ namespace Renrano.Converter.UL
             }
             // Looks up the copper pads on layer 1 and layer 255. Either may be null, and the drill
             // checks below allow for that.
-            PCB.AbstractPad pad = padStack.GetPad(1, "CopperConductor");
-            PCB.AbstractPad pad2 = padStack.GetPad(255, "CopperConductor");
+            PCB.AbstractPad topPad = padStack.GetPad(1, "CopperConductor");
+            PCB.AbstractPad backPad = padStack.GetPad(255, "CopperConductor");
 
             PCB.AbstractDrill abstractDrill;
-            if (p.HoleShape != null)
+            if (padStyle.HoleShape != null)
             {
                 // A style with its own hole shape builds the drill from that shape; otherwise a
                 // round drill is made from the hole size.
-                abstractDrill = cb(p.HoleShape, p.Plated, pad, pad2);
+                abstractDrill = cb(padStyle.HoleShape, padStyle.Plated, topPad, backPad);
             }
             else
             {
-                abstractDrill = cb(p, pad, pad2);
+                abstractDrill = cb(padStyle, topPad, backPad);
             }
             // The drill is added after the pads, so the pad lookups above only see pads.
             abstractDrill.ParentData = padStack;
@@ -186,15 +186,15 @@ namespace Renrano.Converter.UL
         /// <summary>
         /// Make PadStack from UL PadStyle which has no common padShape.
         /// </summary>
-        /// <param name="p"></param>
+        /// <param name="padStyle"></param>
         /// <returns></returns>
-        private PCB.PadStack cd(ULXmlNode_PCBPadStyle p)
+        private PCB.PadStack cd(ULXmlNode_PCBPadStyle padStyle)
         {
             PCB.PadStack padStack = new PCB.PadStack(0L, 0L);
             padStack.ID = bx++;
             padStack.NetName = string.Empty;
 
-            foreach (ULXmlNode_PCBPadShape padShape in p.PadShapes)
+            foreach (ULXmlNode_PCBPadShape padShape in padStyle.PadShapes)
             {
                 PCB.AbstractPad abstractPad = cb(padShape, false);
                 abstractPad.ParentData = padStack;
@@ -206,85 +206,85 @@ namespace Renrano.Converter.UL
         /// <summary>
         /// Create Drill without common padShape.
         /// </summary>
-        /// <param name="p"></param>
-        /// <param name="x"></param>
-        /// <param name="y"></param>
+        /// <param name="padStyle"></param>
+        /// <param name="topPad"></param>
+        /// <param name="backPad"></param>
         /// <returns></returns>
-        private PCB.AbstractDrill cb(ULXmlNode_PCBPadStyle p, PCB.AbstractPad x, PCB.AbstractPad y)
+        private PCB.AbstractDrill cb(ULXmlNode_PCBPadStyle padStyle, PCB.AbstractPad topPad, PCB.AbstractPad backPad)
         {
-            long diameter = cb(p.Holesize);
+            long diameter = cb(padStyle.Holesize);
             diameter = cb(diameter);
 
-            long param1 = Utility.Converter.UnitConverterD.Mm2Du(0d);
-            long param2 = Utility.Converter.UnitConverterD.Mm2Du(0d);
+            long plusTolerance = Utility.Converter.UnitConverterD.Mm2Du(0d);
+            long minusTolerance = Utility.Converter.UnitConverterD.Mm2Du(0d);
 
-            bool plated = p.Plated;
+            bool plated = padStyle.Plated;
             // With no copper pad on either outer layer, the hole is forced to be non-plated.
-            if (x == null && y == null)
+            if (topPad == null && backPad == null)
             {
                 plated = false;
             }
 
             // A hole as wide as or wider than a pad is made non-plated and sets bit 4 in the
             // status flags. The same check runs for both outer pads.
-            if (x != null && diameter >= x.SharedDiameter)
+            if (topPad != null && diameter >= topPad.SharedDiameter)
             {
                 plated = false;
-                Console.WriteLine("DrillHole Diameter is bigger than PadStack Diameter at {0}", p.Name);
+                Console.WriteLine("DrillHole Diameter is bigger than PadStack Diameter at {0}", padStyle.Name);
                 bz |= 4;
             }
 
-            if (y != null && diameter >= y.SharedDiameter)
+            if (backPad != null && diameter >= backPad.SharedDiameter)
             {
                 plated = false;
-                Console.WriteLine("DrillHole Diameter is bigger than PadStack Diameter at {0}", p.Name);
+                Console.WriteLine("DrillHole Diameter is bigger than PadStack Diameter at {0}", padStyle.Name);
                 bz |= 4;
             }
 
-            return new PCB.RoundDrill(bx++, diameter, param1, param2, plated);
+            return new PCB.RoundDrill(bx++, diameter, plusTolerance, minusTolerance, plated);
         }
 
         /// <summary>
         /// Conbert PCBPins to PadStacks.
         /// </summary>
-        /// <param name="p"></param>
-        /// <param name="x"></param>
-        /// <param name="y"></param>
-        private void cc(ULXmlDocument p, ULXmlNode_PCBFootPrint x, PCB.FootPrint y)
+        /// <param name="document"></param>
+        /// <param name="footPrintNode"></param>
+        /// <param name="footPrint"></param>
+        private void cc(ULXmlDocument document, ULXmlNode_PCBFootPrint footPrintNode, PCB.FootPrint footPrint)
         {
-            foreach (ULXmlNode_PCBPin item in from p2 in x.Childs.OfType<ULXmlNode_PCBPin>() select p2)
+            foreach (ULXmlNode_PCBPin pinNode in from child in footPrintNode.Childs.OfType<ULXmlNode_PCBPin>() select child)
             {
                 // Pins without a pad style are skipped and set bit 1 in the status flags, so the
                 // footprint is still converted without that pad.
-                if (item.Style == "")
+                if (pinNode.Style == "")
                 {
-                    Console.WriteLine("No UL-PadStyle found on {0}", y.Name);
+                    Console.WriteLine("No UL-PadStyle found on {0}", footPrint.Name);
                     bz |= 1;
                     continue;
                 }
 
-                PCB.PadStack padStack = cb(p, item);
-                y.SharedInnerObjects.Add(padStack);
+                PCB.PadStack padStack = cb(document, pinNode);
+                footPrint.SharedInnerObjects.Add(padStack);
             }
         }
 
         /// <summary>
         /// Create AssemblyArea/Polygon from ULPolygon.
         /// </summary>
-        /// <param name="p"></param>
+        /// <param name="polygonNode"></param>
         /// <returns></returns>
-        private PCB.AbstractVoid cc(ULXmlNode_PCBPolygon p)
+        private PCB.AbstractVoid cc(ULXmlNode_PCBPolygon polygonNode)
         {
             // BOARD_GEOMETRY and TOP_PASTE polygons become assembly areas that carry the component
             // height ca. Any other layer becomes a plain polygon.
-            if (Utility.Extension.Object_.EqualsAny(p.Layer, "BOARD_GEOMETRY", "TOP_PASTE"))
+            if (Utility.Extension.Object_.EqualsAny(polygonNode.Layer, "BOARD_GEOMETRY", "TOP_PASTE"))
             {
                 PCB.AssemblyArea assemblyArea = new PCB.AssemblyArea();
                 assemblyArea.ID = bx++;
-                assemblyArea.Layer = bw[p.Layer].Type1;
+                assemblyArea.Layer = bw[polygonNode.Layer].Type1;
                 assemblyArea.Height = ca;
 
-                foreach (ULXmlNode_PCBPoint point in p.Points)
+                foreach (ULXmlNode_PCBPoint point in polygonNode.Points)
                 {
                     assemblyArea.SharedPathVertexes.Add(new PCB.LinePathVertex(cb(point.X), cb(point.Y)));
                 }
@@ -293,12 +293,12 @@ namespace Renrano.Converter.UL
 
             PCB.Polygon polygon = new PCB.Polygon();
             polygon.ID = bx++;
-            polygon.Layer = bw[p.Layer].Type1;
+            polygon.Layer = bw[polygonNode.Layer].Type1;
             // Uses the layer type from the style when it is set, and otherwise falls back to the
             // layer name.
-            polygon.LayerType = ((bw[p.Layer].Type2 != "") ? bw[p.Layer].Type2 : p.Layer);
+            polygon.LayerType = ((bw[polygonNode.Layer].Type2 != "") ? bw[polygonNode.Layer].Type2 : polygonNode.Layer);
 
-            foreach (ULXmlNode_PCBPoint point in p.Points)
+            foreach (ULXmlNode_PCBPoint point in polygonNode.Points)
             {
                 polygon.SharedPathVertexes.Add(new PCB.LinePathVertex(cb(point.X), cb(point.Y)));
             }
@@ -308,56 +308,56 @@ namespace Renrano.Converter.UL
         /// <summary>
         /// Create restricted areas from ULPolygon.
         /// </summary>
-        /// <param name="p"></param>
+        /// <param name="polygonNode"></param>
         /// <returns></returns>
-        private PCB.AbstractVoid cd(ULXmlNode_PCBPolygon p)
+        private PCB.AbstractVoid cd(ULXmlNode_PCBPolygon polygonNode)
         {
             // Returns null when the layer has no entry in the map. Layers that match none of the
             // keep-out patterns also give null, and callers skip null.
-            var item = bw[p.Layer];
-            if (item == null)
+            var layerEntry = bw[polygonNode.Layer];
+            if (layerEntry == null)
             {
                 return null;
             }
 
             // The patterns are tested in order, and the first one found in the layer name decides
             // the area kind.
-            if (p.Layer.Contains("*KEEP-OUT"))
+            if (polygonNode.Layer.Contains("*KEEP-OUT"))
             {
                 PCB.ComponentRestrictedArea componentArea = new PCB.ComponentRestrictedArea();
                 componentArea.ID = bx++;
-                componentArea.Layer = bw[p.Layer].Type1;
+                componentArea.Layer = bw[polygonNode.Layer].Type1;
                 componentArea.SharedFilledType = Type.FilledType.Bdiagonal;
 
-                foreach (ULXmlNode_PCBPoint point in p.Points)
+                foreach (ULXmlNode_PCBPoint point in polygonNode.Points)
                 {
                     componentArea.SharedPathVertexes.Add(new PCB.LinePathVertex(cb(point.X), cb(point.Y)));
                 }
                 return componentArea;
             }
 
-            if (p.Layer.Contains("*HKeep-out"))
+            if (polygonNode.Layer.Contains("*HKeep-out"))
             {
                 PCB.RouteRestrictedArea routeArea = new PCB.RouteRestrictedArea();
                 routeArea.ID = bx++;
-                routeArea.Layer = bw[p.Layer].Type1;
+                routeArea.Layer = bw[polygonNode.Layer].Type1;
                 routeArea.SharedFilledType = Type.FilledType.Bdiagonal;
 
-                foreach (ULXmlNode_PCBPoint point in p.Points)
+                foreach (ULXmlNode_PCBPoint point in polygonNode.Points)
                 {
                     routeArea.SharedPathVertexes.Add(new PCB.LinePathVertex(cb(point.X), cb(point.Y)));
                 }
                 return routeArea;
             }
 
-            if (p.Layer.Contains("*HKeep-in"))
+            if (polygonNode.Layer.Contains("*HKeep-in"))
             {
                 PCB.DrillRestrictedArea drillArea = new PCB.DrillRestrictedArea();
                 drillArea.ID = bx++;
-                drillArea.Layer = bw[p.Layer].Type1;
+                drillArea.Layer = bw[polygonNode.Layer].Type1;
                 drillArea.SharedFilledType = Type.FilledType.Bdiagonal;
 
-                foreach (ULXmlNode_PCBPoint point in p.Points)
+                foreach (ULXmlNode_PCBPoint point in polygonNode.Points)
                 {
                     drillArea.SharedPathVertexes.Add(new PCB.LinePathVertex(cb(point.X), cb(point.Y)));
                 }
@@ -367,23 +367,23 @@ namespace Renrano.Converter.UL
             return null;
         }
 
-        private void nt(PCB.FootPrint p)
+        private void nt(PCB.FootPrint footPrint)
         {
             // For SamacSys, when the footprint has no assembly area yet, one is built from the
             // bounding rectangle of all objects on the ASSEMBLY_AREA layer. It is placed on layer
             // 1 with height ca.
             if (bl == LibraryProviders.SamacSys)
             {
-                bool isHeightEquallyAssemblyAreaLayer = p.AnyAssemlbyArea();
+                bool isHeightEquallyAssemblyAreaLayer = footPrint.AnyAssemlbyArea();
                 if (!isHeightEquallyAssemblyAreaLayer)
                 {
-                    IEnumerable<PCB.AbstractData> assemblyAreaLayer = p.SharedInnerObjects.GetLayerObjects(0, "ASSEMBLY_AREA");
+                    IEnumerable<PCB.AbstractData> assemblyAreaLayer = footPrint.SharedInnerObjects.GetLayerObjects(0, "ASSEMBLY_AREA");
                     if (assemblyAreaLayer.Count() > 0)
                     {
                         Utility.Builder.MaximalAreaBuilder maximalAreaBuilder = new Utility.Builder.MaximalAreaBuilder();
-                        foreach (PCB.AbstractData item2 in assemblyAreaLayer)
+                        foreach (PCB.AbstractData areaObject in assemblyAreaLayer)
                         {
-                            maximalAreaBuilder.AddArea(item2.GetArea());
+                            maximalAreaBuilder.AddArea(areaObject.GetArea());
                         }
                         PointL[] outlines = Utility.Extension.RectangleL_.GetOutlines(maximalAreaBuilder.Build());
                         PCB.AssemblyArea assemblyArea = new PCB.AssemblyArea(bx++, ca, 1);
@@ -393,19 +393,19 @@ namespace Renrano.Converter.UL
                             PointL point = array[i];
                             assemblyArea.SharedPathVertexes.Add(new PCB.LinePathVertex(point.X, point.Y));
                         }
-                        p.SharedInnerObjects.Add(assemblyArea);
+                        footPrint.SharedInnerObjects.Add(assemblyArea);
                     }
                 }
             }
 
             // Runs after the SamacSys step so that an area built there is already present.
-            p.CreateAssemblyAreaIfNeeded(false);
+            footPrint.CreateAssemblyAreaIfNeeded(false);
 
             // A height of zero or less leaves the existing layer-1 assembly area heights
             // unchanged.
             if (ca > 0L)
             {
-                foreach (PCB.AssemblyArea assemblyArea in p.SharedInnerObjects.AssemblyAreas.OfType<PCB.AssemblyArea>().Where(a => a.Layer == 1))
+                foreach (PCB.AssemblyArea assemblyArea in footPrint.SharedInnerObjects.AssemblyAreas.OfType<PCB.AssemblyArea>().Where(a => a.Layer == 1))
                 {
                     assemblyArea.Height = ca;
                 }
@@ -415,65 +415,65 @@ namespace Renrano.Converter.UL
         /// <summary>
         /// Move the FootPrint to the center of its PadStacks for the providers which need it.
         /// </summary>
-        /// <param name="p">FootPrint</param>
-        private void cc(PCB.FootPrint p)
+        /// <param name="footPrint">FootPrint</param>
+        private void cc(PCB.FootPrint footPrint)
         {
-            var item = bl;
+            var provider = bl;
             // Only providers whose enum values lie from SamacSys to RenranoConvert inclusive are
             // recentred. This depends on the order of the enum members.
-            if (item < LibraryProviders.SamacSys || item > LibraryProviders.RenranoConvert)
+            if (provider < LibraryProviders.SamacSys || provider > LibraryProviders.RenranoConvert)
             {
                 return;
             }
 
-            cd(p);
+            cd(footPrint);
         }
 
         /// <summary>
         /// Move the FootPrint so that the center of its PadStacks is at the origin.
         /// </summary>
-        /// <param name="p">FootPrint</param>
-        private void cd(PCB.FootPrint p)
+        /// <param name="footPrint">FootPrint</param>
+        private void cd(PCB.FootPrint footPrint)
         {
             // The centre is taken from the bounding box of pad stack centres only, but every
             // object is moved by the same offset so their relative placement is kept.
             Utility.Builder.MaximalAreaBuilder maximalAreaBuilder = new Utility.Builder.MaximalAreaBuilder();
-            foreach (PCB.AbstractData item in p.SharedInnerObjects.ObjectTypeObjects(Type.PCBItemType.PadStack))
+            foreach (PCB.AbstractData padStack in footPrint.SharedInnerObjects.ObjectTypeObjects(Type.PCBItemType.PadStack))
             {
-                maximalAreaBuilder.AddPoint(item.CenterPoint());
+                maximalAreaBuilder.AddPoint(padStack.CenterPoint());
             }
             PointL centerPoint = Utility.Extension.RectangleL_.GetCenterPoint(maximalAreaBuilder.Build());
             // The centre is floored and negated, so the offset is a whole number of units.
-            long x = -Utility.Extension.Long_.Floor(centerPoint.X);
-            long y = -Utility.Extension.Long_.Floor(centerPoint.Y);
-            foreach (PCB.AbstractData @object in p.SharedInnerObjects.Objects)
+            long offsetX = -Utility.Extension.Long_.Floor(centerPoint.X);
+            long offsetY = -Utility.Extension.Long_.Floor(centerPoint.Y);
+            foreach (PCB.AbstractData @object in footPrint.SharedInnerObjects.Objects)
             {
-                @object.Move(x, y);
+                @object.Move(offsetX, offsetY);
             }
         }
 
-        private void ce(PCB.FootPrint p)
+        private void ce(PCB.FootPrint footPrint)
         {
             switch (bl)
             {
                 case LibraryProviders.SamacSys:
                 case LibraryProviders.RenranoConvert:
                     {
-                        new ULConverter_AutoDimension().Execute(ref p, bl);
+                        new ULConverter_AutoDimension().Execute(ref footPrint, bl);
                         break;
                     }
             }
         }
 
-        private void cb(ULXmlDocument p, PCB.FootPrint x)
+        private void cb(ULXmlDocument document, PCB.FootPrint footPrint)
         {
             // The reference text is placed at the footprint centre, so this should run after the
             // footprint has been moved.
             PCB.AttributeText reference = nw();
-            reference.PointX = x.CenterPoint().X;
-            reference.PointY = x.CenterPoint().Y;
+            reference.PointX = footPrint.CenterPoint().X;
+            reference.PointY = footPrint.CenterPoint().Y;
 
-            IEnumerable<ULXmlNode_SCHComponent> source = p.FindComponentFrFootPrintName(x.Name);
+            IEnumerable<ULXmlNode_SCHComponent> source = document.FindComponentFrFootPrintName(footPrint.Name);
             if (source.Count() > 0)
             {
                 // The designator prefix comes from the first matching schematic component. When
@@ -486,22 +486,22 @@ namespace Renrano.Converter.UL
                 }
             }
 
-            x.SharedInnerObjects.Add(reference);
+            footPrint.SharedInnerObjects.Add(reference);
 
-            x.SetSymbolHasAttribute(Type.DefinitionedAttribute.Reference, reference.Content, true);
+            footPrint.SetSymbolHasAttribute(Type.DefinitionedAttribute.Reference, reference.Content, true);
         }
 
         /// <summary>
         /// Cast fractional coordinates to integer for matching the Destigation filetype(mm).
         /// </summary>
-        /// <param name="p"></param>
-        private void cf(PCB.FootPrint p)
+        /// <param name="footPrint"></param>
+        private void cf(PCB.FootPrint footPrint)
         {
             // Rounds each pad stack position to the nearest multiple of 1000000 units, half away
             // from zero. Integer division truncates toward zero, so negatives subtract the half
             // step before dividing. Example: 2500000 becomes 3000000, -2500000 becomes -3000000,
             // and 1400000 becomes 1000000.
-            foreach (PCB.AbstractData padStack in p.SharedInnerObjects.PadStacks)
+            foreach (PCB.AbstractData padStack in footPrint.SharedInnerObjects.PadStacks)
             {
                 long x = padStack.SharedPointX;
                 // Values that are already whole multiples are left alone, so only off-grid pads

@@ -30,30 +30,30 @@ public partial class ULConverter : IDisposable
 		LineType lineType = LineType.Solid;
 		// A zero-width arc on the ul_sg layer gets a 0.2 mm width instead, so it is not created
 		// with no width.
-		long num = ((layer == Messages.ul_sg && ulXmlNode_PCBArc.Width == 0.0) ? UnitConverterD.Mm2Du(0.2) : cb(ulXmlNode_PCBArc.Width));
-		long num2 = cc(ulXmlNode_PCBArc.StartAngle);
-		long num3 = cc(ulXmlNode_PCBArc.SweepAngle);
+		long thickness = ((layer == Messages.ul_sg && ulXmlNode_PCBArc.Width == 0.0) ? UnitConverterD.Mm2Du(0.2) : cb(ulXmlNode_PCBArc.Width));
+		long startAngle = cc(ulXmlNode_PCBArc.StartAngle);
+		long sweepAngle = cc(ulXmlNode_PCBArc.SweepAngle);
 		// The end angle is start plus sweep, normalized; a negative sweep marks the arc as running
 		// the other way.
-		long num4 = Renrano.Utility.Math.Instance.NormalizeAngle(num2 + num3);
-		long num5 = cb(ulXmlNode_PCBArc.OriginX);
-		long num6 = cb(ulXmlNode_PCBArc.OriginY);
-		long num7 = cb(ulXmlNode_PCBArc.Radius);
-		bool flag = num3 < 0;
-		ArcMath.AngleArcToPointArc(num5, num6, num7, num2, num4, flag, out var num8, out var num9, out var num10, out var num11, out var num12, out var flag2);
+		long endAngle = Renrano.Utility.Math.Instance.NormalizeAngle(startAngle + sweepAngle);
+		long centerX = cb(ulXmlNode_PCBArc.OriginX);
+		long centerY = cb(ulXmlNode_PCBArc.OriginY);
+		long radius = cb(ulXmlNode_PCBArc.Radius);
+		bool isClockwise = sweepAngle < 0;
+		ArcMath.AngleArcToPointArc(centerX, centerY, radius, startAngle, endAngle, isClockwise, out var startX, out var startY, out var endX, out var endY, out var bulge, out var isPointArcClockwise);
 		// The point form must keep the direction implied by the sweep sign; a mismatch aborts the
 		// whole conversion rather than yielding a reversed arc.
-		if (flag != flag2)
+		if (isClockwise != isPointArcClockwise)
 		{
 			throw new Exception(Messages.ex_argdirfail);
 		}
 		// A zero radius yields no arc, but the direction check above still runs first and can
 		// throw for it.
-		if (num7 == 0L)
+		if (radius == 0L)
 		{
 			return null;
 		}
-		return new Arc(bx++, num5, num6, num7, num8, num9, num10, num11, lineType, num, flag, type, layer);
+		return new Arc(bx++, centerX, centerY, radius, startX, startY, endX, endY, lineType, thickness, isClockwise, type, layer);
 	}
 
 	
@@ -124,8 +124,8 @@ public partial class ULConverter : IDisposable
 			if (ulXmlNode_PCBText.Name == Messages.ul_name_grid)
 			{
 				// Throws if the grid text is not a number in the current culture's format.
-				double num = double.Parse(ulXmlNode_PCBText.Data);
-				ca = Long_.Floor(cb(num), 7);
+				double gridValue = double.Parse(ulXmlNode_PCBText.Data);
+				ca = Long_.Floor(cb(gridValue), 7);
 			}
 			return null;
 		}
@@ -137,24 +137,24 @@ public partial class ULConverter : IDisposable
 			Console.WriteLine(Messages.ul_msg_default_textstyle, ulXmlNode_PCBText.Style);
 			ulXmlNode_TextStyle = ulXmlDocument.AtTextStyleName(Messages.ul_name_textedit);
 		}
-		string text = Messages.qs_designator;
+		string fontName = Messages.qs_designator;
 		string data = ulXmlNode_PCBText.Data;
-		long num2 = cb(ulXmlNode_TextStyle.Height);
+		long height = cb(ulXmlNode_TextStyle.Height);
 		// A zero character width defaults to half the height, e.g. height 1000 gives width 500.
-		long num3 = ((!(ulXmlNode_TextStyle.CharWidth == 0.0)) ? cb(ulXmlNode_TextStyle.CharWidth) : (num2 / 2));
+		long charWidth = ((!(ulXmlNode_TextStyle.CharWidth == 0.0)) ? cb(ulXmlNode_TextStyle.CharWidth) : (height / 2));
 		// Every converted text gets a fixed 0.1 mm value in this slot.
-		long num4 = UnitConverterD.Mm2Du(0.1);
-		long num5 = cb(ulXmlNode_TextStyle.StrokeWidth);
-		long num6 = cb(ulXmlNode_PCBText.OriginX);
-		long num7 = cb(ulXmlNode_PCBText.OriginY);
-		long num8 = cc(ulXmlNode_PCBText.Rotation);
+		long textPitch = UnitConverterD.Mm2Du(0.1);
+		long strokeWidth = cb(ulXmlNode_TextStyle.StrokeWidth);
+		long originX = cb(ulXmlNode_PCBText.OriginX);
+		long originY = cb(ulXmlNode_PCBText.OriginY);
+		long rotation = cc(ulXmlNode_PCBText.Rotation);
 		bool flipped = ulXmlNode_PCBText.Flipped;
 		_ = ulXmlNode_PCBText.Hidden;
 		Align align = cb(ulXmlNode_PCBText.Justify);
 		int type = (bw[ulXmlNode_PCBText.Layer] as Pair<int>).Type1;
 		bool format = (bw[ulXmlNode_PCBText.Layer] as Pair<int, string>).Type2 != "";
 		string layer = (format ? (bw[ulXmlNode_PCBText.Layer] as Pair<int, string>).Type2 : ulXmlNode_PCBText.Layer);
-		return new Text(bx++, data, text, num6, num7, num3, num2, num8, num5, flipped, false, false, false, TextType.Outline, num4, align, type, layer);
+		return new Text(bx++, data, fontName, originX, originY, charWidth, height, rotation, strokeWidth, flipped, false, false, false, TextType.Outline, textPitch, align, type, layer);
 	}
 
 	
@@ -172,12 +172,12 @@ public partial class ULConverter : IDisposable
 	/// </summary>
 	private AbstractVoid ConvertPolygon(ULXmlNode_PCBPolygon ulXmlNode_PCBPolygon)
 	{
-		List<AbstractPathVertex> list = new List<AbstractPathVertex>();
+		List<AbstractPathVertex> vertices = new List<AbstractPathVertex>();
 		foreach (ULXmlNode_PCBPoint point in ulXmlNode_PCBPolygon.Points)
 		{
-			list.Add(new LinePathVertex(cb(point.X), cb(point.Y)));
+			vertices.Add(new LinePathVertex(cb(point.X), cb(point.Y)));
 		}
-		if (OptimizePathCommand.Instance.Execute(list).Count <= 2)
+		if (OptimizePathCommand.Instance.Execute(vertices).Count <= 2)
 		{
 			return null;
 		}
@@ -196,12 +196,12 @@ public partial class ULConverter : IDisposable
 	
 	private AbstractPad ConvertPad(ULXmlNode_PCBPadShape ulXmlNode_PCBPadShape, bool isSurface)
 	{
-		long num = cb(ulXmlNode_PCBPadShape.Width);
-		long num2 = cb(ulXmlNode_PCBPadShape.Height);
+		long width = cb(ulXmlNode_PCBPadShape.Width);
+		long height = cb(ulXmlNode_PCBPadShape.Height);
 		// Values already passed through cb are passed through cb once more; that second step must
 		// stay in step with ConvertDrill, which does the same.
-		num = cb(num);
-		num2 = cb(num2);
+		width = cb(width);
+		height = cb(height);
 		int stackMode = 0;
 		int segment = 0;
 		int type = (bw[ulXmlNode_PCBPadShape.Layer] as Pair<int>).Type1;
@@ -212,13 +212,13 @@ public partial class ULConverter : IDisposable
 		// every imported pad of that shape is built.
 		case "Square":
 		case "Rounded_Square":
-			return new RectanglePad(bx++, num, num2, stackMode, segment, 0L, type, layer);
+			return new RectanglePad(bx++, width, height, stackMode, segment, 0L, type, layer);
 		case "Round":
-			return new SquarePad(bx++, num, stackMode, segment, 0L, type, layer);
+			return new SquarePad(bx++, width, stackMode, segment, 0L, type, layer);
 		case "Annulus":
-			return new RoundPad(bx++, num, stackMode, segment, type, layer);
+			return new RoundPad(bx++, width, stackMode, segment, type, layer);
 		case "Octagon":
-			return new OblongPad(bx++, num, num2, stackMode, segment, type, layer);
+			return new OblongPad(bx++, width, height, stackMode, segment, type, layer);
 		case "Cloud":
 		{
 			CustomPad customPad = new CustomPad(bx++, stackMode, segment, type, layer);
@@ -240,13 +240,13 @@ public partial class ULConverter : IDisposable
 	/// </summary>
 	private AbstractDrill ConvertDrill(ULXmlNode_PCBHoleShape ulXmlNode_PCBHoleShape, bool isSlotHole, AbstractPad surface_Top, AbstractPad surface_Back)
 	{
-		long num = cb(ulXmlNode_PCBHoleShape.Width);
-		long num2 = cb(ulXmlNode_PCBHoleShape.Height);
-		num = cb(num);
-		num2 = cb(num2);
+		long width = cb(ulXmlNode_PCBHoleShape.Width);
+		long height = cb(ulXmlNode_PCBHoleShape.Height);
+		width = cb(width);
+		height = cb(height);
 		// Both offsets are always zero mm.
-		long num4 = Renrano.Utility.Converter.UnitConverterD.Mm2Du(0);
-		long num5 = Renrano.Utility.Converter.UnitConverterD.Mm2Du(0);
+		long plusTolerance = Renrano.Utility.Converter.UnitConverterD.Mm2Du(0);
+		long minusTolerance = Renrano.Utility.Converter.UnitConverterD.Mm2Du(0);
 		bool union = isSlotHole;
 		if (surface_Top == null && surface_Back == null)
 		{
@@ -256,13 +256,13 @@ public partial class ULConverter : IDisposable
 		{
 		case "Square":
 		case "Rounded_Square":
-			return new RectangleDrill(bx++, num, num2, num4, num5, union);
+			return new RectangleDrill(bx++, width, height, plusTolerance, minusTolerance, union);
 		case "Round":
-			return new SquareDrill(bx++, num, num4, num5, union);
+			return new SquareDrill(bx++, width, plusTolerance, minusTolerance, union);
 		case "Octagon":
-			return new RoundDrill(bx++, num, num4, num5, union);
+			return new RoundDrill(bx++, width, plusTolerance, minusTolerance, union);
 		case "Slot":
-			return new SlotDrill(bx++, num, num2, num4, num5, union);
+			return new SlotDrill(bx++, width, height, plusTolerance, minusTolerance, union);
 		default:
 			throw new Exception(Messages.ex_argdrillfail);
 		}

@@ -17,65 +17,65 @@ namespace Renrano.Converter.UL
 	{
 		#region Convert
 
-		Symbol Convert(ULXmlNode_SCHSymbol P)
+		Symbol Convert(ULXmlNode_SCHSymbol symbolNode)
 		{
-			Symbol X = new Symbol { Name = P.Name };
+			Symbol symbol = new Symbol { Name = symbolNode.Name };
 			// Pins are added before the other graphics, so they always precede lines, arcs,
 			// polygons and text in InnerObjects.
-			foreach (var V in P.Childs.OfType<ULXmlNode_SCHSymPin>())
+			foreach (var V in symbolNode.Childs.OfType<ULXmlNode_SCHSymPin>())
 			{
 				var Sp = Convert(V);
-				X.InnerObjects.Add(Sp);
+				symbol.InnerObjects.Add(Sp);
 			}
-			foreach (var V in P.Childs)
+			foreach (var V in symbolNode.Childs)
 			{
 				if (V is ULXmlNode_SCHLine)
 				{
 					var L = Convert(V as ULXmlNode_SCHLine);
-					X.InnerObjects.Add(L);
+					symbol.InnerObjects.Add(L);
 				}
 				if (V is ULXmlNode_SCHArc)
 				{
 					var A = Convert(V as ULXmlNode_SCHArc);
-					X.InnerObjects.Add(A);
+					symbol.InnerObjects.Add(A);
 				}
 				if (V is ULXmlNode_SCHPolygon)
 				{
 					var Pl = Convert(V as ULXmlNode_SCHPolygon);
-					X.InnerObjects.Add(Pl);
+					symbol.InnerObjects.Add(Pl);
 				}
 				// Named texts are attributes handled elsewhere; only unnamed text is drawn as
 				// symbol graphics.
 				if (V is ULXmlNode_SCHText && (V as ULXmlNode_SCHText).Name.IsEmpty())
 				{
 					var T = Convert(V as ULXmlNode_SCHText);
-					X.InnerObjects.Add(T);
+					symbol.InnerObjects.Add(T);
 				}
 			}
-			return X;
+			return symbol;
 		}
-		Library Convert(ULXmlDocument p, ULXmlNode_SCHComponent x)
+		Library Convert(ULXmlDocument document, ULXmlNode_SCHComponent component)
 		{
-			Library l = new Library { Name = x.Name };
-			Convert_Iw(x, l);
-			// Convert_Iw(x, l) sets attributes before pins and symbols are built, for every
+			Library library = new Library { Name = component.Name };
+			Convert_Iw(component, library);
+			// Convert_Iw(component, library) sets attributes before pins and symbols are built, for every
 			// provider.
 			switch (bl)
 			{
-				case LibraryProviders.UltraLibrarian: Convert_UL(p, x, l); break;
-				default: Convert_Iw(p, x, l); break;
+				case LibraryProviders.UltraLibrarian: Convert_UL(document, component, library); break;
+				default: Convert_Iw(document, component, library); break;
 			}
 
 			// 심볼 xml에서 2차 탐색하자.
-			var footTmp = p?.AtFootPrintName(x.FootPrint);
+			var footTmp = document?.AtFootPrintName(component.FootPrint);
 			// Footprint pins with no matching library pin are added as unused pins, so the part
 			// covers every pad. The scan only runs when the footprint has more pins than the
 			// library.
-			if (footTmp != null && l.Pins.Count() < footTmp.Childs.OfType<ULXmlNode_PCBPin>().Count())
+			if (footTmp != null && library.Pins.Count() < footTmp.Childs.OfType<ULXmlNode_PCBPin>().Count())
 				foreach (var V in footTmp.Childs.OfType<ULXmlNode_PCBPin>())
 				{
 					bool Has = false;
-					foreach (var V2 in l.Pins)
+					foreach (var V2 in library.Pins)
 						if (V.Name == V2.PinNumber)
 						{
 							Has = true;
@@ -88,101 +88,101 @@ namespace Renrano.Converter.UL
 						PinNumber = V.Name,
 						ElectricType = ElectricType.NotUsePin.ToString()
 					};
-					l.Pins.Add(Lhp);
+					library.Pins.Add(Lhp);
 				}
 
 			// The main footprint is assigned and made active on top; alternates below are only
 			// assigned.
-			var foot = this.bt.GetID(x.FootPrint, false);
+			var foot = this.bt.GetID(component.FootPrint, false);
 			if (foot != null)
 			{
 				var f = new Header_objs(Header.Spatials.convert, Header.SubTypes.foot_prints, foot, null);
-				l.TopFootprints.AssignFootprint(f.Path.PathToPath());
-				l.SetActiveFootprintPath(f.Path.PathToPath(), l.BottomFootprints.GetActivePath());
+				library.TopFootprints.AssignFootprint(f.Path.PathToPath());
+				library.SetActiveFootprintPath(f.Path.PathToPath(), library.BottomFootprints.GetActivePath());
 			}
 
-			foreach (var v in x.Childs.OfType<ULXmlNode_SCHComponent_AltFootPrint>())
+			foreach (var v in component.Childs.OfType<ULXmlNode_SCHComponent_AltFootPrint>())
 			{
 				foot = this.bt.GetID(v.Name, false);
 				if (foot != null)
 				{
 					var f = new Header_objs(Header.Spatials.convert, Header.SubTypes.foot_prints, foot, null);
-					l.TopFootprints.AssignFootprint(f.Path.PathToPath());
+					library.TopFootprints.AssignFootprint(f.Path.PathToPath());
 				}
 			}
 
-			var lPart = l.Header as Renrano.Data.Web.Library;
+			var lPart = library.Header as Renrano.Data.Web.Library;
 			// NaN or non-positive heights leave the part height unset; cb converts the value
 			// before storing.
-			if (!double.IsNaN(x.TopHeight) && x.TopHeight > 0)
-				lPart.MaxHeightTop = new ComponentHeight(is_enable: true, height: cb(x.TopHeight));
+			if (!double.IsNaN(component.TopHeight) && component.TopHeight > 0)
+				lPart.MaxHeightTop = new ComponentHeight(is_enable: true, height: cb(component.TopHeight));
 
-			if (!double.IsNaN(x.BottomHeight) && x.BottomHeight > 0)
-				lPart.MaxHeightBottom = new ComponentHeight(is_enable: true, height: cb(x.BottomHeight));
+			if (!double.IsNaN(component.BottomHeight) && component.BottomHeight > 0)
+				lPart.MaxHeightBottom = new ComponentHeight(is_enable: true, height: cb(component.BottomHeight));
 
-			return l;
+			return library;
 		}
-		void Convert_Iw(ULXmlNode_SCHComponent p, Library x)
+		void Convert_Iw(ULXmlNode_SCHComponent component, Library library)
 		{
 			// An empty or null designator prefix falls back to "U".
-			if (string.IsNullOrEmpty(p.DesignatorPrefix))
-				x.SetLibraryHasAttribute(DefinitionedAttribute.Reference.ToString(), "U", true);
+			if (string.IsNullOrEmpty(component.DesignatorPrefix))
+				library.SetLibraryHasAttribute(DefinitionedAttribute.Reference.ToString(), "U", true);
 			else
-				x.SetLibraryHasAttribute(DefinitionedAttribute.Reference.ToString(), p.DesignatorPrefix, true);
+				library.SetLibraryHasAttribute(DefinitionedAttribute.Reference.ToString(), component.DesignatorPrefix, true);
 
-			x.SetLibraryHasAttribute(DefinitionedAttribute.ExportNet.ToString(), true.ToString(), false);
-			x.SetLibraryHasAttribute(DefinitionedAttribute.ExportBom.ToString(), true.ToString(), false);
-			x.SetLibraryHasAttribute(DefinitionedAttribute.OutputBom.ToString(), true.ToString(), false);
-			x.SetLibraryHasAttribute(DefinitionedAttribute.IsUnAnnotateReference.ToString(), false.ToString(), false);
-			x.SetLibraryHasAttribute(DefinitionedAttribute.IsHiddenGateNumber.ToString(), false.ToString(), false);
+			library.SetLibraryHasAttribute(DefinitionedAttribute.ExportNet.ToString(), true.ToString(), false);
+			library.SetLibraryHasAttribute(DefinitionedAttribute.ExportBom.ToString(), true.ToString(), false);
+			library.SetLibraryHasAttribute(DefinitionedAttribute.OutputBom.ToString(), true.ToString(), false);
+			library.SetLibraryHasAttribute(DefinitionedAttribute.IsUnAnnotateReference.ToString(), false.ToString(), false);
+			library.SetLibraryHasAttribute(DefinitionedAttribute.IsHiddenGateNumber.ToString(), false.ToString(), false);
 
 			if (bl != LibraryProviders.RenranoConvert)
 			{
-				var property = bu.GetProperty(x.Name);
-				x.SetLibraryHasAttribute(TXT_ATTR_001, property.Item2);
-				x.SetLibraryHasAttribute(TXT_ATTR_002, property.Item3);
-				x.SetLibraryHasAttribute(TXT_ATTR_003, property.Item4);
-				x.SetLibraryHasAttribute(TXT_ATTR_004, property.Item5);
-				x.SetLibraryHasAttribute(TXT_ATTR_005, property.Item7);
-				x.SetLibraryHasAttribute(TXT_ATTR_006, property.Item6);
-				x.SetLibraryHasAttribute(TXT_ATTR_007, string.Empty);
-				x.SetLibraryHasAttribute(TXT_ATTR_008, string.Empty);
-				x.SetLibraryHasAttribute(TXT_ATTR_009, string.Empty);
-				x.SetLibraryHasAttribute(TXT_ATTR_010, string.Empty);
-				x.SetLibraryHasAttribute(TXT_ATTR_011, property.Rest.Item1);
+				var property = bu.GetProperty(library.Name);
+				library.SetLibraryHasAttribute(TXT_ATTR_001, property.Item2);
+				library.SetLibraryHasAttribute(TXT_ATTR_002, property.Item3);
+				library.SetLibraryHasAttribute(TXT_ATTR_003, property.Item4);
+				library.SetLibraryHasAttribute(TXT_ATTR_004, property.Item5);
+				library.SetLibraryHasAttribute(TXT_ATTR_005, property.Item7);
+				library.SetLibraryHasAttribute(TXT_ATTR_006, property.Item6);
+				library.SetLibraryHasAttribute(TXT_ATTR_007, string.Empty);
+				library.SetLibraryHasAttribute(TXT_ATTR_008, string.Empty);
+				library.SetLibraryHasAttribute(TXT_ATTR_009, string.Empty);
+				library.SetLibraryHasAttribute(TXT_ATTR_010, string.Empty);
+				library.SetLibraryHasAttribute(TXT_ATTR_011, property.Rest.Item1);
 
 				#region review
 				// First pass sets only visibility for attribute names the utility recognises; the
 				// second pass sets values for every named text not on the ignore list.
-				foreach (var V in p.Childs.OfType<ULXmlNode_SCHText>())
+				foreach (var V in component.Childs.OfType<ULXmlNode_SCHText>())
 				{
 					string sh = ULConverter_Utility.GetCorrectedAttributeName(V.Name);
 					if (sh != null)
 					{
-						x.SetLibraryHasAttribute(sh, !V.Hidden);
+						library.SetLibraryHasAttribute(sh, !V.Hidden);
 					}
 				}
 
-				foreach (var V in p.Childs.OfType<ULXmlNode_SCHText>())
+				foreach (var V in component.Childs.OfType<ULXmlNode_SCHText>())
 				{
 					if (!string.IsNullOrEmpty(V.Name)
 						&& !ULConverter_Utility.IsIgnoreAttribute(V.Name))
 					{
-						x.SetLibraryHasAttribute(V.Name, V.Data, !V.Hidden);
+						library.SetLibraryHasAttribute(V.Name, V.Data, !V.Hidden);
 					}
 				}
 				#endregion
 			}
 			else
 			{
-				foreach (var V in p.Childs.OfType<ULXmlNode_SCHText>())
+				foreach (var V in component.Childs.OfType<ULXmlNode_SCHText>())
 				{
 					string sh = GetAttribTextIfExistDefinitionStr(V.Name);
 					// Only the first text for a given attribute name is kept; later duplicates are
 					// ignored.
-					if (sh != null && x.GetLibraryHasAttribute(sh) is null)
+					if (sh != null && library.GetLibraryHasAttribute(sh) is null)
 					{
-						x.SetLibraryHasAttribute(sh, V.Data, !V.Hidden);
+						library.SetLibraryHasAttribute(sh, V.Data, !V.Hidden);
 					}
 				}
 			}
@@ -192,36 +192,36 @@ namespace Renrano.Converter.UL
 			// carries the full set.
 			foreach (var V in DefinitionedAttribute.NecessaryAttributesForLibrary)
 			{
-				var v = x.GetLibraryHasAttribute(V);
+				var v = library.GetLibraryHasAttribute(V);
 				if (v is null)
 				{
-					x.SetLibraryHasAttribute(V, string.Empty);
+					library.SetLibraryHasAttribute(V, string.Empty);
 				}
 			}
 			#endregion
 		}
-		string GetAttribTextIfExistDefinitionStr(string p)
+		string GetAttribTextIfExistDefinitionStr(string attributeName)
 		{
-			if (string.IsNullOrEmpty(p))
+			if (string.IsNullOrEmpty(attributeName))
 				return null;
 			// Matching is case-insensitive; a match returns the canonical spelling, any other name
 			// is returned unchanged.
-			foreach (var x in DefinitionedAttribute.NecessaryAttributesForLibrary)
-				if (p.ToLower() == x.ToLower())
+			foreach (var definedName in DefinitionedAttribute.NecessaryAttributesForLibrary)
+				if (attributeName.ToLower() == definedName.ToLower())
 				{
-					return x;
+					return definedName;
 				}
-			return p;
+			return attributeName;
 		}
 
-		void Convert_UL(ULXmlDocument p, ULXmlNode_SCHComponent x, Library y)
+		void Convert_UL(ULXmlDocument document, ULXmlNode_SCHComponent component, Library library)
 		{
-			var sgroups = Read_Component2(x, y);
+			var sgroups = Read_Component2(component, library);
 			// With no symbol groups only bare pin numbers from the pin map are added, with no
 			// names, types or gate assigns.
 			if (sgroups.IsEmpty())
 			{
-				on_SCHPinMap(y, x);
+				on_SCHPinMap(library, component);
 				return;
 			}
 
@@ -229,14 +229,14 @@ namespace Renrano.Converter.UL
 			// graphics.
 			var s_info = sgroups.FirstOrDefault();
 			var s_name = s_info.Value.FirstOrDefault().Name;
-			var s = p.AtSymbolName(s_name);
+			var s = document.AtSymbolName(s_name);
 			if (s != null)
 			{
-				on_SCHSymbol(y, s);
+				on_SCHSymbol(library, s);
 			}
 			// piness is keyed by group then gate; First() throws if the component has no pins,
 			// though a non-empty sgroups is expected to imply pins.
-			var piness = Read_Component(x);
+			var piness = Read_Component(component);
 			var ips = piness.First();
 			var ip = ips.Value.First();
 			var chii = ip.Value.ch;
@@ -249,50 +249,50 @@ namespace Renrano.Converter.UL
 						var pn = on_LibraryPinHas(V4);
 						// A designator already present is skipped, so duplicates across groups or
 						// gates keep the first pin only.
-						if (y.Pins.Any(w => w.PinNumber == pn.PinNumber))
+						if (library.Pins.Any(w => w.PinNumber == pn.PinNumber))
 							continue;
 
-						on_SCHComponentPin(p, sgroups, s_name, V4, pn);
+						on_SCHComponentPin(document, sgroups, s_name, V4, pn);
 						if (s != null)
 						{
 							on_LibraryPinHasElectricsDefault(pn, s, s.GetSchSymPin(V4.SymPin));
 						}
-						y.Pins.Add(pn);
+						library.Pins.Add(pn);
 					}
 				}
 			}
 
-			on_LibraryHasSymb(y, piness, GetGateCount_From_Component(x));
+			on_LibraryHasSymb(library, piness, GetGateCount_From_Component(component));
 		}
-		void Convert_Iw(ULXmlDocument p, ULXmlNode_SCHComponent x, Library y)
+		void Convert_Iw(ULXmlDocument document, ULXmlNode_SCHComponent component, Library library)
 		{
-			var sgroups = Read_Component2(x, y);
+			var sgroups = Read_Component2(component, library);
 			if (sgroups.IsEmpty())
 			{
-				on_SCHPinMap(y, x);
+				on_SCHPinMap(library, component);
 				return;
 			}
 
 			var s_info = sgroups.FirstOrDefault();
 			var s_name = s_info.Value.FirstOrDefault().Name;
-			var s = p.AtSymbolName(s_name);
+			var s = document.AtSymbolName(s_name);
 			if (s != null)
 			{
-				on_SCHSymbol(y, s);
+				on_SCHSymbol(library, s);
 			}
 
-			foreach (var pin in x.Childs.OfType<ULXmlNode_SCHCompPin>())
+			foreach (var pin in component.Childs.OfType<ULXmlNode_SCHCompPin>())
 			{
 				var libPin = on_LibraryPinHas(pin);
-				on_SCHComponentPin(p, sgroups, s_name, pin, libPin);
+				on_SCHComponentPin(document, sgroups, s_name, pin, libPin);
 				if (s != null)
 				{
 					on_LibraryPinHasElectricsDefault(libPin, s, s.GetSchSymPin(pin.SymPin));
 				}
-				y.Pins.Add(libPin);
+				library.Pins.Add(libPin);
 				// Every symbol group receives its own assign for this pin, using the same gate
 				// index in each.
-				foreach (LibraryHasSymbolGroup lhsg in y.SymbolGroups)
+				foreach (LibraryHasSymbolGroup lhsg in library.SymbolGroups)
 				{
 					LibraryHasPinAssign pinAssign = new LibraryHasPinAssign();
 					LibraryHasGateAssign gateAssign = new LibraryHasGateAssign();
@@ -314,37 +314,37 @@ namespace Renrano.Converter.UL
 			}
 		}
 
-		LibraryHasPin on_LibraryPinHas(ULXmlNode_SCHCompPin P)
+		LibraryHasPin on_LibraryPinHas(ULXmlNode_SCHCompPin compPin)
 		{
-			LibraryHasPin Lhp = new LibraryHasPin
+			LibraryHasPin libraryPin = new LibraryHasPin
 			{
-				PinNumber = P.Designator,
-				PinName = ULConverter_Utility.CosmeMistakePinName(P.Name)
+				PinNumber = compPin.Designator,
+				PinName = ULConverter_Utility.CosmeMistakePinName(compPin.Name)
 			};
 			// The corrected name is reformatted for negative logic after the mistake correction.
-			Lhp.PinName = Lhp.PinName.MakeNegativeLogicFormatString();
+			libraryPin.PinName = libraryPin.PinName.MakeNegativeLogicFormatString();
 
-			switch (P.Type)
+			switch (compPin.Type)
 			{
-				case TXT_INPUT: Lhp.ElectricType = ElectricType.InputPin.ToString(); break;
-				case TXT_OUTPUT: Lhp.ElectricType = ElectricType.OutputPin.ToString(); break;
-				case TXT_IO: Lhp.ElectricType = ElectricType.IOPin.ToString(); break;
-				case TXT_NOT_USED: Lhp.ElectricType = ElectricType.NoneConnectPin.ToString(); break;
-				case TXT_UNSPECIFIED: Lhp.ElectricType = ElectricType.UndefinedPin.ToString(); break;
-				case TXT_POWER: Lhp.ElectricType = ElectricType.PowerPin.ToString(); break;
+				case TXT_INPUT: libraryPin.ElectricType = ElectricType.InputPin.ToString(); break;
+				case TXT_OUTPUT: libraryPin.ElectricType = ElectricType.OutputPin.ToString(); break;
+				case TXT_IO: libraryPin.ElectricType = ElectricType.IOPin.ToString(); break;
+				case TXT_NOT_USED: libraryPin.ElectricType = ElectricType.NoneConnectPin.ToString(); break;
+				case TXT_UNSPECIFIED: libraryPin.ElectricType = ElectricType.UndefinedPin.ToString(); break;
+				case TXT_POWER: libraryPin.ElectricType = ElectricType.PowerPin.ToString(); break;
 				// Ground pins map to the power type, as there is no separate ground type here.
-				case TXT_GROUND: Lhp.ElectricType = ElectricType.PowerPin.ToString(); break;
-				case TXT_PASSIVE: Lhp.ElectricType = ElectricType.PassivePin.ToString(); break;
-				case TXT_OPEN_COLLECTOR: Lhp.ElectricType = ElectricType.OpenCollectorPin.ToString(); break;
+				case TXT_GROUND: libraryPin.ElectricType = ElectricType.PowerPin.ToString(); break;
+				case TXT_PASSIVE: libraryPin.ElectricType = ElectricType.PassivePin.ToString(); break;
+				case TXT_OPEN_COLLECTOR: libraryPin.ElectricType = ElectricType.OpenCollectorPin.ToString(); break;
 
-				default: Lhp.ElectricType = ElectricType.UndefinedPin.ToString(); break; // means 'SC_PinElectricalType_UnSpecified' as undefined
+				default: libraryPin.ElectricType = ElectricType.UndefinedPin.ToString(); break; // means 'SC_PinElectricalType_UnSpecified' as undefined
 			}
-			return Lhp;
+			return libraryPin;
 		}
-		void on_LibraryHasSymb(Library p, SortedDictionary<int, Dictionary<int, iii>> x, int y)
+		void on_LibraryHasSymb(Library library, SortedDictionary<int, Dictionary<int, iii>> pinGroups, int y)
 		{
-			int LibGroupCount = p.SymbolGroups.Count;
-			int RdGroupCount = x.Keys.Count();
+			int LibGroupCount = library.SymbolGroups.Count;
+			int RdGroupCount = pinGroups.Keys.Count();
 			// Each read group must map to one library symbol group, otherwise the positional
 			// pairing below would misalign.
 			if (LibGroupCount != RdGroupCount)
@@ -352,12 +352,12 @@ namespace Renrano.Converter.UL
 				throw new Exception(TXT_MESSAGE001);
 			}
 
-			int m = 0;
+			int groupIndex = 0;
 			// Read groups are paired with library symbol groups by position: sorted group key
 			// order must match SymbolGroups order.
-			foreach (var V in x.Values)
+			foreach (var V in pinGroups.Values)
 			{
-				var lhsg = p.SymbolGroups[m++];
+				var lhsg = library.SymbolGroups[groupIndex++];
 				Dictionary<string, LibraryHasPinAssign> AppliedPinNum = new Dictionary<string, LibraryHasPinAssign>();
 				foreach (var v2 in V.Values)
 				{
@@ -408,7 +408,7 @@ namespace Renrano.Converter.UL
 				#endregion
 
 				#region 실제 할당 핀
-				List<string> PinNumberList = p.Pins.Select(w => w.PinNumber).ToList();
+				List<string> PinNumberList = library.Pins.Select(w => w.PinNumber).ToList();
 				// Assigns are added in library pin order, so PinAssigns follows Pins, not the
 				// order pins were read.
 				foreach (var V2 in PinNumberList)
@@ -425,9 +425,9 @@ namespace Renrano.Converter.UL
 				#endregion
 			} // foreach
 		}
-		void on_SCHPinMap(Library ret, ULXmlNode_SCHComponent x)
+		void on_SCHPinMap(Library ret, ULXmlNode_SCHComponent component)
 		{
-			foreach (var V in x.Childs.OfType<ULXmlNode_SCHPinMap>())
+			foreach (var V in component.Childs.OfType<ULXmlNode_SCHPinMap>())
 			{
 				LibraryHasPin Lhp = new LibraryHasPin
 				{
@@ -436,10 +436,10 @@ namespace Renrano.Converter.UL
 				ret.Pins.Add(Lhp);
 			}
 		}
-		SortedDictionary<int, Dictionary<int, iii>> Read_Component(ULXmlNode_SCHComponent P)
+		SortedDictionary<int, Dictionary<int, iii>> Read_Component(ULXmlNode_SCHComponent component)
 		{
 			SortedDictionary<int, Dictionary<int, iii>> Result = new SortedDictionary<int, Dictionary<int, iii>>();
-			foreach (var V in P.Childs.OfType<ULXmlNode_SCHCompPin>())
+			foreach (var V in component.Childs.OfType<ULXmlNode_SCHCompPin>())
 			{
 				if (!Result.ContainsKey(V.Group))
 					Result.Add(V.Group, new Dictionary<int, iii>());
@@ -449,9 +449,9 @@ namespace Renrano.Converter.UL
 			}
 			return Result;
 		}
-		int GetGateCount_From_Component(ULXmlNode_SCHComponent P)
+		int GetGateCount_From_Component(ULXmlNode_SCHComponent component)
 		{
-			return P.Childs.Where((x) => { return x is ULXmlNode_SCHSymbol; }).Count();
+			return component.Childs.Where((x) => { return x is ULXmlNode_SCHSymbol; }).Count();
 		}
 
 		#endregion

@@ -110,46 +110,46 @@ namespace Renrano.Converter.UL
         /// <summary>
         /// 係数乗算
         /// </summary>
-        /// <param name="p"></param>
+        /// <param name="value"></param>
         /// <returns></returns>
-        private long ToDU(double p)
+        private long ToDU(double value)
         {
             // Uses the unit read from the document in MakeQCOM; before that it holds the enum's
             // default value.
-            return ULConverter_Utility.UL2DU(unit, p);
+            return ULConverter_Utility.UL2DU(unit, value);
         }
 
         /// <summary>
         /// 角度
         /// </summary>
-        /// <param name="p"></param>
+        /// <param name="value"></param>
         /// <returns></returns>
-        private long ToAngle(double p)
+        private long ToAngle(double value)
         {
-            return ULConverter_Utility.UL2DU_angle(p);
+            return ULConverter_Utility.UL2DU_angle(value);
         }
 
         /// <summary>
         /// ULの角度やAlignを、Qcが可能なものへ変更
         /// </summary>
-        /// <param name="p"></param>
+        /// <param name="value"></param>
         /// <returns></returns>
-        private Align ToAlign(string p)
+        private Align ToAlign(string value)
         {
-            return ULConverter_Utility.UL2Align(p);
+            return ULConverter_Utility.UL2Align(value);
         }
 
         /// <summary>
         /// 提供元の都合により、サンドイッチ
         /// </summary>
-        /// <param name="p"></param>
+        /// <param name="value"></param>
         /// <returns></returns>
-        private long RoundDown(long p)
+        private long RoundDown(long value)
         {
             // Precision depends on provider, so MakeQCOM must set it before any conversion. Files
             // in this tool's own format keep 4 digits; others keep 2.
             int digits = this.provider == LibraryProviders.RenranoConvert ? 4 : 2;
-            return ULConverter_Utility.RoundDown(p, digits);
+            return ULConverter_Utility.RoundDown(value, digits);
         }
         #endregion
 
@@ -614,21 +614,21 @@ namespace Renrano.Converter.UL
                 }
                 using (var trans = conn.BeginTransaction())
                 {
-                    foreach (ULXmlNode_SCHSymbol item in doc.Symbols)
+                    foreach (ULXmlNode_SCHSymbol symbolNode in doc.Symbols)
                     {
                         // HashSet<string> compares names ordinally, but the name column is COLLATE
                         // NOCASE. So "Abc" and "ABC" both pass this check, and the second insert
                         // is dropped by on conflict(name) do nothing. Only the first symbol with a
                         // given name is kept.
-                        if (!final_ft.Add(item.Name))
+                        if (!final_ft.Add(symbolNode.Name))
                         {
                             continue;
                         }
 
-                        string name = item.Name;
+                        string name = symbolNode.Name;
                         string qid = qidGen.GetSymbolQID(name);
                         // Only direct child symbol pins are counted.
-                        int numSymbol = item.Childs.OfType<ULXmlNode_SCHSymPin>().Count();
+                        int numSymbol = symbolNode.Childs.OfType<ULXmlNode_SCHSymPin>().Count();
                         var originalImageFlg = !exea.Contains(name);
 
                         using (var cmd2 = conn.CreateCommand())
@@ -681,14 +681,14 @@ namespace Renrano.Converter.UL
         /// <param name="final_ft"></param>
         private void SetupFootPrintDBScheme(ULXmlDocument doc, string ftDBpath, HashSet<string> final_ft)
         {
-            var list = new List<string>
+            var connectionStringParts = new List<string>
             {
                 string.Format("    Data Source={0};\r\n", ftDBpath),
                 "    Version=3;\r\n",
                 "     Pooling=TRUE;\r\n"
             };
 
-            using (var conn = new SQLiteConnection(string.Join(string.Empty, list), true))
+            using (var conn = new SQLiteConnection(string.Join(string.Empty, connectionStringParts), true))
             {
                 conn.Open();
                 using (var cmd2 = conn.CreateCommand())
@@ -698,30 +698,30 @@ namespace Renrano.Converter.UL
                 }
                 using (var transaction = conn.BeginTransaction())
                 {
-                    foreach (ULXmlNode_PCBFootPrint item in doc.FootPrints)
+                    foreach (ULXmlNode_PCBFootPrint footPrintNode in doc.FootPrints)
                     {
                         // Footprint names are de-duplicated ordinally against a NOCASE primary
                         // key, as in the symbol catalog. A repeated footprint is skipped before
                         // its pins are renamed.
-                        if (!final_ft.Add(item.Name))
+                        if (!final_ft.Add(footPrintNode.Name))
                         {
                             continue;
                         }
 
-                        string name = item.Name;
+                        string name = footPrintNode.Name;
                         string qid = qidGen.GetFootprintQID(name);
                         // Direct child pins are counted before any renaming, and unnamed pins are
                         // included.
-                        int num = item.Childs.OfType<ULXmlNode_PCBPin>().Count();
+                        int pinCount = footPrintNode.Childs.OfType<ULXmlNode_PCBPin>().Count();
                         // Polarity stays true unless some pin name is empty; a footprint with no
                         // pins keeps true.
                         bool poly = true;
                         var dictionary = new Dictionary<string, List<string>>();
-                        foreach (ULXmlNode_PCBPin item2 in item.Childs.OfType<ULXmlNode_PCBPin>())
+                        foreach (ULXmlNode_PCBPin pin in footPrintNode.Childs.OfType<ULXmlNode_PCBPin>())
                         {
-                            if (!String_.IsEmpty(item2.Name))
+                            if (!String_.IsEmpty(pin.Name))
                             {
-                                if (dictionary.ContainsKey(item2.Name))
+                                if (dictionary.ContainsKey(pin.Name))
                                 {
                                     // Within one footprint, the first pin with a given name keeps
                                     // it and later ones get a formatted name built from the name
@@ -729,17 +729,17 @@ namespace Renrano.Converter.UL
                                     // become GND, then the format applied to (GND, 1), then to
                                     // (GND, 2). The key stays the original name, so the count
                                     // keeps growing.
-                                    string nam = String_.F(Resource_.rUL_[745], item2.Name, dictionary[item2.Name].Count);
-                                    dictionary[item2.Name].Add(item2.Number);
+                                    string nam = String_.F(Resource_.rUL_[745], pin.Name, dictionary[pin.Name].Count);
+                                    dictionary[pin.Name].Add(pin.Number);
                                     // The rename changes the document's pin node itself, not only
                                     // the catalog data.
-                                    item2.Name = nam;
+                                    pin.Name = nam;
                                 }
                                 else
                                 {
-                                    dictionary[item2.Name] = new List<string>
+                                    dictionary[pin.Name] = new List<string>
                                     {
-                                        item2.Number
+                                        pin.Number
                                     };
                                 }
                             }
@@ -767,7 +767,7 @@ namespace Renrano.Converter.UL
                             cmd.Parameters.Add(new SQLiteParameter
                             {
                                 DbType = DbType.Int32,
-                                Value = num,
+                                Value = pinCount,
                                 ParameterName = "num_pkg_pin"
                             });
                             cmd.Parameters.Add(new SQLiteParameter
