@@ -22,11 +22,11 @@ namespace Renrano.Command.MainFrame.PollEx
 
 			List<SexpsParserNode> allNodes = rootNode.getAllNodes(ResourceStrings.LookupString(18666));
 
-			foreach (SexpsParserNode item in nList)
+			foreach (SexpsParserNode itemNode in nList)
 			{
-				if (item.nodeName.Equals(ResourceStrings.LookupString(18670)))
+				if (itemNode.nodeName.Equals(ResourceStrings.LookupString(18670)))
 				{
-					Polygon polygon = ParseRoundPolygon(item);
+					Polygon polygon = ParseRoundPolygon(itemNode);
 
 					if (polygon == null)
 					{
@@ -35,9 +35,9 @@ namespace Renrano.Command.MainFrame.PollEx
 
 					AddData(polygon, data, syncDeletableID);
 				}
-				else if (item.nodeName.Equals(ResourceStrings.LookupString(18658)))
+				else if (itemNode.nodeName.Equals(ResourceStrings.LookupString(18658)))
 				{
-					AbstractData abstractData = ParseLine(item);
+					AbstractData abstractData = ParseLine(itemNode);
 
 					if (abstractData == null)
 					{
@@ -46,9 +46,9 @@ namespace Renrano.Command.MainFrame.PollEx
 
 					AddData(abstractData, data, syncDeletableID);
 				}
-				else if (item.nodeName.Equals(ResourceStrings.LookupString(18663)))
+				else if (itemNode.nodeName.Equals(ResourceStrings.LookupString(18663)))
 				{
-					AbstractData abstractData = ParseArc(item);
+					AbstractData abstractData = ParseArc(itemNode);
 
 					if (abstractData == null)
 					{
@@ -57,9 +57,9 @@ namespace Renrano.Command.MainFrame.PollEx
 
 					AddData(abstractData, data, syncDeletableID);
 				}
-				else if (item.nodeName.Equals(ResourceStrings.LookupString(18648)))
+				else if (itemNode.nodeName.Equals(ResourceStrings.LookupString(18648)))
 				{
-					Circle circle = ParseCircle(item);
+					Circle circle = ParseCircle(itemNode);
 
 					if (circle == null)
 					{
@@ -68,9 +68,9 @@ namespace Renrano.Command.MainFrame.PollEx
 
 					AddData(circle, data, syncDeletableID);
 				}
-				else if (item.nodeName.Equals(ResourceStrings.LookupString(18653)))
+				else if (itemNode.nodeName.Equals(ResourceStrings.LookupString(18653)))
 				{
-					Text text = ParseText(item);
+					Text text = ParseText(itemNode);
 
 					if (text == null)
 					{
@@ -79,11 +79,11 @@ namespace Renrano.Command.MainFrame.PollEx
 
 					AddData(text, data, syncDeletableID);
 				}
-				else if (item.nodeName.Equals(ResourceStrings.LookupString(18654)))
+				else if (itemNode.nodeName.Equals(ResourceStrings.LookupString(18654)))
 				{
-					int key = Convert.ToInt32(item.getAttributeValue(ResourceStrings.LookupString(18643)));
+					int padGroupKey = Convert.ToInt32(itemNode.getAttributeValue(ResourceStrings.LookupString(18643)));
 
-					Pair<bool, List<PadStack>> pair = padStackGroups[key];
+					Pair<bool, List<PadStack>> pair = padStackGroups[padGroupKey];
 
 					if (pair.Type2.Count == 0)
 					{
@@ -95,9 +95,9 @@ namespace Renrano.Command.MainFrame.PollEx
 					// index 1 and up are placed at the same point without those changes.
 					PadStack padStack = (PadStack)pair.Type2[0].Clone();
 
-					int key2 = Convert.ToInt32(item.getAttributeValue(ResourceStrings.LookupString(18636)));
+					int layerKey = Convert.ToInt32(itemNode.getAttributeValue(ResourceStrings.LookupString(18636)));
 
-					if (!layerMap.Keys.Contains(key2))
+					if (!layerMap.Keys.Contains(layerKey))
 					{
 						continue;
 					}
@@ -106,20 +106,20 @@ namespace Renrano.Command.MainFrame.PollEx
 					// their layers.
 					if (padStack.SharedInnerObjects.Count() == 1)
 					{
-						AbstractData abstractData2 = padStack.SharedInnerObjects.Objects.FirstOrDefault();
+						AbstractData onlyObject = padStack.SharedInnerObjects.Objects.FirstOrDefault();
 
-						if (abstractData2.SharedLayer == 1 && abstractData2.SharedLayerType.Equals(ResourceStrings.LookupString(18619)))
+						if (onlyObject.SharedLayer == 1 && onlyObject.SharedLayerType.Equals(ResourceStrings.LookupString(18619)))
 						{
-							abstractData2.SharedLayer = layerMap[key2].Type1;
-							abstractData2.SharedLayerType = layerMap[key2].Type2;
+							onlyObject.SharedLayer = layerMap[layerKey].Type1;
+							onlyObject.SharedLayerType = layerMap[layerKey].Type2;
 						}
 					}
 
-					long x = PollExUtility.UnitConv(Convert.ToDouble(item.getAttributeValue(ResourceStrings.LookupString(18610))));
-					long y = PollExUtility.UnitConv(Convert.ToDouble(item.getAttributeValue(ResourceStrings.LookupString(18614))));
-					long degree = UnitConverterD.Degree2Du(Convert.ToDouble(item.getAttributeValue(ResourceStrings.LookupString(18602))));
+					long x = PollExUtility.UnitConv(Convert.ToDouble(itemNode.getAttributeValue(ResourceStrings.LookupString(18610))));
+					long y = PollExUtility.UnitConv(Convert.ToDouble(itemNode.getAttributeValue(ResourceStrings.LookupString(18614))));
+					long degree = UnitConverterD.Degree2Du(Convert.ToDouble(itemNode.getAttributeValue(ResourceStrings.LookupString(18602))));
 
-					bool sharedRefusingTearDrop = item.getAttributeValue(ResourceStrings.LookupString(18592)) == ResourceStrings.LookupString(18590);
+					bool sharedRefusingTearDrop = itemNode.getAttributeValue(ResourceStrings.LookupString(18592)) == ResourceStrings.LookupString(18590);
 					padStack.SharedRefusingTearDrop = sharedRefusingTearDrop;
 					// The rotation runs before the move, so the stack turns about the origin and
 					// the turned shape then goes to (x, y). Swapping the two calls would rotate
@@ -144,55 +144,55 @@ namespace Renrano.Command.MainFrame.PollEx
 					// flag. SharedPlated is left as cloned.
 					for (int i = 1; i < pair.Type2.Count; i++)
 					{
-						PadStack padStack2 = (PadStack)pair.Type2[i].Clone();
-						padStack2.SharedRefusingTearDrop = sharedRefusingTearDrop;
-						padStack2.Rotate(default, degree, false);
-						padStack2.Move(x, y);
+						PadStack extraStack = (PadStack)pair.Type2[i].Clone();
+						extraStack.SharedRefusingTearDrop = sharedRefusingTearDrop;
+						extraStack.Rotate(default, degree, false);
+						extraStack.Move(x, y);
 
-						foreach (AbstractData object2 in padStack2.SharedInnerObjects.Objects)
+						foreach (AbstractData extraObject in extraStack.SharedInnerObjects.Objects)
 						{
-							object2.ParentData = padStack2;
+							extraObject.ParentData = extraStack;
 						}
 						if (pastedID > 0)
 						{
-							AssignPadNumber(data, pastedID, padStack2);
+							AssignPadNumber(data, pastedID, extraStack);
 						}
-						AddData(padStack2, data, syncDeletableID);
+						AddData(extraStack, data, syncDeletableID);
 					}
 				}
-				else if (item.nodeName.Equals(ResourceStrings.LookupString(18581)))
+				else if (itemNode.nodeName.Equals(ResourceStrings.LookupString(18581)))
 				{
-					int id = Convert.ToInt32(item.getAttributeValue(ResourceStrings.LookupString(18643)));
+					int id = Convert.ToInt32(itemNode.getAttributeValue(ResourceStrings.LookupString(18643)));
 
 					// Via ids in the file are 1-based and viaStacks is 0-based, so id 1 reads
 					// viaStacks[0].
 					ViaStack viaStack = viaStacks[id - 1];
 
-					bool flag = IsUniformViaStack(viaStack);
+					bool isUniform = IsUniformViaStack(viaStack);
 
 					// A via stays a ViaStack only when it is plated, has a uniform shape and is
 					// not pasted into a footprint. Any other via becomes a plain pad stack.
-					if (!viaStack.SharedPlated || !flag || pastedID > 0)
+					if (!viaStack.SharedPlated || !isUniform || pastedID > 0)
 					{
 						PadStack padStack3 = new PadStack
 						{
-							SharedPointX = PollExUtility.UnitConv(Convert.ToDouble(item.getAttributeValue(ResourceStrings.LookupString(18610)))),
-							SharedPointY = PollExUtility.UnitConv(Convert.ToDouble(item.getAttributeValue(ResourceStrings.LookupString(18614)))),
-							SharedAngle = UnitConverterD.Degree2Du(Convert.ToDouble(item.getAttributeValue(ResourceStrings.LookupString(18602)))),
-							SharedRefusingTearDrop = (item.getAttributeValue(ResourceStrings.LookupString(18592)) == ResourceStrings.LookupString(18590)),
+							SharedPointX = PollExUtility.UnitConv(Convert.ToDouble(itemNode.getAttributeValue(ResourceStrings.LookupString(18610)))),
+							SharedPointY = PollExUtility.UnitConv(Convert.ToDouble(itemNode.getAttributeValue(ResourceStrings.LookupString(18614)))),
+							SharedAngle = UnitConverterD.Degree2Du(Convert.ToDouble(itemNode.getAttributeValue(ResourceStrings.LookupString(18602)))),
+							SharedRefusingTearDrop = (itemNode.getAttributeValue(ResourceStrings.LookupString(18592)) == ResourceStrings.LookupString(18590)),
 							SharedPlated = viaStack.SharedPlated
 						};
 						PadStack padStack4 = padStack3;
 
-						foreach (AbstractData object3 in viaStack.SharedInnerObjects.Objects)
+						foreach (AbstractData viaObject in viaStack.SharedInnerObjects.Objects)
 						{
-							AbstractData abstractData3 = object3.Clone(true);
-							abstractData3.ParentData = padStack4;
-							padStack4.SharedInnerObjects.Add(abstractData3);
+							AbstractData clonedObject = viaObject.Clone(true);
+							clonedObject.ParentData = padStack4;
+							padStack4.SharedInnerObjects.Add(clonedObject);
 						}
 						// The thermal key is offset past every node in allNodes. With 40 such
 						// nodes, via id 3 uses key 43.
-						AddThermalSettings(padStack4, allNodes.Count + id, item.getNode(ResourceStrings.LookupString(18582)));
+						AddThermalSettings(padStack4, allNodes.Count + id, itemNode.getNode(ResourceStrings.LookupString(18582)));
 
 						if (pastedID > 0)
 						{
@@ -215,7 +215,7 @@ namespace Renrano.Command.MainFrame.PollEx
 							MsDialog.AddMessage(rowArgs);
 							nonPlatedWarned = true;
 						}
-						else if (!flag && !noClearanceWarned)
+						else if (!isUniform && !noClearanceWarned)
 						{
 							MessageListDialog.RowArgs rowArgs = new MessageListDialog.RowArgs();
 							rowArgs.CaptionType = MessageCaptionType.Warning;
@@ -235,48 +235,48 @@ namespace Renrano.Command.MainFrame.PollEx
 					}
 					else
 					{
-						ViaStack padStack5 = (viaStack.Clone() as ViaStack);
+						ViaStack placedVia = (viaStack.Clone() as ViaStack);
 						
-						padStack5.SharedPointX = PollExUtility.UnitConv(Convert.ToDouble(item.getAttributeValue(ResourceStrings.LookupString(18610))));
+						placedVia.SharedPointX = PollExUtility.UnitConv(Convert.ToDouble(itemNode.getAttributeValue(ResourceStrings.LookupString(18610))));
 						
-						padStack5.SharedPointY = PollExUtility.UnitConv(Convert.ToDouble(item.getAttributeValue(ResourceStrings.LookupString(18614))));
+						placedVia.SharedPointY = PollExUtility.UnitConv(Convert.ToDouble(itemNode.getAttributeValue(ResourceStrings.LookupString(18614))));
 						
-						padStack5.SharedAngle = UnitConverterD.Degree2Du(Convert.ToDouble(item.getAttributeValue(ResourceStrings.LookupString(18602))));
+						placedVia.SharedAngle = UnitConverterD.Degree2Du(Convert.ToDouble(itemNode.getAttributeValue(ResourceStrings.LookupString(18602))));
 						
-						padStack5.SharedRefusingTearDrop = (item.getAttributeValue(ResourceStrings.LookupString(18592)) == ResourceStrings.LookupString(18590));
+						placedVia.SharedRefusingTearDrop = (itemNode.getAttributeValue(ResourceStrings.LookupString(18592)) == ResourceStrings.LookupString(18590));
 						
-						padStack5.SharedPlated = true;
+						placedVia.SharedPlated = true;
 						
-						foreach (AbstractData object4 in padStack5.SharedInnerObjects.Objects)
+						foreach (AbstractData placedViaObject in placedVia.SharedInnerObjects.Objects)
 						{
-							object4.ParentData = padStack5;
+							placedViaObject.ParentData = placedVia;
 						}
-						AddThermalSettings(padStack5, allNodes.Count + id, item.getNode(ResourceStrings.LookupString(18582)));
+						AddThermalSettings(placedVia, allNodes.Count + id, itemNode.getNode(ResourceStrings.LookupString(18582)));
 						
 						if (pastedID > 0)
 						{
-							AssignPadNumber(data, pastedID, padStack5);
+							AssignPadNumber(data, pastedID, placedVia);
 						}
-						AddData(padStack5, data, syncDeletableID);
+						AddData(placedVia, data, syncDeletableID);
 					}
 				}
-				else if (item.nodeName.Equals(ResourceStrings.LookupString(18570)))
+				else if (itemNode.nodeName.Equals(ResourceStrings.LookupString(18570)))
 				{
-					List<AbstractData> list = ParseItems(item);
+					List<AbstractData> parsedItems = ParseItems(itemNode);
 
-					if (list == null)
+					if (parsedItems == null)
 					{
 						continue;
 					}
 
-					foreach (AbstractData item2 in list)
+					foreach (AbstractData parsedItem in parsedItems)
 					{
-						AddData(item2, data, syncDeletableID);
+						AddData(parsedItem, data, syncDeletableID);
 					}
 				}
-				else if (item.nodeName.Equals(ResourceStrings.LookupString(18565)))
+				else if (itemNode.nodeName.Equals(ResourceStrings.LookupString(18565)))
 				{
-					AbstractVoid abstractVoid = ParseArea(item, false);
+					AbstractVoid abstractVoid = ParseArea(itemNode, false);
 
 					if (abstractVoid == null)
 					{
@@ -285,7 +285,7 @@ namespace Renrano.Command.MainFrame.PollEx
 
 					AddData(abstractVoid, data, syncDeletableID);
 
-					foreach (SexpsParserNode child in item.children)
+					foreach (SexpsParserNode child in itemNode.children)
 					{
 						// Cutouts are taken only from children with the matching name, and never
 						// added to an assembly area.
@@ -296,13 +296,13 @@ namespace Renrano.Command.MainFrame.PollEx
 
 						SexpsParserNode node = child.getNode(ResourceStrings.LookupString(18565));
 
-						AbstractVoid abstractVoid2 = ParseArea(node, true);
+						AbstractVoid cutoutArea = ParseArea(node, true);
 
-						if (abstractVoid2 != null)
+						if (cutoutArea != null)
 						{
 							Cutout cutout = new Cutout();
 							
-							cutout.SharedPathVertexes.AddRange(abstractVoid2.SharedPathVertexes);
+							cutout.SharedPathVertexes.AddRange(cutoutArea.SharedPathVertexes);
 							
 							// Cutouts go through the undo history only in the same case where
 							// AddData syncs deletable ids, meaning not when pasting.
@@ -319,11 +319,11 @@ namespace Renrano.Command.MainFrame.PollEx
 				}
 				else
 				{
-					if (item.nodeName.Equals(ResourceStrings.LookupString(18544)))
+					if (itemNode.nodeName.Equals(ResourceStrings.LookupString(18544)))
 					{
 						// Group nodes are walked recursively with the same target and pastedID, so
 						// their members import as if they were listed at top level.
-						ImportNodes(item.children, data, pastedID);
+						ImportNodes(itemNode.children, data, pastedID);
 					}
 				}
 			}
@@ -336,35 +336,35 @@ namespace Renrano.Command.MainFrame.PollEx
 		/// </summary>
 		private void AssignPadNumber(AbstractDataDictionary data, int id, PadStack viaStack)
 		{
-			int num = 0;
-			foreach (PadStack item in data.Objects.OfType<PadStack>())
+			int maxPadNumber = 0;
+			foreach (PadStack padStack in data.Objects.OfType<PadStack>())
 			{
 				// Pad numbers that do not match the pattern are skipped and never raise the
 				// maximum.
 				Regex regex = new Regex(ResourceStrings.LookupString(18538));
 				
-				Match match = regex.Match(item.PadNumber);
+				Match match = regex.Match(padStack.PadNumber);
 
 				if (!match.Success)
 				{
 					continue;
 				}
 				int value = String_.ToInteger(match.Groups[1].Value);
-				if (value <= num)
+				if (value <= maxPadNumber)
 				{
 					continue;
 				}
-				num = value;
+				maxPadNumber = value;
 			}
-			// num starts at 0, so with no numbered stacks the first number is prefix + 1.
-			viaStack.PadNumber = ResourceStrings.LookupString(18535) + ++num;
+			// maxPadNumber starts at 0, so with no numbered stacks the first number is prefix + 1.
+			viaStack.PadNumber = ResourceStrings.LookupString(18535) + ++maxPadNumber;
 
-			string value2 = string.Empty;
+			string footPrintName = string.Empty;
 
 			// Outside a footprint, the footprint name in the message stays empty.
 			if (((InnerDataDictionary)data).Owner is FootPrint footPrint)
 			{
-				value2 = footPrint.Name;
+				footPrintName = footPrint.Name;
 			}
 			IMessageListDialog msDialog = MsDialog;
 			MessageListDialog.RowArgs rowArgs = new MessageListDialog.RowArgs();
@@ -373,7 +373,7 @@ namespace Renrano.Command.MainFrame.PollEx
 			{
 				Renrano_.Message(LM.Message.Mes_PollExImportInPartViaToPad),
 				"",
-				String_.F(ResourceStrings.LookupString(18523), new object[] { value2, ResourceStrings.LookupString(18504), viaStack.PadNumber })
+				String_.F(ResourceStrings.LookupString(18523), new object[] { footPrintName, ResourceStrings.LookupString(18504), viaStack.PadNumber })
 			};
 			msDialog.AddMessage(rowArgs);
 		}
@@ -385,40 +385,40 @@ namespace Renrano.Command.MainFrame.PollEx
 		/// </summary>
 		private void CheckFootPrintNames()
 		{
-			List<string> list = new List<string>();
+			List<string> usedReferences = new List<string>();
 
 			AbstractData[] footPrintArray = dataCore.DataManager.Objects.FootPrints.ToArray();
 
 			int count = footPrintArray.Length;
 
-			foreach (AbstractData item in footPrintArray)
+			foreach (AbstractData footPrint in footPrintArray)
 			{
 				
-				string text = item.SharedReference;
+				string reference = footPrint.SharedReference;
 
-				if (list.Contains(text))
+				if (usedReferences.Contains(reference))
 				{
-					int num = 1;
+					int suffix = 1;
 					// Suffixes are tried only below the footprint count.
-					while (num < count)
+					while (suffix < count)
 					{
 						
-						string text2 = string.Format(ResourceStrings.LookupString(18511), text, num);
+						string candidate = string.Format(ResourceStrings.LookupString(18511), reference, suffix);
 						
-						if (list.Contains(text2))
+						if (usedReferences.Contains(candidate))
 						{
-							num++;
+							suffix++;
 							continue;
 						}
 						
-						item.SharedReference = text2;
-						list.Add(text2);
+						footPrint.SharedReference = candidate;
+						usedReferences.Add(candidate);
 						IMessageListDialog msDialog = MsDialog;
 						MessageListDialog.RowArgs rowArgs = new MessageListDialog.RowArgs();
 						rowArgs.CaptionType = MessageCaptionType.Error;
 						rowArgs.Messages = new string[1]
 						{
-							Renrano_.Message(LM.Message.Mes_Converter_CorrectDuplicateReference, new object[] { text, text2 })
+							Renrano_.Message(LM.Message.Mes_Converter_CorrectDuplicateReference, new object[] { reference, candidate })
 						};
 						msDialog.AddMessage(rowArgs);
 						break;
@@ -426,7 +426,7 @@ namespace Renrano.Command.MainFrame.PollEx
 				}
 				else
 				{
-					list.Add(text);
+					usedReferences.Add(reference);
 				}
 			}
 		}
@@ -510,78 +510,78 @@ namespace Renrano.Command.MainFrame.PollEx
 		/// </summary>
 		private void MergeStackedPads(List<PadStack> padList)
 		{
-			Dictionary<PointL, List<PadStack>> dictionary = new Dictionary<PointL, List<PadStack>>();
+			Dictionary<PointL, List<PadStack>> stacksByCenter = new Dictionary<PointL, List<PadStack>>();
 			foreach (PadStack pad in padList)
 			{
 				PointL pointL = pad.CenterPoint();
-				if (dictionary.ContainsKey(pointL))
+				if (stacksByCenter.ContainsKey(pointL))
 				{
-					dictionary[pointL].Add(pad);
+					stacksByCenter[pointL].Add(pad);
 				}
 				else
 				{
-					dictionary[pointL] = new List<PadStack>();
-					dictionary[pointL].Add(pad);
+					stacksByCenter[pointL] = new List<PadStack>();
+					stacksByCenter[pointL].Add(pad);
 				}
 			}
 			List<PadStack> targetList = new List<PadStack>();
-			ConsolidatePadStacks(dictionary, targetList);
-			foreach (PadStack item in targetList)
+			ConsolidatePadStacks(stacksByCenter, targetList);
+			foreach (PadStack absorbed in targetList)
 			{
-				padList.Remove(item);
+				padList.Remove(absorbed);
 			}
 			// With one stack or none left, there is nothing to group by layer.
 			if (padList.Count <= 1)
 			{
 				return;
 			}
-			List<PadStack> list = new List<PadStack>();
-			Dictionary<Pair<int, string>, List<PadStack>> dictionary2 = new Dictionary<Pair<int, string>, List<PadStack>>();
-			foreach (PadStack item2 in padList)
+			List<PadStack> unlayeredStacks = new List<PadStack>();
+			Dictionary<Pair<int, string>, List<PadStack>> stacksByLayer = new Dictionary<Pair<int, string>, List<PadStack>>();
+			foreach (PadStack stack in padList)
 			{
-				if (!item2.SharedInnerObjects.PadShapeIDs.Any())
+				if (!stack.SharedInnerObjects.PadShapeIDs.Any())
 				{
-					if (item2.SharedInnerObjects.DrillIDs.Any())
+					if (stack.SharedInnerObjects.DrillIDs.Any())
 					{
-						AbstractData pad2 = item2.SharedInnerObjects[item2.SharedInnerObjects.DrillIDs.First()];
+						AbstractData drill = stack.SharedInnerObjects[stack.SharedInnerObjects.DrillIDs.First()];
 						// Each drill-only stack starts a fresh group under its drill layer. This
 						// replaces any group already held under that key.
-						dictionary2[new Pair<int, string>(pad2.SharedLayer, pad2.SharedLayerType)] = new List<PadStack>();
-						dictionary2[dictionary2.Keys.Last()].Add(item2);
+						stacksByLayer[new Pair<int, string>(drill.SharedLayer, drill.SharedLayerType)] = new List<PadStack>();
+						stacksByLayer[stacksByLayer.Keys.Last()].Add(stack);
 					}
 					else
 					{
-						list.Add(item2);
+						unlayeredStacks.Add(stack);
 					}
 					continue;
 				}
-				bool flag = false;
-				AbstractPad abstractPad = item2.SharedInnerObjects.Pads[0];
-				foreach (Pair<int, string> key in dictionary2.Keys)
+				bool isGrouped = false;
+				AbstractPad abstractPad = stack.SharedInnerObjects.Pads[0];
+				foreach (Pair<int, string> key in stacksByLayer.Keys)
 				{
 					if (key.Type1 == abstractPad.SharedLayer && key.Type2 == abstractPad.SharedLayerType)
 					{
-						dictionary2[key].Add(item2);
-						flag = true;
+						stacksByLayer[key].Add(stack);
+						isGrouped = true;
 						break;
 					}
 				}
-				if (!flag)
+				if (!isGrouped)
 				{
-					dictionary2[new Pair<int, string>(abstractPad.SharedLayer, abstractPad.SharedLayerType)] = new List<PadStack>();
-					dictionary2[dictionary2.Keys.Last()].Add(item2);
+					stacksByLayer[new Pair<int, string>(abstractPad.SharedLayer, abstractPad.SharedLayerType)] = new List<PadStack>();
+					stacksByLayer[stacksByLayer.Keys.Last()].Add(stack);
 				}
 			}
 			// The merged stacks from pass one were already removed, so the list is reused for pass
 			// two.
 			targetList.Clear();
-			ConsolidatePadStacks(dictionary2, targetList);
-			foreach (PadStack item3 in targetList)
+			ConsolidatePadStacks(stacksByLayer, targetList);
+			foreach (PadStack absorbedByLayer in targetList)
 			{
-				padList.Remove(item3);
+				padList.Remove(absorbedByLayer);
 			}
-			padList.RemoveAll(list.Contains);
-			padList.AddRange(list);
+			padList.RemoveAll(unlayeredStacks.Contains);
+			padList.AddRange(unlayeredStacks);
 		}
 
 		/// <summary>
@@ -641,9 +641,9 @@ namespace Renrano.Command.MainFrame.PollEx
 					else
 					{
 						padStack.SharedInnerObjects.AddRange(item.SharedInnerObjects.Objects);
-						foreach (AbstractData object5 in item.SharedInnerObjects.Objects)
+						foreach (AbstractData innerObject in item.SharedInnerObjects.Objects)
 						{
-							object5.ParentData = padStack;
+							innerObject.ParentData = padStack;
 						}
 					}
 					targetList.Add(item);

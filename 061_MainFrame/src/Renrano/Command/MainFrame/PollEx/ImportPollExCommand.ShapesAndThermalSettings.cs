@@ -138,29 +138,29 @@ namespace Renrano.Command.MainFrame.PollEx
                         aa.PathVertexes.Add(v21a);
                         break;
                     case "Arc":
-                        foreach (var item1 in item.children)
+                        foreach (var arcChild in item.children)
                         {
-                            switch (item1.nodeName)
+                            switch (arcChild.nodeName)
                             {
                                 case "Line":
-                                    var x = PollExUtility.UnitConv(Convert.ToDouble(item1.getAttributeValue("START_X")));
-                                    var y = PollExUtility.UnitConv(Convert.ToDouble(item1.getAttributeValue("START_Y")));
+                                    var x = PollExUtility.UnitConv(Convert.ToDouble(arcChild.getAttributeValue("START_X")));
+                                    var y = PollExUtility.UnitConv(Convert.ToDouble(arcChild.getAttributeValue("START_Y")));
                                     // The points of an Arc's children go into SharedPathVertexes,
                                     // not PathVertexes, and the count check below only looks at
                                     // PathVertexes.
                                     aa.SharedPathVertexes.Add(new LinePathVertex(x, y));
-                                    x = PollExUtility.UnitConv(Convert.ToDouble(item1.getAttributeValue("END_X")));
-                                    y = PollExUtility.UnitConv(Convert.ToDouble(item1.getAttributeValue("END_Y")));
+                                    x = PollExUtility.UnitConv(Convert.ToDouble(arcChild.getAttributeValue("END_X")));
+                                    y = PollExUtility.UnitConv(Convert.ToDouble(arcChild.getAttributeValue("END_Y")));
                                     aa.SharedPathVertexes.Add(new LinePathVertex(x, y));
                                     break;
                                 case "Oval":
-                                    var sx = PollExUtility.UnitConv(Convert.ToDouble(item1.getAttributeValue("X1")));
-                                    var sy = PollExUtility.UnitConv(Convert.ToDouble(item1.getAttributeValue("Y1")));
-                                    var ex = PollExUtility.UnitConv(Convert.ToDouble(item1.getAttributeValue("END_X")));
-                                    var ey = PollExUtility.UnitConv(Convert.ToDouble(item1.getAttributeValue("END_Y")));
-                                    var px = PollExUtility.UnitConv(Convert.ToDouble(item1.getAttributeValue("START_X")));
-                                    var py = PollExUtility.UnitConv(Convert.ToDouble(item1.getAttributeValue("START_Y")));
-                                    var r = PollExUtility.UnitConv(Convert.ToDouble(item1.getAttributeValue("RADIUS")));
+                                    var sx = PollExUtility.UnitConv(Convert.ToDouble(arcChild.getAttributeValue("X1")));
+                                    var sy = PollExUtility.UnitConv(Convert.ToDouble(arcChild.getAttributeValue("Y1")));
+                                    var ex = PollExUtility.UnitConv(Convert.ToDouble(arcChild.getAttributeValue("END_X")));
+                                    var ey = PollExUtility.UnitConv(Convert.ToDouble(arcChild.getAttributeValue("END_Y")));
+                                    var px = PollExUtility.UnitConv(Convert.ToDouble(arcChild.getAttributeValue("START_X")));
+                                    var py = PollExUtility.UnitConv(Convert.ToDouble(arcChild.getAttributeValue("START_Y")));
+                                    var r = PollExUtility.UnitConv(Convert.ToDouble(arcChild.getAttributeValue("RADIUS")));
                                     var isLong = item.getAttributeValue("RADIUS").Equals("LONG_ARC");
                                     aa.SharedPathVertexes.Add(new ArcPathVertex(sx, sy, r, px, py, ex, ey, isLong));
                                     break;
@@ -322,11 +322,11 @@ namespace Renrano.Command.MainFrame.PollEx
                     layer = i;
                 }
                 var contain = false;
-                foreach (var item2 in layerMap)
+                foreach (var layerEntry in layerMap)
                 {
                     // A layer is handled only if layerMap has an entry for that layer named
                     // "ルールなしクリアランス".
-                    if (item2.Value.Type1 != layer || item2.Value.Type2 != "ルールなしクリアランス") continue;
+                    if (layerEntry.Value.Type1 != layer || layerEntry.Value.Type2 != "ルールなしクリアランス") continue;
                     contain = true;
                 }
                 // Pads with no thermal setting for this turret id, or layers without that
