@@ -76,7 +76,7 @@ namespace Renrano.Command.Schematic
 					// The history text is built as key=value pairs, not with Escape, so its format
 					// differs from GetCommandString. Keep the key names in step with whatever
 					// parses this text.
-					string text = string.Concat(new string[]
+					string commandString = string.Concat(new string[]
 					{
 						"SchematicAddImageWithID id::int=",
 						id.ToString(),
@@ -97,7 +97,7 @@ namespace Renrano.Command.Schematic
 					// The entry is recorded before the mode applies the change, and After runs
 					// last. Keep this order in every WithID path so the history entry precedes the
 					// edit it describes.
-					this.commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Command);
+					this.commandManager.Library.Catetaker.EntryCommand(commandString, CommandEntryType.Command);
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddImageWithID") as AddImageDataCommand).AddImageData(this.commandManager.Library, id, path, imageName, width, height, pointX, pointY, this.commandManager.CurrentMode);
 					// After is called on the inner CurrentMode of the current mode, only once the
 					// data change has been made.
@@ -232,7 +232,7 @@ namespace Renrano.Command.Schematic
 				{
 					// Long values are tagged ::int in this text, even though pointX, pointY and
 					// size are long.
-					string text = string.Concat(new string[]
+					string commandString = string.Concat(new string[]
 					{
 						"SchematicAddJunctionToGroupWithID id::int="
 						,
@@ -256,7 +256,7 @@ namespace Renrano.Command.Schematic
 					});
 					// The history entry comes first, then the add, then After, following the same
 					// order as the other WithID commands.
-					this.commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Command);
+					this.commandManager.Library.Catetaker.EntryCommand(commandString, CommandEntryType.Command);
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddJunctionToGroupWithID") as global::Renrano.Command.Schematic.Operation.AddJunctionCommand).AddJunction(this.commandManager.Library, id, groupId, pointX, pointY, netName, size, this.commandManager.CurrentMode);
 					this.commandManager.CurrentMode.CurrentMode.After();
 					return CommandResponse.Operated;
@@ -298,7 +298,7 @@ namespace Renrano.Command.Schematic
 			{
 				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
-					string text = string.Concat(new string[]
+					string commandString = string.Concat(new string[]
 					{
 						"SchematicAddJunctionWithID id::int=",
 						id.ToString(),
@@ -312,7 +312,7 @@ namespace Renrano.Command.Schematic
 						size.ToString(),
 						";"
 					});
-					this.commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Command);
+					this.commandManager.Library.Catetaker.EntryCommand(commandString, CommandEntryType.Command);
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddJunctionWithID") as AddNetJunctionCommand).AddNetJunction(this.commandManager.Library, id, pointX, pointY, netName, size, this.commandManager.CurrentMode);
 					this.commandManager.CurrentMode.CurrentMode.After();
 					return CommandResponse.Operated;
@@ -455,7 +455,7 @@ namespace Renrano.Command.Schematic
 					// Bool values render as "True" or "False" through ToString. The align value is
 					// written as its enum name inside double quotes, and its type key names
 					// Renrano.Type.Align.
-					string text2 = string.Concat(new string[]
+					string commandString = string.Concat(new string[]
 					{
 						"SchematicAddLabelToGroupWithID id::int="								,
 						id.ToString(),
@@ -491,7 +491,7 @@ namespace Renrano.Command.Schematic
 					});
 					// The entry is logged before the label is created in the group, and After
 					// follows the creation.
-					this.commandManager.Library.Catetaker.EntryCommand(text2, CommandEntryType.Command);
+					this.commandManager.Library.Catetaker.EntryCommand(commandString, CommandEntryType.Command);
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddLabelToGroupWithID") as AddLabelToGroupWithIdCommand).CreateLabelInGroup(this.commandManager.Library, id, groupId, netName, text, fontName, size, color, bold, italic, underline, strikeout, pointX, pointY, angle, align, this.commandManager.CurrentMode);
 					this.commandManager.CurrentMode.CurrentMode.After();
 					return CommandResponse.Operated;
@@ -585,7 +585,7 @@ namespace Renrano.Command.Schematic
 				{
 					// The closing quote of align and the isInnerNetConnectionCheck key are joined
 					// into a single array element, so the flag follows the quoted align name.
-					string text2 = string.Concat(new string[]
+					string commandString = string.Concat(new string[]
 					{
 						"SchematicAddLabelWithID id::int="						,
 						id.ToString(),
@@ -621,7 +621,7 @@ namespace Renrano.Command.Schematic
 					});
 					// The order is log, then AddLabelToPoint, then After, following the same
 					// pattern as the other logging commands.
-					this.commandManager.Library.Catetaker.EntryCommand(text2, CommandEntryType.Command);
+					this.commandManager.Library.Catetaker.EntryCommand(commandString, CommandEntryType.Command);
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddLabelWithID") as AddLabelCommand2).AddLabelToPoint(this.commandManager.Library, id, netName, text, fontName, size, color, bold, italic, underline, strikeout, pointX, pointY, angle, align, isInnerNetConnectionCheck, this.commandManager.CurrentMode);
 					this.commandManager.CurrentMode.CurrentMode.After();
 					return CommandResponse.Operated;
@@ -680,7 +680,7 @@ namespace Renrano.Command.Schematic
 			{
 				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
-					string text = string.Concat(new string[]
+					string commandString = string.Concat(new string[]
 					{
 						"SchematicAddLibraryHasAttribute libraryInstanceID=",
 						libraryInstanceID,
@@ -694,7 +694,7 @@ namespace Renrano.Command.Schematic
 						is_secret.ToString(),
 						";"
 					});
-					this.commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Command);
+					this.commandManager.Library.Catetaker.EntryCommand(commandString, CommandEntryType.Command);
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddLibraryHasAttribute") as AddLibraryAttributeCommand).ExecuteLibraryAttribute(this.commandManager.Library, libraryInstanceID, name, value, visible, is_secret, this.commandManager.CurrentMode);
 					this.commandManager.CurrentMode.CurrentMode.After();
 					return CommandResponse.Operated;
@@ -722,7 +722,7 @@ namespace Renrano.Command.Schematic
 			{
 				if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
 				{
-					string text = string.Concat(new string[]
+					string commandString = string.Concat(new string[]
 					{
 						"SchematicAddLibraryHasAttribute libraryInstanceID=",
 						libraryInstanceID,
@@ -738,7 +738,7 @@ namespace Renrano.Command.Schematic
 						qid,
 						";"
 					});
-					this.commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Command);
+					this.commandManager.Library.Catetaker.EntryCommand(commandString, CommandEntryType.Command);
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddLibraryHasAttribute") as AddLibraryAttributeCommand).ExecuteLibraryAttributeForQid(this.commandManager.Library, libraryInstanceID, name, value, visible, is_secret, qid, this.commandManager.CurrentMode);
 					this.commandManager.CurrentMode.CurrentMode.After();
 					return CommandResponse.Operated;
@@ -785,7 +785,7 @@ namespace Renrano.Command.Schematic
 				{
 					// All values are strings and are written without type tags. gateNumber is kept
 					// as text here.
-					string text = string.Concat(new string[]
+					string commandString = string.Concat(new string[]
 					{
 						"SchematicAddLibraryHasGate libraryInstanceID=",
 						libraryInstanceID,
@@ -803,7 +803,7 @@ namespace Renrano.Command.Schematic
 					});
 					// The entry is logged before the gate is inserted, and After runs once the
 					// insert is done.
-					this.commandManager.Library.Catetaker.EntryCommand(text, CommandEntryType.Command);
+					this.commandManager.Library.Catetaker.EntryCommand(commandString, CommandEntryType.Command);
 					(DetailCommandMode.AbstractDetailCommandMode.GetCommandSets()[this.commandManager.EditType].GetCommand("AddLibraryHasGate") as AddLibraryGateCommand).InsertLibraryGate(this.commandManager.Library, libraryInstanceID, symbolGroupInstanceID, gateInstanceID, gateNumber, path, name, this.commandManager.CurrentMode);
 					this.commandManager.CurrentMode.CurrentMode.After();
 					return CommandResponse.Operated;

@@ -41,8 +41,8 @@ namespace Renrano.Command.Schematic
                 // The command object is looked up by key within the set for the current edit type.
                 // If the object registered under that key is not the type named in the cast, the
                 // as cast yields null and the next call throws NullReferenceException.
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetSymbolHasAttribute");
-                (obj as SymbolAttributeCommand).ApplySymbolAttribute(manager.Library, id, name, value, qid, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetSymbolHasAttribute");
+                (detailCommand as SymbolAttributeCommand).ApplySymbolAttribute(manager.Library, id, name, value, qid, manager.CurrentMode);
 
                 // After() runs only once the edit has been applied, so whatever it does sees the
                 // changed library.
@@ -90,8 +90,8 @@ namespace Renrano.Command.Schematic
 
                 var commandString = Resources.StringCommand.StringCommandResource.commands["SetSystemColorToAllObjects"] + Resources.StringCommand.StringCommandResource.commandsEnd;
                 manager.Library.Catetaker.EntryCommand(commandString);
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetSystemColorToAllObjects");
-                (obj as global::RefreshCommand).RunRefresh(manager.Library, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetSystemColorToAllObjects");
+                (detailCommand as global::RefreshCommand).RunRefresh(manager.Library, manager.CurrentMode);
 
 
                 manager.CurrentMode.CurrentMode.After();
@@ -126,8 +126,8 @@ namespace Renrano.Command.Schematic
                     return Utility.Type.CommandResponse.UnOperated;
                 }
 
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetText");
-                (obj as SetTextCommand2).ApplyText(manager.Library, id, text, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetText");
+                (detailCommand as SetTextCommand2).ApplyText(manager.Library, id, text, manager.CurrentMode);
 
                 return Utility.Type.CommandResponse.Operated;
             }
@@ -148,8 +148,8 @@ namespace Renrano.Command.Schematic
                     return Utility.Type.CommandResponse.UnOperated;
                 }
 
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetText");
-                (obj as SetTextCommand2).ApplyText(manager.Library, id, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetText");
+                (detailCommand as SetTextCommand2).ApplyText(manager.Library, id, manager.CurrentMode);
 
                 return Utility.Type.CommandResponse.Operated;
             }
@@ -188,8 +188,8 @@ namespace Renrano.Command.Schematic
                 var commandString = Resources.StringCommand.StringCommandResource.commands["SetSymbolDesignatorColor"] + id.ToString() + Resources.StringCommand.StringCommandResource.delimiter + color.ToString() + Resources.StringCommand.StringCommandResource.commandsEnd;
 
                 manager.Library.Catetaker.EntryCommand(commandString);
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetTextColor");
-                (obj as SetTextColorCommand2).ApplyTextColor(manager.Library, id, color, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetTextColor");
+                (detailCommand as SetTextColorCommand2).ApplyTextColor(manager.Library, id, color, manager.CurrentMode);
 
                 manager.CurrentMode.CurrentMode.After();
 
@@ -229,8 +229,8 @@ namespace Renrano.Command.Schematic
 
                 var commandString = Resources.StringCommand.StringCommandResource.commands["SetSymbolDesignatorSilent"] + id.ToString() + Resources.StringCommand.StringCommandResource.delimiter + text + Resources.StringCommand.StringCommandResource.commandsEnd;
                 manager.Library.Catetaker.EntryCommand(commandString);
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetTextSilent");
-                (obj as global::SetTextCommand).ApplyTextChange(manager.Library, id, text, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetTextSilent");
+                (detailCommand as global::SetTextCommand).ApplyTextChange(manager.Library, id, text, manager.CurrentMode);
 
                 manager.CurrentMode.CurrentMode.After();
 
@@ -269,8 +269,8 @@ namespace Renrano.Command.Schematic
                 var commandString = Resources.StringCommand.StringCommandResource.commands["SetSymbolDesignatorSize"] + id.ToString() + Resources.StringCommand.StringCommandResource.delimiter + size.ToString() + Resources.StringCommand.StringCommandResource.commandsEnd;
 
                 manager.Library.Catetaker.EntryCommand(commandString);
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetTextSize");
-                (obj as global::SetTextSizeCommand).ApplyTextSize(manager.Library, id, size, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetTextSize");
+                (detailCommand as global::SetTextSizeCommand).ApplyTextSize(manager.Library, id, size, manager.CurrentMode);
 
                 manager.CurrentMode.CurrentMode.After();
 
@@ -307,8 +307,8 @@ namespace Renrano.Command.Schematic
                     return Utility.Type.CommandResponse.UnOperated;
                 }
 
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetThickness");
-                (obj as global::SetThicknessCommand).ApplyThickness(manager.Library, id, thickness, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetThickness");
+                (detailCommand as global::SetThicknessCommand).ApplyThickness(manager.Library, id, thickness, manager.CurrentMode);
 
 
                 return Utility.Type.CommandResponse.Operated;
@@ -333,8 +333,8 @@ namespace Renrano.Command.Schematic
                 var commandString = Resources.StringCommand.StringCommandResource.commands["SetObjectThicknessWithScaleConsideration"] + id.ToString() + Resources.StringCommand.StringCommandResource.delimiter + thickness.ToString() + Resources.StringCommand.StringCommandResource.delimiter + isSameNetScale.ToString() + Resources.StringCommand.StringCommandResource.commandsEnd;
 
                 manager.Library.Catetaker.EntryCommand(commandString);
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetThickness");
-                (obj as global::SetThicknessCommand).ApplyThickness(manager.Library, id, thickness, isSameNetScale, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetThickness");
+                (detailCommand as global::SetThicknessCommand).ApplyThickness(manager.Library, id, thickness, isSameNetScale, manager.CurrentMode);
 
                 manager.CurrentMode.CurrentMode.After();
 
@@ -368,8 +368,8 @@ namespace Renrano.Command.Schematic
                     return Utility.Type.CommandResponse.UnOperated;
                 }
 
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("Setting");
-                (obj as OpenSettingCommand).ShowSettingDialogDefault(manager.Library, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("Setting");
+                (detailCommand as OpenSettingCommand).ShowSettingDialogDefault(manager.Library, manager.CurrentMode);
 
                 return Utility.Type.CommandResponse.Operated;
             }
@@ -390,8 +390,8 @@ namespace Renrano.Command.Schematic
                     return Utility.Type.CommandResponse.UnOperated;
                 }
 
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("Setting");
-                (obj as OpenSettingCommand).ShowSettingDialog(manager.Library, settingKey , manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("Setting");
+                (detailCommand as OpenSettingCommand).ShowSettingDialog(manager.Library, settingKey , manager.CurrentMode);
 
                 return Utility.Type.CommandResponse.Operated;
             }
@@ -420,8 +420,8 @@ namespace Renrano.Command.Schematic
                     return Utility.Type.CommandResponse.UnOperated;
                 }
 
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SettingAlternate");
-                (obj as SymbolAlternateCommand).ShowAlternateDialog(manager.Library, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SettingAlternate");
+                (detailCommand as SymbolAlternateCommand).ShowAlternateDialog(manager.Library, manager.CurrentMode);
 
                 return Utility.Type.CommandResponse.Operated;
             }
@@ -442,8 +442,8 @@ namespace Renrano.Command.Schematic
                     return Utility.Type.CommandResponse.UnOperated;
                 }
 
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SettingAlternate");
-                (obj as SymbolAlternateCommand).ApplyAlternate(manager.Library, path, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SettingAlternate");
+                (detailCommand as SymbolAlternateCommand).ApplyAlternate(manager.Library, path, manager.CurrentMode);
 
                 return Utility.Type.CommandResponse.Operated;
             }
@@ -472,8 +472,8 @@ namespace Renrano.Command.Schematic
                     return Utility.Type.CommandResponse.UnOperated;
                 }
 
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SettingBOM");
-                (obj as SettingDialogCommand).ShowSettingDialog(manager.Library, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SettingBOM");
+                (detailCommand as SettingDialogCommand).ShowSettingDialog(manager.Library, manager.CurrentMode);
 
                 return Utility.Type.CommandResponse.Operated;
             }
@@ -506,8 +506,8 @@ namespace Renrano.Command.Schematic
                     return Utility.Type.CommandResponse.UnOperated;
                 }
 
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SettingDRC");
-                (obj as DrcSettingCommand).OpenDrcSettings(manager.Library, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SettingDRC");
+                (detailCommand as DrcSettingCommand).OpenDrcSettings(manager.Library, manager.CurrentMode);
 
                 return Utility.Type.CommandResponse.Operated;
             }
@@ -537,8 +537,8 @@ namespace Renrano.Command.Schematic
                     return Utility.Type.CommandResponse.UnOperated;
                 }
 
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SettingSOLDAFEN");
-                (obj as SoldafenSettingCommand).OpenSoldafenSettings(manager.Library, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SettingSOLDAFEN");
+                (detailCommand as SoldafenSettingCommand).OpenSoldafenSettings(manager.Library, manager.CurrentMode);
 
                 return Utility.Type.CommandResponse.Operated;
             }
@@ -567,8 +567,8 @@ namespace Renrano.Command.Schematic
                     return Utility.Type.CommandResponse.UnOperated;
                 }
 
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SettingFRC");
-                (obj as global::ProjectSettingCommand).ShowProjectSettingDialog(manager.Library, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SettingFRC");
+                (detailCommand as global::ProjectSettingCommand).ShowProjectSettingDialog(manager.Library, manager.CurrentMode);
 
                 return Utility.Type.CommandResponse.Operated;
             }
@@ -597,8 +597,8 @@ namespace Renrano.Command.Schematic
                     return Utility.Type.CommandResponse.UnOperated;
                 }
 
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SettingRuleCheck");
-                (obj as RuleCheckCommand2).ShowRuleCheckDialog(manager.Library, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SettingRuleCheck");
+                (detailCommand as RuleCheckCommand2).ShowRuleCheckDialog(manager.Library, manager.CurrentMode);
 
                 return Utility.Type.CommandResponse.Operated;
             }
@@ -633,8 +633,8 @@ namespace Renrano.Command.Schematic
 
                 manager.Library.Catetaker.EntryCommand(commandString);
 
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetTitle");
-                (obj as global::SetTitleCommand).SetTitle(manager.Library, id, title, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetTitle");
+                (detailCommand as global::SetTitleCommand).SetTitle(manager.Library, id, title, manager.CurrentMode);
 
                 manager.CurrentMode.CurrentMode.After();
 
@@ -660,8 +660,8 @@ namespace Renrano.Command.Schematic
                 var commandString = Resources.StringCommand.StringCommandResource.commands["SetTitleAuto"] + id.ToString() + Resources.StringCommand.StringCommandResource.commandsEnd;
                 manager.Library.Catetaker.EntryCommand(commandString);
 
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetTitle");
-                (obj as global::SetTitleCommand).ClearTitle(manager.Library, id, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetTitle");
+                (detailCommand as global::SetTitleCommand).ClearTitle(manager.Library, id, manager.CurrentMode);
 
                 manager.CurrentMode.CurrentMode.After();
 
@@ -698,8 +698,8 @@ namespace Renrano.Command.Schematic
                 var commandString = Resources.StringCommand.StringCommandResource.commands["SetUnderline"] + id.ToString() + Resources.StringCommand.StringCommandResource.delimiter + underline.ToString() + Resources.StringCommand.StringCommandResource.commandsEnd;
 
                 manager.Library.Catetaker.EntryCommand(commandString);
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetUnderline");
-                (obj as global::SetUnderlineCommand).ApplyUnderline(manager.Library, id, underline, manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetUnderline");
+                (detailCommand as global::SetUnderlineCommand).ApplyUnderline(manager.Library, id, underline, manager.CurrentMode);
 
                 manager.CurrentMode.CurrentMode.After();
 
@@ -735,8 +735,8 @@ namespace Renrano.Command.Schematic
                 // This entry is recorded with CommandEntryType.LastExecute, unlike the other
                 // commands here, which use the default entry type.
                 manager.Library.Catetaker.EntryCommand(commandString,CommandEntryType.LastExecute);
-                var obj = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetUnit");
-                (obj as global::SetUnitCommand).ApplyUnit(manager.Library, unitType , manager.CurrentMode);
+                var detailCommand = AbstractDetailCommandMode.GetCommandSets()[manager.EditType].GetCommand("SetUnit");
+                (detailCommand as global::SetUnitCommand).ApplyUnit(manager.Library, unitType , manager.CurrentMode);
 
                 // No After() call follows the unit change.
                 return Utility.Type.CommandResponse.Operated;
