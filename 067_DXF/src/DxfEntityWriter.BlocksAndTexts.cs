@@ -19,29 +19,29 @@ internal sealed partial class DxfEntityWriter
 		if (footPrint != null)
 		{
 			FootPrint footPrint2 = footPrint;
-			string text = string.Format("{0}:{1}", footPrint2.Name, footPrint2.SharedReference);
-			text = OdUtility.ReplaceInvalidChars(text);
+			string footPrintBlockName = string.Format("{0}:{1}", footPrint2.Name, footPrint2.SharedReference);
+			footPrintBlockName = OdUtility.ReplaceInvalidChars(footPrintBlockName);
 			// A name already taken gets a numeric suffix counting every existing key that contains
 			// it, so "A:B" with keys "A:B" and "A:B:1" becomes "A:B:2". CreateBlockTableRecord
 			// adds to the dictionary with Add, which throws on a duplicate key.
-			if (this.blockIdsByName.ContainsKey(text))
+			if (this.blockIdsByName.ContainsKey(footPrintBlockName))
 			{
-				int num = 0;
-				foreach (string current in this.blockIdsByName.Keys)
+				int sameNameCount = 0;
+				foreach (string existingName in this.blockIdsByName.Keys)
 				{
-					if (current.Contains(text))
+					if (existingName.Contains(footPrintBlockName))
 					{
-						num++;
+						sameNameCount++;
 					}
 				}
-				text = string.Format("{0}:{1}", text, num.ToString());
+				footPrintBlockName = string.Format("{0}:{1}", footPrintBlockName, sameNameCount.ToString());
 			}
 			// The block origin equals the insertion point, so geometry drawn in absolute
 			// coordinates stays where it was when referenced.
 			OdGePoint3d spt = new OdGePoint3d(UnitConverterD.Du2Mm((double)footPrint2.PointX), UnitConverterD.Du2Mm((double)footPrint2.PointY), 0.0);
-			OdDbObjectId odDbObjectId = this.CreateBlockTableRecord(tDDatabase, text, spt);
-			OdDbBlockTableRecord odDbBlockTableRecord2 = (OdDbBlockTableRecord)odDbObjectId.safeOpenObject(OpenMode.kForWrite);
-			this.ExportPcbObjects(tDDatabase, odDbBlockTableRecord2, insertBlockObjectId, item.SharedInnerObjects, true);
+			OdDbObjectId odDbObjectId = this.CreateBlockTableRecord(tDDatabase, footPrintBlockName, spt);
+			OdDbBlockTableRecord footPrintBlock = (OdDbBlockTableRecord)odDbObjectId.safeOpenObject(OpenMode.kForWrite);
+			this.ExportPcbObjects(tDDatabase, footPrintBlock, insertBlockObjectId, item.SharedInnerObjects, true);
 			this.InsertBlockReference(tDDatabase.getModelSpaceId(), insertBlockObjectId, odDbObjectId, spt);
 			return odDbObjectId;
 		}
@@ -58,46 +58,46 @@ internal sealed partial class DxfEntityWriter
 		{
 			return null;
 		}
-		string text2 = "PadStack_" + padStack.ViewName(UnitType.mm);
-		text2 = OdUtility.ReplaceInvalidChars(text2);
+		string padStackBlockName = "PadStack_" + padStack.ViewName(UnitType.mm);
+		padStackBlockName = OdUtility.ReplaceInvalidChars(padStackBlockName);
 		// Same suffixing rule as for footprints: the count of existing keys containing the name
 		// picks the suffix.
-		if (this.blockIdsByName.ContainsKey(text2))
+		if (this.blockIdsByName.ContainsKey(padStackBlockName))
 		{
-			int num2 = 0;
-			foreach (string current2 in this.blockIdsByName.Keys)
+			int padStackSameNameCount = 0;
+			foreach (string existingPadStackName in this.blockIdsByName.Keys)
 			{
-				if (current2.Contains(text2))
+				if (existingPadStackName.Contains(padStackBlockName))
 				{
-					num2++;
+					padStackSameNameCount++;
 				}
 			}
-			text2 = string.Format("{0}:{1}", text2, num2.ToString());
+			padStackBlockName = string.Format("{0}:{1}", padStackBlockName, padStackSameNameCount.ToString());
 		}
 		// The block origin and the model-space reference share the padstack centre, so the
 		// geometry keeps its absolute position.
-		OdGePoint3d spt2 = new OdGePoint3d(UnitConverterD.Du2Mm((double)padStack.CenterX), UnitConverterD.Du2Mm((double)padStack.CenterY), 0.0);
-		OdDbObjectId odDbObjectId2 = this.CreateBlockTableRecord(tDDatabase, text2, spt2);
-		OdDbBlockTableRecord odDbBlockTableRecord3 = (OdDbBlockTableRecord)odDbObjectId2.safeOpenObject(OpenMode.kForWrite);
+		OdGePoint3d padStackOrigin = new OdGePoint3d(UnitConverterD.Du2Mm((double)padStack.CenterX), UnitConverterD.Du2Mm((double)padStack.CenterY), 0.0);
+		OdDbObjectId padStackBlockId = this.CreateBlockTableRecord(tDDatabase, padStackBlockName, padStackOrigin);
+		OdDbBlockTableRecord padStackBlock = (OdDbBlockTableRecord)padStackBlockId.safeOpenObject(OpenMode.kForWrite);
 		// Pads are collected for the physical layers only and passed through the caller's shared
 		// list, which is cleared afterwards so the next padstack starts from an empty list.
 		List<AbstractData> drawingAllPads = padStack.GetDrawingAllPads(this.currentCoreInfo.Environment.LayerSetting.GetPhysicalLayers());
 		drawings.AddRange(drawingAllPads);
-		this.ExportPcbObjects(tDDatabase, odDbBlockTableRecord3, insertBlockObjectId, drawings, true);
+		this.ExportPcbObjects(tDDatabase, padStackBlock, insertBlockObjectId, drawings, true);
 		drawings.Clear();
-		this.InsertBlockReference(tDDatabase.getModelSpaceId(), insertBlockObjectId, odDbObjectId2, spt2);
-		return odDbObjectId2;
+		this.InsertBlockReference(tDDatabase.getModelSpaceId(), insertBlockObjectId, padStackBlockId, padStackOrigin);
+		return padStackBlockId;
 	}
 	private OdDbObjectId InsertApertureBlock(OdDbDatabase tDDatabase, OdDbBlockTableRecord odDbBlockTableRecord, OdDbObjectId insertBlockObjectId, string affinedStr, string affinedName, AbstractAperture item, ApertuerMacroDictionary apTmacroDic)
 	{
-		string text = string.Format("{0}_{1}", affinedStr, affinedName);
-		text = OdUtility.ReplaceInvalidChars(text);
+		string blockName = string.Format("{0}_{1}", affinedStr, affinedName);
+		blockName = OdUtility.ReplaceInvalidChars(blockName);
 		// Aperture blocks are defined around the origin; each use is placed later by
 		// InsertApertureReference at the element's adjusted coordinates.
 		OdGePoint3d origin = new OdGePoint3d(0.0, 0.0, 0.0);
-		OdDbObjectId odDbObjectId = this.CreateBlockTableRecord(tDDatabase, text, origin);
-		OdDbBlockTableRecord odDbBlockTableRecord2 = (OdDbBlockTableRecord)odDbObjectId.safeOpenObject(OpenMode.kForWrite);
-		this.DrawAperture(odDbBlockTableRecord2, insertBlockObjectId, item, apTmacroDic);
+		OdDbObjectId odDbObjectId = this.CreateBlockTableRecord(tDDatabase, blockName, origin);
+		OdDbBlockTableRecord apertureBlock = (OdDbBlockTableRecord)odDbObjectId.safeOpenObject(OpenMode.kForWrite);
+		this.DrawAperture(apertureBlock, insertBlockObjectId, item, apTmacroDic);
 		return odDbObjectId;
 	}
 	private OdDbObjectId CreateBlockTableRecord(OdDbDatabase tDDatabase, string blockName, OdGePoint3d spt)
@@ -135,9 +135,9 @@ internal sealed partial class DxfEntityWriter
 	private OdDbObjectId InsertApertureReference(OdDbDatabase tDDatabase, OdDbBlockTableRecord odDbBlockTableRecord, OdDbObjectId insertBlockObjectId, string affinedStr, RS274XElement item)
 	{
 		// An unknown aperture name produces no reference and a null result.
-		bool flag = this.blockIdsByName.ContainsKey(affinedStr);
+		bool hasBlock = this.blockIdsByName.ContainsKey(affinedStr);
 		OdDbObjectId result;
-		if (flag)
+		if (hasBlock)
 		{
 			OdDbObjectId odDbObjectId = this.blockIdsByName[affinedStr];
 			// The reference is created at the origin and then moved to the element's position
@@ -173,15 +173,15 @@ internal sealed partial class DxfEntityWriter
 		}
 		OdGePoint3d origin = new OdGePoint3d(UnitConverterD.Du2Mm((double)attributeText.SharedPointX), UnitConverterD.Du2Mm((double)attributeText.SharedPointY), 0.0);
 		Align sharedAlign = attributeText.SharedAlign;
-		TextHorzMode mode;
-		TextVertMode mode2;
-		OdUtility.Alignment2Mode(sharedAlign, out mode, out mode2);
+		TextHorzMode horizontalMode;
+		TextVertMode verticalMode;
+		OdUtility.Alignment2Mode(sharedAlign, out horizontalMode, out verticalMode);
 		double rotation = UnitConverterD.Du2Radian((double)attributeText.SharedAngle);
-		double num = OdUtility.Fontsize2Height(attributeText.SharedTextSize);
+		double height = OdUtility.Fontsize2Height(attributeText.SharedTextSize);
 		// Attribute and item texts use a fixed width factor of 0.7 instead of a value derived from
 		// the text.
 		double widthFactor = 0.7;
-		this.AppendSingleLineText(odDbBlockTableRecord, insertBlockObjectId, linkedContent, origin, mode, mode2, rotation, num, widthFactor, attributeText.SharedItalic, false, attributeText.SharedVisible);
+		this.AppendSingleLineText(odDbBlockTableRecord, insertBlockObjectId, linkedContent, origin, horizontalMode, verticalMode, rotation, height, widthFactor, attributeText.SharedItalic, false, attributeText.SharedVisible);
 	}
 	private void WritePcbItem(OdDbBlockTableRecord odDbBlockTableRecord, OdDbObjectId insertBlockObjectId, Renrano.Data.AbstractData item)
 	{
@@ -201,13 +201,13 @@ internal sealed partial class DxfEntityWriter
 		}
 		OdGePoint3d origin = new OdGePoint3d(UnitConverterD.Du2Mm((double)text.SharedPointX), UnitConverterD.Du2Mm((double)text.SharedPointY), 0.0);
 		Align sharedAlign = text.SharedAlign;
-		TextHorzMode mode;
-		TextVertMode mode2;
-		OdUtility.Alignment2Mode(sharedAlign, out mode, out mode2);
+		TextHorzMode horizontalMode;
+		TextVertMode verticalMode;
+		OdUtility.Alignment2Mode(sharedAlign, out horizontalMode, out verticalMode);
 		double rotation = UnitConverterD.Du2Radian((double)text.SharedAngle);
-		double num = OdUtility.Fontsize2Height(text.SharedTextSize);
+		double height = OdUtility.Fontsize2Height(text.SharedTextSize);
 		double widthFactor = 0.7;
-		this.AppendSingleLineText(odDbBlockTableRecord, insertBlockObjectId, sharedText, origin, mode, mode2, rotation, num, widthFactor, text.SharedItalic, false, text.SharedVisible);
+		this.AppendSingleLineText(odDbBlockTableRecord, insertBlockObjectId, sharedText, origin, horizontalMode, verticalMode, rotation, height, widthFactor, text.SharedItalic, false, text.SharedVisible);
 	}
 	private void WritePcbText(OdDbBlockTableRecord odDbBlockTableRecord, OdDbObjectId insertBlockObjectId, AbstractData item)
 	{
@@ -217,15 +217,15 @@ internal sealed partial class DxfEntityWriter
 			return;
 		}
 		long textSizeX = abstractText.TextSizeX;
-		long num = 0L;
+		long zeroSize = 0L;
 		// Both text dimensions must be positive; TextSizeY is later a divisor for the width
 		// factor.
-		if (textSizeX <= num)
+		if (textSizeX <= zeroSize)
 		{
 			return;
 		}
 		long textSizeY = abstractText.TextSizeY;
-		if (textSizeY <= num)
+		if (textSizeY <= zeroSize)
 		{
 			return;
 		}
@@ -242,35 +242,35 @@ internal sealed partial class DxfEntityWriter
 			{
 				if (abstractText.IsReversal)
 				{
-					foreach (AbstractData current in abstractText.GetReversalLineSegments())
+					foreach (AbstractData segment in abstractText.GetReversalLineSegments())
 					{
 						// From the reversal segments only void shapes are passed on; WritePcbItem
 						// itself writes nothing for items that are not Text.
-						if (current is AbstractVoid)
+						if (segment is AbstractVoid)
 						{
-							this.WritePcbItem(odDbBlockTableRecord, insertBlockObjectId, current);
+							this.WritePcbItem(odDbBlockTableRecord, insertBlockObjectId, segment);
 						}
 					}
 					return;
 				}
-				foreach (Line current2 in abstractText.GetLines())
+				foreach (Line line in abstractText.GetLines())
 				{
-					this.WritePcbItem(odDbBlockTableRecord, insertBlockObjectId, current2);
+					this.WritePcbItem(odDbBlockTableRecord, insertBlockObjectId, line);
 				}
 				return;
 			}
 			else
 			{
-				AbstractData[] array = null;
+				AbstractData[] drawObjects = null;
 				if (abstractText.IsReversal)
 				{
-					array = abstractText.GetReversalObjectsSegments();
+					drawObjects = abstractText.GetReversalObjectsSegments();
 				}
 				else
 				{
-					array = abstractText.GetDrawObjects();
+					drawObjects = abstractText.GetDrawObjects();
 				}
-				AbstractData[] array2 = array;
+				AbstractData[] array2 = drawObjects;
 				for (int i = 0; i < array2.Length; i++)
 				{
 					AbstractData drawObject = array2[i];
@@ -290,15 +290,15 @@ internal sealed partial class DxfEntityWriter
 		// in millimetres.
 		double widthFactor = (double)abstractText.TextSizeX / abstractText.TextSizeY;
 		bool mirror = abstractText.SharedMirror;
-		double num2 = UnitConverterD.Du2Radian((double)abstractText.SharedAngle);
+		double rotation = UnitConverterD.Du2Radian((double)abstractText.SharedAngle);
 		if (mirror)
 		{
 			// A mirrored text takes its angle mirrored about the vertical axis so the rotation
 			// matches the flipped glyphs.
-			num2 = UnitConverterD.Du2Radian((double)VectorHelper.Instance.MirrorToVectorVertical(abstractText.SharedAngle));
+			rotation = UnitConverterD.Du2Radian((double)VectorHelper.Instance.MirrorToVectorVertical(abstractText.SharedAngle));
 		}
 		double height = UnitConverterD.Du2Mm((double)abstractText.TextSizeY);
-		this.AppendSingleLineText(odDbBlockTableRecord, insertBlockObjectId, sharedEnableText, spt, textHorzMode, textVertMode, num2, height, widthFactor, abstractText.SharedItalic, mirror, true);
+		this.AppendSingleLineText(odDbBlockTableRecord, insertBlockObjectId, sharedEnableText, spt, textHorzMode, textVertMode, rotation, height, widthFactor, abstractText.SharedItalic, mirror, true);
 	}
 	private void AppendSingleLineText(OdDbBlockTableRecord odDbBlockTableRecord, OdDbObjectId layer, string text, OdGePoint3d spt, TextHorzMode horizon, TextVertMode vertical, double rotation, double height, double widthFactor, bool oblique, bool isMirror, bool visible)
 	{
@@ -358,10 +358,10 @@ internal sealed partial class DxfEntityWriter
 		TextVertMode vertical;
 		OdUtility.Alignment2Mode(text.SharedAlign, out horizon, out vertical);
 		double rotation = UnitConverterD.Du2Radian((double)text.SharedAngle);
-		double num = OdUtility.Fontsize2Height(text.SharedTextSize);
+		double height = OdUtility.Fontsize2Height(text.SharedTextSize);
 		// Rectangle clearance text is written as multi-line text, with no width factor, slant or
 		// mirror.
-		this.AppendMultiLineText(odDbBlockTableRecord, insertBlockObjectId, sharedText, origin, horizon, vertical, rotation, num, text.SharedVisible);
+		this.AppendMultiLineText(odDbBlockTableRecord, insertBlockObjectId, sharedText, origin, horizon, vertical, rotation, height, text.SharedVisible);
 	}
 	private void AppendMultiLineText(OdDbBlockTableRecord odDbBlockTableRecord, OdDbObjectId layer, string text, OdGePoint3d spt, TextHorzMode horizon, TextVertMode vertical, double rotation, double height, bool visible)
 	{

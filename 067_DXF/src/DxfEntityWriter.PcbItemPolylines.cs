@@ -25,48 +25,48 @@ using Rectangle = Renrano.Data.Rectangle;
 internal sealed partial class DxfEntityWriter
 {
 	/// <summary>
-	/// Writes one drawing item as a polyline appended to block m on layer x. Arcs, free lines and
+	/// Writes one drawing item as a polyline appended to block blockRecord on layer layerId. Arcs, free lines and
 	/// lines get round end caps as separate entities when routecap is set; circles, rectangles and
 	/// polygons never get caps.
 	/// </summary>
-	private void DrawCircleClearance(OdDbBlockTableRecord m, OdDbObjectId x, AbstractData y)
+	private void DrawCircleClearance(OdDbBlockTableRecord blockRecord, OdDbObjectId layerId, AbstractData data)
 	{
 		OdDbPolyline odDbPolyline = OdDbPolyline.createObject();
 		OdDbPolyline odDbPolyline2 = odDbPolyline;
-		OdDbDatabase odDbDatabase = ((OdDbObject)m).database();
+		OdDbDatabase odDbDatabase = ((OdDbObject)blockRecord).database();
 		((OdDbEntity)odDbPolyline2).setDatabaseDefaults(odDbDatabase);
-		OdDbObjectId odDbObjectId = m.appendOdDbEntity((OdDbEntity)odDbPolyline);
-		((OdDbEntity)odDbPolyline).setLayer(x);
-		((OdDbEntity)odDbPolyline).setLinetype(this.GetLineTypeName(y.SharedLineType.ToString()));
+		OdDbObjectId odDbObjectId = blockRecord.appendOdDbEntity((OdDbEntity)odDbPolyline);
+		((OdDbEntity)odDbPolyline).setLayer(layerId);
+		((OdDbEntity)odDbPolyline).setLinetype(this.GetLineTypeName(data.SharedLineType.ToString()));
 		bool routecap = OdWriteParam.routecap;
-		if (y.ObjectType == ItemType.ArcItem)
+		if (data.ObjectType == ItemType.ArcItem)
 		{
-			Arc arc = y as Arc;
+			Arc arc = data as Arc;
 			if (arc == null)
 			{
 				return;
 			}
-			PointL pointL = arc.GetStartAnglePoint();
-			PointL pointL2 = arc.GetEndAnglePoint();
-			PointL pointL3 = arc.CenterPoint();
-			long centerAngle = ArcMath.GetCenterAngle(arc.CenterX, arc.CenterY, pointL.X, pointL.Y, pointL2.X, pointL2.Y, arc.IsClockwise);
+			PointL startPoint = arc.GetStartAnglePoint();
+			PointL endPoint = arc.GetEndAnglePoint();
+			PointL centerPoint = arc.CenterPoint();
+			long centerAngle = ArcMath.GetCenterAngle(arc.CenterX, arc.CenterY, startPoint.X, startPoint.Y, endPoint.X, endPoint.Y, arc.IsClockwise);
 			// A centre angle of 0 or 360000000000 is treated as a full turn, so the arc is written
 			// as a whole circle around its centre instead of as a bulged segment.
 			if (centerAngle == 0L || centerAngle == 360000000000L)
 			{
-				this.AddBulgedSegmentPolyline(odDbPolyline, 0U, pointL3.X, pointL3.Y, arc.SharedRadius, y.SharedThickness);
+				this.AddBulgedSegmentPolyline(odDbPolyline, 0U, centerPoint.X, centerPoint.Y, arc.SharedRadius, data.SharedThickness);
 				return;
 			}
-			this.AddArcSegment(odDbPolyline, 0U, pointL.X, pointL.Y, pointL2.X, pointL2.Y, centerAngle, arc.SharedIsClockwise, y.SharedThickness);
+			this.AddArcSegment(odDbPolyline, 0U, startPoint.X, startPoint.Y, endPoint.X, endPoint.Y, centerAngle, arc.SharedIsClockwise, data.SharedThickness);
 			if (routecap)
 			{
 				// The cap is built from half the thickness, with half of that again as the second
 				// size. Example: thickness 400 gives 200 and 100. Integer division truncates, so
 				// thickness 3 gives 1 and 0.
-				long num = y.SharedThickness / 2L;
-				long num2 = num / 2L;
-				this.AddBulgedQuadPolyline(m, x, 0U, pointL.X, pointL.Y, num2, num);
-				this.AddBulgedQuadPolyline(m, x, 0U, pointL2.X, pointL2.Y, num2, num);
+				long capLineWidth = data.SharedThickness / 2L;
+				long capRadius = capLineWidth / 2L;
+				this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, startPoint.X, startPoint.Y, capRadius, capLineWidth);
+				this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, endPoint.X, endPoint.Y, capRadius, capLineWidth);
 			}
 			// Pai and Code arcs also draw their extra line segments as separate two-vertex
 			// polylines with the arc's thickness as start and end width.
@@ -75,29 +75,29 @@ internal sealed partial class DxfEntityWriter
 				foreach (DrawingObjectBuilder.LineSegment lineSegment in arc.GetLineSegments())
 				{
 					OdDbPolyline newPoly = OdDbPolyline.createObject();
-					((OdDbEntity)newPoly).setDatabaseDefaults(((OdDbObject)m).database());
-					m.appendOdDbEntity((OdDbEntity)newPoly);
-					((OdDbEntity)newPoly).setLayer(x);
-					((OdDbEntity)newPoly).setLinetype(this.GetLineTypeName(y.SharedLineType.ToString()));
-					double num3 = UnitConverterD.Du2Mm((double)arc.SharedThickness);
-					OdGePoint2d odGePoint2d = new OdGePoint2d(UnitConverterD.Du2Mm((double)lineSegment.P1.X), UnitConverterD.Du2Mm((double)lineSegment.P1.Y));
-					OdGePoint2d odGePoint2d2 = new OdGePoint2d(UnitConverterD.Du2Mm((double)lineSegment.P2.X), UnitConverterD.Du2Mm((double)lineSegment.P2.Y));
-					newPoly.addVertexAt(0U, odGePoint2d, 0.0, num3, num3);
-					newPoly.addVertexAt(1U, odGePoint2d2, 0.0, num3, num3);
+					((OdDbEntity)newPoly).setDatabaseDefaults(((OdDbObject)blockRecord).database());
+					blockRecord.appendOdDbEntity((OdDbEntity)newPoly);
+					((OdDbEntity)newPoly).setLayer(layerId);
+					((OdDbEntity)newPoly).setLinetype(this.GetLineTypeName(data.SharedLineType.ToString()));
+					double segmentWidth = UnitConverterD.Du2Mm((double)arc.SharedThickness);
+					OdGePoint2d segmentStart = new OdGePoint2d(UnitConverterD.Du2Mm((double)lineSegment.P1.X), UnitConverterD.Du2Mm((double)lineSegment.P1.Y));
+					OdGePoint2d segmentEnd = new OdGePoint2d(UnitConverterD.Du2Mm((double)lineSegment.P2.X), UnitConverterD.Du2Mm((double)lineSegment.P2.Y));
+					newPoly.addVertexAt(0U, segmentStart, 0.0, segmentWidth, segmentWidth);
+					newPoly.addVertexAt(1U, segmentEnd, 0.0, segmentWidth, segmentWidth);
 					if (routecap)
 					{
-						long num4 = y.SharedThickness / 2L;
-						long num2 = num4 / 2L;
-						this.AddBulgedQuadPolyline(m, x, 0U, lineSegment.P1.X, lineSegment.P1.Y, num2, num4);
-						this.AddBulgedQuadPolyline(m, x, 0U, lineSegment.P2.X, lineSegment.P2.Y, num2, num4);
+						long segmentCapLineWidth = data.SharedThickness / 2L;
+						long capRadius = segmentCapLineWidth / 2L;
+						this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, lineSegment.P1.X, lineSegment.P1.Y, capRadius, segmentCapLineWidth);
+						this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, lineSegment.P2.X, lineSegment.P2.Y, capRadius, segmentCapLineWidth);
 					}
 				}
 			}
 			return;
 		}
-		if (y.ObjectType == ItemType.CircleItem)
+		if (data.ObjectType == ItemType.CircleItem)
 		{
-			Circle circle = y as Circle;
+			Circle circle = data as Circle;
 			if (circle == null)
 			{
 				return;
@@ -105,47 +105,47 @@ internal sealed partial class DxfEntityWriter
 			this.AddBulgedSegmentPolyline(odDbPolyline, 0U, circle.SharedPointX, circle.SharedPointY, circle.SharedRadius, circle.SharedThickness);
 			return;
 		}
-		else if (y.ObjectType == ItemType.RectangleItem)
+		else if (data.ObjectType == ItemType.RectangleItem)
 		{
-			Rectangle rectangle = y as Rectangle;
+			Rectangle rectangle = data as Rectangle;
 			if (rectangle == null)
 			{
 				return;
 			}
 			// Each vertex is inserted at index 0, so vertices end up in reverse segment order.
 			// Only each segment's P1 is used; setClosed supplies the edge back to the first point.
-			foreach (DrawingObjectBuilder.LineSegment lineSegment2 in rectangle.GetLineSegments())
+			foreach (DrawingObjectBuilder.LineSegment rectangleSegment in rectangle.GetLineSegments())
 			{
-				double num5 = UnitConverterD.Du2Mm((double)lineSegment2.P1.X);
-				double num6 = UnitConverterD.Du2Mm((double)lineSegment2.P1.Y);
-				double num7 = UnitConverterD.Du2Mm((double)rectangle.SharedThickness);
-				OdGePoint2d point = new OdGePoint2d(num5, num6);
-				odDbPolyline.addVertexAt(0U, point, 0.0, num7, num7);
+				double rectanglePointX = UnitConverterD.Du2Mm((double)rectangleSegment.P1.X);
+				double rectanglePointY = UnitConverterD.Du2Mm((double)rectangleSegment.P1.Y);
+				double rectangleLineWidth = UnitConverterD.Du2Mm((double)rectangle.SharedThickness);
+				OdGePoint2d rectanglePoint = new OdGePoint2d(rectanglePointX, rectanglePointY);
+				odDbPolyline.addVertexAt(0U, rectanglePoint, 0.0, rectangleLineWidth, rectangleLineWidth);
 			}
 			odDbPolyline.setClosed(true);
 			return;
 		}
-		else if (y.ObjectType == ItemType.PolygonItem)
+		else if (data.ObjectType == ItemType.PolygonItem)
 		{
-			Polygon polygon = y as Polygon;
+			Polygon polygon = data as Polygon;
 			if (polygon == null)
 			{
 				return;
 			}
-			foreach (DrawingObjectBuilder.LineSegment lineSegment3 in polygon.GetLineSegments())
+			foreach (DrawingObjectBuilder.LineSegment polygonSegment in polygon.GetLineSegments())
 			{
-				double num8 = UnitConverterD.Du2Mm((double)lineSegment3.P1.X);
-				double num9 = UnitConverterD.Du2Mm((double)lineSegment3.P1.Y);
-				double num10 = UnitConverterD.Du2Mm((double)polygon.SharedThickness);
-				OdGePoint2d point2 = new OdGePoint2d(num8, num9);
-				odDbPolyline.addVertexAt(0U, point2, 0.0, num10, num10);
+				double polygonPointX = UnitConverterD.Du2Mm((double)polygonSegment.P1.X);
+				double polygonPointY = UnitConverterD.Du2Mm((double)polygonSegment.P1.Y);
+				double polygonLineWidth = UnitConverterD.Du2Mm((double)polygon.SharedThickness);
+				OdGePoint2d polygonPoint = new OdGePoint2d(polygonPointX, polygonPointY);
+				odDbPolyline.addVertexAt(0U, polygonPoint, 0.0, polygonLineWidth, polygonLineWidth);
 			}
 			odDbPolyline.setClosed(true);
 			return;
 		}
-		else if (y.ObjectType == ItemType.FreeLineItem)
+		else if (data.ObjectType == ItemType.FreeLineItem)
 		{
-			FreeLine freeLine = y as FreeLine;
+			FreeLine freeLine = data as FreeLine;
 			if (freeLine == null)
 			{
 				return;
@@ -156,26 +156,26 @@ internal sealed partial class DxfEntityWriter
 			DrawingObjectBuilder.LineSegment[] lineSegments = freeLine.GetLineSegments();
 			for (int i = 0; i < lineSegments.Length; i++)
 			{
-				double num11 = UnitConverterD.Du2Mm((double)lineSegments[i].P1.X);
-				double num12 = UnitConverterD.Du2Mm((double)lineSegments[i].P1.Y);
-				double num13 = UnitConverterD.Du2Mm((double)freeLine.SharedThickness);
-				OdGePoint2d point3 = new OdGePoint2d(num11, num12);
-				odDbPolyline.addVertexAt(0U, point3, 0.0, num13, num13);
+				double freeLinePointX = UnitConverterD.Du2Mm((double)lineSegments[i].P1.X);
+				double freeLinePointY = UnitConverterD.Du2Mm((double)lineSegments[i].P1.Y);
+				double freeLineWidth = UnitConverterD.Du2Mm((double)freeLine.SharedThickness);
+				OdGePoint2d freeLinePoint = new OdGePoint2d(freeLinePointX, freeLinePointY);
+				odDbPolyline.addVertexAt(0U, freeLinePoint, 0.0, freeLineWidth, freeLineWidth);
 				if (i == lineSegments.Length - 1)
 				{
-					num11 = UnitConverterD.Du2Mm((double)lineSegments[i].P2.X);
-					num12 = UnitConverterD.Du2Mm((double)lineSegments[i].P2.Y);
-					num13 = UnitConverterD.Du2Mm((double)freeLine.SharedThickness);
-					point3 = new OdGePoint2d(num11, num12);
-					odDbPolyline.addVertexAt(0U, point3, 0.0, num13, num13);
+					freeLinePointX = UnitConverterD.Du2Mm((double)lineSegments[i].P2.X);
+					freeLinePointY = UnitConverterD.Du2Mm((double)lineSegments[i].P2.Y);
+					freeLineWidth = UnitConverterD.Du2Mm((double)freeLine.SharedThickness);
+					freeLinePoint = new OdGePoint2d(freeLinePointX, freeLinePointY);
+					odDbPolyline.addVertexAt(0U, freeLinePoint, 0.0, freeLineWidth, freeLineWidth);
 				}
 			}
 			if (routecap)
 			{
-				long num14 = y.SharedThickness / 2L;
-				long num15 = num14 / 2L;
-				this.AddBulgedQuadPolyline(m, x, 0U, lineSegments[0].P1.X, lineSegments[0].P1.Y, num15, num14);
-				this.AddBulgedQuadPolyline(m, x, 0U, lineSegments[lineSegments.Length - 1].P2.X, lineSegments[lineSegments.Length - 1].P2.Y, num15, num14);
+				long freeLineCapLineWidth = data.SharedThickness / 2L;
+				long freeLineCapRadius = freeLineCapLineWidth / 2L;
+				this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, lineSegments[0].P1.X, lineSegments[0].P1.Y, freeLineCapRadius, freeLineCapLineWidth);
+				this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, lineSegments[lineSegments.Length - 1].P2.X, lineSegments[lineSegments.Length - 1].P2.Y, freeLineCapRadius, freeLineCapLineWidth);
 			}
 			return;
 		}
@@ -183,7 +183,7 @@ internal sealed partial class DxfEntityWriter
 		{
 			// Any other item type is written as a straight line. If it is not a Line, nothing is
 			// drawn and an empty polyline stays in the block.
-			Line line = y as Line;
+			Line line = data as Line;
 			if (line == null)
 			{
 				return;
@@ -191,10 +191,10 @@ internal sealed partial class DxfEntityWriter
 			this.AddWideSegment(odDbPolyline, 0U, line.SharedStartPointX, line.SharedStartPointY, line.SharedEndPointX, line.SharedEndPointY, line.SharedThickness);
 			if (routecap)
 			{
-				long num16 = y.SharedThickness / 2L;
-				long num17 = num16 / 2L;
-				this.AddBulgedQuadPolyline(m, x, 0U, y.SharedStartPointX, y.SharedStartPointY, num17, num16);
-				this.AddBulgedQuadPolyline(m, x, 0U, y.SharedEndPointX, y.SharedEndPointY, num17, num16);
+				long lineCapLineWidth = data.SharedThickness / 2L;
+				long lineCapRadius = lineCapLineWidth / 2L;
+				this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, data.SharedStartPointX, data.SharedStartPointY, lineCapRadius, lineCapLineWidth);
+				this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, data.SharedEndPointX, data.SharedEndPointY, lineCapRadius, lineCapLineWidth);
 			}
 			return;
 		}
@@ -205,56 +205,56 @@ internal sealed partial class DxfEntityWriter
 	/// closed outline polylines with zero width. Otherwise, widths are applied only in Width mode,
 	/// and copper, area and fill items are written as closed outlines.
 	/// </summary>
-	private void WritePcbItem(OdDbBlockTableRecord m, OdDbObjectId x, PCB.AbstractData y)
+	private void WritePcbItem(OdDbBlockTableRecord blockRecord, OdDbObjectId layerId, PCB.AbstractData data)
 	{
 		OdDbPolyline odDbPolyline = OdDbPolyline.createObject();
 		OdDbPolyline odDbPolyline2 = odDbPolyline;
-		OdDbDatabase odDbDatabase = ((OdDbObject)m).database();
+		OdDbDatabase odDbDatabase = ((OdDbObject)blockRecord).database();
 		((OdDbEntity)odDbPolyline2).setDatabaseDefaults(odDbDatabase);
-		OdDbObjectId odDbObjectId = m.appendOdDbEntity((OdDbEntity)odDbPolyline);
-		((OdDbEntity)odDbPolyline).setLayer(x);
-		((OdDbEntity)odDbPolyline).setLinetype(this.GetLineTypeName(y.SharedLineType.ToString()));
+		OdDbObjectId odDbObjectId = blockRecord.appendOdDbEntity((OdDbEntity)odDbPolyline);
+		((OdDbEntity)odDbPolyline).setLayer(layerId);
+		((OdDbEntity)odDbPolyline).setLinetype(this.GetLineTypeName(data.SharedLineType.ToString()));
 		// routemode picks one of three outputs: Clearance draws outlines, Width draws the line
 		// thickness, and any other mode draws zero-width centre lines.
-		bool flag = OdWriteParam.routemode == ExportDXFDialog_RouteType.Clearance;
+		bool isClearanceMode = OdWriteParam.routemode == ExportDXFDialog_RouteType.Clearance;
 		bool widthMode = OdWriteParam.routemode == ExportDXFDialog_RouteType.Width;
 		bool routecap = OdWriteParam.routecap;
 		// Zero-thickness lines and arcs have no clearance outline, so they fall through to the
 		// normal switch.
-		if (flag && y.ItemTypeBit.EqualsAny(PCBItemType.BitType.Line, PCBItemType.BitType.Arc) && y.SharedLineThickness > 0L)
+		if (isClearanceMode && data.ItemTypeBit.EqualsAny(PCBItemType.BitType.Line, PCBItemType.BitType.Arc) && data.SharedLineThickness > 0L)
 		{
 			odDbPolyline.setClosed(true);
 			// Vertices are appended at numVerts(), so the clearance vectors keep their order.
-			foreach (Vectors vectors in y.GetClosedClearanceVectors(0, 0L))
+			foreach (Vectors vectors in data.GetClosedClearanceVectors(0, 0L))
 			{
 				foreach (AbstractVector abstractVector in vectors)
 				{
-					uint num = odDbPolyline.numVerts();
+					uint vertexIndex = odDbPolyline.numVerts();
 					if (abstractVector is VectorCircle)
 					{
-						this.AddBulgedSegmentPolyline(odDbPolyline, num, abstractVector.SharedPointX, abstractVector.SharedPointY, abstractVector.SharedRadius, 0L);
+						this.AddBulgedSegmentPolyline(odDbPolyline, vertexIndex, abstractVector.SharedPointX, abstractVector.SharedPointY, abstractVector.SharedRadius, 0L);
 					}
 					else if (abstractVector is VectorArc)
 					{
 						long centerAngle = ArcMath.GetCenterAngle(abstractVector.SharedStartAngle, abstractVector.SharedEndAngle, abstractVector.SharedIsClockwise);
-						this.AddArcSegment(odDbPolyline, num, abstractVector.SharedStartPointX, abstractVector.SharedStartPointY, abstractVector.SharedEndPointX, abstractVector.SharedEndPointY, centerAngle, abstractVector.SharedIsClockwise, 0L);
+						this.AddArcSegment(odDbPolyline, vertexIndex, abstractVector.SharedStartPointX, abstractVector.SharedStartPointY, abstractVector.SharedEndPointX, abstractVector.SharedEndPointY, centerAngle, abstractVector.SharedIsClockwise, 0L);
 					}
 					else if (abstractVector is VectorLine)
 					{
-						double num2 = UnitConverterD.Du2Mm((double)abstractVector.SharedStartPointX);
-						double num3 = UnitConverterD.Du2Mm((double)abstractVector.SharedStartPointY);
-						OdGePoint2d value = new OdGePoint2d(num2, num3);
-						odDbPolyline.addVertexAt(num, value, 0.0);
+						double pointX = UnitConverterD.Du2Mm((double)abstractVector.SharedStartPointX);
+						double pointY = UnitConverterD.Du2Mm((double)abstractVector.SharedStartPointY);
+						OdGePoint2d vertexPoint = new OdGePoint2d(pointX, pointY);
+						odDbPolyline.addVertexAt(vertexIndex, vertexPoint, 0.0);
 					}
 				}
 			}
 			return;
 		}
-		switch (y.ItemTypeBit)
+		switch (data.ItemTypeBit)
 		{
 		case PCBItemType.BitType.Line:
 		{
-			PCB.Line line = y as PCB.Line;
+			PCB.Line line = data as PCB.Line;
 			if (line == null)
 			{
 				return;
@@ -264,10 +264,10 @@ internal sealed partial class DxfEntityWriter
 				this.AddWideSegment(odDbPolyline, 0U, line.SharedStartPointX, line.SharedStartPointY, line.SharedEndPointX, line.SharedEndPointY, line.SharedLineThickness);
 				if (routecap)
 				{
-					long num4 = y.SharedLineThickness / 2L;
-					long num5 = num4 / 2L;
-					this.AddBulgedQuadPolyline(m, x, 0U, y.SharedStartPointX, y.SharedStartPointY, num5, num4);
-					this.AddBulgedQuadPolyline(m, x, 0U, y.SharedEndPointX, y.SharedEndPointY, num5, num4);
+					long capLineWidth = data.SharedLineThickness / 2L;
+					long capRadius = capLineWidth / 2L;
+					this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, data.SharedStartPointX, data.SharedStartPointY, capRadius, capLineWidth);
+					this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, data.SharedEndPointX, data.SharedEndPointY, capRadius, capLineWidth);
 				}
 				return;
 			}
@@ -276,14 +276,14 @@ internal sealed partial class DxfEntityWriter
 		}
 		case PCBItemType.BitType.Arc:
 		{
-			PCB.Arc arc = y as PCB.Arc;
+			PCB.Arc arc = data as PCB.Arc;
 			if (arc == null)
 			{
 				return;
 			}
-			PointL centerPoint = arc.GetStartPoint();
-			PointL centerPoint2 = arc.GetEndPoint();
-			PointL pointL = arc.CenterPoint();
+			PointL startPoint = arc.GetStartPoint();
+			PointL endPoint = arc.GetEndPoint();
+			PointL arcCenter = arc.CenterPoint();
 			long centerAngle2 = ArcMath.GetCenterAngle(arc.SharedStartAngle, arc.SharedEndAngle, arc.SharedIsClockwise);
 			// A centre angle of 0 or 360000000000 means a full turn and is drawn as a whole
 			// circle, with the line thickness as width only in Width mode.
@@ -291,33 +291,33 @@ internal sealed partial class DxfEntityWriter
 			{
 				if (widthMode)
 				{
-					this.AddBulgedSegmentPolyline(odDbPolyline, 0U, pointL.X, pointL.Y, arc.SharedRadius, arc.SharedLineThickness);
+					this.AddBulgedSegmentPolyline(odDbPolyline, 0U, arcCenter.X, arcCenter.Y, arc.SharedRadius, arc.SharedLineThickness);
 					return;
 				}
-				this.AddBulgedSegmentPolyline(odDbPolyline, 0U, pointL.X, pointL.Y, arc.SharedRadius, 0L);
+				this.AddBulgedSegmentPolyline(odDbPolyline, 0U, arcCenter.X, arcCenter.Y, arc.SharedRadius, 0L);
 				return;
 			}
 			else
 			{
 				if (widthMode)
 				{
-					this.AddArcSegment(odDbPolyline, 0U, centerPoint.X, centerPoint.Y, centerPoint2.X, centerPoint2.Y, centerAngle2, arc.SharedIsClockwise, arc.SharedLineThickness);
+					this.AddArcSegment(odDbPolyline, 0U, startPoint.X, startPoint.Y, endPoint.X, endPoint.Y, centerAngle2, arc.SharedIsClockwise, arc.SharedLineThickness);
 					if (routecap)
 					{
-						long num6 = y.SharedLineThickness / 2L;
-						long num7 = num6 / 2L;
-						this.AddBulgedQuadPolyline(m, x, 0U, y.SharedStartPointX, y.SharedStartPointY, num7, num6);
-						this.AddBulgedQuadPolyline(m, x, 0U, y.SharedEndPointX, y.SharedEndPointY, num7, num6);
+						long arcCapLineWidth = data.SharedLineThickness / 2L;
+						long arcCapRadius = arcCapLineWidth / 2L;
+						this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, data.SharedStartPointX, data.SharedStartPointY, arcCapRadius, arcCapLineWidth);
+						this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, data.SharedEndPointX, data.SharedEndPointY, arcCapRadius, arcCapLineWidth);
 					}
 					return;
 				}
-				this.AddArcSegment(odDbPolyline, 0U, centerPoint.X, centerPoint.Y, centerPoint2.X, centerPoint2.Y, centerAngle2, arc.SharedIsClockwise, 0L);
+				this.AddArcSegment(odDbPolyline, 0U, startPoint.X, startPoint.Y, endPoint.X, endPoint.Y, centerAngle2, arc.SharedIsClockwise, 0L);
 				return;
 			}
 		}
 		case PCBItemType.BitType.Circle:
 		{
-			PCB.Circle circle = y as PCB.Circle;
+			PCB.Circle circle = data as PCB.Circle;
 			if (circle == null)
 			{
 				return;
@@ -332,39 +332,39 @@ internal sealed partial class DxfEntityWriter
 		}
 		case PCBItemType.BitType.Rectangle:
 		{
-			PCB.Rectangle rectangle = y as PCB.Rectangle;
+			PCB.Rectangle rectangle = data as PCB.Rectangle;
 			if (rectangle == null)
 			{
 				return;
 			}
 			// Rectangle outline arcs and circles always get the line thickness as width, but
 			// straight edges get it only in Width mode.
-			foreach (AbstractVector abstractVector2 in rectangle.GetOutline())
+			foreach (AbstractVector outlineVector in rectangle.GetOutline())
 			{
-				uint num8 = odDbPolyline.numVerts();
-				if (abstractVector2 is VectorCircle)
+				uint outlineVertexIndex = odDbPolyline.numVerts();
+				if (outlineVector is VectorCircle)
 				{
-					this.AddBulgedSegmentPolyline(odDbPolyline, num8, abstractVector2.SharedPointX, abstractVector2.SharedPointY, abstractVector2.SharedRadius, rectangle.SharedLineThickness);
+					this.AddBulgedSegmentPolyline(odDbPolyline, outlineVertexIndex, outlineVector.SharedPointX, outlineVector.SharedPointY, outlineVector.SharedRadius, rectangle.SharedLineThickness);
 				}
-				else if (abstractVector2 is VectorArc)
+				else if (outlineVector is VectorArc)
 				{
-					long centerAngle3 = ArcMath.GetCenterAngle(abstractVector2.SharedStartAngle, abstractVector2.SharedEndAngle, abstractVector2.SharedIsClockwise);
+					long centerAngle3 = ArcMath.GetCenterAngle(outlineVector.SharedStartAngle, outlineVector.SharedEndAngle, outlineVector.SharedIsClockwise);
 					if (centerAngle3 == 0L || centerAngle3 == 360000000000L)
 					{
-						this.AddBulgedSegmentPolyline(odDbPolyline, num8, abstractVector2.SharedPointX, abstractVector2.SharedPointY, abstractVector2.SharedRadius, rectangle.SharedLineThickness);
+						this.AddBulgedSegmentPolyline(odDbPolyline, outlineVertexIndex, outlineVector.SharedPointX, outlineVector.SharedPointY, outlineVector.SharedRadius, rectangle.SharedLineThickness);
 					}
 					else
 					{
-						this.AddArcSegment(odDbPolyline, num8, abstractVector2.SharedStartPointX, abstractVector2.SharedStartPointY, abstractVector2.SharedEndPointX, abstractVector2.SharedEndPointY, centerAngle3, abstractVector2.SharedIsClockwise, rectangle.SharedLineThickness);
+						this.AddArcSegment(odDbPolyline, outlineVertexIndex, outlineVector.SharedStartPointX, outlineVector.SharedStartPointY, outlineVector.SharedEndPointX, outlineVector.SharedEndPointY, centerAngle3, outlineVector.SharedIsClockwise, rectangle.SharedLineThickness);
 					}
 				}
-				else if (abstractVector2 is VectorLine)
+				else if (outlineVector is VectorLine)
 				{
-					double num9 = UnitConverterD.Du2Mm((double)abstractVector2.SharedStartPointX);
-					double num10 = UnitConverterD.Du2Mm((double)abstractVector2.SharedStartPointY);
-					OdGePoint2d value2 = new OdGePoint2d(num9, num10);
-					double num11 = widthMode ? UnitConverterD.Du2Mm((double)rectangle.SharedLineThickness) : 0.0;
-					odDbPolyline.addVertexAt(num8, value2, 0.0, num11, num11);
+					double outlinePointX = UnitConverterD.Du2Mm((double)outlineVector.SharedStartPointX);
+					double outlinePointY = UnitConverterD.Du2Mm((double)outlineVector.SharedStartPointY);
+					OdGePoint2d outlinePoint = new OdGePoint2d(outlinePointX, outlinePointY);
+					double outlineWidth = widthMode ? UnitConverterD.Du2Mm((double)rectangle.SharedLineThickness) : 0.0;
+					odDbPolyline.addVertexAt(outlineVertexIndex, outlinePoint, 0.0, outlineWidth, outlineWidth);
 				}
 			}
 			odDbPolyline.setClosed(true);
@@ -376,7 +376,7 @@ internal sealed partial class DxfEntityWriter
 		default:
 			// Other types pass only if they lie in the range Fill to Fill+4 inclusive. Anything
 			// outside that range returns and leaves the polyline empty.
-			if (y.ItemTypeBit < PCBItemType.BitType.Fill || y.ItemTypeBit > PCBItemType.BitType.Fill + 4)
+			if (data.ItemTypeBit < PCBItemType.BitType.Fill || data.ItemTypeBit > PCBItemType.BitType.Fill + 4)
 			{
 				return;
 			}
@@ -384,7 +384,7 @@ internal sealed partial class DxfEntityWriter
 		}
 		// Copper, area and fill items must be AbstractVoid to get an outline. If one is not, the
 		// appended polyline stays empty.
-		AbstractVoid abstractVoid = y as AbstractVoid;
+		AbstractVoid abstractVoid = data as AbstractVoid;
 		if (abstractVoid == null)
 		{
 			return;
@@ -394,38 +394,38 @@ internal sealed partial class DxfEntityWriter
 		// cutouts are never written separately.
 		if (OdWriteParam.onepathmode)
 		{
-			List<AbstractPathVertex> list = abstractVoid.ToOnePath();
+			List<AbstractPathVertex> path = abstractVoid.ToOnePath();
 			// An empty path still leads to setClosed on a polyline with no vertices.
-			if (list.Any<AbstractPathVertex>())
+			if (path.Any<AbstractPathVertex>())
 			{
-				// The loop runs one step past the end so index list.Count wraps to vertex 0 and
+				// The loop runs one step past the end so index path.Count wraps to vertex 0 and
 				// the outline returns to its start. With a single vertex, that wrap step is
 				// skipped so the vertex is not added twice.
-				for (int i = 0; i <= list.Count; i++)
+				for (int i = 0; i <= path.Count; i++)
 				{
-					if (list.Count != 1 || i != 1)
+					if (path.Count != 1 || i != 1)
 					{
-						AbstractPathVertex abstractPathVertex = list[(i == list.Count) ? 0 : i];
-						uint num12 = odDbPolyline.numVerts();
+						AbstractPathVertex abstractPathVertex = path[(i == path.Count) ? 0 : i];
+						uint pathVertexIndex = odDbPolyline.numVerts();
 						if (abstractPathVertex is LinePathVertex)
 						{
-							double num13 = UnitConverterD.Du2Mm((double)abstractPathVertex.SharedPointX);
-							double num14 = UnitConverterD.Du2Mm((double)abstractPathVertex.SharedPointY);
-							double num15 = widthMode ? UnitConverterD.Du2Mm((double)abstractVoid.SharedLineThickness) : 0.0;
-							OdGePoint2d odGePoint2d = new OdGePoint2d(num13, num14);
-							odDbPolyline.addVertexAt(num12, odGePoint2d, 0.0, num15, num15);
+							double pathPointX = UnitConverterD.Du2Mm((double)abstractPathVertex.SharedPointX);
+							double pathPointY = UnitConverterD.Du2Mm((double)abstractPathVertex.SharedPointY);
+							double pathWidth = widthMode ? UnitConverterD.Du2Mm((double)abstractVoid.SharedLineThickness) : 0.0;
+							OdGePoint2d pathPoint = new OdGePoint2d(pathPointX, pathPointY);
+							odDbPolyline.addVertexAt(pathVertexIndex, pathPoint, 0.0, pathWidth, pathWidth);
 						}
 						else if (abstractPathVertex is ArcPathVertex)
 						{
-							long num16 = widthMode ? abstractVoid.SharedLineThickness : 0L;
+							long pathArcWidth = widthMode ? abstractVoid.SharedLineThickness : 0L;
 							long centerAngle4 = ArcMath.GetCenterAngle(abstractPathVertex.SharedStartAngle, abstractPathVertex.SharedEndAngle, abstractPathVertex.SharedIsClockwise);
 							if (centerAngle4 == 0L || centerAngle4 == 360000000000L)
 							{
-								this.AddBulgedSegmentPolyline(odDbPolyline, num12, abstractPathVertex.SharedPointX, abstractPathVertex.SharedPointY, abstractPathVertex.SharedRadius, num16);
+								this.AddBulgedSegmentPolyline(odDbPolyline, pathVertexIndex, abstractPathVertex.SharedPointX, abstractPathVertex.SharedPointY, abstractPathVertex.SharedRadius, pathArcWidth);
 							}
 							else
 							{
-								this.AddArcSegment(odDbPolyline, num12, abstractPathVertex.SharedStartPointX, abstractPathVertex.SharedStartPointY, abstractPathVertex.SharedEndPointX, abstractPathVertex.SharedEndPointY, centerAngle4, abstractPathVertex.SharedIsClockwise, num16);
+								this.AddArcSegment(odDbPolyline, pathVertexIndex, abstractPathVertex.SharedStartPointX, abstractPathVertex.SharedStartPointY, abstractPathVertex.SharedEndPointX, abstractPathVertex.SharedEndPointY, centerAngle4, abstractPathVertex.SharedIsClockwise, pathArcWidth);
 							}
 						}
 					}
@@ -434,28 +434,28 @@ internal sealed partial class DxfEntityWriter
 			odDbPolyline.setClosed(true);
 			return;
 		}
-		foreach (AbstractPathVertex abstractPathVertex2 in abstractVoid.SharedPathVertexes)
+		foreach (AbstractPathVertex storedVertex in abstractVoid.SharedPathVertexes)
 		{
-			uint num17 = odDbPolyline.numVerts();
-			if (abstractPathVertex2 is LinePathVertex)
+			uint storedVertexIndex = odDbPolyline.numVerts();
+			if (storedVertex is LinePathVertex)
 			{
-				double num18 = UnitConverterD.Du2Mm((double)abstractPathVertex2.SharedPointX);
-				double num19 = UnitConverterD.Du2Mm((double)abstractPathVertex2.SharedPointY);
-				double num20 = widthMode ? UnitConverterD.Du2Mm((double)abstractVoid.SharedLineThickness) : 0.0;
-				OdGePoint2d odGePoint2d2 = new OdGePoint2d(num18, num19);
-				odDbPolyline.addVertexAt(num17, odGePoint2d2, 0.0, num20, num20);
+				double storedPointX = UnitConverterD.Du2Mm((double)storedVertex.SharedPointX);
+				double storedPointY = UnitConverterD.Du2Mm((double)storedVertex.SharedPointY);
+				double storedWidth = widthMode ? UnitConverterD.Du2Mm((double)abstractVoid.SharedLineThickness) : 0.0;
+				OdGePoint2d storedPoint = new OdGePoint2d(storedPointX, storedPointY);
+				odDbPolyline.addVertexAt(storedVertexIndex, storedPoint, 0.0, storedWidth, storedWidth);
 			}
-			else if (abstractPathVertex2 is ArcPathVertex)
+			else if (storedVertex is ArcPathVertex)
 			{
-				long num21 = widthMode ? abstractVoid.SharedLineThickness : 0L;
-				long centerAngle5 = ArcMath.GetCenterAngle(abstractPathVertex2.SharedStartAngle, abstractPathVertex2.SharedEndAngle, abstractPathVertex2.SharedIsClockwise);
+				long storedArcWidth = widthMode ? abstractVoid.SharedLineThickness : 0L;
+				long centerAngle5 = ArcMath.GetCenterAngle(storedVertex.SharedStartAngle, storedVertex.SharedEndAngle, storedVertex.SharedIsClockwise);
 				if (centerAngle5 == 0L || centerAngle5 == 360000000000L)
 				{
-					this.AddBulgedSegmentPolyline(odDbPolyline, num17, abstractPathVertex2.SharedPointX, abstractPathVertex2.SharedPointY, abstractPathVertex2.SharedRadius, num21);
+					this.AddBulgedSegmentPolyline(odDbPolyline, storedVertexIndex, storedVertex.SharedPointX, storedVertex.SharedPointY, storedVertex.SharedRadius, storedArcWidth);
 				}
 				else
 				{
-					this.AddArcSegment(odDbPolyline, num17, abstractPathVertex2.SharedStartPointX, abstractPathVertex2.SharedStartPointY, abstractPathVertex2.SharedEndPointX, abstractPathVertex2.SharedEndPointY, centerAngle5, abstractPathVertex2.SharedIsClockwise, num21);
+					this.AddArcSegment(odDbPolyline, storedVertexIndex, storedVertex.SharedStartPointX, storedVertex.SharedStartPointY, storedVertex.SharedEndPointX, storedVertex.SharedEndPointY, centerAngle5, storedVertex.SharedIsClockwise, storedArcWidth);
 				}
 			}
 		}
@@ -465,97 +465,97 @@ internal sealed partial class DxfEntityWriter
 		{
 			foreach (PCB.AbstractData innerObject in abstractVoid.SharedInnerObjects.ObjectTypeObjects(PCBItemType.Cutout))
 			{
-				this.WriteCutoutOutline(m, x, innerObject as PCB.Cutout);
+				this.WriteCutoutOutline(blockRecord, layerId, innerObject as PCB.Cutout);
 			}
 		}
 	}
 
 	/// <summary>
-	/// Writes one segment from y to z with width aa. A width of zero or less gives a hairline with
+	/// Writes one segment from start to end with width thickness. A width of zero or less gives a hairline with
 	/// no caps, even when routecap is set.
 	/// </summary>
-	private void AppendLineSegment(OdDbBlockTableRecord m, OdDbObjectId x, PointLClass y, PointLClass z, long aa)
+	private void AppendLineSegment(OdDbBlockTableRecord blockRecord, OdDbObjectId layerId, PointLClass start, PointLClass end, long thickness)
 	{
 		OdDbPolyline odDbPolyline = OdDbPolyline.createObject();
 		OdDbPolyline odDbPolyline2 = odDbPolyline;
-		OdDbDatabase odDbDatabase = ((OdDbObject)m).database();
+		OdDbDatabase odDbDatabase = ((OdDbObject)blockRecord).database();
 		((OdDbEntity)odDbPolyline2).setDatabaseDefaults(odDbDatabase);
-		OdDbObjectId odDbObjectId = m.appendOdDbEntity((OdDbEntity)odDbPolyline);
-		((OdDbEntity)odDbPolyline).setLayer(x);
+		OdDbObjectId odDbObjectId = blockRecord.appendOdDbEntity((OdDbEntity)odDbPolyline);
+		((OdDbEntity)odDbPolyline).setLayer(layerId);
 		((OdDbEntity)odDbPolyline).setLinetype(this.GetLineTypeName(string.Empty));
 		bool routecap = OdWriteParam.routecap;
-		if (aa > 0L)
+		if (thickness > 0L)
 		{
-			this.AddWideSegment(odDbPolyline, 0U, y.X, y.Y, z.X, z.Y, aa);
+			this.AddWideSegment(odDbPolyline, 0U, start.X, start.Y, end.X, end.Y, thickness);
 			if (routecap)
 			{
-				long num = aa / 2L;
-				long num2 = num / 2L;
-				this.AddBulgedQuadPolyline(m, x, 0U, y.X, y.Y, num2, num);
-				this.AddBulgedQuadPolyline(m, x, 0U, z.X, z.Y, num2, num);
+				long capLineWidth = thickness / 2L;
+				long capRadius = capLineWidth / 2L;
+				this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, start.X, start.Y, capRadius, capLineWidth);
+				this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, end.X, end.Y, capRadius, capLineWidth);
 				return;
 			}
 		}
 		else
 		{
-			this.AddWideSegment(odDbPolyline, 0U, y.X, y.Y, z.X, z.Y, 0L);
+			this.AddWideSegment(odDbPolyline, 0U, start.X, start.Y, end.X, end.Y, 0L);
 		}
 	}
 
 	/// <summary>
-	/// Writes one photoplot segment ending at z with aperture width aa in millimetres, converted to
+	/// Writes one photoplot segment ending at endElement with aperture width apertureSize in millimetres, converted to
 	/// drawing units. Round caps are always drawn here, whatever routecap says. Object types other
 	/// than LINE and ARC leave an empty polyline.
 	/// </summary>
-	private void AppendGerberSegment(OdDbBlockTableRecord m, OdDbObjectId x, RS274XElement y, RS274XElement z, double aa)
+	private void AppendGerberSegment(OdDbBlockTableRecord blockRecord, OdDbObjectId layerId, RS274XElement startElement, RS274XElement endElement, double apertureSize)
 	{
 		OdDbPolyline odDbPolyline = OdDbPolyline.createObject();
 		OdDbPolyline odDbPolyline2 = odDbPolyline;
-		OdDbDatabase odDbDatabase = ((OdDbObject)m).database();
+		OdDbDatabase odDbDatabase = ((OdDbObject)blockRecord).database();
 		((OdDbEntity)odDbPolyline2).setDatabaseDefaults(odDbDatabase);
-		OdDbObjectId odDbObjectId = m.appendOdDbEntity((OdDbEntity)odDbPolyline);
-		((OdDbEntity)odDbPolyline).setLayer(x);
-		bool flag = true;
-		long num = UnitConverterD.Mm2Du(aa);
-		if (z.ObjType == OBJECT_TYPE.LINE)
+		OdDbObjectId odDbObjectId = blockRecord.appendOdDbEntity((OdDbEntity)odDbPolyline);
+		((OdDbEntity)odDbPolyline).setLayer(layerId);
+		bool drawCaps = true;
+		long lineWidth = UnitConverterD.Mm2Du(apertureSize);
+		if (endElement.ObjType == OBJECT_TYPE.LINE)
 		{
-			this.AddWideSegment(odDbPolyline, 0U, y.X_ADJ, y.Y_ADJ, z.X_ADJ, z.Y_ADJ, num);
-			if (flag)
+			this.AddWideSegment(odDbPolyline, 0U, startElement.X_ADJ, startElement.Y_ADJ, endElement.X_ADJ, endElement.Y_ADJ, lineWidth);
+			if (drawCaps)
 			{
-				// num is halved in place, so it must not be used as the full width after this
+				// lineWidth is halved in place, so it must not be used as the full width after this
 				// point.
-				num /= 2L;
-				long num2 = num / 2L;
-				this.AddBulgedQuadPolyline(m, x, 0U, y.X_ADJ, y.Y_ADJ, num2, num);
-				this.AddBulgedQuadPolyline(m, x, 0U, z.X_ADJ, z.Y_ADJ, num2, num);
+				lineWidth /= 2L;
+				long capRadius = lineWidth / 2L;
+				this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, startElement.X_ADJ, startElement.Y_ADJ, capRadius, lineWidth);
+				this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, endElement.X_ADJ, endElement.Y_ADJ, capRadius, lineWidth);
 				return;
 			}
 		}
-		else if (z.ObjType == OBJECT_TYPE.ARC)
+		else if (endElement.ObjType == OBJECT_TYPE.ARC)
 		{
-			// The arc centre is stored as an offset from the start point y. The radius is the
+			// The arc centre is stored as an offset from the start point startElement. The radius is the
 			// distance from the start point to that centre.
-			long num3 = y.X_ADJ + z.Center_X_ADJ;
-			long num4 = y.Y_ADJ + z.Center_Y_ADJ;
-			long distance = GetDistance.PointToPoint(y.X_ADJ, y.Y_ADJ, num3, num4);
+			long centerX = startElement.X_ADJ + endElement.Center_X_ADJ;
+			long centerY = startElement.Y_ADJ + endElement.Center_Y_ADJ;
+			long distance = GetDistance.PointToPoint(startElement.X_ADJ, startElement.Y_ADJ, centerX, centerY);
 			// COUNTER interpolation is passed as the clockwise flag in both GetCenterAngle and
 			// AddArcSegment. The same flag has to go to both calls.
-			bool flag2 = z.LineInterp == LINE_INTERPOLATION.COUNTER;
-			long centerAngle = ArcMath.GetCenterAngle(num3, num4, y.X_ADJ, y.Y_ADJ, z.X_ADJ, z.Y_ADJ, flag2);
+			bool isCounterClockwise = endElement.LineInterp == LINE_INTERPOLATION.COUNTER;
+			long centerAngle = ArcMath.GetCenterAngle(centerX, centerY, startElement.X_ADJ, startElement.Y_ADJ, endElement.X_ADJ, endElement.Y_ADJ, isCounterClockwise);
 			// A full-turn arc is written as a complete circle of the full width and returns
 			// without caps.
 			if (centerAngle == 0L || centerAngle == 360000000000L)
 			{
-				this.AddBulgedSegmentPolyline(odDbPolyline, 0U, num3, num4, distance, num);
+				this.AddBulgedSegmentPolyline(odDbPolyline, 0U, centerX, centerY, distance, lineWidth);
 				return;
 			}
-			this.AddArcSegment(odDbPolyline, 0U, y.X_ADJ, y.Y_ADJ, z.X_ADJ, z.Y_ADJ, centerAngle, flag2, num);
-			if (flag)
+			this.AddArcSegment(odDbPolyline, 0U, startElement.X_ADJ, startElement.Y_ADJ, endElement.X_ADJ, endElement.Y_ADJ, centerAngle, isCounterClockwise, lineWidth);
+			if (drawCaps)
 			{
-				num /= 2L;
-				distance = num / 2L;
-				this.AddBulgedQuadPolyline(m, x, 0U, y.X_ADJ, y.Y_ADJ, distance, num);
-				this.AddBulgedQuadPolyline(m, x, 0U, z.X_ADJ, z.Y_ADJ, distance, num);
+				lineWidth /= 2L;
+				distance = lineWidth / 2L;
+				this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, startElement.X_ADJ, startElement.Y_ADJ, distance, lineWidth);
+				this.AddBulgedQuadPolyline(blockRecord, layerId, 0U, endElement.X_ADJ, endElement.Y_ADJ, distance, lineWidth);
 			}
 		}
 	}
