@@ -4,7 +4,7 @@ using Renrano.Data.Interface;
 
 namespace Renrano.UI.Manager
 {
-    // The state of the CPM file listing (ProjectManager.18.cs holds its MoveNext; CreateCpmFiles fills the groups).
+    // The state of the CPM file listing (ProjectManager.ObjectEnumerators.cs holds its MoveNext; CreateCpmFiles fills the groups).
     public abstract partial class ProjectManager
     {
         private sealed partial class CpmFileBundle

@@ -10,7 +10,7 @@ namespace Renrano.UI.Manager
 {
     public abstract partial class ProjectManager
     {
-        // The parts an extraction searches (ProjectManager.2 _extract_finds_source: its callers take Library,
+        // The parts an extraction searches (ProjectManager.PartsExtraction _extract_finds_source: its callers take Library,
         // Symbol and FootPrint objects and read their Path, Name and Reference): each sheet's placed symbols with
         // the project library each was placed from, and each board's placed footprints. Key is the option's source
         // field; the extraction options of this version name no document, so every sheet and board is searched.

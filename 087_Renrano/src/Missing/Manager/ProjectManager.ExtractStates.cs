@@ -7,7 +7,7 @@ using SearchResult = Renrano.Data.IO.SQLite.SearchResult;
 namespace Renrano.UI.Manager
 {
     // The state the extraction of instance objects (ProjectManager.cs) hands by reference to its import reports
-    // (ProjectManager.14.cs, ProjectManager_ApplyNewIdentifier.cs).
+    // (ProjectManager.ImportReporting.cs, ProjectManager_ApplyNewIdentifier.cs).
     public abstract partial class ProjectManager
     {
         /// <summary>The keys the extraction visited and the objects the import left in the new parts file.</summary>

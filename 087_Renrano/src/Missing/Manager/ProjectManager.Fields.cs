@@ -82,7 +82,7 @@ namespace Renrano.UI.Manager
 
         private partial class MigrationHelper
         {
-            /// <summary>The project being migrated (ProjectManager.17.cs names it box, ProjectManager.16.cs self).</summary>
+            /// <summary>The project being migrated (ProjectManager.CorruptedNetItems.cs names it box, ProjectManager.LinkingAndMigration.cs self).</summary>
             private ProjectManager box => self;
         }
 

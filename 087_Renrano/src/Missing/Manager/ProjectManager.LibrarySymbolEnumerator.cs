@@ -9,7 +9,7 @@ namespace Renrano.UI.Manager
 {
     public abstract partial class ProjectManager
     {
-        // The iterator members of the symbols placed from one library instance (ProjectManager.18.cs holds its
+        // The iterator members of the symbols placed from one library instance (ProjectManager.ObjectEnumerators.cs holds its
         // fields and constructor): every sheet's symbol, in the sorted order of _get_sorted_symbols_from_all_sheets,
         // whose LibraryInstanceID is the given one (as IProjectManager.GetAllSymbolByInstanceID yields them).
         private sealed partial class LibrarySymbolEnumerator

@@ -3,7 +3,7 @@ using Renrano.Interface.Manager;
 
 namespace Renrano.UI.Manager
 {
-    // The per-sheet lookup the object path listing (ProjectManager.18.cs, CollectPaths) makes: a symbol id of the sheet -> its symbol.
+    // The per-sheet lookup the object path listing (ProjectManager.ObjectEnumerators.cs, CollectPaths) makes: a symbol id of the sheet -> its symbol.
     public abstract partial class ProjectManager
     {
         private sealed class SymbolLookup

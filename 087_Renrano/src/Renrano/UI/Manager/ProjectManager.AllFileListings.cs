@@ -28,7 +28,7 @@ namespace Renrano.UI.Manager
 
         /// <summary>
         /// Cached entries are keyed by the file name and looked up by the identifier's
-        /// Name (as the listings of ProjectManager.20.cs), so a file is matched only when the two agree; when several entries share a name,
+        /// Name (as the listings of ProjectManager.CpmFileListings.cs), so a file is matched only when the two agree; when several entries share a name,
         /// the first one wins.
         /// </summary>
         private IEnumerable<ICpmFile> _all_pcb_files(ICpmFile[] cpmFiles)

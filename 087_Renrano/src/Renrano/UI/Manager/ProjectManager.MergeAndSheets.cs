@@ -240,7 +240,7 @@ namespace Renrano.UI.Manager
 		}
 
 		// Another generation's copy of SheetsExcludingDeviceBlocks/Sheets/PCBs/Panels (one project window per sheet kind);
-		// ProjectManager.12.cs declares them and each project kind implements them, so this copy stays as a comment.
+		// ProjectManager.LibrariesNetsAndReset.cs declares them and each project kind implements them, so this copy stays as a comment.
 //		/// <summary>
 //		/// The schematic window always comes first, then the sheet-block sheets. The window is
 //		/// assumed to implement the service interface.
