@@ -3,8 +3,8 @@ using Renrano.Data.Interface;
 namespace Renrano.UI.Dialog.PartsObjects
 {
     /// <summary>
-    /// The names the spice attribute writers of EditLibraryViewModel.5 read the part's spice groups under: each is
-    /// the group of SpiceItem that the reader of EditLibraryViewModel.4 fills.
+    /// The names the spice attribute writers of EditLibraryViewModel.SpiceAttributeWriters read the part's spice groups under: each is
+    /// the group of SpiceItem that the reader of EditLibraryViewModel.FiltersAndSpiceReading fills.
     /// </summary>
     public partial class EditLibraryViewModel : MementoBase, ICcm2UpdatedAt
     {

@@ -307,7 +307,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             if (SpiceCSType != null && SpiceCSType.Value != null) yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsType, _to_spice_string_value(SpiceCSType.Value)); 
         }
 
-#if SPICE_WRITER_REPEAT // a repeat of the fuller copy in EditLibraryViewModel.13.cs, which builds
+#if SPICE_WRITER_REPEAT // a repeat of the fuller copy in EditLibraryViewModel.SpiceDeviceAttributes.cs, which builds
         /// <summary>
         /// Spice解析値集を、属性クラスの配列に整形して返します。
         /// </summary>
@@ -317,7 +317,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         }
 #endif
 
-#if SPICE_WRITER_REPEAT // a repeat of the fuller copy in EditLibraryViewModel.13.cs, which builds
+#if SPICE_WRITER_REPEAT // a repeat of the fuller copy in EditLibraryViewModel.SpiceDeviceAttributes.cs, which builds
         /// <summary>
         /// Spice解析値集を、属性クラスの配列に整形して返します。
         /// </summary>
@@ -327,7 +327,7 @@ namespace Renrano.UI.Dialog.PartsObjects
         }
 #endif
 
-#if SPICE_WRITER_REPEAT // a repeat of the fuller copy in EditLibraryViewModel.13.cs, which builds
+#if SPICE_WRITER_REPEAT // a repeat of the fuller copy in EditLibraryViewModel.SpiceDeviceAttributes.cs, which builds
         /// <summary>
         /// Spice解析値集を、属性クラスの配列に整形して返します。
         /// </summary>
@@ -345,7 +345,7 @@ namespace Renrano.UI.Dialog.PartsObjects
             if (SpiceCurrentSourceType != null && SpiceCurrentSourceType.Value != null) yield return _to_spice_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsType, _to_spice_string_value(SpiceCurrentSourceType.Value));
         }
 
-#if SPICE_WRITER_REPEAT // a repeat of the fuller copy in EditLibraryViewModel.13.cs, which builds
+#if SPICE_WRITER_REPEAT // a repeat of the fuller copy in EditLibraryViewModel.SpiceDeviceAttributes.cs, which builds
         /// <summary>
         /// Spice解析値集を、属性クラスの配列に整形して返します。
         /// </summary>
