@@ -3,7 +3,7 @@ namespace Renrano.UI.Maintenance.ViewModels
     public partial class DataManagement
     {
         // The backing fields that the constructor and the UserID, UserName, InputID and InputPassword properties
-        // (DataManagement.3.cs) name; their declarations are in no file.
+        // (DataManagement.ValidationAndExport.cs) name; their declarations are in no file.
         private bool en;
         private bool eo;
         private string es;
