@@ -16,7 +16,7 @@ namespace Renrano.UI.Window.Property.Control
     /// <summary>
     /// Pieces of the board detail panel that no file holds (PCBDetailProperty.xaml.cs names them): its grid, built in
     /// code as SchDetailProperty's and PCBModeProperty's are, and four rows of the selected objects, written after the
-    /// mode panel's rows of the same names (PCBModeProperty.5) with the selection's shared values and commands.
+    /// mode panel's rows of the same names (PCBModeProperty.ValueAndLayerRowInfos) with the selection's shared values and commands.
     /// </summary>
     public partial class PCBDetailProperty
     {

@@ -1,4 +1,4 @@
-// Stand-in for the resource table and its two key tables that PCBModeProperty.2 names (Renrano.Utility.ResourceManager,
+// Stand-in for the resource table and its two key tables that PCBModeProperty.RouteAndTextRows names (Renrano.Utility.ResourceManager,
 // STR_CHAIN_NAMES, STR_RPN); their texts are not in the first commit. Decodes nothing and holds no text: each key
 // answers a fixed mark made of its name ("#<table>.<key>"), so distinct keys stay distinct.
 namespace Renrano.Utility
