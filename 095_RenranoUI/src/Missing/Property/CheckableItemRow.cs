@@ -11,7 +11,7 @@ using Renrano.UI.Window.Property.Control.SchRow;
 namespace Renrano.UI.Window.Property.Control
 {
     /// <summary>
-    /// A row of the schematic detail panel for the checkable objects (SchDetailProperty.2/.3/.4): the caller's input
+    /// A row of the schematic detail panel for the checkable objects (SchDetailProperty.ColorAndGeometryRows/.PinAndThicknessRows/.ConstructionAndTypeRows): the caller's input
     /// control, read and written through read_control/set_control. On reading, initialize sets the input up for the
     /// selection (unit, enabled state); a value all selected objects share is shown, a mixed one goes to clear (blank).
     /// FixValue/UpdateObject hand the control's value to write.

@@ -1,4 +1,4 @@
-// What the schematic detail panel's text row may do with the selected objects' text: SchDetailProperty.2's
+// What the schematic detail panel's text row may do with the selected objects' text: SchDetailProperty.ColorAndGeometryRows's
 // CheckEditTextType answers it and each text row (SchDetailProperty.xaml.cs) shows itself only for its own kind.
 namespace Renrano.UI.Window.Property.Control
 {

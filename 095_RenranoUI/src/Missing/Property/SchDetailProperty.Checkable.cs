@@ -8,12 +8,12 @@ using Renrano.UserControlLibrary;
 namespace Renrano.UI.Window.Property.Control
 {
     /// <summary>
-    /// Pieces of the schematic detail panel's checkable-object rows that no file holds (SchDetailProperty.2 colour rows,
-    /// SchDetailProperty.4 style rows), written from their callers and the sibling rows beside them.
+    /// Pieces of the schematic detail panel's checkable-object rows that no file holds (SchDetailProperty.ColorAndGeometryRows colour rows,
+    /// SchDetailProperty.ConstructionAndTypeRows style rows), written from their callers and the sibling rows beside them.
     /// </summary>
     public partial class SchDetailProperty
     {
-        /// <summary>Set once InitializeComponent (SchDetailProperty.4) has built the panel's grid.</summary>
+        /// <summary>Set once InitializeComponent (SchDetailProperty.ConstructionAndTypeRows) has built the panel's grid.</summary>
         private bool componentLoaded;
 
         /// <summary>Ties a colour row to its colour box: the row reads and sets the box's colour; a pick is written.</summary>
