@@ -241,18 +241,18 @@ namespace Renrano.UI.Manager
                         secondIdentifiers.Add( id.FixPath, id );
                     }
                 }
-                foreach( KeyValuePair< string, AbstractDataIdentifier > kv1 in firstIdentifiers )
+                foreach( KeyValuePair< string, AbstractDataIdentifier > firstEntry in firstIdentifiers )
                 {
                     // Replace swaps every occurrence of the shadow text, not just a leading one,
                     // so a path that repeats it elsewhere would map to a different key.
-                    var correspond = kv1.Key.Replace( firstProject.IO.Shadow, secondProject.IO.Shadow );
-                    yield return secondIdentifiers.ContainsKey( correspond ) ? Pair.New( kv1.Value, secondIdentifiers[ correspond ] ) : Pair.New( kv1.Value, null as AbstractDataIdentifier );
+                    var correspond = firstEntry.Key.Replace( firstProject.IO.Shadow, secondProject.IO.Shadow );
+                    yield return secondIdentifiers.ContainsKey( correspond ) ? Pair.New( firstEntry.Value, secondIdentifiers[ correspond ] ) : Pair.New( firstEntry.Value, null as AbstractDataIdentifier );
                 }
-                foreach( KeyValuePair< string, AbstractDataIdentifier > kv2 in secondIdentifiers )
+                foreach( KeyValuePair< string, AbstractDataIdentifier > secondEntry in secondIdentifiers )
                 {
-                    var correspond = kv2.Key.Replace( secondProject.IO.Shadow, firstProject.IO.Shadow );
+                    var correspond = secondEntry.Key.Replace( secondProject.IO.Shadow, firstProject.IO.Shadow );
                     if( !firstIdentifiers.ContainsKey( correspond ) )
-                        yield return Pair.New( null as AbstractDataIdentifier, kv2.Value );
+                        yield return Pair.New( null as AbstractDataIdentifier, secondEntry.Value );
                 }
                 firstIdentifiers.Clear();
                 secondIdentifiers.Clear();

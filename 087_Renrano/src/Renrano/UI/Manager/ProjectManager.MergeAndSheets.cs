@@ -42,113 +42,113 @@ namespace Renrano.UI.Manager
 			ProjectDiffViewModel diff = option as ProjectDiffViewModel;
 			if (diff != null)
 			{
-				foreach (AddItem item in diff.Diffs.OfType<AddItem>())
+				foreach (AddItem addItem in diff.Diffs.OfType<AddItem>())
 				{
-					if (item.UseTheirs == true)
+					if (addItem.UseTheirs == true)
 					{
 						// A node missing from their copy is skipped rather than treated as an
 						// error.
-						ProjectNode at_id = theirs.GetNodeAtID(item.NodeID);
+						ProjectNode at_id = theirs.GetNodeAtID(addItem.NodeID);
 						if (at_id == null)
 						{
 							continue;
 						}
-						AbstractDataIdentifier abstractDataIdentifier = AbstractDataIdentifier.Create(at_id);
-						Helper.Change(this, null, abstractDataIdentifier);
+						AbstractDataIdentifier addedIdentifier = AbstractDataIdentifier.Create(at_id);
+						Helper.Change(this, null, addedIdentifier);
 					}
 				}
-				foreach (DelItem item2 in diff.Diffs.OfType<DelItem>())
+				foreach (DelItem delItem in diff.Diffs.OfType<DelItem>())
 				{
-					if (item2.UseTheirs != true)
+					if (delItem.UseTheirs != true)
 					{
 						continue;
 					}
-					AbstractDataIdentifier identifierAtID = Project.GetIdentifierAtID(item2.NodeID);
+					AbstractDataIdentifier identifierAtID = Project.GetIdentifierAtID(delItem.NodeID);
 					if (identifierAtID == null)
 					{
 						continue;
 					}
 					Helper.Change(this, identifierAtID, null);
 				}
-				foreach (EditItem item3 in diff.Diffs.OfType<EditItem>())
+				foreach (EditItem editItem in diff.Diffs.OfType<EditItem>())
 				{
 					// Null means undecided and changes nothing; false keeps ours; true replaces
 					// ours with theirs.
-					if (item3.UseTheirs.HasValue)
+					if (editItem.UseTheirs.HasValue)
 					{
-						ProjectNode at_id2 = theirs.GetNodeAtID(item3.NodeID);
-						AbstractDataIdentifier identifierAtID2 = Project.GetIdentifierAtID(item3.NodeID);
-						if (item3.UseTheirs == true)
+						ProjectNode theirNode = theirs.GetNodeAtID(editItem.NodeID);
+						AbstractDataIdentifier ourIdentifier = Project.GetIdentifierAtID(editItem.NodeID);
+						if (editItem.UseTheirs == true)
 						{
-							AbstractDataIdentifier abstractDataIdentifier2 = AbstractDataIdentifier.Create(at_id2);
-							Helper.Change(this, identifierAtID2, abstractDataIdentifier2);
+							AbstractDataIdentifier theirIdentifier = AbstractDataIdentifier.Create(theirNode);
+							Helper.Change(this, ourIdentifier, theirIdentifier);
 						}
-						else if (identifierAtID2.Header is ProjectNode projectNode)
+						else if (ourIdentifier.Header is ProjectNode projectNode)
 						{
-							projectNode.TouchedAt = at_id2.ModifiedAt;
+							projectNode.TouchedAt = theirNode.ModifiedAt;
 						}
 					}
 				}
 				// Each environment section is replaced only when both copies hold one of that
 				// type; a missing side leaves ours as it is.
-				foreach (ProjectEnvItem item4 in diff.Diffs.OfType<ProjectEnvItem>())
+				foreach (ProjectEnvItem envItem in diff.Diffs.OfType<ProjectEnvItem>())
 				{
-					if (item4.UseTheirs != true)
+					if (envItem.UseTheirs != true)
 					{
 						continue;
 					}
-					ProjectNode projectNode2 = theirs.GetNodesAtType(typeof(ProjectEnvironment).FullName).FirstOrDefault();
-					ProjectNode projectNode3 = theirs.GetNodesAtType(typeof(SchematicEnvironment).FullName).FirstOrDefault();
-					ProjectNode projectNode4 = theirs.GetNodesAtType(typeof(ErrorDataDictionary).FullName).FirstOrDefault();
-					ProjectNode projectNode5 = theirs.GetNodesAtType(typeof(DrarizoEnvironment).FullName).FirstOrDefault();
-					ProjectNode projectNode6 = theirs.GetNodesAtType(typeof(ElefabEnvironment).FullName).FirstOrDefault();
-					ProjectNode projectNode7 = theirs.GetNodesAtType(typeof(ProjectAttributesEnvironment).FullName).FirstOrDefault();
-					AbstractDataIdentifier abstractDataIdentifier3 = Project.GetSettingIdentifier(typeof(ProjectEnvironment).FullName);
-					AbstractDataIdentifier abstractDataIdentifier4 = Project.GetSettingIdentifier(typeof(SchematicEnvironment).FullName);
-					AbstractDataIdentifier abstractDataIdentifier5 = Project.GetSettingIdentifier(typeof(ErrorDataDictionary).FullName);
-					AbstractDataIdentifier abstractDataIdentifier6 = Project.GetSettingIdentifier(typeof(DrarizoEnvironment).FullName);
-					AbstractDataIdentifier abstractDataIdentifier7 = Project.GetSettingIdentifier(typeof(ElefabEnvironment).FullName);
-					AbstractDataIdentifier abstractDataIdentifier8 = Project.GetSettingIdentifier(typeof(ProjectAttributesEnvironment).FullName);
-					AbstractDataIdentifier id = AbstractDataIdentifier.Create(projectNode2);
-					AbstractDataIdentifier id2 = AbstractDataIdentifier.Create(projectNode3);
-					AbstractDataIdentifier id3 = AbstractDataIdentifier.Create(projectNode4);
-					AbstractDataIdentifier id4 = AbstractDataIdentifier.Create(projectNode5);
-					AbstractDataIdentifier id5 = AbstractDataIdentifier.Create(projectNode6);
-					AbstractDataIdentifier id6 = AbstractDataIdentifier.Create(projectNode7);
-					if (abstractDataIdentifier3 != null && id != null)
+					ProjectNode theirProjectEnv = theirs.GetNodesAtType(typeof(ProjectEnvironment).FullName).FirstOrDefault();
+					ProjectNode theirSchematicEnv = theirs.GetNodesAtType(typeof(SchematicEnvironment).FullName).FirstOrDefault();
+					ProjectNode theirErrorData = theirs.GetNodesAtType(typeof(ErrorDataDictionary).FullName).FirstOrDefault();
+					ProjectNode theirDrarizoEnv = theirs.GetNodesAtType(typeof(DrarizoEnvironment).FullName).FirstOrDefault();
+					ProjectNode theirElefabEnv = theirs.GetNodesAtType(typeof(ElefabEnvironment).FullName).FirstOrDefault();
+					ProjectNode theirProjectAttributes = theirs.GetNodesAtType(typeof(ProjectAttributesEnvironment).FullName).FirstOrDefault();
+					AbstractDataIdentifier ourProjectEnv = Project.GetSettingIdentifier(typeof(ProjectEnvironment).FullName);
+					AbstractDataIdentifier ourSchematicEnv = Project.GetSettingIdentifier(typeof(SchematicEnvironment).FullName);
+					AbstractDataIdentifier ourErrorData = Project.GetSettingIdentifier(typeof(ErrorDataDictionary).FullName);
+					AbstractDataIdentifier ourDrarizoEnv = Project.GetSettingIdentifier(typeof(DrarizoEnvironment).FullName);
+					AbstractDataIdentifier ourElefabEnv = Project.GetSettingIdentifier(typeof(ElefabEnvironment).FullName);
+					AbstractDataIdentifier ourProjectAttributes = Project.GetSettingIdentifier(typeof(ProjectAttributesEnvironment).FullName);
+					AbstractDataIdentifier newProjectEnv = AbstractDataIdentifier.Create(theirProjectEnv);
+					AbstractDataIdentifier newSchematicEnv = AbstractDataIdentifier.Create(theirSchematicEnv);
+					AbstractDataIdentifier newErrorData = AbstractDataIdentifier.Create(theirErrorData);
+					AbstractDataIdentifier newDrarizoEnv = AbstractDataIdentifier.Create(theirDrarizoEnv);
+					AbstractDataIdentifier newElefabEnv = AbstractDataIdentifier.Create(theirElefabEnv);
+					AbstractDataIdentifier newProjectAttributes = AbstractDataIdentifier.Create(theirProjectAttributes);
+					if (ourProjectEnv != null && newProjectEnv != null)
 					{
-						Helper.Change(this, abstractDataIdentifier3, id);
+						Helper.Change(this, ourProjectEnv, newProjectEnv);
 					}
-					if (abstractDataIdentifier4 != null && id2 != null)
+					if (ourSchematicEnv != null && newSchematicEnv != null)
 					{
-						Helper.Change(this, abstractDataIdentifier4, id2);
+						Helper.Change(this, ourSchematicEnv, newSchematicEnv);
 					}
-					if (abstractDataIdentifier5 != null && id3 != null)
+					if (ourErrorData != null && newErrorData != null)
 					{
-						Helper.Change(this, abstractDataIdentifier5, id3);
+						Helper.Change(this, ourErrorData, newErrorData);
 					}
-					if (abstractDataIdentifier6 != null && id4 != null)
+					if (ourDrarizoEnv != null && newDrarizoEnv != null)
 					{
-						Helper.Change(this, abstractDataIdentifier6, id4);
+						Helper.Change(this, ourDrarizoEnv, newDrarizoEnv);
 					}
-					if (abstractDataIdentifier7 != null && id5 != null)
+					if (ourElefabEnv != null && newElefabEnv != null)
 					{
-						Helper.Change(this, abstractDataIdentifier7, id5);
+						Helper.Change(this, ourElefabEnv, newElefabEnv);
 					}
-					if (abstractDataIdentifier8 != null && id6 != null)
+					if (ourProjectAttributes != null && newProjectAttributes != null)
 					{
-						Helper.Change(this, abstractDataIdentifier8, id6);
+						Helper.Change(this, ourProjectAttributes, newProjectAttributes);
 					}
 				}
 				// Maps each folder's node SubID to its identifier so the tree walk below can find
 				// folders by node ID after the top-level list is cleared.
-				Dictionary<string, AbstractDataIdentifier> dictionary = new Dictionary<string, AbstractDataIdentifier>();
-				foreach (AbstractDataIdentifier item5 in Project.GetIdentifiers().Type2s<FolderIdentifier, AbstractDataIdentifier>())
+				Dictionary<string, AbstractDataIdentifier> folderBySubID = new Dictionary<string, AbstractDataIdentifier>();
+				foreach (AbstractDataIdentifier folderIdentifier in Project.GetIdentifiers().Type2s<FolderIdentifier, AbstractDataIdentifier>())
 				{
-					Header_projects projectNode8 = Header.Create(item5.FixPath).ToProjectNode();
-					if (projectNode8 != null)
+					Header_projects folderNode = Header.Create(folderIdentifier.FixPath).ToProjectNode();
+					if (folderNode != null)
 					{
-						dictionary[projectNode8.SubID] = item5;
+						folderBySubID[folderNode.SubID] = folderIdentifier;
 					}
 				}
 				// The top-level list is rebuilt from the merged tree below, so any identifier not
@@ -160,32 +160,32 @@ namespace Renrano.UI.Manager
 				// parent folder's shared inner list, so the parent's ID must be in the map.
 				foreach (Pair<TreeViewItemModel, TreeViewItemModel> allObjectsParentSet in diff.Project.GetAllObjectsParentSet())
 				{
-					ProjectNodeBase projectNodeBase = (ProjectNodeBase)allObjectsParentSet.Type2;
-					if (!dictionary.ContainsKey(projectNodeBase.ID))
+					ProjectNodeBase childNode = (ProjectNodeBase)allObjectsParentSet.Type2;
+					if (!folderBySubID.ContainsKey(childNode.ID))
 					{
 						continue;
 					}
-					AbstractDataIdentifier abstractDataIdentifier9 = dictionary[projectNodeBase.ID];
+					AbstractDataIdentifier mergedFolder = folderBySubID[childNode.ID];
 					// The name shown in the diff tree wins over the stored one.
-					abstractDataIdentifier9.Name = projectNodeBase.Name;
-					ProjectNodeBase projectNodeBase2 = allObjectsParentSet.Type1 as ProjectNodeBase;
-					if (projectNodeBase2 is AbstractProjectNode)
+					mergedFolder.Name = childNode.Name;
+					ProjectNodeBase parentNode = allObjectsParentSet.Type1 as ProjectNodeBase;
+					if (parentNode is AbstractProjectNode)
 					{
-						Project.InnerIdentifiers.Add(abstractDataIdentifier9);
+						Project.InnerIdentifiers.Add(mergedFolder);
 					}
 					else
 					{
-						dictionary[projectNodeBase2.ID].SharedInnerIndentifiers.Add(abstractDataIdentifier9);
+						folderBySubID[parentNode.ID].SharedInnerIndentifiers.Add(mergedFolder);
 					}
 				}
 				// The merge counts as complete only when every diff item has a choice. A single
 				// undecided item leaves the project's touch time unchanged.
-				bool flag = false;
-				foreach (DiffItemBase item6 in diff.Diffs.Tap())
+				bool hasUndecided = false;
+				foreach (DiffItemBase diffItem in diff.Diffs.Tap())
 				{
-					flag |= !item6.UseTheirs.HasValue;
+					hasUndecided |= !diffItem.UseTheirs.HasValue;
 				}
-				if (!flag && Project.Header is ProjectBone projectBone)
+				if (!hasUndecided && Project.Header is ProjectBone projectBone)
 				{
 					projectBone.TouchedAt = theirs.ModifiedAt;
 				}
@@ -214,26 +214,26 @@ namespace Renrano.UI.Manager
 		/// </summary>
 		public IDataCore Sheet(string sheet_path)
 		{
-			ObjectKey objectKey = null;
+			ObjectKey pathKey = null;
 			Header header = Header.Create(sheet_path);
 			if (header != null && header.Spatial == Header.Spatials.local)
 			{
-				objectKey = ObjectKey.Create(header);
+				pathKey = ObjectKey.Create(header);
 			}
-			foreach (IDataCore sheet3 in Sheets)
+			foreach (IDataCore sheet in Sheets)
 			{
-				ObjectKey objectKey3 = ObjectKey.Create(sheet3.DocumentPath);
-				if (sheet_path == sheet3.DocumentPath)
+				ObjectKey sheetKey = ObjectKey.Create(sheet.DocumentPath);
+				if (sheet_path == sheet.DocumentPath)
 				{
-					return sheet3;
+					return sheet;
 				}
-				if (objectKey != null && objectKey.Equals(objectKey3))
+				if (pathKey != null && pathKey.Equals(sheetKey))
 				{
-					return sheet3;
+					return sheet;
 				}
-				if (sheet3.DocumentName == sheet_path)
+				if (sheet.DocumentName == sheet_path)
 				{
-					return sheet3;
+					return sheet;
 				}
 			}
 			return null;
@@ -434,16 +434,16 @@ namespace Renrano.UI.Manager
 				if (path.IsEmpty())
 				{
 					string uniqeName = GetUniqeName(save_name);
-					PCBFileIdentifier pCBFileIdentifier = new PCBFileIdentifier
+					PCBFileIdentifier newIdentifier = new PCBFileIdentifier
 					{
 						Name = uniqeName,
 						FixName = uniqeName,
 						ParentProject = Project
 					};
-					pCBFileIdentifier.FixPath = pCBFileIdentifier.Header.Path;
-					CreatePCBDataCore(pCBFileIdentifier);
-					edit_action?.Invoke(pCBFileIdentifier.Core);
-					fileIdentifier = pCBFileIdentifier;
+					newIdentifier.FixPath = newIdentifier.Header.Path;
+					CreatePCBDataCore(newIdentifier);
+					edit_action?.Invoke(newIdentifier.Core);
+					fileIdentifier = newIdentifier;
 				}
 				else
 				{
@@ -460,32 +460,32 @@ namespace Renrano.UI.Manager
 						// otherwise the node is treated as gone.
 						throw new ProjectNodeHasGoneAwayException();
 					}
-					PCBFileIdentifier pCBFileIdentifier2 = projectManager.GetIdentifier(path) as PCBFileIdentifier;
-					if (pCBFileIdentifier2 == null)
+					PCBFileIdentifier sourceIdentifier = projectManager.GetIdentifier(path) as PCBFileIdentifier;
+					if (sourceIdentifier == null)
 					{
 						throw new ProjectNodeHasGoneAwayException();
 					}
-					header_projects = Header.Create(pCBFileIdentifier2.FixPath, pCBFileIdentifier2.Name).ToProjectNode();
-					ClonableEntity clonableEntity2 = new ClonableEntity();
+					header_projects = Header.Create(sourceIdentifier.FixPath, sourceIdentifier.Name).ToProjectNode();
+					ClonableEntity sourceEntity = new ClonableEntity();
 					// The source is prepared and written to an entity, and a clone of that entity
 					// is read. The copy shares no objects with the source.
-					pCBFileIdentifier2.OnCreated();
-					pCBFileIdentifier2.WriteFromEntity(clonableEntity2);
-					clonableEntity = clonableEntity2.Clone() as ClonableEntity;
-					_ = pCBFileIdentifier2.Core.IsDirty;
+					sourceIdentifier.OnCreated();
+					sourceIdentifier.WriteFromEntity(sourceEntity);
+					clonableEntity = sourceEntity.Clone() as ClonableEntity;
+					_ = sourceIdentifier.Core.IsDirty;
 					if (clonableEntity == null || header_projects == null)
 					{
 						throw new InvalidObjectException(ResourceStrings.GetResourceString(47594).F(string.Empty, path));
 					}
-					string text = save_name ?? header_projects.Name;
-					PCBFileIdentifier pCBFileIdentifier3 = new PCBFileIdentifier
+					string copyName = save_name ?? header_projects.Name;
+					PCBFileIdentifier copyIdentifier = new PCBFileIdentifier
 					{
-						Name = text,
-						FixName = text,
+						Name = copyName,
+						FixName = copyName,
 						ParentProject = Project
 					};
 					DataDictionary.UseHightPerformanceCollection(clonableEntity);
-					pCBFileIdentifier3.ReadFromEntity(clonableEntity);
+					copyIdentifier.ReadFromEntity(clonableEntity);
 					// Without refreshing IDs, the copy keeps the source's node ID, so an ID
 					// already in this project is a conflict. The node path is rebuilt under this
 					// project's bone.
@@ -495,35 +495,35 @@ namespace Renrano.UI.Manager
 						{
 							throw new ConflictException();
 						}
-						Header_projects header_projects2 = Header.Create(Project.FixPath).ToProjectBone();
-						if (header_projects2 == null)
+						Header_projects projectBoneHeader = Header.Create(Project.FixPath).ToProjectBone();
+						if (projectBoneHeader == null)
 						{
 							throw new InvalidObjectException(ResourceStrings.GetResourceString(47587).F(Project.FixPath));
 						}
-						Header_project_nodes header = header_projects2.CreateNodes(header_projects.SubID);
-						pCBFileIdentifier3.Header.Path = header.Path;
-						pCBFileIdentifier3.Header.ID = header.SubID;
+						Header_project_nodes header = projectBoneHeader.CreateNodes(header_projects.SubID);
+						copyIdentifier.Header.Path = header.Path;
+						copyIdentifier.Header.ID = header.SubID;
 						// In both branches the name is made unique within this project.
-						pCBFileIdentifier3.Name = (pCBFileIdentifier3.FixName = GetUniqeName(pCBFileIdentifier3.Name));
+						copyIdentifier.Name = (copyIdentifier.FixName = GetUniqeName(copyIdentifier.Name));
 					}
 					else
 					{
-						pCBFileIdentifier3.Name = (pCBFileIdentifier3.FixName = GetUniqeName(pCBFileIdentifier3.Name));
+						copyIdentifier.Name = (copyIdentifier.FixName = GetUniqeName(copyIdentifier.Name));
 					}
-					pCBFileIdentifier3.FixPath = pCBFileIdentifier3.Header.Path;
+					copyIdentifier.FixPath = copyIdentifier.Header.Path;
 					// Clears any core carried over from reading, so a fresh core is built for the
 					// new identifier.
-					pCBFileIdentifier3.Core = null;
-					CreatePCBDataCore(pCBFileIdentifier3);
-					edit_action?.Invoke(pCBFileIdentifier3.Core);
-					if (pCBFileIdentifier2?.Core != null)
+					copyIdentifier.Core = null;
+					CreatePCBDataCore(copyIdentifier);
+					edit_action?.Invoke(copyIdentifier.Core);
+					if (sourceIdentifier?.Core != null)
 					{
-						LinkFootPrintSettingModel linkFootPrintSettingModel = (pCBFileIdentifier2.Core as IPCBDataCore).Environment.SafetyGetModel<LinkFootPrintSettingModel>(SettingModelKey.SettingModelLinkFootPrint);
-						(pCBFileIdentifier3.Core as IPCBDataCore).Environment.SettingModels[SettingModelKey.SettingModelLinkFootPrint] = linkFootPrintSettingModel.DeepClone();
-						ReloadFootprintSettingModel reloadFootprintSettingModel = (pCBFileIdentifier2.Core as IPCBDataCore).Environment.SafetyGetModel<ReloadFootprintSettingModel>(SettingModelKey.SettingModelReloadFootprint);
-						(pCBFileIdentifier3.Core as IPCBDataCore).Environment.SettingModels[SettingModelKey.SettingModelReloadFootprint] = reloadFootprintSettingModel.DeepClone();
+						LinkFootPrintSettingModel linkFootPrintSettingModel = (sourceIdentifier.Core as IPCBDataCore).Environment.SafetyGetModel<LinkFootPrintSettingModel>(SettingModelKey.SettingModelLinkFootPrint);
+						(copyIdentifier.Core as IPCBDataCore).Environment.SettingModels[SettingModelKey.SettingModelLinkFootPrint] = linkFootPrintSettingModel.DeepClone();
+						ReloadFootprintSettingModel reloadFootprintSettingModel = (sourceIdentifier.Core as IPCBDataCore).Environment.SafetyGetModel<ReloadFootprintSettingModel>(SettingModelKey.SettingModelReloadFootprint);
+						(copyIdentifier.Core as IPCBDataCore).Environment.SettingModels[SettingModelKey.SettingModelReloadFootprint] = reloadFootprintSettingModel.DeepClone();
 					}
-					fileIdentifier = pCBFileIdentifier3;
+					fileIdentifier = copyIdentifier;
 				}
 				Project.InnerIdentifiers.Add(fileIdentifier);
 				if (this is ICpmProjectManager cpmProjectManager)

@@ -43,8 +43,8 @@ namespace Renrano.UI.Manager
         {
             var reference_name = StringConverter.Instance.GetReferenceHeader(original.Reference);
 
-            var lst = new List<(string Name, bool Visible, string Value)>();
-            var lst2 = new List<(string Name, bool Visible, string Value)>();
+            var headerAttributes = new List<(string Name, bool Visible, string Value)>();
+            var sharedAttributes = new List<(string Name, bool Visible, string Value)>();
 
             bool value_is_determined = false;
 
@@ -56,10 +56,10 @@ namespace Renrano.UI.Manager
             if (original.ParentLibrary is Library library)
             {
                 foreach (var attrib in library.GetAttributesFromQID(ioheader.ID))
-                    lst.Add((attrib.Name, attrib.Visible, attrib.Value));
+                    headerAttributes.Add((attrib.Name, attrib.Visible, attrib.Value));
 
                 foreach (var attrib in library.GetAttributesFromQID(null))
-                    lst2.Add((attrib.Name, attrib.Visible, attrib.Value));
+                    sharedAttributes.Add((attrib.Name, attrib.Visible, attrib.Value));
 
                 if (library.GetLibraryHasAttribute(DefinitionedAttribute.Value.ViewName) is LibraryHasAttribute val)
                 {
@@ -74,10 +74,10 @@ namespace Renrano.UI.Manager
             else
             {
                 foreach (var attrib in original.GetAttributesFromQID(ioheader.ID))
-                    lst.Add((attrib.Attribute, attrib.Visible, attrib.Value));
+                    headerAttributes.Add((attrib.Attribute, attrib.Visible, attrib.Value));
 
                 foreach (var attrib in original.GetAttributesFromQID(null))
-                    lst2.Add((attrib.Attribute, attrib.Visible, attrib.Value));
+                    sharedAttributes.Add((attrib.Attribute, attrib.Visible, attrib.Value));
 
                 if (original.GetSymbolHasAttributeByViewName(DefinitionedAttribute.Value.ViewName) is SymbolHasAttribute val)
                 {
@@ -91,7 +91,7 @@ namespace Renrano.UI.Manager
             }
 
             var d = new Dictionary<string, (bool Visible, string Value)>();
-            foreach (var attrib in lst)
+            foreach (var attrib in headerAttributes)
             {
                 // A null validator lets every attribute name through. Otherwise names it rejects
                 // never get into the table, and so the null-QID pass cannot bring them back
@@ -108,7 +108,7 @@ namespace Renrano.UI.Manager
             // Second pass over the attributes read with a null QID: it only overwrites names the
             // first pass already kept, so it changes the visibility and value of known attributes
             // but never adds a name, and the validator filter from the first pass still holds.
-            foreach (var attrib in lst2)
+            foreach (var attrib in sharedAttributes)
             {
                 if (d.ContainsKey(attrib.Name))
                     d[attrib.Name] = (attrib.Visible, attrib.Value);

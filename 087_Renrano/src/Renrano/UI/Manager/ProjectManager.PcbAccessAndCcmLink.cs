@@ -413,9 +413,9 @@ namespace Renrano.UI.Manager
                 }
             }
             // The main destination comes first, followed by one destination per variation name.
-            List<CcmLinkDestination> list = new List<CcmLinkDestination>();
-            list.Add(_create_destination(System.Renrano_.Message((System.LM.String)1253), true, uniqueCcmIds));
-            list.AddRange(_build_variation_destinations(referenceDict));
+            List<CcmLinkDestination> allDestinations = new List<CcmLinkDestination>();
+            allDestinations.Add(_create_destination(System.Renrano_.Message((System.LM.String)1253), true, uniqueCcmIds));
+            allDestinations.AddRange(_build_variation_destinations(referenceDict));
             // Instances are created through Activator with nonPublic set to true, so report types
             // with non-public constructors can still be built.
             CcmLinkUsage ccmLinkUsage = _create_ccm_instance<CcmLinkUsage>();
@@ -423,7 +423,7 @@ namespace Renrano.UI.Manager
             ccmLinkUsage.symbols = _create_usage_group(symbolPlacedDict);
             ccmLinkUsage.footprints = _create_usage_group(footprintPlacedDict);
             CcmLink ccmLink = _create_ccm_instance<CcmLink>();
-            ccmLink.destinations = list;
+            ccmLink.destinations = allDestinations;
             ccmLink.usage = ccmLinkUsage;
             return ccmLink;
         }
@@ -465,7 +465,7 @@ namespace Renrano.UI.Manager
         }
         protected static CcmLinkDestination _create_destination(string name, bool is_main, IEnumerable<int> ccm_ids)
         {
-            List<CcmLinkDestinationPart> list = ccm_ids.Select(id =>
+            List<CcmLinkDestinationPart> destinationParts = ccm_ids.Select(id =>
             {
                 CcmLinkDestinationPart ccmLinkDestinationPart = _create_ccm_instance<CcmLinkDestinationPart>();
                 ccmLinkDestinationPart.id = id;
@@ -474,7 +474,7 @@ namespace Renrano.UI.Manager
             CcmLinkDestination ccmLinkDestination = _create_ccm_instance<CcmLinkDestination>();
             ccmLinkDestination.name = name;
             ccmLinkDestination.main = is_main;
-            ccmLinkDestination.parts = list;
+            ccmLinkDestination.parts = destinationParts;
             return ccmLinkDestination;
         }
         /// <summary>
@@ -484,13 +484,13 @@ namespace Renrano.UI.Manager
         /// </summary>
         protected List<CcmLinkDestination> _build_variation_destinations(Dictionary<string, int> reference_dict)
         {
-            List<CcmLinkDestination> list = new List<CcmLinkDestination>();
+            List<CcmLinkDestination> destinations = new List<CcmLinkDestination>();
             VariationSetting variationSetting = ProjectEnvironment?.VariationSetting;
             if (variationSetting == null)
             {
-                return list;
+                return destinations;
             }
-            Dictionary<string, List<int>> dictionary = new Dictionary<string, List<int>>();
+            Dictionary<string, List<int>> ccmIdsByName = new Dictionary<string, List<int>>();
             foreach (VariationLibrary library in ProjectEnvironment.VariationSetting.Libraries)
             {
                 foreach (Variation variation in library.Variations)
@@ -508,22 +508,22 @@ namespace Renrano.UI.Manager
                     {
                         continue;
                     }
-                    if (!dictionary.ContainsKey(name))
+                    if (!ccmIdsByName.ContainsKey(name))
                     {
-                        dictionary[name] = new List<int>();
+                        ccmIdsByName[name] = new List<int>();
                     }
                     int? variation_ccm_id = _get_variation_ccm_id(library, variation, implementationStatus, reference_dict);
-                    if (variation_ccm_id.HasValue && !dictionary[name].Contains(variation_ccm_id.Value))
+                    if (variation_ccm_id.HasValue && !ccmIdsByName[name].Contains(variation_ccm_id.Value))
                     {
-                        dictionary[name].Add(variation_ccm_id.Value);
+                        ccmIdsByName[name].Add(variation_ccm_id.Value);
                     }
                 }
             }
-            foreach (KeyValuePair<string, List<int>> item in dictionary)
+            foreach (KeyValuePair<string, List<int>> nameAndIds in ccmIdsByName)
             {
-                list.Add(_create_destination(item.Key, false, item.Value));
+                destinations.Add(_create_destination(nameAndIds.Key, false, nameAndIds.Value));
             }
-            return list;
+            return destinations;
         }
         /// <summary>
         /// For a DNP or unimplemented variation, this returns the part id placed under the

@@ -589,7 +589,7 @@ namespace Renrano.UI.Manager
         }
         private IEnumerable<(IDataCoreInfo, Symbol)> _get_sorted_symbols_from_all_sheets()
         {
-            var list = new List<(IDataCoreInfo, Symbol)>();
+            var placedSymbols = new List<(IDataCoreInfo, Symbol)>();
 
             foreach (var sheet in Sheets)
             {
@@ -597,14 +597,14 @@ namespace Renrano.UI.Manager
                 {
                     if (sheet.DataManager.Objects[id] is Symbol symbol)
                     {
-                        list.Add((sheet, symbol));
+                        placedSymbols.Add((sheet, symbol));
                     }
                 }
             }
 
             // OrderBy is a stable sort, so symbols with the same gate index keep sheet order and
             // then object order.
-            return list.OrderBy(item => _sort_by_gate_number(item.Item2));
+            return placedSymbols.OrderBy(item => _sort_by_gate_number(item.Item2));
         }
         private static int _sort_by_gate_number(Renrano.Data.Symbol sym)
         {

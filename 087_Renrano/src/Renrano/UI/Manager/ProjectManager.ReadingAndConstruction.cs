@@ -464,9 +464,9 @@ namespace Renrano.UI.Manager
                 ProjectSettingIdentifier psi = null;
 
                 // If several identifiers share this FixType, the last one found is used.
-                foreach (var psi2 in Project.SettingIdentifiers)
-                    if (psi2.FixType == typeof(ProjectHasLibrary).FullName)
-                        psi = psi2;
+                foreach (var settingIdentifier in Project.SettingIdentifiers)
+                    if (settingIdentifier.FixType == typeof(ProjectHasLibrary).FullName)
+                        psi = settingIdentifier;
 
                 // The project's own libraries join the candidate list under the setting header's
                 // SharedModifiedAt and are cleared, so they are re-added only where they are the
