@@ -373,37 +373,37 @@ namespace Renrano.UI.Dialog.PartsObjects
     {
       if (bone == null)
         return (ProjectNodeBase) null;
-      ProjectNode projectNode1 = new ProjectNode();
-      projectNode1.Name = bone.Name;
-      projectNode1.ID = bone.ID;
-      projectNode1.Version = bone.Version;
-      ProjectNode projectNode2 = projectNode1;
+      ProjectNode rootNode = new ProjectNode();
+      rootNode.Name = bone.Name;
+      rootNode.ID = bone.ID;
+      rootNode.Version = bone.Version;
+      ProjectNode projectNode2 = rootNode;
       DateTime? modifiedAt = bone.ModifiedAt;
       DateTime? nullable = modifiedAt;
       projectNode2.ModifiedAt = nullable;
-      projectNode1.IsDirty = false;
-      projectNode1.IsNew = bone.IsNew;
-      DirectorySchematicsNode directorySchematicsNode1 = new DirectorySchematicsNode();
-      directorySchematicsNode1.ProjectID = projectNode1.ID;
-      directorySchematicsNode1.ProjectVersion = projectNode1.Version;
-      DirectorySchematicsNode directorySchematicsNode2 = directorySchematicsNode1;
-      DirectoryMiscNode directoryMiscNode1 = new DirectoryMiscNode();
-      directoryMiscNode1.ProjectID = projectNode1.ID;
-      directoryMiscNode1.ProjectVersion = projectNode1.Version;
-      DirectoryMiscNode directoryMiscNode2 = directoryMiscNode1;
-      DirectoryCachesNode directoryCachesNode1 = new DirectoryCachesNode();
-      directoryCachesNode1.ProjectID = projectNode1.ID;
-      directoryCachesNode1.ProjectVersion = projectNode1.Version;
-      DirectoryCachesNode directoryCachesNode2 = directoryCachesNode1;
-      projectNode1.ItemsAdd((ProjectNodeBase) directorySchematicsNode2, false);
-      projectNode1.ItemsAdd((ProjectNodeBase) directoryMiscNode2, false);
+      rootNode.IsDirty = false;
+      rootNode.IsNew = bone.IsNew;
+      DirectorySchematicsNode schematicsFolder = new DirectorySchematicsNode();
+      schematicsFolder.ProjectID = rootNode.ID;
+      schematicsFolder.ProjectVersion = rootNode.Version;
+      DirectorySchematicsNode directorySchematicsNode2 = schematicsFolder;
+      DirectoryMiscNode miscFolder = new DirectoryMiscNode();
+      miscFolder.ProjectID = rootNode.ID;
+      miscFolder.ProjectVersion = rootNode.Version;
+      DirectoryMiscNode directoryMiscNode2 = miscFolder;
+      DirectoryCachesNode cachesFolder = new DirectoryCachesNode();
+      cachesFolder.ProjectID = rootNode.ID;
+      cachesFolder.ProjectVersion = rootNode.Version;
+      DirectoryCachesNode directoryCachesNode2 = cachesFolder;
+      rootNode.ItemsAdd((ProjectNodeBase) directorySchematicsNode2, false);
+      rootNode.ItemsAdd((ProjectNodeBase) directoryMiscNode2, false);
       if (Renrano.Data.IO.Parts.UseProjectIO)
-        projectNode1.ItemsAdd((ProjectNodeBase) directoryCachesNode2, false);
+        rootNode.ItemsAdd((ProjectNodeBase) directoryCachesNode2, false);
       // Maps node ID to tree node so each visual node can find its parent. "#root#" stands for the
       // project node itself.
-      Dictionary<string, ProjectNodeBase> dictionary = new Dictionary<string, ProjectNodeBase>()
+      Dictionary<string, ProjectNodeBase> nodeById = new Dictionary<string, ProjectNodeBase>()
       {
-        ["#root#"] = (ProjectNodeBase) projectNode1
+        ["#root#"] = (ProjectNodeBase) rootNode
       };
       // Each pair holds a parent in Type1 and a child in Type2. A child can only be attached under
       // its real parent if that parent was already yielded earlier in the sequence.
@@ -413,29 +413,29 @@ namespace Renrano.UI.Dialog.PartsObjects
         string ID = "#root#";
         if (visualNode.Type1 != null)
           ID = visualNode.Type1.ID;
-        ProjectNodeBase projectNodeBase3 = ProjectNodeBase.Create(visualNode.Type2);
+        ProjectNodeBase childNode = ProjectNodeBase.Create(visualNode.Type2);
         // Types that Create does not recognise return null and are dropped, along with any lookups
         // that would have used them as a parent.
-        if (projectNodeBase3 != null)
+        if (childNode != null)
         {
-          if (dictionary.ContainsKey(ID))
+          if (nodeById.ContainsKey(ID))
           {
-            dictionary[ID].ItemsAdd(projectNodeBase3, false);
+            nodeById[ID].ItemsAdd(childNode, false);
             // When a child ID appears twice, the later node replaces the earlier one in the map.
             // Children seen after that attach to the later node.
-            dictionary[projectNodeBase3.ID] = projectNodeBase3;
+            nodeById[childNode.ID] = childNode;
           }
           else
           {
             // An unknown parent ID breaks into the debugger when that setting is on. The child is
             // then attached at root level so it still appears in the tree.
             Renrano.Utility.Debug.Setting.Break();
-            projectNode1.ItemsAdd(projectNodeBase3, false);
-            dictionary[projectNodeBase3.ID] = projectNodeBase3;
+            rootNode.ItemsAdd(childNode, false);
+            nodeById[childNode.ID] = childNode;
           }
         }
       }
-      return (ProjectNodeBase) projectNode1;
+      return (ProjectNodeBase) rootNode;
     }
 
     /// <summary>
@@ -457,15 +457,15 @@ namespace Renrano.UI.Dialog.PartsObjects
         projectNodeBase = (ProjectNodeBase) new FileNode();
       else if (node.Type == typeof (FolderIdentifier).FullName)
         projectNodeBase = (ProjectNodeBase) new FileNode();
-      ProjectNodeBase node1 = projectNodeBase;
-      if (node1 != null)
+      ProjectNodeBase newNode = projectNodeBase;
+      if (newNode != null)
       {
-        node1.ID = node.ID;
-        node1.Name = node.Name;
-        node1.IsNew = node.IsNew;
-        node1.ModifiedAt = node.ModifiedAt;
+        newNode.ID = node.ID;
+        newNode.Name = node.Name;
+        newNode.IsNew = node.IsNew;
+        newNode.ModifiedAt = node.ModifiedAt;
       }
-      return node1;
+      return newNode;
     }
 
     /// <summary>
@@ -474,16 +474,16 @@ namespace Renrano.UI.Dialog.PartsObjects
     /// </summary>
     public static ProjectNodeBase CreateDeep(AbstractDataIdentifier identifer)
     {
-      ProjectNodeBase node1 = ProjectNodeBase.Create(identifer);
-      if (node1 == null)
+      ProjectNodeBase node = ProjectNodeBase.Create(identifer);
+      if (node == null)
         return (ProjectNodeBase) null;
       foreach (AbstractDataIdentifier sharedInnerIndentifier in identifer.SharedInnerIndentifiers.Tap<AbstractDataIdentifier>())
       {
-        ProjectNodeBase node2 = ProjectNodeBase.CreateDeep(sharedInnerIndentifier);
-        if (node2 != null)
-          node1.ItemsAdd(node2, false);
+        ProjectNodeBase childNode = ProjectNodeBase.CreateDeep(sharedInnerIndentifier);
+        if (childNode != null)
+          node.ItemsAdd(childNode, false);
       }
-      if (node1 is ProjectNode projectNode)
+      if (node is ProjectNode projectNode)
       {
         // The misc folder and then the caches folder are moved to the end of the list, in that
         // order. As a result caches ends up last, with child files above both folders.
@@ -505,32 +505,32 @@ namespace Renrano.UI.Dialog.PartsObjects
         // The Elefab entry is added only when the setting exists, a board ID is set, and both
         // headers have the expected types. If any of these is missing, the entry is skipped
         // without a message.
-        if (identifier.GetSettingIdentifier(typeof (ElefabEnvironment).FullName) != null && identifier.ElefabEnvironment.BoardID != null && identifier.Header is ProjectBone header1 && identifier.GetSettingIdentifier(typeof (ElefabEnvironment).FullName).Header is Renrano.Data.Web.ProjectNode header2)
-          node1.ItemsAdd((ProjectNodeBase) new ElefabNode()
+        if (identifier.GetSettingIdentifier(typeof (ElefabEnvironment).FullName) != null && identifier.ElefabEnvironment.BoardID != null && identifier.Header is ProjectBone projectHeader && identifier.GetSettingIdentifier(typeof (ElefabEnvironment).FullName).Header is Renrano.Data.Web.ProjectNode elefabHeader)
+          node.ItemsAdd((ProjectNodeBase) new ElefabNode()
           {
             Name = Renrano_.Message(LM.Menus.Elefab接続情報),
             IsDirty = identifier.GetSettingIdentifier(typeof (ElefabEnvironment).FullName).IsUpdated,
-            IsNew = header2.IsNew,
-            ModifiedAt = header2.SharedModifiedAt,
-            ID = header2.ID,
-            ProjectID = header1.ID,
-            ProjectVersion = header1.Version
+            IsNew = elefabHeader.IsNew,
+            ModifiedAt = elefabHeader.SharedModifiedAt,
+            ID = elefabHeader.ID,
+            ProjectID = projectHeader.ID,
+            ProjectVersion = projectHeader.Version
           }, false);
         // The Drarizo entry needs only the setting and the two header types. It is shown even when no
         // board is configured.
         AbstractDataIdentifier settingIdentifier = identifier.GetSettingIdentifier(typeof (DrarizoEnvironment).FullName);
-        if (settingIdentifier != null && identifier.Header is ProjectBone header3 && settingIdentifier.Header is Renrano.Data.Web.ProjectNode header4)
-          node1.ItemsAdd((ProjectNodeBase) new DrarizoNode()
+        if (settingIdentifier != null && identifier.Header is ProjectBone drarizoProjectHeader && settingIdentifier.Header is Renrano.Data.Web.ProjectNode drarizoHeader)
+          node.ItemsAdd((ProjectNodeBase) new DrarizoNode()
           {
             Name = Renrano_.Message(LM.Menus.DrarizoCSVデータ出力詳細設定),
             IsDirty = settingIdentifier.IsUpdated,
-            IsNew = header4.IsNew,
-            ModifiedAt = header4.SharedModifiedAt,
-            ID = header4.ID,
-            ProjectID = header3.ID,
-            ProjectVersion = header3.Version
+            IsNew = drarizoHeader.IsNew,
+            ModifiedAt = drarizoHeader.SharedModifiedAt,
+            ID = drarizoHeader.ID,
+            ProjectID = drarizoProjectHeader.ID,
+            ProjectVersion = drarizoProjectHeader.Version
           }, false);
-        if (node1 is ProjectNode_CPM projectNodeCpm)
+        if (node is ProjectNode_CPM projectNodeCpm)
         {
           // The get-or-create call may add the project environment setting if it is missing. That
           // setting's update flag marks the settings folder dirty.
@@ -540,7 +540,7 @@ namespace Renrano.UI.Dialog.PartsObjects
           projectNodeCpm.Items.Add((TreeViewItemModel) projectNodeCpm.SettingDirectory);
         }
       }
-      return node1;
+      return node;
     }
 
     /// <summary>
@@ -570,31 +570,31 @@ namespace Renrano.UI.Dialog.PartsObjects
       else if (identifier is FolderIdentifier)
         projectNodeBase = (ProjectNodeBase) new DirectoryNode();
       ProjectNodeBase node;
-      if ((node = projectNodeBase) != null && identifier.Header is ProjectBone header1)
+      if ((node = projectNodeBase) != null && identifier.Header is ProjectBone projectHeader)
       {
         node.Name = identifier.Name;
         // A project that has never been saved is shown as dirty even when it has no updates.
-        node.IsDirty = identifier.IsUpdated || header1.IsNew;
-        node.IsNew = header1.IsNew;
+        node.IsDirty = identifier.IsUpdated || projectHeader.IsNew;
+        node.IsNew = projectHeader.IsNew;
         ProjectNodeBase projectNodeBase1 = node;
         // TouchedAt wins over ModifiedAt when present. With TouchedAt null and ModifiedAt set,
         // ModifiedAt is shown.
-        DateTime? nullable = header1.TouchedAt;
+        DateTime? nullable = projectHeader.TouchedAt;
         int num = nullable.HasValue ? 1 : 0;
-        nullable = num != 0 ? header1.TouchedAt : header1.ModifiedAt;
+        nullable = num != 0 ? projectHeader.TouchedAt : projectHeader.ModifiedAt;
         projectNodeBase1.ModifiedAt = nullable;
-        node.ID = header1.ID;
-        node.Version = header1.Version;
+        node.ID = projectHeader.ID;
+        node.Version = projectHeader.Version;
       }
-      else if (node != null && identifier.Header is Renrano.Data.Web.ProjectNode header2)
+      else if (node != null && identifier.Header is Renrano.Data.Web.ProjectNode nodeHeader)
       {
         node.Name = identifier.Name;
         node.IsDirty = identifier.IsUpdated;
-        node.IsNew = header2.IsNew;
-        node.ModifiedAt = header2.ModifiedAt;
-        node.ID = header2.ID;
-        node.ProjectID = header2.ProjectID;
-        node.ProjectVersion = header2.ProjectVersion;
+        node.IsNew = nodeHeader.IsNew;
+        node.ModifiedAt = nodeHeader.ModifiedAt;
+        node.ID = nodeHeader.ID;
+        node.ProjectID = nodeHeader.ProjectID;
+        node.ProjectVersion = nodeHeader.ProjectVersion;
         if (identifier is FileIdentifier)
         {
           // The comparison is case-sensitive, so ".CPMX" does not get the overlay icon.
@@ -602,11 +602,11 @@ namespace Renrano.UI.Dialog.PartsObjects
             node.OverIconTag = "CpmFile";
         }
       }
-      if (node != null && identifier is Project project1)
+      if (node != null && identifier is Project projectIdentifier)
       {
         // This check runs after the header branches, so a read-only compressed package's overlay
         // replaces any overlay set above.
-        if (project1.IO is PartsExportCompressIO io)
+        if (projectIdentifier.IO is PartsExportCompressIO io)
         {
           if (io.IsReadOnlyCommpressIO)
             node.OverIconTag = "ReadOnlyCpmx";
@@ -616,34 +616,34 @@ namespace Renrano.UI.Dialog.PartsObjects
       {
         // Unlike CreateDeep(bone), this path adds no schematic folder. Only misc and, with project
         // IO, caches are added here.
-        DirectoryMiscNode directoryMiscNode1 = new DirectoryMiscNode();
-        directoryMiscNode1.ProjectID = node.ID;
-        directoryMiscNode1.ProjectVersion = node.Version;
-        DirectoryMiscNode directoryMiscNode2 = directoryMiscNode1;
-        DirectoryCachesNode directoryCachesNode1 = new DirectoryCachesNode();
-        directoryCachesNode1.ProjectID = node.ID;
-        directoryCachesNode1.ProjectVersion = node.Version;
-        DirectoryCachesNode directoryCachesNode2 = directoryCachesNode1;
+        DirectoryMiscNode miscFolder = new DirectoryMiscNode();
+        miscFolder.ProjectID = node.ID;
+        miscFolder.ProjectVersion = node.Version;
+        DirectoryMiscNode directoryMiscNode2 = miscFolder;
+        DirectoryCachesNode cachesFolder = new DirectoryCachesNode();
+        cachesFolder.ProjectID = node.ID;
+        cachesFolder.ProjectVersion = node.Version;
+        DirectoryCachesNode directoryCachesNode2 = cachesFolder;
         itemContainer.ItemsAdd((ProjectNodeBase) directoryMiscNode2, false);
         if (Renrano.Data.IO.Parts.UseProjectIO)
           itemContainer.ItemsAdd((ProjectNodeBase) directoryCachesNode2, false);
         // Part counts are read only for exported parts packages, and only when project IO is in
         // use. That same condition adds the caches folder, so the counts always land in a folder
         // that is in the tree.
-        if (Renrano.Data.IO.Parts.UseProjectIO && identifier is Project project3 && project3.IO is PartsExportCompressIO)
+        if (Renrano.Data.IO.Parts.UseProjectIO && identifier is Project packageProject && packageProject.IO is PartsExportCompressIO)
         {
           // The read-only database is disposed in finally, so an exception during the search still
           // releases it. A null database skips the counting.
-          SQLite sqLite = project3.IO.CreateReadonlySQLite();
+          SQLite sqLite = packageProject.IO.CreateReadonlySQLite();
           try
           {
             if (sqLite != null)
             {
-              List<ProjectNodeBase> projectNodeBaseList = new List<ProjectNodeBase>();
+              List<ProjectNodeBase> countNodes = new List<ProjectNodeBase>();
               // Only these four sub-types are counted, and rows of any other sub-type are ignored.
               // Every type starts with an empty list, so a package with no parts still shows four
               // entries with a count of 0.
-              Dictionary<SubTypes, List<SQLite.SearchResult.Object>> dictionary = new Dictionary<SubTypes, List<SQLite.SearchResult.Object>>()
+              Dictionary<SubTypes, List<SQLite.SearchResult.Object>> objectsBySubType = new Dictionary<SubTypes, List<SQLite.SearchResult.Object>>()
               {
                 {
                   SubTypes.symbols,
@@ -665,20 +665,20 @@ namespace Renrano.UI.Dialog.PartsObjects
               foreach (SQLite.SearchResult.Object @object in sqLite.Search(SQLite.Ops.all_objects).OfType<SQLite.SearchResult.Object>())
               {
                 SubTypes subType = @object.GetSubType();
-                if (dictionary.ContainsKey(subType))
-                  dictionary[subType].Add(@object);
+                if (objectsBySubType.ContainsKey(subType))
+                  objectsBySubType[subType].Add(@object);
               }
               // Each label embeds the count, for example 12 symbols give a label containing "12".
               // The sub-type name is passed as the tag.
-              projectNodeBaseList.Add((ProjectNodeBase) new QdbItemNode(SubTypes.symbols, $"シンボル長「{dictionary[SubTypes.symbols].Count}個」", SubTypes.symbols.ToString()));
-              projectNodeBaseList.Add((ProjectNodeBase) new QdbItemNode(SubTypes.foot_prints, $"フットプリント長「{dictionary[SubTypes.foot_prints].Count}個」", SubTypes.foot_prints.ToString()));
-              projectNodeBaseList.Add((ProjectNodeBase) new QdbItemNode(SubTypes.deviceblocks, $"ブロック図長「{dictionary[SubTypes.deviceblocks].Count}個」", SubTypes.deviceblocks.ToString()));
-              projectNodeBaseList.Add((ProjectNodeBase) new QdbItemNode(SubTypes.Pad, $"パッド長「{dictionary[SubTypes.Pad].Count}個」", SubTypes.Pad.ToString()));
+              countNodes.Add((ProjectNodeBase) new QdbItemNode(SubTypes.symbols, $"シンボル長「{objectsBySubType[SubTypes.symbols].Count}個」", SubTypes.symbols.ToString()));
+              countNodes.Add((ProjectNodeBase) new QdbItemNode(SubTypes.foot_prints, $"フットプリント長「{objectsBySubType[SubTypes.foot_prints].Count}個」", SubTypes.foot_prints.ToString()));
+              countNodes.Add((ProjectNodeBase) new QdbItemNode(SubTypes.deviceblocks, $"ブロック図長「{objectsBySubType[SubTypes.deviceblocks].Count}個」", SubTypes.deviceblocks.ToString()));
+              countNodes.Add((ProjectNodeBase) new QdbItemNode(SubTypes.Pad, $"パッド長「{objectsBySubType[SubTypes.Pad].Count}個」", SubTypes.Pad.ToString()));
               // The caches folder is cleared before the four count entries are added, so only
               // those entries remain in it.
-              directoryCachesNode1.Items.Clear();
-              foreach (ProjectNodeBase node1 in projectNodeBaseList)
-                directoryCachesNode1.ItemsAdd(node1, false);
+              cachesFolder.Items.Clear();
+              foreach (ProjectNodeBase countNode in countNodes)
+                cachesFolder.ItemsAdd(countNode, false);
             }
           }
           finally
