@@ -58,30 +58,30 @@ namespace Renrano.UI.Dialog
 							// Footprints below are pasted in either case.
 							if (editLibraryViewModel.IsZeus)
 							{
-								foreach (LibraryHasSymbolGroup libraryHasSymbolGroup in localClipboard.AnyEntities.OfType<LibraryHasSymbolGroup>())
+								foreach (LibraryHasSymbolGroup copiedGroup in localClipboard.AnyEntities.OfType<LibraryHasSymbolGroup>())
 								{
 									// The target group is the selected node itself or its nearest
 									// LibraryHasSymbolGroup ancestor. With no group, the whole
 									// copied group is added instead of its gates.
-									LibraryHasSymbolGroup libraryHasSymbolGroup2 = treeViewItemModel as LibraryHasSymbolGroup ?? treeViewItemModel.GetParent<LibraryHasSymbolGroup>(false);
-									if (libraryHasSymbolGroup2 != null)
+									LibraryHasSymbolGroup targetGroup = treeViewItemModel as LibraryHasSymbolGroup ?? treeViewItemModel.GetParent<LibraryHasSymbolGroup>(false);
+									if (targetGroup != null)
 									{
-										foreach (LibraryHasGate libraryHasGate in libraryHasSymbolGroup.Items.OfType<LibraryHasGate>())
+										foreach (LibraryHasGate libraryHasGate in copiedGroup.Items.OfType<LibraryHasGate>())
 										{
 											// Each copied gate is re-parented before it is added,
 											// so AddObject sees it under the target group.
-											libraryHasGate.SetParent(libraryHasSymbolGroup2);
+											libraryHasGate.SetParent(targetGroup);
 											editLibraryViewModel.AddObject(libraryHasGate);
 										}
 										// Gate numbers are recomputed once after all gates of this
 										// copied group are in, then the group's view is refreshed
 										// to show them.
-										libraryHasSymbolGroup2.ReCalcGateNumbers();
-										libraryHasSymbolGroup2.ItemsView.Refresh();
+										targetGroup.ReCalcGateNumbers();
+										targetGroup.ItemsView.Refresh();
 									}
 									else
 									{
-										editLibraryViewModel.AddObject(libraryHasSymbolGroup);
+										editLibraryViewModel.AddObject(copiedGroup);
 									}
 								}
 								// A loose gate keeps its own parent when no target group is found
@@ -90,10 +90,10 @@ namespace Renrano.UI.Dialog
 								{
 									// The same rule as above picks the target group for each loose
 									// gate.
-									LibraryHasSymbolGroup libraryHasSymbolGroup3 = treeViewItemModel as LibraryHasSymbolGroup ?? treeViewItemModel.GetParent<LibraryHasSymbolGroup>(false);
-									if (libraryHasSymbolGroup3 != null)
+									LibraryHasSymbolGroup targetGroup = treeViewItemModel as LibraryHasSymbolGroup ?? treeViewItemModel.GetParent<LibraryHasSymbolGroup>(false);
+									if (targetGroup != null)
 									{
-										libraryHasGate.SetParent(libraryHasSymbolGroup3);
+										libraryHasGate.SetParent(targetGroup);
 									}
 									editLibraryViewModel.AddObject(libraryHasGate);
 								}
@@ -118,25 +118,25 @@ namespace Renrano.UI.Dialog
 					}
 					else
 					{
-						string text = PartsObjects.LocalClipboard.LoadText();
+						string clipboardText = PartsObjects.LocalClipboard.LoadText();
 						// Empty clipboard text ends the paste before any parsing.
-						if (text.IsEmpty())
+						if (clipboardText.IsEmpty())
 						{
 							return;
 						}
 						// The clipboard text is parsed once, and each mode below picks its columns
 						// by header keyword sets.
 						CSVBuilder csvbuilder = new CSVBuilder(StringTable.GetString(156697), StringTable.GetString(156695), StringTable.GetString(156690));
-						csvbuilder.Import(text);
+						csvbuilder.Import(clipboardText);
 						if (current_mode == StringTable.GetString(156719))
 						{
-							string headers = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AssignKeywords);
-							string headers2 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AttributeKeywords);
-							string headers3 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PinKeywords);
-							string headers4 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PinElecHeaders);
-							string headers5 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.FootprintKeywords);
-							string headers6 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.CategoryKeywords);
-							string headers7 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.IpcFootprintKeywords);
+							string pinNumberHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AssignKeywords);
+							string pinNameHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AttributeKeywords);
+							string pinVisibleHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PinKeywords);
+							string pinElecHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PinElecHeaders);
+							string pinConnectHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.FootprintKeywords);
+							string allowableVoltageHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.CategoryKeywords);
+							string remarksHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.IpcFootprintKeywords);
 							// This is a lazy query. Each Zip below reads the list view selection
 							// again, so every column is paired from the first selected pin.
 							IEnumerable<LibraryHasPin> selectedPinItems = _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>();
@@ -144,71 +144,71 @@ namespace Renrano.UI.Dialog
 							// column and stops at the shorter side. Extra rows are dropped, and
 							// pins past the last row keep their values. For example, 3 selected
 							// pins and 5 rows change only the 3 pins.
-							foreach (Pair<LibraryHasPin, string> item in selectedPinItems.Zip(csvbuilder.GetRows(headers, false)))
+							foreach (Pair<LibraryHasPin, string> pinNumberRow in selectedPinItems.Zip(csvbuilder.GetRows(pinNumberHeader, false)))
 							{
-								item.Type1.PinNumber = item.Type2;
+								pinNumberRow.Type1.PinNumber = pinNumberRow.Type2;
 							}
-							foreach (Pair<LibraryHasPin, string> item2 in selectedPinItems.Zip(csvbuilder.GetRows(headers2, false)))
+							foreach (Pair<LibraryHasPin, string> pinNameRow in selectedPinItems.Zip(csvbuilder.GetRows(pinNameHeader, false)))
 							{
-								item2.Type1.PinName = item2.Type2;
+								pinNameRow.Type1.PinName = pinNameRow.Type2;
 							}
-							foreach (Pair<LibraryHasPin, string> item3 in selectedPinItems.Zip(csvbuilder.GetRows(headers4, false)))
+							foreach (Pair<LibraryHasPin, string> pinElecRow in selectedPinItems.Zip(csvbuilder.GetRows(pinElecHeader, false)))
 							{
-								string text2 = item3.Type2;
+								string pinElec = pinElecRow.Type2;
 								// Text that equals an ElectricType's name or its description is
 								// stored as the name. Any other text is stored as it stands.
 								foreach (ElectricType electricType in ElectricType.Dictionary.Values)
 								{
-									if (electricType.ToString() == item3.Type2 || electricType.ToDescription() == item3.Type2)
+									if (electricType.ToString() == pinElecRow.Type2 || electricType.ToDescription() == pinElecRow.Type2)
 									{
-										text2 = electricType.ToString();
+										pinElec = electricType.ToString();
 										break;
 									}
 								}
-								item3.Type1.PinElec = text2;
+								pinElecRow.Type1.PinElec = pinElec;
 							}
-							foreach (Pair<LibraryHasPin, string> item4 in selectedPinItems.Zip(csvbuilder.GetRows(headers3, false)))
+							foreach (Pair<LibraryHasPin, string> pinVisibleRow in selectedPinItems.Zip(csvbuilder.GetRows(pinVisibleHeader, false)))
 							{
 								// Unlike the single-column mode, which stores this column as raw
 								// text in PinVisible, this branch converts it to PinVisibleType.
-								item4.Type1.PinVisibleType = ParameterConverter.Convert<PinVisibleType>(item4.Type2);
+								pinVisibleRow.Type1.PinVisibleType = ParameterConverter.Convert<PinVisibleType>(pinVisibleRow.Type2);
 							}
-							foreach (Pair<LibraryHasPin, string> item5 in selectedPinItems.Zip(csvbuilder.GetRows(headers5, false)))
+							foreach (Pair<LibraryHasPin, string> pinConnectRow in selectedPinItems.Zip(csvbuilder.GetRows(pinConnectHeader, false)))
 							{
 								// Here the value goes through ParameterConverter, while the
 								// single-column footprint mode uses ToBool3 and treats null as
 								// false.
-								item5.Type1.PinConnect = ParameterConverter.Convert<bool>(item5.Type2);
+								pinConnectRow.Type1.PinConnect = ParameterConverter.Convert<bool>(pinConnectRow.Type2);
 							}
-							foreach (Pair<LibraryHasPin, string> item6 in selectedPinItems.Zip(csvbuilder.GetRows(headers6, false)))
+							foreach (Pair<LibraryHasPin, string> voltageRow in selectedPinItems.Zip(csvbuilder.GetRows(allowableVoltageHeader, false)))
 							{
-								item6.Type1.PinAllowableVoltage = item6.Type2;
+								voltageRow.Type1.PinAllowableVoltage = voltageRow.Type2;
 							}
-							foreach (Pair<LibraryHasPin, string> item7 in selectedPinItems.Zip(csvbuilder.GetRows(headers7, false)))
+							foreach (Pair<LibraryHasPin, string> remarksRow in selectedPinItems.Zip(csvbuilder.GetRows(remarksHeader, false)))
 							{
-								item7.Type1.PinRemarks = item7.Type2;
+								remarksRow.Type1.PinRemarks = remarksRow.Type2;
 							}
 						}
 						else if (current_mode == StringTable.GetString(156711))
 						{
-							string headers8 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.GateKeywords);
-							foreach (Pair<LibraryHasPin, string> item8 in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(headers8, false)))
+							string pinSwapHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.GateKeywords);
+							foreach (Pair<LibraryHasPin, string> pinSwapRow in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(pinSwapHeader, false)))
 							{
-								item8.Type1.PinSwap = item8.Type2;
+								pinSwapRow.Type1.PinSwap = pinSwapRow.Type2;
 							}
 						}
 						else if (current_mode == StringTable.GetString(156704))
 						{
-							string headers9 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PartKeywords);
-							string headers10 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.LibraryKeywords);
-							IEnumerable<LibraryHasPin> enumerable = _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>();
-							foreach (Pair<LibraryHasPin, string> item9 in enumerable.Zip(csvbuilder.GetRows(headers9, false)))
+							string assignGateHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PartKeywords);
+							string assignPinNumberHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.LibraryKeywords);
+							IEnumerable<LibraryHasPin> selectedPins = _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>();
+							foreach (Pair<LibraryHasPin, string> assignGateRow in selectedPins.Zip(csvbuilder.GetRows(assignGateHeader, false)))
 							{
-								item9.Type1.PinAssignGate = item9.Type2;
+								assignGateRow.Type1.PinAssignGate = assignGateRow.Type2;
 							}
-							foreach (Pair<LibraryHasPin, string> item10 in enumerable.Zip(csvbuilder.GetRows(headers10, false)))
+							foreach (Pair<LibraryHasPin, string> assignPinNumberRow in selectedPins.Zip(csvbuilder.GetRows(assignPinNumberHeader, false)))
 							{
-								item10.Type1.PinAssignPinNumber = item10.Type2;
+								assignPinNumberRow.Type1.PinAssignPinNumber = assignPinNumberRow.Type2;
 							}
 						}
 						else if (current_mode == StringTable.GetString(156731))
@@ -222,26 +222,26 @@ namespace Renrano.UI.Dialog
 							}
 							else
 							{
-								string headers11 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AttributeNameHeaders);
-								string headers12 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AttributeValueHeaders);
-								string headers13 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AlternateKeywords);
-								IEnumerable<string> enumerable2 = csvbuilder.GetRows(headers11, false);
+								string nameHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AttributeNameHeaders);
+								string valueHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AttributeValueHeaders);
+								string visibleHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AlternateKeywords);
+								IEnumerable<string> nameRows = csvbuilder.GetRows(nameHeader, false);
 								// When the value column is absent, cycling a one-element array
 								// yields null for every name row, so the three-way Zip runs as
 								// long as the name column. An existing attribute then keeps its
 								// value, and a new one gets a null value.
-								IEnumerable<string> rows = (headers12 == null) ? IEnumerable_.Cycle<string>(new string[1]) : csvbuilder.GetRows(headers12, false);
+								IEnumerable<string> valueRows = (valueHeader == null) ? IEnumerable_.Cycle<string>(new string[1]) : csvbuilder.GetRows(valueHeader, false);
 								// The visibility column works the same way. A null here leaves
 								// Visible untouched on a matched attribute, while a new attribute
 								// gets whatever ToBool3 returns for null.
-								IEnumerable<string> rows2 = (headers13 == null) ? IEnumerable_.Cycle<string>(new string[1]) : csvbuilder.GetRows(headers13, false);
-								foreach (Pair<string, string, string> triplet in enumerable2.Zip(rows, rows2))
+								IEnumerable<string> visibleRows = (visibleHeader == null) ? IEnumerable_.Cycle<string>(new string[1]) : csvbuilder.GetRows(visibleHeader, false);
+								foreach (Pair<string, string, string> triplet in nameRows.Zip(valueRows, visibleRows))
 								{
 									// Rows with an empty or null name are skipped, along with
 									// their value and visibility.
 									if (!string.IsNullOrEmpty(triplet.Type1))
 									{
-										bool flag = false;
+										bool isKnownName = false;
 										foreach (LibraryHasAttribute libraryHasAttribute in editLibraryViewModel.Attributes)
 										{
 											// An attribute matches on its exact stored name or on
@@ -250,7 +250,7 @@ namespace Renrano.UI.Dialog
 											// duplicate.
 											if (libraryHasAttribute.Name == triplet.Type1 || DefinitionedAttribute.ToViewName(libraryHasAttribute.Name) == DefinitionedAttribute.ToViewName(triplet.Type1))
 											{
-												flag = true;
+												isKnownName = true;
 												if (triplet.Type2 != null)
 												{
 													libraryHasAttribute.Value = triplet.Type2;
@@ -266,7 +266,7 @@ namespace Renrano.UI.Dialog
 										// Only names that match no existing attribute get added. A
 										// name that appears twice in the pasted text updates the
 										// attribute the first row created.
-										if (!flag)
+										if (!isKnownName)
 										{
 											// The name is touched in the attribute text config
 											// before the attribute is added, so a new name is
@@ -285,159 +285,159 @@ namespace Renrano.UI.Dialog
 						}
 						else if (current_mode == StringTable.GetString(156715))
 						{
-							string headers14 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AssignKeywords);
-							string headers15 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AttributeKeywords);
-							string headers16 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PinKeywords);
-							string headers17 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PinElecHeaders);
-							string headers18 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.FootprintKeywords);
-							string headers19 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.CategoryKeywords);
-							string headers20 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.IpcFootprintKeywords);
-							string headers21 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.GateKeywords);
-							string headers22 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PartKeywords);
-							string headers23 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.LibraryKeywords);
+							string pinNumberHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AssignKeywords);
+							string pinNameHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AttributeKeywords);
+							string pinVisibleHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PinKeywords);
+							string pinElecHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PinElecHeaders);
+							string pinConnectHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.FootprintKeywords);
+							string allowableVoltageHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.CategoryKeywords);
+							string remarksHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.IpcFootprintKeywords);
+							string pinSwapHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.GateKeywords);
+							string assignGateHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PartKeywords);
+							string assignPinNumberHeader = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.LibraryKeywords);
 							// The all-columns mode applies every column that has a matching
 							// header. Columns that are missing only leave their pin fields
 							// unchanged.
-							IEnumerable<LibraryHasPin> enumerable3 = _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>();
-							foreach (Pair<LibraryHasPin, string> item11 in enumerable3.Zip(csvbuilder.GetRows(headers14, false)))
+							IEnumerable<LibraryHasPin> selectedPins = _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>();
+							foreach (Pair<LibraryHasPin, string> pinNumberRow in selectedPins.Zip(csvbuilder.GetRows(pinNumberHeader, false)))
 							{
-								item11.Type1.PinNumber = item11.Type2;
+								pinNumberRow.Type1.PinNumber = pinNumberRow.Type2;
 							}
-							foreach (Pair<LibraryHasPin, string> item12 in enumerable3.Zip(csvbuilder.GetRows(headers15, false)))
+							foreach (Pair<LibraryHasPin, string> pinNameRow in selectedPins.Zip(csvbuilder.GetRows(pinNameHeader, false)))
 							{
-								item12.Type1.PinName = item12.Type2;
+								pinNameRow.Type1.PinName = pinNameRow.Type2;
 							}
-							foreach (Pair<LibraryHasPin, string> item13 in enumerable3.Zip(csvbuilder.GetRows(headers17, false)))
+							foreach (Pair<LibraryHasPin, string> pinElecRow in selectedPins.Zip(csvbuilder.GetRows(pinElecHeader, false)))
 							{
-								string text3 = item13.Type2;
-								foreach (ElectricType electricType2 in ElectricType.Dictionary.Values)
+								string pinElec = pinElecRow.Type2;
+								foreach (ElectricType electricType in ElectricType.Dictionary.Values)
 								{
-									if (electricType2.ToString() == item13.Type2 || electricType2.ToDescription() == item13.Type2)
+									if (electricType.ToString() == pinElecRow.Type2 || electricType.ToDescription() == pinElecRow.Type2)
 									{
-										text3 = electricType2.ToString();
+										pinElec = electricType.ToString();
 										break;
 									}
 								}
-								item13.Type1.PinElec = text3;
+								pinElecRow.Type1.PinElec = pinElec;
 							}
-							foreach (Pair<LibraryHasPin, string> item14 in enumerable3.Zip(csvbuilder.GetRows(headers16, false)))
+							foreach (Pair<LibraryHasPin, string> pinVisibleRow in selectedPins.Zip(csvbuilder.GetRows(pinVisibleHeader, false)))
 							{
-								item14.Type1.PinVisibleType = ParameterConverter.Convert<PinVisibleType>(item14.Type2);
+								pinVisibleRow.Type1.PinVisibleType = ParameterConverter.Convert<PinVisibleType>(pinVisibleRow.Type2);
 							}
-							foreach (Pair<LibraryHasPin, string> item15 in enumerable3.Zip(csvbuilder.GetRows(headers18, false)))
+							foreach (Pair<LibraryHasPin, string> pinConnectRow in selectedPins.Zip(csvbuilder.GetRows(pinConnectHeader, false)))
 							{
-								item15.Type1.PinConnect = ParameterConverter.Convert<bool>(item15.Type2);
+								pinConnectRow.Type1.PinConnect = ParameterConverter.Convert<bool>(pinConnectRow.Type2);
 							}
-							foreach (Pair<LibraryHasPin, string> item16 in enumerable3.Zip(csvbuilder.GetRows(headers19, false)))
+							foreach (Pair<LibraryHasPin, string> voltageRow in selectedPins.Zip(csvbuilder.GetRows(allowableVoltageHeader, false)))
 							{
-								item16.Type1.PinAllowableVoltage = item16.Type2;
+								voltageRow.Type1.PinAllowableVoltage = voltageRow.Type2;
 							}
-							foreach (Pair<LibraryHasPin, string> item17 in enumerable3.Zip(csvbuilder.GetRows(headers20, false)))
+							foreach (Pair<LibraryHasPin, string> remarksRow in selectedPins.Zip(csvbuilder.GetRows(remarksHeader, false)))
 							{
-								item17.Type1.PinRemarks = item17.Type2;
+								remarksRow.Type1.PinRemarks = remarksRow.Type2;
 							}
-							foreach (Pair<LibraryHasPin, string> item18 in enumerable3.Zip(csvbuilder.GetRows(headers21, false)))
+							foreach (Pair<LibraryHasPin, string> pinSwapRow in selectedPins.Zip(csvbuilder.GetRows(pinSwapHeader, false)))
 							{
-								item18.Type1.PinSwap = item18.Type2;
+								pinSwapRow.Type1.PinSwap = pinSwapRow.Type2;
 							}
-							foreach (Pair<LibraryHasPin, string> item19 in enumerable3.Zip(csvbuilder.GetRows(headers22, false)))
+							foreach (Pair<LibraryHasPin, string> assignGateRow in selectedPins.Zip(csvbuilder.GetRows(assignGateHeader, false)))
 							{
-								item19.Type1.PinAssignGate = item19.Type2;
+								assignGateRow.Type1.PinAssignGate = assignGateRow.Type2;
 							}
-							foreach (Pair<LibraryHasPin, string> item20 in enumerable3.Zip(csvbuilder.GetRows(headers23, false)))
+							foreach (Pair<LibraryHasPin, string> assignPinNumberRow in selectedPins.Zip(csvbuilder.GetRows(assignPinNumberHeader, false)))
 							{
-								item20.Type1.PinAssignPinNumber = item20.Type2;
+								assignPinNumberRow.Type1.PinAssignPinNumber = assignPinNumberRow.Type2;
 							}
 						}
 						else if (current_mode == StringTable.GetString(156721))
 						{
-							string headers24 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AssignKeywords);
-							foreach (Pair<LibraryHasPin, string> item21 in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(headers24, false)))
+							string header = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AssignKeywords);
+							foreach (Pair<LibraryHasPin, string> row in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(header, false)))
 							{
-								item21.Type1.PinNumber = item21.Type2;
+								row.Type1.PinNumber = row.Type2;
 							}
 						}
 						else if (current_mode == StringTable.GetString(156738))
 						{
-							string headers25 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AttributeKeywords);
-							foreach (Pair<LibraryHasPin, string> item22 in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(headers25, false)))
+							string header = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.AttributeKeywords);
+							foreach (Pair<LibraryHasPin, string> row in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(header, false)))
 							{
-								item22.Type1.PinName = item22.Type2;
+								row.Type1.PinName = row.Type2;
 							}
 						}
 						else if (current_mode == StringTable.GetString(156757))
 						{
-							string headers26 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PinKeywords);
-							foreach (Pair<LibraryHasPin, string> item23 in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(headers26, false)))
+							string header = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PinKeywords);
+							foreach (Pair<LibraryHasPin, string> row in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(header, false)))
 							{
-								item23.Type1.PinVisible = item23.Type2;
+								row.Type1.PinVisible = row.Type2;
 							}
 						}
 						else if (current_mode == StringTable.GetString(156831))
 						{
-							string headers27 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PinElecHeaders);
-							foreach (Pair<LibraryHasPin, string> item24 in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(headers27, false)))
+							string header = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PinElecHeaders);
+							foreach (Pair<LibraryHasPin, string> row in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(header, false)))
 							{
-								string text4 = item24.Type2;
-								foreach (ElectricType electricType3 in ElectricType.Dictionary.Values)
+								string pinElec = row.Type2;
+								foreach (ElectricType electricType in ElectricType.Dictionary.Values)
 								{
-									if (electricType3.ToString() == item24.Type2 || electricType3.ToDescription() == item24.Type2)
+									if (electricType.ToString() == row.Type2 || electricType.ToDescription() == row.Type2)
 									{
-										text4 = electricType3.ToString();
+										pinElec = electricType.ToString();
 										break;
 									}
 								}
-								item24.Type1.PinElec = text4;
+								row.Type1.PinElec = pinElec;
 							}
 						}
 						else if (current_mode == StringTable.GetString(156849))
 						{
-							string headers28 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.GateKeywords);
-							foreach (Pair<LibraryHasPin, string> item25 in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(headers28, false)))
+							string header = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.GateKeywords);
+							foreach (Pair<LibraryHasPin, string> row in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(header, false)))
 							{
-								item25.Type1.PinSwap = item25.Type2;
+								row.Type1.PinSwap = row.Type2;
 							}
 						}
 						else if (current_mode == StringTable.GetString(156771))
 						{
-							string headers29 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.FootprintKeywords);
-							foreach (Pair<LibraryHasPin, string> item26 in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(headers29, false)))
+							string header = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.FootprintKeywords);
+							foreach (Pair<LibraryHasPin, string> row in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(header, false)))
 							{
 								// When the text does not parse, ToBool3 gives null, and
 								// GetValueOrDefault turns that into false.
-								item26.Type1.PinConnect = item26.Type2.ToBool3().GetValueOrDefault();
+								row.Type1.PinConnect = row.Type2.ToBool3().GetValueOrDefault();
 							}
 						}
 						else if (current_mode == StringTable.GetString(156894))
 						{
-							string headers30 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.CategoryKeywords);
-							foreach (Pair<LibraryHasPin, string> item27 in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(headers30, false)))
+							string header = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.CategoryKeywords);
+							foreach (Pair<LibraryHasPin, string> row in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(header, false)))
 							{
-								item27.Type1.PinAllowableVoltage = item27.Type2;
+								row.Type1.PinAllowableVoltage = row.Type2;
 							}
 						}
 						else if (current_mode == StringTable.GetString(156785))
 						{
-							string headers31 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.IpcFootprintKeywords);
-							foreach (Pair<LibraryHasPin, string> item28 in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(headers31, false)))
+							string header = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.IpcFootprintKeywords);
+							foreach (Pair<LibraryHasPin, string> row in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(header, false)))
 							{
-								item28.Type1.PinRemarks = item28.Type2;
+								row.Type1.PinRemarks = row.Type2;
 							}
 						}
 						else if (current_mode == StringTable.GetString(156901))
 						{
-							string headers32 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PartKeywords);
-							foreach (Pair<LibraryHasPin, string> item29 in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(headers32, false)))
+							string header = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.PartKeywords);
+							foreach (Pair<LibraryHasPin, string> row in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(header, false)))
 							{
-								item29.Type1.PinAssignGate = item29.Type2;
+								row.Type1.PinAssignGate = row.Type2;
 							}
 						}
 						else if (current_mode == StringTable.GetString(156838))
 						{
-							string headers33 = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.LibraryKeywords);
-							foreach (Pair<LibraryHasPin, string> item30 in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(headers33, false)))
+							string header = csvbuilder.GetUsedHeader(EditLibraryViewModelPanel.LibraryKeywords);
+							foreach (Pair<LibraryHasPin, string> row in _get_list_view_selected_items(current_mode).OfType<LibraryHasPin>().Zip(csvbuilder.GetRows(header, false)))
 							{
-								item30.Type1.PinAssignPinNumber = item30.Type2;
+								row.Type1.PinAssignPinNumber = row.Type2;
 							}
 						}
 					}
