@@ -236,7 +236,7 @@ namespace Renrano.UI.Dialog
 						{
 							return;
 						}
-						foreach (EditableBomDialogViewModel_Row current2 in collectionView)
+						foreach (EditableBomDialogViewModel_Row exportRow in collectionView)
 						{
 							// Cells are addressed by column index, so row cells must stay aligned
 							// with Columns. Hidden columns are left out of both the header and the
@@ -248,10 +248,10 @@ namespace Renrano.UI.Dialog
 								{
 									continue;
 								}
-								EditableBomDialogViewModel_Cell editableBomDialogViewModel_Cell = current2[i];
-								if (editableBomDialogViewModel_Cell != null)
+								EditableBomDialogViewModel_Cell exportCell = exportRow[i];
+								if (exportCell != null)
 								{
-									cSVBuilder.Write(DefinitionedAttribute.ConvertValueToExportString(modelTemp.Name, editableBomDialogViewModel_Cell.Value ?? ""));
+									cSVBuilder.Write(DefinitionedAttribute.ConvertValueToExportString(modelTemp.Name, exportCell.Value ?? ""));
 								}
 								else
 								{
@@ -431,12 +431,12 @@ namespace Renrano.UI.Dialog
 					// Grouping options are read at this point, so change IsGroupingSameAttribute
 					// before calling Refresh, as the import does.
 					BOMDatas bOMDatas = new BOMDatas(project, new BomDataOption(bomSetting.AttributeHeader, IsGroupingSameAttribute, IsGroupingViewFormatListing), new Dictionary<string, string>());
-					int num = 0;
+					int rowIndex = 0;
 					foreach (BOMData item in bOMDatas)
 					{
 						// Indexes start at 1 and follow the enumeration order of the BOM data.
 						// This is before the later sort by reference.
-						item.Index = ++num;
+						item.Index = ++rowIndex;
 						Rows.Add(new EditableBomDialogViewModel_Row(this, item));
 					}
 				}
@@ -444,7 +444,7 @@ namespace Renrano.UI.Dialog
 				{
 					Title = String_.F(StringTable.GetString(49014), Renrano_.Message((LM.String)332), Renrano_.Message((LM.String)678), pcbData.DoucmentName);
 					Rows.Clear();
-					BomSetting bomSetting2 = pcbData.Environment.EditableBomSetting.Clone().Chain(delegate(EditableBomSetting o)
+					BomSetting pcbBomSetting = pcbData.Environment.EditableBomSetting.Clone().Chain(delegate(EditableBomSetting o)
 					{
 						o.AppendCurrentDocumentAttributes(pcbData.DocumentPath);
 					}).Chain(delegate(EditableBomSetting o)
@@ -456,12 +456,12 @@ namespace Renrano.UI.Dialog
 					})
 						.CloneToBomSetting();
 					_messenger?.Send(new MessageBase(this, StringTable.GetString(49033)));
-					PCBBOMDatas pCBBOMDatas = new PCBBOMDatas(pcbData, new BomDataOption(bomSetting2.AttributeHeader, IsGroupingSameAttribute, IsGroupingViewFormatListing));
-					int num2 = 0;
-					foreach (BOMData item2 in pCBBOMDatas)
+					PCBBOMDatas pCBBOMDatas = new PCBBOMDatas(pcbData, new BomDataOption(pcbBomSetting.AttributeHeader, IsGroupingSameAttribute, IsGroupingViewFormatListing));
+					int pcbRowIndex = 0;
+					foreach (BOMData pcbBomData in pCBBOMDatas)
 					{
-						item2.Index = ++num2;
-						Rows.Add(new EditableBomDialogViewModel_Row(this, item2));
+						pcbBomData.Index = ++pcbRowIndex;
+						Rows.Add(new EditableBomDialogViewModel_Row(this, pcbBomData));
 					}
 				}
 				else
@@ -499,11 +499,11 @@ namespace Renrano.UI.Dialog
 		{
 			// The loop runs backwards so that RemoveAt does not skip the item that moves into the
 			// freed slot. Every Quantity entry is removed, including duplicates.
-			for (int num = setting.Attributes.Count - 1; 0 <= num; num--)
+			for (int index = setting.Attributes.Count - 1; 0 <= index; index--)
 			{
-				if (setting.Attributes[num].AttributeName == DefinitionedAttribute.Quantity.ToString())
+				if (setting.Attributes[index].AttributeName == DefinitionedAttribute.Quantity.ToString())
 				{
-					setting.Attributes.RemoveAt(num);
+					setting.Attributes.RemoveAt(index);
 				}
 			}
 			// A single Quantity column exists only when grouping is on. It goes at position 1,
@@ -524,29 +524,29 @@ namespace Renrano.UI.Dialog
 		{
 			// Widths the user has already set are kept by column name across a rebuild. A stored
 			// width of exactly 0 falls back to the setting's ColumnLength.
-			Dictionary<string, double> dictionary = new Dictionary<string, double>();
-			foreach (GridViewColumnHeaderModel item in Columns)
+			Dictionary<string, double> widthByName = new Dictionary<string, double>();
+			foreach (GridViewColumnHeaderModel existingColumn in Columns)
 			{
-				dictionary[item.Name] = item.Width;
+				widthByName[existingColumn.Name] = existingColumn.Width;
 			}
 			Columns.Clear();
-			foreach (EditableBomSettingAttribute item2 in setting.Attributes)
+			foreach (EditableBomSettingAttribute attribute in setting.Attributes)
 			{
 				// A name that is not in the dictionary reads as 0 here, so it takes the default
 				// length too.
-				double num = ((IDictionary<string, double>)dictionary).At(item2.AttributeName);
-				if (num == 0.0)
+				double columnWidth = ((IDictionary<string, double>)widthByName).At(attribute.AttributeName);
+				if (columnWidth == 0.0)
 				{
-					num = item2.ColumnLength;
+					columnWidth = attribute.ColumnLength;
 				}
-				string text = DefinitionedAttribute.ConvertAttributeNameToExport(item2.AttributeName ?? string.Empty);
+				string columnName = DefinitionedAttribute.ConvertAttributeNameToExport(attribute.AttributeName ?? string.Empty);
 				Columns.Add(new GridViewColumnHeaderModel
 				{
-					Name = text,
-					Width = num,
-					Visibility = ((!item2.IsVisible) ? Visibility.Collapsed : Visibility.Visible),
-					IsEnabled = !item2.AttributeName.EqualsAny(DefinitionedAttribute.Quantity.ToString(), DefinitionedAttribute.Reference.ToString()),
-					Tag = item2.AttributeName
+					Name = columnName,
+					Width = columnWidth,
+					Visibility = ((!attribute.IsVisible) ? Visibility.Collapsed : Visibility.Visible),
+					IsEnabled = !attribute.AttributeName.EqualsAny(DefinitionedAttribute.Quantity.ToString(), DefinitionedAttribute.Reference.ToString()),
+					Tag = attribute.AttributeName
 				});
 			}
 		}
@@ -600,41 +600,41 @@ namespace Renrano.UI.Dialog
 					// The import matches against a separate, ungrouped model, so each row carries
 					// one part's reference. The dialog's own grouped rows are then rebuilt by
 					// Refresh once the command finishes.
-					EditableBomDialogViewModel editableBomDialogViewModel = new EditableBomDialogViewModel(null)
+					EditableBomDialogViewModel importModel = new EditableBomDialogViewModel(null)
 					{
 						IsGroupingSameAttribute = false
 					};
-					editableBomDialogViewModel.Refresh();
-					List<string> list = cSVBuilder.GetHeaders();
-					int num = list.IndexOf(DefinitionedAttribute.Reference.ToString());
-					if (num == -1)
+					importModel.Refresh();
+					List<string> csvHeaders = cSVBuilder.GetHeaders();
+					int csvReferenceIndex = csvHeaders.IndexOf(DefinitionedAttribute.Reference.ToString());
+					if (csvReferenceIndex == -1)
 					{
 						MessageDialog.Show(LM.GetResource((LM.Message)513), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
 						return;
 					}
-					int num2 = editableBomDialogViewModel.Columns.Select((GridViewColumnHeaderModel o) => o.Name).ToList().IndexOf(DefinitionedAttribute.Reference.ToString());
-					if (num2 == -1)
+					int modelReferenceIndex = importModel.Columns.Select((GridViewColumnHeaderModel o) => o.Name).ToList().IndexOf(DefinitionedAttribute.Reference.ToString());
+					if (modelReferenceIndex == -1)
 					{
 						MessageDialog.Show(LM.GetResource((LM.Message)513), Renrano.Interface.UI.Dialog.Type.MessageDialog_CaptionType.Error);
 						return;
 					}
-					// array maps each column of the model to a CSV column index. It holds -1 for
+					// csvIndexByColumn maps each column of the model to a CSV column index. It holds -1 for
 					// hidden columns and for headers that do not appear in the file. When two
 					// headers share a name, the first match wins.
-					int[] array = new int[editableBomDialogViewModel.Columns.Count];
-					for (int i = 0; i < array.Length; i++)
+					int[] csvIndexByColumn = new int[importModel.Columns.Count];
+					for (int i = 0; i < csvIndexByColumn.Length; i++)
 					{
-						array[i] = -1;
-						GridViewColumnHeaderModel modelTemp = editableBomDialogViewModel.Columns[i];
+						csvIndexByColumn[i] = -1;
+						GridViewColumnHeaderModel modelTemp = importModel.Columns[i];
 						if (modelTemp.Visibility != Visibility.Visible)
 						{
 							continue;
 						}
-						for (int j = 0; j < list.Count; j++)
+						for (int j = 0; j < csvHeaders.Count; j++)
 						{
-							if (modelTemp.Name == list[j])
+							if (modelTemp.Name == csvHeaders[j])
 							{
-								array[i] = j;
+								csvIndexByColumn[i] = j;
 								break;
 							}
 						}
@@ -645,46 +645,46 @@ namespace Renrano.UI.Dialog
 						// The first CSV row holds the headers and is skipped. Every later row is
 						// applied to every model row whose reference it covers, so one CSV line
 						// can update several parts.
-						foreach (List<string> item in cSVBuilder.List.Skip(1))
+						foreach (List<string> csvRow in cSVBuilder.List.Skip(1))
 						{
 							using (s.IncStepCreateSubNavigator(1))
 							{
-								string subject = item[num];
-								foreach (EditableBomDialogViewModel_Row row in editableBomDialogViewModel.Rows)
+								string subject = csvRow[csvReferenceIndex];
+								foreach (EditableBomDialogViewModel_Row row in importModel.Rows)
 								{
-									string value = row[num2].Value;
-									if (!_include_reference(value, subject))
+									string rowReference = row[modelReferenceIndex].Value;
+									if (!_include_reference(rowReference, subject))
 									{
 										continue;
 									}
-									for (int k = 0; k < array.Length; k++)
+									for (int k = 0; k < csvIndexByColumn.Length; k++)
 									{
-										int num3 = k;
-										int num4 = array[k];
+										int columnIndex = k;
+										int csvIndex = csvIndexByColumn[k];
 										// The Reference column itself is never written back.
-										if (num3 == num2 || num4 == -1)
+										if (columnIndex == modelReferenceIndex || csvIndex == -1)
 										{
 											continue;
 										}
-										EditableBomDialogViewModel_Cell editableBomDialogViewModel_Cell = row[num3];
-										if (editableBomDialogViewModel_Cell.IsEditable)
+										EditableBomDialogViewModel_Cell bomCell = row[columnIndex];
+										if (bomCell.IsEditable)
 										{
-											string text = editableBomDialogViewModel_Cell.Key;
-											text = DefinitionedAttribute.ConvertAttributeNameToExport(text);
-											text = DefinitionedAttribute.ToViewName(text);
-											string value2 = _get_import_value(text, item[num4]);
-											if (!(editableBomDialogViewModel_Cell.Value == value2))
+											string attributeName = bomCell.Key;
+											attributeName = DefinitionedAttribute.ConvertAttributeNameToExport(attributeName);
+											attributeName = DefinitionedAttribute.ToViewName(attributeName);
+											string importValue = _get_import_value(attributeName, csvRow[csvIndex]);
+											if (!(bomCell.Value == importValue))
 											{
-												string value3 = editableBomDialogViewModel_Cell.Value;
-												editableBomDialogViewModel_Cell.Value = value2;
+												string oldValue = bomCell.Value;
+												bomCell.Value = importValue;
 												// The value is read again after the set, because the
 												// cell may normalise or reject it. Only changes that
 												// actually took effect are listed in the report.
-												if (!(value3 == editableBomDialogViewModel_Cell.Value))
+												if (!(oldValue == bomCell.Value))
 												{
 													Renrano.Utility.Dialog.MessageListDialog.RowArgs rowArgs = new Renrano.Utility.Dialog.MessageListDialog.RowArgs();
 													rowArgs.CaptionType = MessageCaptionType.None;
-													rowArgs.Messages = new string[3] { value, text, editableBomDialogViewModel_Cell.Value };
+													rowArgs.Messages = new string[3] { rowReference, attributeName, bomCell.Value };
 													m.AddMessage(rowArgs);
 												}
 											}
@@ -730,19 +730,19 @@ namespace Renrano.UI.Dialog
 			{
 				return true;
 			}
-			string[] array = grouping_pattern.Split(new char[1] { ',' });
-			if (array.Contains(subject))
+			string[] patternItems = grouping_pattern.Split(new char[1] { ',' });
+			if (patternItems.Contains(subject))
 			{
 				return true;
 			}
-			foreach (string text in array)
+			foreach (string patternItem in patternItems)
 			{
-				string[] array2 = String_.Sed(subject, StringTable.GetString(49060)).Split(new char[1]);
-				string[] array3 = String_.Sed(text, StringTable.GetString(49100)).Split(new char[1]);
+				string[] subjectParts = String_.Sed(subject, StringTable.GetString(49060)).Split(new char[1]);
+				string[] itemParts = String_.Sed(patternItem, StringTable.GetString(49100)).Split(new char[1]);
 				// Defaults are chosen so that a part that fails to parse falls outside the range:
 				// the number defaults to -1, the lower bound to int.MaxValue and the upper bound
 				// to int.MinValue.
-				if (array2.Length == 2 && array3.Length == 3 && !(array2[0] != array3[0]) && Int_.ValidateRange(String_.OrDefault(array2[1], -1), String_.OrDefault(array3[1], int.MaxValue), String_.OrDefault(array3[2], int.MinValue)))
+				if (subjectParts.Length == 2 && itemParts.Length == 3 && !(subjectParts[0] != itemParts[0]) && Int_.ValidateRange(String_.OrDefault(subjectParts[1], -1), String_.OrDefault(itemParts[1], int.MaxValue), String_.OrDefault(itemParts[2], int.MinValue)))
 				{
 					return true;
 				}
