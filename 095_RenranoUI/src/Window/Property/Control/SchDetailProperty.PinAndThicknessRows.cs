@@ -223,7 +223,7 @@ namespace Renrano.UI.Window.Property.Control
             var input = new EditThicknessComboBox();
             // The property is written by name through SetPropertyCommand, so the nameof target
             // must match a long property on CheckableObject.
-            var ri_1 = new CheckableItemRow<long>(this, input, () => (long)input.FixedValue, value => input.FixedValue = value,
+            var thicknessRow = new CheckableItemRow<long>(this, input, () => (long)input.FixedValue, value => input.FixedValue = value,
                 LM.GetResource((LM.String)438), CheckableItemBit, (core, obj) => ((ICheckableObject)obj).OutsideThickness,
                 (sender, core, selected_objs, value) =>
                 {
@@ -235,11 +235,11 @@ namespace Renrano.UI.Window.Property.Control
                 {
                     ((EditThicknessComboBox)row_info.InputControl).IsBlank = true;
                 });
-            RowInfos.Add(ri_1);
+            RowInfos.Add(thicknessRow);
 
             // Every FixedValueChanged sends the value back, including changes raised while the row
             // itself loads values into the control.
-            input.FixedValueChanged += (s, arg) => ri_1.UpdateObject();
+            input.FixedValueChanged += (s, arg) => thicknessRow.UpdateObject();
         }
 
         /// <summary>
@@ -267,7 +267,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             //内枠の太さ
             var input = new EditThicknessComboBox();
-            var ri_1 = new CheckableItemRow<long>(this, input, () => (long)input.FixedValue, value => input.FixedValue = value,
+            var thicknessRow = new CheckableItemRow<long>(this, input, () => (long)input.FixedValue, value => input.FixedValue = value,
                 LM.GetResource((LM.String)439), CheckableItemBit, (core, obj) => ((ICheckableObject)obj).InsideThickness,
                 (sender, core, selected_objs, value) =>
                 {
@@ -279,8 +279,8 @@ namespace Renrano.UI.Window.Property.Control
                 {
                     ((EditThicknessComboBox)row_info.InputControl).IsBlank = true;
                 });
-            RowInfos.Add(ri_1);
-            input.FixedValueChanged += (s, arg) => ri_1.UpdateObject();
+            RowInfos.Add(thicknessRow);
+            input.FixedValueChanged += (s, arg) => thicknessRow.UpdateObject();
         }
 
         /// <summary>
@@ -291,7 +291,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             //枠の幅
             var input = new EditThicknessComboBox();
-            var ri_1 = new CheckableItemRow<long>(this, input, () => (long)input.FixedValue, value => input.FixedValue = value,
+            var sizeRow = new CheckableItemRow<long>(this, input, () => (long)input.FixedValue, value => input.FixedValue = value,
                 LM.GetResource((LM.String)1099), CheckableItemBit, (core, obj) => ((ICheckableObject)obj).Size,
                 (sender, core, selected_objs, value) =>
                 {
@@ -304,8 +304,8 @@ namespace Renrano.UI.Window.Property.Control
                     ((EditThicknessComboBox)row_info.InputControl).IsBlank = true;
                 });
 
-            RowInfos.Add(ri_1);
-            input.FixedValueChanged += (s, arg) => ri_1.UpdateObject();
+            RowInfos.Add(sizeRow);
+            input.FixedValueChanged += (s, arg) => sizeRow.UpdateObject();
         }
 
         /// <summary>
@@ -316,7 +316,7 @@ namespace Renrano.UI.Window.Property.Control
         {
             //枠の内余白
             var input = new EditThicknessComboBox();
-            var ri_1 = new CheckableItemRow<long>(this, input, () => (long)input.FixedValue, value => input.FixedValue = value,
+            var paddingRow = new CheckableItemRow<long>(this, input, () => (long)input.FixedValue, value => input.FixedValue = value,
                 LM.GetResource((LM.String)1100), CheckableItemBit, (core, obj) => ((ICheckableObject)obj).Padding,
                 (sender, core, selected_objs, value) =>
                 {
@@ -329,8 +329,8 @@ namespace Renrano.UI.Window.Property.Control
                     ((EditThicknessComboBox)row_info.InputControl).IsBlank = true;
                 });
 
-            RowInfos.Add(ri_1);
-            input.FixedValueChanged += (s, arg) => ri_1.UpdateObject();
+            RowInfos.Add(paddingRow);
+            input.FixedValueChanged += (s, arg) => paddingRow.UpdateObject();
         }
 
         protected void CreateFilledType()

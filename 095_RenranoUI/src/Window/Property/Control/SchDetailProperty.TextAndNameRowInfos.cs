@@ -246,7 +246,7 @@ public partial class SchDetailProperty: SchPropertyControl
             }
 
             string fuObjStr = this.readFunc(core, objs[objs.Keys.First()]);
-            bool flag = false;
+            bool isReadOnly = false;
             foreach (var data in objs.Objects)
             {
                 var library = data.Parent as Library;
@@ -261,18 +261,18 @@ public partial class SchDetailProperty: SchPropertyControl
                 // Symbol.
                 if (DefinitionedAttribute.IsReadOnlyAttribute(data.SharedAttribute))
                 {
-                    flag = true;
+                    isReadOnly = true;
                 }
                 else if(library is not null)
                 {
                     if (IO.Parts.IsEditableAttribute(data.SharedAttribute) is false && library.IsUcrOrCcm == true)
                     {
-                        flag = true;
+                        isReadOnly = true;
                     }
 
                     if(library.SpiceItem.IsDisableEditAttribute(data.SharedAttribute) == true)
                     {
-                        flag= true;
+                        isReadOnly= true;
                     }
                 }
                 // Any selected object whose value differs from the first makes the shared text
@@ -288,7 +288,7 @@ public partial class SchDetailProperty: SchPropertyControl
             // UpdateTarget forces the box to show the new Text. Without it, an unchanged value, or
             // a binding that only updates on lost focus, could leave stale text in the box.
             this.InputTextBox.GetBindingExpression(TextBox.TextProperty).UpdateTarget();
-            if (flag)
+            if (isReadOnly)
             {
                 this.InputTextBox.IsReadOnly = true;
             }
@@ -463,7 +463,7 @@ public partial class SchDetailProperty: SchPropertyControl
             // its own list is the source.
             foreach (var equivalent in fuObj.GetAlternateSymbolPaths())
             {
-                bool flag = true;
+                bool allHaveAlternate = true;
                 foreach (var data in objs.Objects.OfType<Symbol>())
                 {
                     if (!fuObj.Equals(data))
@@ -480,12 +480,12 @@ public partial class SchDetailProperty: SchPropertyControl
                         }
                         if (!equivalentFlag)
                         {
-                            flag = false;
+                            allHaveAlternate = false;
                             break;
                         }
                     }
                 }
-                if (flag)
+                if (allHaveAlternate)
                 {
                     //リストに追加
                     this.pathItems.Add(equivalent.Type2);

@@ -48,11 +48,11 @@ public partial class SchDetailProperty : SchPropertyControl
                     IDManager.Instance.GetUniqueID();
                     // The IDs are copied to an array first, so commands that change the selection
                     // cannot disturb the loop.
-                    int[] array = dataCore.TempDataManager.SelectedObjects.SymbolIDs.ToArray();
-                    int[] array2 = array;
-                    foreach (int num in array2)
+                    int[] selectedSymbolIds = dataCore.TempDataManager.SelectedObjects.SymbolIDs.ToArray();
+                    int[] symbolIdsToSet = selectedSymbolIds;
+                    foreach (int symbolId in symbolIdsToSet)
                     {
-                        dataCore.CommandManager.Commands.SetActiveGateIndexToLibrary.Exucecute(num, gateIndex);
+                        dataCore.CommandManager.Commands.SetActiveGateIndexToLibrary.Exucecute(symbolId, gateIndex);
                     }
                 }
                 dataCore.CommandManager.Commands.Refresh.Exucecute();
@@ -282,55 +282,55 @@ public partial class SchDetailProperty : SchPropertyControl
             }
 
             symbol = objs[objs.Keys.First()] as Symbol;
-            // num counts plain groups and num2 counts gate-bundle groups, each numbered from 1.
-            // num3 is the index to select and stays 0 when no group matches. For example, [plain,
+            // plainGroupCount counts plain groups and bundleGroupCount counts gate-bundle groups, each numbered from 1.
+            // selectedGroupIndex is the index to select and stays 0 when no group matches. For example, [plain,
             // bundle, plain] give labels from message 520 with 1, message 522 with 1, and message
             // 520 with 2.
-            int num = 0;
-            int num2 = 0;
-            int num3 = 0;
+            int plainGroupCount = 0;
+            int bundleGroupCount = 0;
+            int selectedGroupIndex = 0;
             foreach (Pair<int, LibraryHasSymbolGroup> item in symbol.ParentLibrary.SymbolGroups.ToIndexPair())
             {
-                int type = item.Type1;
-                LibraryHasSymbolGroup type2 = item.Type2;
-                string text = string.Empty;
-                if (type2 is LibraryHasGateBundleSymbolGroup)
+                int groupIndex = item.Type1;
+                LibraryHasSymbolGroup symbolGroup = item.Type2;
+                string groupLabel = string.Empty;
+                if (symbolGroup is LibraryHasGateBundleSymbolGroup)
                 {
-                    text = Renrano_.Message((LM.String)522, num2 + 1);
-                    num2++;
+                    groupLabel = Renrano_.Message((LM.String)522, bundleGroupCount + 1);
+                    bundleGroupCount++;
                 }
                 else
                 {
                     // A plain group with a single gate is labelled with that gate's symbol name
                     // when it is non-empty. Otherwise it gets a numbered label.
-                    if (type2.Gates.Count == 1 && type2.Gates[0] != null)
+                    if (symbolGroup.Gates.Count == 1 && symbolGroup.Gates[0] != null)
                     {
-                        text = type2.Gates[0].SymbolName;
+                        groupLabel = symbolGroup.Gates[0].SymbolName;
                     }
-                    if (string.IsNullOrEmpty(text))
+                    if (string.IsNullOrEmpty(groupLabel))
                     {
-                        text = Renrano_.Message((LM.String)520, num + 1);
+                        groupLabel = Renrano_.Message((LM.String)520, plainGroupCount + 1);
                     }
-                    num++;
+                    plainGroupCount++;
                 }
-                if (type2.InstanceID == symbol.SymbolGroupInstanceID)
+                if (symbolGroup.InstanceID == symbol.SymbolGroupInstanceID)
                 {
-                    num3 = type;
+                    selectedGroupIndex = groupIndex;
                 }
-                symbolGroupNames.Add(text);
-                symbolGroupIds.Add(type2.InstanceID);
+                symbolGroupNames.Add(groupLabel);
+                symbolGroupIds.Add(symbolGroup.InstanceID);
             }
 
             // An index outside the built list falls back to an extra label inserted first and
             // selected.
-            if (num3 >= symbolGroupNames.Count)
+            if (selectedGroupIndex >= symbolGroupNames.Count)
             {
-                symbolGroupNames.Insert(0, Renrano_.Message((LM.String)520, num3));
+                symbolGroupNames.Insert(0, Renrano_.Message((LM.String)520, selectedGroupIndex));
                 SymbolComboBox.SelectedIndex = 0;
             }
             else
             {
-                SymbolComboBox.SelectedIndex = num3;
+                SymbolComboBox.SelectedIndex = selectedGroupIndex;
             }
         }
 
@@ -494,11 +494,11 @@ public partial class SchDetailProperty : SchPropertyControl
             }
             // The row itself is the binding source, so the box is pushed the new value explicitly.
             _input.GetBindingExpression(TextBox.TextProperty).UpdateTarget();
-            bool flag = visibleReader(core, objs[objs.Keys.First()]);
+            bool firstVisible = visibleReader(core, objs[objs.Keys.First()]);
             bool visibleDiffers = false;
-            foreach (AbstractData obj2 in objs.Objects)
+            foreach (AbstractData other in objs.Objects)
             {
-                if (flag != visibleReader(core, obj2))
+                if (firstVisible != visibleReader(core, other))
                 {
                     // Null puts the checkbox in its indeterminate state for mixed visibility.
                     _title.IsChecked = null;
@@ -508,7 +508,7 @@ public partial class SchDetailProperty : SchPropertyControl
             }
             if (!visibleDiffers)
             {
-                _title.IsChecked = flag;
+                _title.IsChecked = firstVisible;
             }
         }
 
@@ -623,11 +623,11 @@ public partial class SchDetailProperty : SchPropertyControl
             {
                 _input.Text = text;
             }
-            bool flag = visibleReader(core, objs[objs.Keys.First()]);
+            bool firstVisible = visibleReader(core, objs[objs.Keys.First()]);
             bool visibleDiffers = false;
-            foreach (AbstractData obj2 in objs.Objects)
+            foreach (AbstractData other in objs.Objects)
             {
-                if (flag != visibleReader(core, obj2))
+                if (firstVisible != visibleReader(core, other))
                 {
                     _title.IsChecked = null;
                     visibleDiffers = true;
@@ -636,7 +636,7 @@ public partial class SchDetailProperty : SchPropertyControl
             }
             if (!visibleDiffers)
             {
-                _title.IsChecked = flag;
+                _title.IsChecked = firstVisible;
             }
         }
 
@@ -692,10 +692,10 @@ public partial class SchDetailProperty : SchPropertyControl
             {
                 return;
             }
-            long num = lengthReader(core, objs[objs.Keys.First()]);
+            long firstLength = lengthReader(core, objs[objs.Keys.First()]);
             foreach (AbstractData obj in objs.Objects)
             {
-                if (num != lengthReader(core, obj))
+                if (firstLength != lengthReader(core, obj))
                 {
                     // Mixed thicknesses blank the box and return before IsEnabled is reset or the
                     // net check runs.
@@ -703,7 +703,7 @@ public partial class SchDetailProperty : SchPropertyControl
                     return;
                 }
             }
-            _input.FixedValue = num;
+            _input.FixedValue = firstLength;
             _input.IsEnabled = true;
             // In schematic or device-block editing, the box is disabled when the design setting
             // for bold direction nets is on and the first object's net is defined in the PCB
@@ -799,19 +799,19 @@ public partial class SchDetailProperty : SchPropertyControl
                         select p.Scale).ToArray());
             }
 
-            T val = valueReader(core, objs[objs.Keys.First()]);
+            T firstValue = valueReader(core, objs[objs.Keys.First()]);
             foreach (AbstractData obj in objs.Objects)
             {
-                T val2 = valueReader(core, obj);
+                T itemValue = valueReader(core, obj);
                 // Comparison uses T's Equals, so reference types without an override compare by
                 // identity.
-                if (!val.Equals(val2))
+                if (!firstValue.Equals(itemValue))
                 {
                     controlSetter(null);
                     return;
                 }
             }
-            controlSetter(val);
+            controlSetter(firstValue);
         }
 
         protected override BigInteger EnableItemBit => enableBit;
