@@ -468,11 +468,11 @@ namespace Renrano.UI.Window
                 if (keepextension)
                 {
                     // 拡張子が同一であれば抜ける
-                    string ext1 = Path.GetExtension(project_node.Name);
-                    string ext2 = Path.GetExtension(e.NewName);
+                    string oldExtension = Path.GetExtension(project_node.Name);
+                    string newExtension = Path.GetExtension(e.NewName);
                     // Example: renaming "A.x" to "B" gives "B.x", while renaming it to "B.y" gives
                     // "B.y.x".
-                    if (ext1 != ext2) e.NewName = e.NewName + ext1;
+                    if (oldExtension != newExtension) e.NewName = e.NewName + oldExtension;
 
                     // A name that only matches the old one once the extension is added back is
                     // treated as no change.

@@ -100,18 +100,18 @@ namespace Renrano.UI.Window
                                 if (dragSimulation.drag is Project)
                                 {
                                     dragSimulation.drop = dragSimulation.droppedProject;
-                                    List<object> list = new List<object>();
+                                    List<object> projectIdentifiers = new List<object>();
                                     foreach (AbstractProjectNode projects in ViewModel.Projects.Value)
                                     {
-                                        list.Add(_find_identifer(projects));
+                                        projectIdentifiers.Add(_find_identifer(projects));
                                     }
-                                    int num = list.IndexOf(dragSimulation.draggedProject);
-                                    int num2 = list.IndexOf(dragSimulation.droppedProject);
+                                    int draggedIndex = projectIdentifiers.IndexOf(dragSimulation.draggedProject);
+                                    int droppedIndex = projectIdentifiers.IndexOf(dragSimulation.droppedProject);
                                     // If either project is not among the listed projects, msg
                                     // stays empty and the drop becomes a plain copy or move.
-                                    if (num != -1 && num2 != -1)
+                                    if (draggedIndex != -1 && droppedIndex != -1)
                                     {
-                                        msg = ((num >= num2) ? StringResources.LookupString(1105) : StringResources.LookupString(1112));
+                                        msg = ((draggedIndex >= droppedIndex) ? StringResources.LookupString(1105) : StringResources.LookupString(1112));
                                     }
                                 }
                                 else if (dragSimulation.drag is ProjectSettingIdentifier)
@@ -147,14 +147,14 @@ namespace Renrano.UI.Window
                                     FolderIdentifier folderIdentifier = FolderIdentifier.GetParentIdentifiers(dragSimulation.droppedProject, dragSimulation.drop).FirstOrDefault();
                                     if (folderIdentifier != null)
                                     {
-                                        int num3 = folderIdentifier.InnerIdentifiers.IndexOf(dragSimulation.drag);
-                                        int num4 = folderIdentifier.InnerIdentifiers.IndexOf(dragSimulation.drop);
+                                        int dragIndex = folderIdentifier.InnerIdentifiers.IndexOf(dragSimulation.drag);
+                                        int dropIndex = folderIdentifier.InnerIdentifiers.IndexOf(dragSimulation.drop);
                                         // The default is 1105 (MoveParent). It becomes 1112
                                         // (MoveChild) only when the dragged item sits before the
                                         // target in the same folder, e.g. drag at index 1 and drop
                                         // at index 3.
                                         msg = StringResources.LookupString(1105);
-                                        if (num3 != -1 && num4 != -1 && num3 < num4)
+                                        if (dragIndex != -1 && dropIndex != -1 && dragIndex < dropIndex)
                                         {
                                             msg = StringResources.LookupString(1112);
                                         }
@@ -186,8 +186,8 @@ namespace Renrano.UI.Window
                                     {
                                         return dragSimulation;
                                     }
-                                    FolderIdentifier folderIdentifier2 = FolderIdentifier.GetParentIdentifiers(dragSimulation.draggedProject, dragSimulation.drag).FirstOrDefault();
-                                    if (dragSimulation.drop == folderIdentifier2)
+                                    FolderIdentifier dragParentFolder = FolderIdentifier.GetParentIdentifiers(dragSimulation.draggedProject, dragSimulation.drag).FirstOrDefault();
+                                    if (dragSimulation.drop == dragParentFolder)
                                     {
                                         return dragSimulation;
                                     }
@@ -235,24 +235,24 @@ namespace Renrano.UI.Window
                 {
                     if (KeyState.Instance.IsShiftKeyDown)
                     {
-                        foreach (string item in files.Tap())
+                        foreach (string linkedFile in files.Tap())
                         {
-                            pm.Commands.AddLink.Exucecute(item);
+                            pm.Commands.AddLink.Exucecute(linkedFile);
                         }
                     }
                     else
                     {
-                        foreach (string item2 in files.Tap())
+                        foreach (string file in files.Tap())
                         {
-                            pm.Commands.AddFile.Exucecute(string.Empty, item2);
+                            pm.Commands.AddFile.Exucecute(string.Empty, file);
                         }
                     }
                 }
                 else
                 {
-                    foreach (string item3 in files.Tap())
+                    foreach (string droppedFile in files.Tap())
                     {
-                        pm.Commands.AddFile.Exucecute(string.Empty, item3);
+                        pm.Commands.AddFile.Exucecute(string.Empty, droppedFile);
                     }
                 }
                 break;
@@ -265,46 +265,46 @@ namespace Renrano.UI.Window
         /// </summary>
         private static void OnDragDrop(object sender)
         {
-            dragSimulation obj = sender as dragSimulation;
-            if (obj != null)
+            dragSimulation simulation = sender as dragSimulation;
+            if (simulation != null)
             {
-                bool flag = true;
+                bool succeeded = true;
                 try
                 {
-                    switch (obj.effects)
+                    switch (simulation.effects)
                     {
                         case DragIconAdorner.CustomEffects.Copy:
                             // -1 is passed as the position argument for a plain copy or move.
-                            flag = obj.droppedProjectManager.Commands.CopyFile.Exucecute(obj.drag.FixPath, obj.drop.FixPath, -1);
+                            succeeded = simulation.droppedProjectManager.Commands.CopyFile.Exucecute(simulation.drag.FixPath, simulation.drop.FixPath, -1);
                             break;
                         case DragIconAdorner.CustomEffects.Copy | DragIconAdorner.CustomEffects.Options_TargetTop:
-                            flag = obj.droppedProjectManager.Commands.CopyFileUp.Exucecute(obj.drag.FixPath, obj.drop.FixPath);
+                            succeeded = simulation.droppedProjectManager.Commands.CopyFileUp.Exucecute(simulation.drag.FixPath, simulation.drop.FixPath);
                             break;
                         case DragIconAdorner.CustomEffects.Move:
-                            flag = obj.droppedProjectManager.Commands.MoveFile.Exucecute(obj.drag.FixPath, obj.drop.FixPath, -1);
+                            succeeded = simulation.droppedProjectManager.Commands.MoveFile.Exucecute(simulation.drag.FixPath, simulation.drop.FixPath, -1);
                             break;
                         case DragIconAdorner.CustomEffects.Copy | DragIconAdorner.CustomEffects.Options_TargetBottom:
-                            obj.droppedProjectManager.Commands.CopyFileDown.Exucecute(obj.drag.FixPath, obj.drop.FixPath);
+                            simulation.droppedProjectManager.Commands.CopyFileDown.Exucecute(simulation.drag.FixPath, simulation.drop.FixPath);
                             break;
                         case DragIconAdorner.CustomEffects.Move | DragIconAdorner.CustomEffects.Options_TargetTop:
-                            flag = obj.droppedProjectManager.Commands.MoveFileUp.Exucecute(obj.drag.FixPath, obj.drop.FixPath);
+                            succeeded = simulation.droppedProjectManager.Commands.MoveFileUp.Exucecute(simulation.drag.FixPath, simulation.drop.FixPath);
                             break;
                         case DragIconAdorner.CustomEffects.Move | DragIconAdorner.CustomEffects.Options_TargetBottom:
-                            flag = obj.droppedProjectManager.Commands.MoveFileDown.Exucecute(obj.drag.FixPath, obj.drop.FixPath);
+                            succeeded = simulation.droppedProjectManager.Commands.MoveFileDown.Exucecute(simulation.drag.FixPath, simulation.drop.FixPath);
                             break;
                         default:
                             return;
                     }
                     // A command returning false is reported as a viewer-role limitation.
-                    if (!flag)
+                    if (!succeeded)
                     {
                         ApplicationRole.IsViewerLimitWithMessage();
                     }
                 }
                 catch (ConflictException)
                 {
-                    string name = obj.drag.Name;
-                    Header header = Header.Create(obj.drag.FixPath, obj.drag.Name);
+                    string name = simulation.drag.Name;
+                    Header header = Header.Create(simulation.drag.FixPath, simulation.drag.Name);
                     if (header != null)
                     {
                         name = StringResources.LookupString(1069).F(header.Name, header.ID);
