@@ -419,15 +419,15 @@ namespace Renrano.UI.Window.Property.Control
                     }
                 }
 
-                int num = GetValue(objs[objs.Keys.First()]);
-                bool check = false;
+                int layerNo = GetValue(objs[objs.Keys.First()]);
+                bool layersDiffer = false;
                 foreach (var v in objs.Objects)
                 {
-                    if (num == GetValue(v)) continue;
-                    check = true;
+                    if (layerNo == GetValue(v)) continue;
+                    layersDiffer = true;
                     break;
                 }
-                if (check)
+                if (layersDiffer)
                 {
                     _input.IsEnabled = true;
                     // The list is filtered by the first type only.
@@ -441,15 +441,15 @@ namespace Renrano.UI.Window.Property.Control
                     _input.IsEnabled = true;
                     _input.DoFilter(types.First());
 
-                    if (_input.SelectedLayerNo == num)
+                    if (_input.SelectedLayerNo == layerNo)
                     {
-                        // Nudge the selection off num first so the later assignment to num is a
+                        // Nudge the selection off layerNo first so the later assignment to layerNo is a
                         // real change and the combo refreshes for the new filter; step up when a
                         // next item exists, else step down.
                         if (_input.Items.Count > _input.SelectedLayerNo + 1) _input.SelectedLayerNo++;
                         else _input.SelectedLayerNo--;
                     }
-                    _input.SelectedLayerNo = num;
+                    _input.SelectedLayerNo = layerNo;
                     // A matching layer stays locked when ReadOnlyLibraryInSheet holds for the
                     // selection.
                     _input.IsEnabled = !ReadOnlyLibraryInSheet(core, objs);
