@@ -34,16 +34,16 @@ namespace Renrano.UI.Dialog.PartsObjects
 		{
 			// Zero-based index of the PWL point, shared by the time and value records of that
 			// point so the pair can be matched again when read back.
-			int num = 0;
+			int pointIndex = 0;
 			// Each point yields two records, time before value, so n points give 2n indexed
 			// records plus one visibility record, e.g. three points give seven records.
-			foreach (SpicePWLValue item in SpiceItem.PowerSupply.CurrentSource.CsPWL.PWLValue)
+			foreach (SpicePWLValue pwlPoint in SpiceItem.PowerSupply.CurrentSource.CsPWL.PWLValue)
 			{
-				yield return _to_spice_variable_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPwlValueTime, _to_spice_string_value(item.Time), num);
-				yield return _to_spice_variable_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPwlValueValue, _to_spice_string_value(item.Value), num);
+				yield return _to_spice_variable_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPwlValueTime, _to_spice_string_value(pwlPoint.Time), pointIndex);
+				yield return _to_spice_variable_attribute(LibraryHasSpiceAttribute.SpiceAttributeKey.SpiceAttributeCsPwlValueValue, _to_spice_string_value(pwlPoint.Value), pointIndex);
 				// Incremented only after both records are yielded, so the first point is stored
 				// under index 0.
-				num++;
+				pointIndex++;
 			}
 			// The visibility flag is emitted even when the list is empty, so an empty waveform
 			// still produces exactly one record.

@@ -166,20 +166,20 @@ namespace Renrano.UI.Dialog.PartsObjects
                         var category2 = API.GetCategory2Name();
                         var category3 = API.GetCategory3Name();
 
-                        var atcategory1 = library.GetLibraryHasAttribute(category1);
-                        var atcategory2 = library.GetLibraryHasAttribute(category2);
-                        var atcategory3 = library.GetLibraryHasAttribute(category3);
+                        var category1Attribute = library.GetLibraryHasAttribute(category1);
+                        var category2Attribute = library.GetLibraryHasAttribute(category2);
+                        var category3Attribute = library.GetLibraryHasAttribute(category3);
 
-                        if (atcategory1 != null || atcategory2 != null || atcategory3 != null)
+                        if (category1Attribute != null || category2Attribute != null || category3Attribute != null)
                         {
                             // A missing category attribute counts as an empty name, so a library
                             // that carries only some of the three levels still gets a lookup. For
-                            // example, c1 set with c2 and c3 empty.
-                            string c1 = atcategory1?.Value ?? String.Empty;
-                            string c2 = atcategory2?.Value ?? String.Empty;
-                            string c3 = atcategory3?.Value ?? String.Empty;
+                            // example, category1Value set with category2Value and category3Value empty.
+                            string category1Value = category1Attribute?.Value ?? String.Empty;
+                            string category2Value = category2Attribute?.Value ?? String.Empty;
+                            string category3Value = category3Attribute?.Value ?? String.Empty;
 
-                            var temp = API.GetCategory(new Ccm2CategoryNameKey(c1, c2, c3));
+                            var temp = API.GetCategory(new Ccm2CategoryNameKey(category1Value, category2Value, category3Value));
 
                             // The category ID starts at -1, and only a positive ID from the name
                             // lookup is resolved again. An unknown set of category names leaves
@@ -638,11 +638,11 @@ namespace Renrano.UI.Dialog.PartsObjects
             //Error
             foreach (var item in errors.OfType<ValidateError複数ピンの変更>())
             {
-                foreach (var item2 in Pins)
+                foreach (var pin in Pins)
                 {
-                    if (item2.PinNumber == item.PinNumber)
+                    if (pin.PinNumber == item.PinNumber)
                     {
-                        item2.Error_PinNumber = item.Message;
+                        pin.Error_PinNumber = item.Message;
                     }
                 }
 
@@ -650,9 +650,9 @@ namespace Renrano.UI.Dialog.PartsObjects
 
             foreach (var item in errors.OfType<ValidateErrorPinNoの重複>())
             {
-                foreach (var item3 in Pins)
+                foreach (var numberedPin in Pins)
                 {
-                    var multipinnos = item3.MultiPinNos.ToArray();
+                    var multipinnos = numberedPin.MultiPinNos.ToArray();
 
                     // A pin with no numbers is treated as having an empty number. This lets a
                     // duplicate error reported for an empty pin number mark those pins.
@@ -661,7 +661,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 
                     if (multipinnos.Contains(item.PinNumber))
                     {
-                        item3.Error_PinNumber = item.Message;
+                        numberedPin.Error_PinNumber = item.Message;
                     }
                 }
             }
@@ -672,14 +672,14 @@ namespace Renrano.UI.Dialog.PartsObjects
                 // none selected they are not shown.
                 if (SelectedSymbolGroup != null)
                 {
-                    foreach (var item2 in SelectedSymbolGroup.GetLibraryHasPinAndLibraryHasPinAssigns())
+                    foreach (var pinAndAssign in SelectedSymbolGroup.GetLibraryHasPinAndLibraryHasPinAssigns())
                     {
-                        foreach (var item3 in item.Assigns)
+                        foreach (var assign in item.Assigns)
                         {
-                            if (item2.Type2 == item3)
+                            if (pinAndAssign.Type2 == assign)
                             {
-                                item2.Type1.Error_PinAssignGate = item.Message;
-                                item2.Type1.Error_PinAssignPinNumber = item.Message;
+                                pinAndAssign.Type1.Error_PinAssignGate = item.Message;
+                                pinAndAssign.Type1.Error_PinAssignPinNumber = item.Message;
                             }
                         }
                     }
@@ -690,14 +690,14 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 if (SelectedSymbolGroup != null)
                 {
-                    foreach (var item2 in SelectedSymbolGroup.GetLibraryHasPinAndLibraryHasPinAssigns())
+                    foreach (var pinAndAssign in SelectedSymbolGroup.GetLibraryHasPinAndLibraryHasPinAssigns())
                     {
-                        foreach (var item3 in item.Assigns)
+                        foreach (var assign in item.Assigns)
                         {
-                            if (item2.Type2 == item3)
+                            if (pinAndAssign.Type2 == assign)
                             {
-                                item2.Type1.Error_PinAssignGate = item.Message;
-                                item2.Type1.Error_PinAssignPinNumber = item.Message;
+                                pinAndAssign.Type1.Error_PinAssignGate = item.Message;
+                                pinAndAssign.Type1.Error_PinAssignPinNumber = item.Message;
                             }
                         }
                     }
@@ -738,21 +738,21 @@ namespace Renrano.UI.Dialog.PartsObjects
             if (!IsEditable)
                 return;
 
-            var z = GetAttribute(attr_name, null);
+            var attribute = GetAttribute(attr_name, null);
 
-            if (z?.Name is not null)
+            if (attribute?.Name is not null)
             {
-                string z2 = z.Value;
-                string attr_value2 = attr_value;
+                string currentValue = attribute.Value;
+                string importValue = attr_value;
 
-                var viewname = DefinitionedAttribute.ToViewName(z.Name);
+                var viewname = DefinitionedAttribute.ToViewName(attribute.Name);
 
                 // An empty current value is overwritten without asking. A non-empty value stays
                 // when it already equals the import, or when the callback declines the override.
-                if (!z2.IsEmpty() && (z2 == attr_value2 || !override_check_message(z2)))
+                if (!currentValue.IsEmpty() && (currentValue == importValue || !override_check_message(currentValue)))
                     return;
 
-                z.Value = attr_value;
+                attribute.Value = attr_value;
             }
         }
     }
