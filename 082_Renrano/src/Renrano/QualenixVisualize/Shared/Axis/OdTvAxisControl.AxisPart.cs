@@ -115,25 +115,25 @@ namespace Renrano.QualenixVisualize.Shared.Axis
                 var three_d_part = base_length - plain_part;
                 var two_d_part = base_length / 65.0;
                 var three_d_width = two_d_part * 5.0;
-                OdGePoint3d start1 = new OdGePoint3d(_center);
-                OdGePoint3d end1 = new OdGePoint3d(start1);
-                OdGePoint3d start2 = new OdGePoint3d(end1);
+                OdGePoint3d shaftStart = new OdGePoint3d(_center);
+                OdGePoint3d shaftEnd = new OdGePoint3d(shaftStart);
+                OdGePoint3d tipEnd = new OdGePoint3d(shaftEnd);
                 // Only "x", "y" and "z" are accepted, and any other name throws. The shaft runs
-                // from the centre to end1, and the tip runs from end1 to start2.
+                // from the centre to shaftEnd, and the tip runs from shaftEnd to tipEnd.
                 if (_axis_name.Equals("x"))
                 {
-                    end1.x += plain_part;
-                    start2.x = end1.x + three_d_part;
+                    shaftEnd.x += plain_part;
+                    tipEnd.x = shaftEnd.x + three_d_part;
                 }
                 else if (_axis_name.Equals("y"))
                 {
-                    end1.y += plain_part;
-                    start2.y = end1.y + three_d_part;
+                    shaftEnd.y += plain_part;
+                    tipEnd.y = shaftEnd.y + three_d_part;
                 }
                 else if (_axis_name.Equals("z"))
                 {
-                    end1.z += plain_part;
-                    start2.z = end1.z + three_d_part;
+                    shaftEnd.z += plain_part;
+                    tipEnd.z = shaftEnd.z + three_d_part;
                 }
                 else
                 {
@@ -143,15 +143,15 @@ namespace Renrano.QualenixVisualize.Shared.Axis
                 {
                     _axis_id = _model_id.openObject(OdTv_OpenMode.kForWrite).appendGroup(_axis_name);
                     OdTvGroup group = _axis_id.openObjectAsGroup(OdTv_OpenMode.kForWrite);
-                    _plain_id = _make_axis(group, start1, end1, two_d_part, default_color, _axis_name);
+                    _plain_id = _make_axis(group, shaftStart, shaftEnd, two_d_part, default_color, _axis_name);
                     // The tip is a cylinder whose radius goes from three_d_width down to 0, which
                     // makes a cone.
-                    _split_3d_id = _make_axis(group, end1, start2, three_d_width, 0.0, default_color, _axis_name);
+                    _split_3d_id = _make_axis(group, shaftEnd, tipEnd, three_d_width, 0.0, default_color, _axis_name);
                     _visible_id = group.appendEntity(_axis_name + "_visible");
                     var visible = _visible_id.openObject(OdTv_OpenMode.kForWrite);
                     // The ray starts at the centre and points outward along the shaft. It stays
                     // hidden until SetVisible(true) is called.
-                    visible.appendInfiniteLine(start1, end1, OdTvInfiniteLineData_Type.kRay);
+                    visible.appendInfiniteLine(shaftStart, shaftEnd, OdTvInfiniteLineData_Type.kRay);
                     visible.setVisibility(new OdTvVisibilityDef(false));
                     visible.setColor(default_color);
                 }
@@ -196,23 +196,23 @@ namespace Renrano.QualenixVisualize.Shared.Axis
                 var three_d_part = base_length - plain_part;
                 var two_d_part = base_length / 65.0;
                 var three_d_width = two_d_part * 5.0;
-                OdGePoint3d start1 = new OdGePoint3d(new_center);
-                OdGePoint3d end1 = new OdGePoint3d(start1);
-                OdGePoint3d start2 = new OdGePoint3d(end1);
+                OdGePoint3d shaftStart = new OdGePoint3d(new_center);
+                OdGePoint3d shaftEnd = new OdGePoint3d(shaftStart);
+                OdGePoint3d tipEnd = new OdGePoint3d(shaftEnd);
                 if (_axis_name.Equals("x"))
                 {
-                    end1.x += plain_part;
-                    start2.x = end1.x + three_d_part;
+                    shaftEnd.x += plain_part;
+                    tipEnd.x = shaftEnd.x + three_d_part;
                 }
                 else if (_axis_name.Equals("y"))
                 {
-                    end1.y += plain_part;
-                    start2.y = end1.y + three_d_part;
+                    shaftEnd.y += plain_part;
+                    tipEnd.y = shaftEnd.y + three_d_part;
                 }
                 else if (_axis_name.Equals("z"))
                 {
-                    end1.z += plain_part;
-                    start2.z = end1.z + three_d_part;
+                    shaftEnd.z += plain_part;
+                    tipEnd.z = shaftEnd.z + three_d_part;
                 }
                 else
                 {
@@ -220,14 +220,14 @@ namespace Renrano.QualenixVisualize.Shared.Axis
                 }
                 // The shaft gets equal radii at both ends so it stays a straight cylinder rather
                 // than tapering.
-                _update_axis(_plain_id, start1, end1, two_d_part, two_d_part);
-                _update_axis(_split_3d_id, end1, start2, three_d_width, 0.0);
+                _update_axis(_plain_id, shaftStart, shaftEnd, two_d_part, two_d_part);
+                _update_axis(_split_3d_id, shaftEnd, tipEnd, three_d_width, 0.0);
                 using (var scope = new MemoryTransactionScope())
                 {
                     // Assumes the visible entity's first geometry item is the ray added in _make.
                     var data = _visible_id.openObject(OdTv_OpenMode.kForWrite).getGeometryDataIterator().getGeometryData().openAsInfiniteLine();
-                    data.setFirst(start1);
-                    data.setSecond(end1);
+                    data.setFirst(shaftStart);
+                    data.setSecond(shaftEnd);
                 }
             }
 
