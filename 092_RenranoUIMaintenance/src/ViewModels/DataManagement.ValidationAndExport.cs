@@ -138,7 +138,7 @@ namespace Renrano.UI.Maintenance.ViewModels
                                     // Each part gets its own sub-step, and disposing it advances
                                     // the progress bar even if the title update is the only work
                                     // done.
-                                    using (ProgressNavigator.ISubClient subNavi2 = subNavi.IncStepCreateSubNavigator())
+                                    using (ProgressNavigator.ISubClient partStep = subNavi.IncStepCreateSubNavigator())
                                     {
                                         subNavi.Navigate = keyAndPath.PartTitle;
 

@@ -298,9 +298,9 @@ namespace Renrano.UI.Maintenance.ViewModels
                                 // always in that order, so it does not interleave with other
                                 // writers of the same qdb. Keep the same order wherever both locks
                                 // are taken.
-                                using (var ci = Renrano.Utility.Const.ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.TransactionDatebaseLock, qdb_path))
+                                using (var transactionLock = Renrano.Utility.Const.ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.TransactionDatebaseLock, qdb_path))
                                 {
-                                    using (var ci2 = Renrano.Utility.Const.ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.CacheFixAndNotifyLock, qdb_path))
+                                    using (var cacheLock = Renrano.Utility.Const.ApplicationLock.CreateSection_LockOrWait(ApplicationLock.LockTypes.CacheFixAndNotifyLock, qdb_path))
                                     {
                                         ff.Commit();
                                     }
@@ -314,16 +314,16 @@ namespace Renrano.UI.Maintenance.ViewModels
                         }
                     }
 
-                    using (var prog2 = ProgressNavigator.CreateNavigator(null))
+                    using (var cleanupNavigator = ProgressNavigator.CreateNavigator(null))
                     {
-                        using (var pro = prog2.CreateSubNavigator(Message.CleaningUp, used_files.Count()))
+                        using (var cleanupStep = cleanupNavigator.CreateSubNavigator(Message.CleaningUp, used_files.Count()))
                         {
                             // A failure while deleting one file reaches the outer catch, leaving
                             // the remaining files in place and returning false.
                             foreach (var kv in used_files)
                             {
                                 File.Delete(kv.Key);
-                                pro.IncStep();
+                                cleanupStep.IncStep();
                             }
                         }
                     }
