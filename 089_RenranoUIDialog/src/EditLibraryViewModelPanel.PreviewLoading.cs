@@ -83,11 +83,11 @@ namespace Renrano.UI.Dialog
 			// Pin
 			Data.AbstractPin pin = null;
 			if (sch_config.Item4 != null) pin = (sym as Renrano.Data.Interface.ILinkedSymbol)?.GetPinFromPinNo(sch_config.Item4.AssignPinNumber);
-			var path2 = sym?.Path;
+			var previewPath = sym?.Path;
 			// With this option the path is emptied, so the preview shows the "placed" icon instead
 			// of one derived from the path's spatial.
-			if (Option == StringTable.GetString(157770)) path2 = string.Empty;
-			_set_preview_symbol(sym, pin, path2);
+			if (Option == StringTable.GetString(157770)) previewPath = string.Empty;
+			_set_preview_symbol(sym, pin, previewPath);
 			Preview.CurrentPreviewType = PreviewPanel.PreviewType.SCH;
 		}
 
