@@ -240,15 +240,15 @@ namespace Renrano.UI.Manager
             // throw InvalidCastException.
             RenranoWindow window = (RenranoWindow)renranoWindow;
 
-            List<string> list = window.WorkspaceManager.GetUserWorkSpaceKeyList();
+            List<string> workspaceKeys = window.WorkspaceManager.GetUserWorkSpaceKeyList();
 
             // The separator is added only when there are user workspaces, so an empty list leaves
             // no trailing separator.
-            if (list.Any())
+            if (workspaceKeys.Any())
             {
                 parentMenu.Items.AddSeparator();
             }
-            foreach (string key in list)
+            foreach (string key in workspaceKeys)
             {
                 // User workspaces carry CommandIdentify.None. Each one is told apart only by its
                 // Command string, which embeds the workspace key between two resource strings, and
