@@ -211,11 +211,11 @@ namespace Renrano.UI.Manager
             }
             
 
-			List<string> list = names.ToList();
+			List<string> sortedNames = names.ToList();
             // List.Sort with the default string comparer orders the names by the current culture.
-            list.Sort();
+            sortedNames.Sort();
 
-			return list.ToArray();
+			return sortedNames.ToArray();
 		}
 
 		#region **** Links\ ****
