@@ -958,15 +958,15 @@ namespace Renrano.UI.Dialog
                 if (SelectedAttributes.Value == null) return;
 
                 // 要素の上下を入れ替える
-                var list = Attributes.Value.ToList();
+                var currentOrder = Attributes.Value.ToList();
                 // The intersection drops selected items that are no longer in the list, so a stale
                 // selection never reaches Move.
-                var move_attributes = new HashSet<AttributeItem2>(list.Intersect(SelectedAttributes.Value.ToList()));
+                var move_attributes = new HashSet<AttributeItem2>(currentOrder.Intersect(SelectedAttributes.Value.ToList()));
 
                 // Rows are walked from top to bottom so that a block of adjacent selected rows
                 // shifts up together; each row moves into the slot its upper neighbour has just
                 // left.
-                foreach (var attr in list.Where(move_attributes.Contains).ToList())
+                foreach (var attr in currentOrder.Where(move_attributes.Contains).ToList())
                 {
                     // for文で削除追加してるのでindexが変わるので毎回取得する。
                     int index = Attributes.Value.IndexOf(attr);
@@ -993,10 +993,10 @@ namespace Renrano.UI.Dialog
                 if (SelectedAttributes.Value == null) return;
 
                 // 要素の上下を入れ替える
-                var list = Attributes.Value.Reverse().ToList();
-                var move_attributes = new HashSet<AttributeItem2>(list.Intersect(SelectedAttributes.Value.ToList()));
+                var bottomUpOrder = Attributes.Value.Reverse().ToList();
+                var move_attributes = new HashSet<AttributeItem2>(bottomUpOrder.Intersect(SelectedAttributes.Value.ToList()));
 
-                foreach (var attr in list.Where(move_attributes.Contains).ToList())
+                foreach (var attr in bottomUpOrder.Where(move_attributes.Contains).ToList())
                 {
                     // for文で削除追加してるのでindexが変わるので毎回取得する。
                     int index = Attributes.Value.IndexOf(attr);
@@ -1099,16 +1099,16 @@ namespace Renrano.UI.Dialog
 
                     if (dialog.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
                     if (!Renrano.Utility.IO.Path.IsEnablePath(dialog.FileName)) return;
-                    List<string> list = new List<string>();
+                    List<string> exportNames = new List<string>();
 
                     foreach (var attr in Attributes.Value)
                     {
                         // Names are converted to the export form so the file can be read back
                         // through ConvertAttributeNameToImport in the import handler.
-                        list.Add(DefinitionedAttribute.ConvertAttributeNameToExport(attr.Name.Value));
+                        exportNames.Add(DefinitionedAttribute.ConvertAttributeNameToExport(attr.Name.Value));
                     }
 
-                    if (StringsWriter.Instance.Write(dialog.FileName, list, dialog.Encoding))
+                    if (StringsWriter.Instance.Write(dialog.FileName, exportNames, dialog.Encoding))
                     {
                         MessageDialog.Show(StringMessage.ExportBomSetting_ExportComplete, Interface.UI.Dialog.Type.MessageDialog_CaptionType.Information);
                     }
