@@ -27,7 +27,7 @@ namespace Renrano.UI.Maintenance.ViewModels
 			{
 				// Paths seen so far; a path that fails to be added here has appeared before and
 				// goes into duplicates.
-				HashSet<string> hashSet = new HashSet<string>();
+				HashSet<string> seenPaths = new HashSet<string>();
 				Renrano.Data.IO.SQLite.SearchResult.Directory[] references = this.fq;
 				// A set, so a path referenced three or more times is still reported once.
 				HashSet<string> duplicates = new HashSet<string>();
@@ -35,7 +35,7 @@ namespace Renrano.UI.Maintenance.ViewModels
 				{
 					Renrano.Data.IO.SQLite.SearchResult.Directory directory = references[i];
 					string directoryPath = this.fo.GetDirectoryPath(directory.ID);
-					if (!hashSet.Add(directoryPath))
+					if (!seenPaths.Add(directoryPath))
 					{
 						duplicates.Add(directoryPath);
 					}
