@@ -193,12 +193,12 @@ public partial class SchDetailProperty : SchPropertyControl
                     var dataCore = parent.DataCore;
                     Library library = null;
                     Symbol symbol = null;
-                    int[] array = dataCore.TempDataManager.SelectedObjects.SymbolIDs.ToArray();
+                    int[] selectedSymbolIds = dataCore.TempDataManager.SelectedObjects.SymbolIDs.ToArray();
                     // Symbols without a library are skipped. If the selected symbols belong to two
                     // different libraries, the method returns before any command is issued.
-                    for (int i = 0; i < array.Length; i++)
+                    for (int i = 0; i < selectedSymbolIds.Length; i++)
                     {
-                        int key = array[i];
+                        int key = selectedSymbolIds[i];
                         symbol = dataCore.TempDataManager.SelectedObjects[key] as Symbol;
                         if (symbol == null)
                         {
