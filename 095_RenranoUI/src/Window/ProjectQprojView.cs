@@ -95,7 +95,7 @@ namespace Renrano.UI.Window
                                 dragSimulation.draggedProject = dragSimulation.drag.ParentProject ?? (dragSimulation.drag as Project);
                                 // Dragging a whole project reorders the top-level projects. For
                                 // example, dragging the project at index 2 onto the one at index 0
-                                // gives num 2 >= num2 0, so msg is 1105 (MoveParent); dragging
+                                // gives draggedIndex 2 >= droppedIndex 0, so msg is 1105 (MoveParent); dragging
                                 // index 0 onto index 2 gives 1112 (MoveChild).
                                 if (dragSimulation.drag is Project)
                                 {
