@@ -86,10 +86,10 @@ public partial class SchDetailProperty : SchPropertyControl
             string gateNumber = symbol.GetGateNumber();
             // If the gate numbers differ, the row stays with an empty list because gateNames was
             // already cleared above.
-            foreach (var item in objs.Objects.OfType<Symbol>())
+            foreach (var otherSymbol in objs.Objects.OfType<Symbol>())
             {
-                string gateNumber2 = item.GetGateNumber();
-                if (gateNumber != gateNumber2)
+                string otherGateNumber = otherSymbol.GetGateNumber();
+                if (gateNumber != otherGateNumber)
                 {
                     return;
                 }
