@@ -773,15 +773,15 @@ namespace Renrano.UI.Dialog.PartsObjects
     /// </summary>
     public string GetNodeKeyForProjectWindow()
     {
-      if (this.GetParent<ProjectNodeBase>(true) is AbstractProjectNode parent1)
+      if (this.GetParent<ProjectNodeBase>(true) is AbstractProjectNode projectParent)
       {
-        return $"{parent1.UniqKeyForProjectWindow}/{this.ProjectVersion}/{this.ID}/{this.GetType().Name}";
+        return $"{projectParent.UniqKeyForProjectWindow}/{this.ProjectVersion}/{this.ID}/{this.GetType().Name}";
       }
       else
       {
         // A project node with no project parent uses its own key as the prefix.
-        if (this is AbstractProjectNode parent2)
-          return $"{parent2.UniqKeyForProjectWindow}/{this.ProjectVersion}/{this.ID}/{this.GetType().Name}";
+        if (this is AbstractProjectNode selfProject)
+          return $"{selfProject.UniqKeyForProjectWindow}/{this.ProjectVersion}/{this.ID}/{this.GetType().Name}";
         // A node outside any project breaks into the debugger when that setting is on. It then
         // falls back to a "#root#" prefix that includes ProjectID.
         Renrano.Utility.Debug.Setting.Break();
