@@ -216,10 +216,10 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
 
             // The arguments are anchored at the midpoint of the two arrows, using integer division
             // that truncates toward zero. For example, (0,0) and (1001,-501) give (500,-250).
-            long x3 = (x1 + x2) / 2;
-            long y3 = (y1 + y2) / 2;
+            long midX = (x1 + x2) / 2;
+            long midY = (y1 + y2) / 2;
             AbstractDimension.AbstractDimensionArguments arguments
-                = AbstractDimension.CreateArguments(setting, unitType, x3, y3, id, headerGuid);
+                = AbstractDimension.CreateArguments(setting, unitType, midX, midY, id, headerGuid);
 
             arguments.DimensionArrowAlignType = arrowType;
             arguments.Header = header;
@@ -438,12 +438,12 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             string footer = this.DimInfoText.GetFooter();
 
             // Dimensionオブジェクトへの変換
-            long x3 = (x1 + x2) / 2;
+            long midX = (x1 + x2) / 2;
             // The anchor is the truncated midpoint of the centre and the arc point. For example,
             // (10,10) and (15,-3) give (12,3).
-            long y3 = (y1 + y2) / 2;
+            long midY = (y1 + y2) / 2;
             AbstractDimension.AbstractDimensionArguments arguments
-                = AbstractDimension.CreateArguments(setting, unitType, x3, y3, id, headerGuid);
+                = AbstractDimension.CreateArguments(setting, unitType, midX, midY, id, headerGuid);
 
             arguments.DimensionArrowAlignType = arrowType;
             arguments.Header = header;
