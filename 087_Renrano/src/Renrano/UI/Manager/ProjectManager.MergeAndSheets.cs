@@ -365,45 +365,45 @@ namespace Renrano.UI.Manager
 				throw new Renrano.Utility.InvalidOperationException();
 			}
 			string uniqeName = GetUniqeName(save_name);
-			PCBFileIdentifier pCBFileIdentifier = new PCBFileIdentifier
+			PCBFileIdentifier newIdentifier = new PCBFileIdentifier
 			{
 				Name = uniqeName,
 				FixName = uniqeName,
 				ParentProject = Project
 			};
-			pCBFileIdentifier.FixPath = pCBFileIdentifier.Header.Path;
-			pCBFileIdentifier.Header.SharedModifiedAt = modified_at;
-			pCBFileIdentifier.SharedIsDirty = true;
+			newIdentifier.FixPath = newIdentifier.Header.Path;
+			newIdentifier.Header.SharedModifiedAt = modified_at;
+			newIdentifier.SharedIsDirty = true;
 			// The clone's data manager and environment form the entity the new identifier reads
 			// from.
-			IPCBDataCoreInfo iPCBDataCoreInfo = core.Clone(false);
+			IPCBDataCoreInfo coreCopy = core.Clone(false);
 			ClonableEntity clonableEntity = new ClonableEntity();
-			clonableEntity.AnyEntities.Add(iPCBDataCoreInfo.DataManager);
-			clonableEntity.AnyEntities.Add(iPCBDataCoreInfo.Environment);
-			pCBFileIdentifier.ReadFromEntity(clonableEntity);
-			CreatePCBDataCore(pCBFileIdentifier);
-			edit_action?.Invoke(pCBFileIdentifier.Core);
+			clonableEntity.AnyEntities.Add(coreCopy.DataManager);
+			clonableEntity.AnyEntities.Add(coreCopy.Environment);
+			newIdentifier.ReadFromEntity(clonableEntity);
+			CreatePCBDataCore(newIdentifier);
+			edit_action?.Invoke(newIdentifier.Core);
 			// Footprint link and reload settings are deep-cloned so that edits in the new board do
 			// not reach the source core.
 			if (core != null)
 			{
 				LinkFootPrintSettingModel linkFootPrintSettingModel = core.Environment.SafetyGetModel<LinkFootPrintSettingModel>(SettingModelKey.SettingModelLinkFootPrint);
-				(pCBFileIdentifier.Core as IPCBDataCore).Environment.SettingModels[SettingModelKey.SettingModelLinkFootPrint] = linkFootPrintSettingModel.DeepClone();
+				(newIdentifier.Core as IPCBDataCore).Environment.SettingModels[SettingModelKey.SettingModelLinkFootPrint] = linkFootPrintSettingModel.DeepClone();
 				ReloadFootprintSettingModel reloadFootprintSettingModel = core.Environment.SafetyGetModel<ReloadFootprintSettingModel>(SettingModelKey.SettingModelReloadFootprint);
-				(pCBFileIdentifier.Core as IPCBDataCore).Environment.SettingModels[SettingModelKey.SettingModelReloadFootprint] = reloadFootprintSettingModel.DeepClone();
+				(newIdentifier.Core as IPCBDataCore).Environment.SettingModels[SettingModelKey.SettingModelReloadFootprint] = reloadFootprintSettingModel.DeepClone();
 			}
 			// Added before the sheet file is registered so the registration sees it. On failure it
 			// is removed again to keep the list and the store consistent.
-			Project.InnerIdentifiers.Add(pCBFileIdentifier);
+			Project.InnerIdentifiers.Add(newIdentifier);
 			if (this is ICpmProjectManager cpmProjectManager)
 			{
 				try
 				{
-					cpmProjectManager.AddSheetFile(pCBFileIdentifier);
+					cpmProjectManager.AddSheetFile(newIdentifier);
 				}
 				catch
 				{
-					Project.InnerIdentifiers.Remove(pCBFileIdentifier);
+					Project.InnerIdentifiers.Remove(newIdentifier);
 					throw;
 				}
 			}
@@ -411,9 +411,9 @@ namespace Renrano.UI.Manager
 			{
 				Project.IsUpdated = true;
 			}
-			_ui_touch_identifier(pCBFileIdentifier);
+			_ui_touch_identifier(newIdentifier);
 			RaiseProjectEditedEvent();
-			return pCBFileIdentifier.FixPath;
+			return newIdentifier.FixPath;
 		}
 
 		/// <summary>
