@@ -128,21 +128,21 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 		}
 		// Keys are copied first because assigning through the indexer while enumerating the
 		// dictionary would invalidate the enumerator.
-		var del1 = handlesById.Keys.ToArray();
-		for (int i = 0; i < del1.Length; i++) {
-			int key = del1[i];
-			DrawEntry val = handlesById[key];
-			val.Position.X += dx;
-			val.Position.Y += dy;
-			handlesById[key] = val;
+		var handleKeys = handlesById.Keys.ToArray();
+		for (int i = 0; i < handleKeys.Length; i++) {
+			int key = handleKeys[i];
+			DrawEntry entry = handlesById[key];
+			entry.Position.X += dx;
+			entry.Position.Y += dy;
+			handlesById[key] = entry;
 		}
-		var del2 = cachedAreas.Keys.ToArray();
-		for (int i = 0; i < del2.Length; i++) {
-			int key = del2[i];
-			BoundsHolder val = cachedAreas[key];
-			val.Bounds.X += dx;
-			val.Bounds.Y += dy;
-			cachedAreas[key] = val;
+		var areaKeys = cachedAreas.Keys.ToArray();
+		for (int i = 0; i < areaKeys.Length; i++) {
+			int key = areaKeys[i];
+			BoundsHolder holder = cachedAreas[key];
+			holder.Bounds.X += dx;
+			holder.Bounds.Y += dy;
+			cachedAreas[key] = holder;
 		}
 	}
 

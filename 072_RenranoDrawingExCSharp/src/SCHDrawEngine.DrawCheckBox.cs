@@ -54,15 +54,15 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
             // and to the theme text colour before that.
             outsidecolor = (HasPortPinColors ? ActiveFrameColor : environment.Colors.TextColor);
         }
-        uint c = GetDrawColor(obj, outsidecolor, state);
+        uint outsideDrawColor = GetDrawColor(obj, outsidecolor, state);
         // Adding 0.5 before the int cast rounds to the nearest pixel, for example 2.6 becomes 3.
         // Thin lines round to 0, which is clamped to 1 so the outline never disappears.
-        int num = (int)(scaleOut * scaleNow * (double)obj.OutsideThickness * scaleFactor + 0.5);
-        if (num <= 0)
+        int outsideThickness = (int)(scaleOut * scaleNow * (double)obj.OutsideThickness * scaleFactor + 0.5);
+        if (outsideThickness <= 0)
         {
-            num = 1;
+            outsideThickness = 1;
         }
-        DrawOutsideLines(obj, state, c, num);
+        DrawOutsideLines(obj, state, outsideDrawColor, outsideThickness);
         // An unchecked box ends here with only its outline, so no inside colour or thickness is
         // computed.
         if (!obj.IsChecked)
@@ -74,65 +74,65 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
         {
             insidecolor = (HasPortPinColors ? ActiveFrameColor : environment.Colors.TextColor);
         }
-        uint c2 = GetDrawColor(obj, insidecolor, state);
-        int num2 = (int)(scaleOut * scaleNow * (double)obj.InsideThickness * scaleFactor + 0.5);
-        if (num2 <= 0)
+        uint insideDrawColor = GetDrawColor(obj, insidecolor, state);
+        int insideThickness = (int)(scaleOut * scaleNow * (double)obj.InsideThickness * scaleFactor + 0.5);
+        if (insideThickness <= 0)
         {
-            num2 = 1;
+            insideThickness = 1;
         }
-        DrawCheckMark(obj, state, c2, num2);
+        DrawCheckMark(obj, state, insideDrawColor, insideThickness);
     }
     /// <summary>
     /// Pick-buffer version of the check box. Every part uses the same ID colour so any hit maps
     /// back to this object.
     /// </summary>
-    private void DrawCheckBoxOutline(CheckBox a, DrawState e, double scaleNow, double scaleOut)
+    private void DrawCheckBoxOutline(CheckBox checkBox, DrawState state, double scaleNow, double scaleOut)
     {
-        uint num = SetColorForDraw(a.ID);
-        uint c = num;
-        int num2 = (int)(scaleOut * scaleNow * (double)a.OutsideThickness * scaleFactor + 0.5);
-        if (num2 <= 0)
+        uint pickColor = SetColorForDraw(checkBox.ID);
+        uint color = pickColor;
+        int outsideThickness = (int)(scaleOut * scaleNow * (double)checkBox.OutsideThickness * scaleFactor + 0.5);
+        if (outsideThickness <= 0)
         {
-            num2 = 1;
+            outsideThickness = 1;
         }
         // widthOffset widens pick lines beyond the visible width, which makes thin strokes easier
         // to hit.
-        num2 += widthOffset;
-        DrawOutsideLines(a, e, c, num2);
-        if (a.IsChecked)
+        outsideThickness += widthOffset;
+        DrawOutsideLines(checkBox, state, color, outsideThickness);
+        if (checkBox.IsChecked)
         {
-            int num4 = (int)(scaleOut * scaleNow * (double)a.InsideThickness * scaleFactor + 0.5);
-            if (num4 <= 0)
+            int insideThickness = (int)(scaleOut * scaleNow * (double)checkBox.InsideThickness * scaleFactor + 0.5);
+            if (insideThickness <= 0)
             {
-                num4 = 1;
+                insideThickness = 1;
             }
-            num4 += widthOffset;
-            DrawCheckMark(a, e, c, num4);
+            insideThickness += widthOffset;
+            DrawCheckMark(checkBox, state, color, insideThickness);
         }
         // Filling the inner frame makes a click anywhere inside the box count as a hit, not just a
         // click on its lines.
-        DrawCheckBoxFrame(a, e, c);
+        DrawCheckBoxFrame(checkBox, state, color);
     }
-    private void DrawCheckBoxFrame(CheckBox a, DrawState e, uint c)
+    private void DrawCheckBoxFrame(CheckBox checkBox, DrawState state, uint color)
     {
         // Inner square side is Size minus Padding on both sides. For example, Size 100 and Padding
         // 10 give 80, starting at PointX-50+10.
-        long num = a.Size - 2 * a.Padding;
-        long pointX = a.PointX - a.Size / 2 + a.Padding;
-        long pointY = a.PointY - a.Size / 2 + a.Padding;
+        long innerSize = checkBox.Size - 2 * checkBox.Padding;
+        long pointX = checkBox.PointX - checkBox.Size / 2 + checkBox.Padding;
+        long pointY = checkBox.PointY - checkBox.Size / 2 + checkBox.Padding;
         Point p = DuToScreenPoint(pointX, pointY);
-        Point p2 = DuToScreenPoint(pointX + num, pointY + num);
+        Point p2 = DuToScreenPoint(pointX + innerSize, pointY + innerSize);
         // The Gdi32 mode writes straight into the pixel buffer. The Direct2D mode draws through
         // the HDC with GDI calls. Any other mode draws nothing.
         if (drawMode == RenderMode.Gdi32)
         {
-            var (surface, width) = GetPixelBuffer(e);
-            FillRectangleOnSurface(surface, width, c, p, p2);
+            var (surface, width) = GetPixelBuffer(state);
+            FillRectangleOnSurface(surface, width, color, p, p2);
         }
         else if (drawMode == RenderMode.Direct2D)
         {
-            nint hdc = GetDrawHdc(e);
-            DrawRectangleGdi(hdc, c, p, p2);
+            nint hdc = GetDrawHdc(state);
+            DrawRectangleGdi(hdc, color, p, p2);
         }
     }
     public void TempDrawCheckBox(CheckBox obj, DrawState state)
@@ -141,82 +141,82 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
         // colour with highlightColor.
         DrawCheckBox(obj, DrawState.Temporary);
     }
-    private void DrawOutsideLines(CheckBox a, DrawState e, uint c, int thick)
+    private void DrawOutsideLines(CheckBox checkBox, DrawState state, uint color, int thickness)
     {
-        LineSegment[] lineSegments = a.GetLineSegments();
+        LineSegment[] lineSegments = checkBox.GetLineSegments();
         if (drawMode == RenderMode.Gdi32)
         {
-            var (surface, width) = GetPixelBuffer(e);
-            DrawSegmentsNative(surface, width, thick, c, lineSegments);
+            var (surface, width) = GetPixelBuffer(state);
+            DrawSegmentsNative(surface, width, thickness, color, lineSegments);
         }
         else if (drawMode == RenderMode.Direct2D)
         {
-            nint hdc = GetDrawHdc(e);
-            DrawSegmentsPen(hdc, thick, c, lineSegments);
+            nint hdc = GetDrawHdc(state);
+            DrawSegmentsPen(hdc, thickness, color, lineSegments);
         }
     }
-    private void DrawCheckMark(CheckBox a, DrawState e, uint c, int thick)
+    private void DrawCheckMark(CheckBox checkBox, DrawState state, uint color, int thickness)
     {
-        CheckBoxStyle enum_ = a.Style.ToEnum<CheckBoxStyle>();
-        CheckBoxStyle checkBoxStyle = enum_;
+        CheckBoxStyle style = checkBox.Style.ToEnum<CheckBoxStyle>();
+        CheckBoxStyle checkBoxStyle = style;
         if (checkBoxStyle == CheckBoxStyle.Cross)
         {
-            DrawCrossStyle(a, e, thick, c);
+            DrawCrossStyle(checkBox, state, thickness, color);
         }
         else if (checkBoxStyle == CheckBoxStyle.Check)
         {
-            DrawTickStyle(a, e, thick, c);
+            DrawTickStyle(checkBox, state, thickness, color);
         }
     }
     /// <summary>
     /// The cross style fills a square half the inner size, centred on the point, and outlines it
     /// with four segments. For example, inner 80 gives a square from -20 to +20.
     /// </summary>
-    private void DrawCrossStyle(CheckBox a, DrawState e, int thick, uint c)
+    private void DrawCrossStyle(CheckBox checkBox, DrawState state, int thickness, uint color)
     {
-        long num = a.Size - 2 * a.Padding;
-        Point p1 = DuToScreenPoint(a.PointX - num / 4, a.PointY - num / 4);
-        Point p2 = DuToScreenPoint(a.PointX + num / 4, a.PointY + num / 4);
+        long innerSize = checkBox.Size - 2 * checkBox.Padding;
+        Point p1 = DuToScreenPoint(checkBox.PointX - innerSize / 4, checkBox.PointY - innerSize / 4);
+        Point p2 = DuToScreenPoint(checkBox.PointX + innerSize / 4, checkBox.PointY + innerSize / 4);
         LineSegment[] lines = new LineSegment[4];
-        lines[0] = new LineSegment { P1 = new PointL(a.PointX - num / 4, a.PointY - num / 4), P2 = new PointL { X = a.PointX + num / 4, Y = a.PointY - num / 4 } };
+        lines[0] = new LineSegment { P1 = new PointL(checkBox.PointX - innerSize / 4, checkBox.PointY - innerSize / 4), P2 = new PointL { X = checkBox.PointX + innerSize / 4, Y = checkBox.PointY - innerSize / 4 } };
         // Each segment starts where the previous one ends, and the last returns to lines[0].P1, so
         // the outline closes.
-        lines[1] = new LineSegment { P1 = lines[0].P2, P2 = new PointL(lines[0].P2.X, lines[0].P2.Y + num / 2) };
-        lines[2] = new LineSegment { P1 = lines[1].P2, P2 = new PointL(lines[1].P2.X - num / 2, lines[1].P2.Y) };
+        lines[1] = new LineSegment { P1 = lines[0].P2, P2 = new PointL(lines[0].P2.X, lines[0].P2.Y + innerSize / 2) };
+        lines[2] = new LineSegment { P1 = lines[1].P2, P2 = new PointL(lines[1].P2.X - innerSize / 2, lines[1].P2.Y) };
         lines[3] = new LineSegment { P1 = lines[2].P2, P2 = lines[0].P1 };
 
         if (drawMode == RenderMode.Gdi32)
         {
-            var (surface, width) = GetPixelBuffer(e);
-            FillRectangleOnSurface(surface, width, c, p1, p2);
-            DrawSegmentsNative(surface, width, thick, c, lines);
+            var (surface, width) = GetPixelBuffer(state);
+            FillRectangleOnSurface(surface, width, color, p1, p2);
+            DrawSegmentsNative(surface, width, thickness, color, lines);
         }
         else if (drawMode == RenderMode.Direct2D)
         {
-            nint hdc = GetDrawHdc(e);
-            DrawRectangleGdi(hdc, c, p1, p2);
-            DrawSegmentsPen(hdc, thick, c, lines);
+            nint hdc = GetDrawHdc(state);
+            DrawRectangleGdi(hdc, color, p1, p2);
+            DrawSegmentsPen(hdc, thickness, color, lines);
         }
     }
-    private void DrawTickStyle(CheckBox a, DrawState e, int thick, uint c)
+    private void DrawTickStyle(CheckBox checkBox, DrawState state, int thickness, uint color)
     {
-        long num = a.Size - 2 * a.Padding;
-        long pointX = a.PointX - a.Size / 2 + a.Padding;
-        long pointY = a.PointY - a.Size / 2 + a.Padding;
+        long innerSize = checkBox.Size - 2 * checkBox.Padding;
+        long pointX = checkBox.PointX - checkBox.Size / 2 + checkBox.Padding;
+        long pointY = checkBox.PointY - checkBox.Size / 2 + checkBox.Padding;
         // Tick points are at fractions of the inner square: (1/5, 1/2), (2/5, 1/4) and (4/5, 3/4).
         // Integer division truncates, so for inner 80 they are (16,40), (32,20) and (64,60).
-        Point point = DuToScreenPoint(pointX + num / 5, pointY + num / 2);
-        Point item = DuToScreenPoint(pointX + num / 5 * 2, pointY + num / 4);
-        Point point2 = DuToScreenPoint(pointX + num / 5 * 4, pointY + num / 4 * 3);
+        Point startPoint = DuToScreenPoint(pointX + innerSize / 5, pointY + innerSize / 2);
+        Point cornerPoint = DuToScreenPoint(pointX + innerSize / 5 * 2, pointY + innerSize / 4);
+        Point endPoint = DuToScreenPoint(pointX + innerSize / 5 * 4, pointY + innerSize / 4 * 3);
         if (drawMode == RenderMode.Gdi32)
         {
-            var (surface, width) = GetPixelBuffer(e);
-            DrawPolyline(surface, width, thick, c, point, item, point2);
+            var (surface, width) = GetPixelBuffer(state);
+            DrawPolyline(surface, width, thickness, color, startPoint, cornerPoint, endPoint);
         }
         else if (drawMode == RenderMode.Direct2D)
         {
-            nint hdc = GetDrawHdc(e);
-            DrawPenPolyline(hdc, thick, c, point, item, point2);
+            nint hdc = GetDrawHdc(state);
+            DrawPenPolyline(hdc, thickness, color, startPoint, cornerPoint, endPoint);
         }
     }
     private unsafe void DrawPolyline(IntPtr surface, int width, int thickness, uint color, Point p1, Point p2, Point p3)
@@ -275,10 +275,10 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
     /// The colour filter is applied first, then the state-specific change. Selected states replace
     /// the colour entirely, so the filter has no effect in those states.
     /// </summary>
-    private uint GetDrawColor(CheckBox a, uint color, DrawState e)
+    private uint GetDrawColor(CheckBox checkBox, uint color, DrawState state)
     {
-        color = colorFilterEnabled ? environment.ColorFilter.GetFilterdColor(a, color) : color;
-        switch (e)
+        color = colorFilterEnabled ? environment.ColorFilter.GetFilterdColor(checkBox, color) : color;
+        switch (state)
         {
             case DrawState.Highlight:
                 color = Math.HalfBlend(color, highlightColor);
@@ -296,17 +296,17 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
         }
         return color;
     }
-    private nint GetDrawHdc(DrawState e)
+    private nint GetDrawHdc(DrawState state)
     {
-        if (e == DrawState.Temporary)
+        if (state == DrawState.Temporary)
         {
             return tempSurface.Hdc;
         }
         return surface_.Hdc;
     }
-    private (nint, int) GetPixelBuffer(DrawState e)
+    private (nint, int) GetPixelBuffer(DrawState state)
     {
-        if (e == DrawState.Temporary)
+        if (state == DrawState.Temporary)
         {
             return (tempSurface.PtrPixel, tempSurface.Size.Width);
         }

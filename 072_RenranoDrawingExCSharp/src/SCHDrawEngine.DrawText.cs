@@ -31,23 +31,23 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
             return;
         }
         Point p = DuToScreenPoint(obj.PointX, obj.PointY);
-        bool flag = obj.Strikeout;
-        bool flag2 = obj.Italic;
-        bool flag3 = obj.Bold;
-        bool flag4 = obj.Underline;
-        double num = 96.0;
+        bool strikeout = obj.Strikeout;
+        bool italic = obj.Italic;
+        bool bold = obj.Bold;
+        bool underline = obj.Underline;
+        double dpi = 96.0;
         // Converts size to points, then to pixels at 96 DPI. For example, 12 pt gives 16 px.
-        int num2 = (int)(Du2Pt(textScale * obj.Size) * num / 72.0);
-        uint num3 = obj.Color;
+        int fontPixelSize = (int)(Du2Pt(textScale * obj.Size) * dpi / 72.0);
+        uint textColor = obj.Color;
         if (obj.Color.IsDefaultColor())
         {
-            num3 = (HasPortPinColors ? DefaultMemoColor : environment.Colors.TextColor);
+            textColor = (HasPortPinColors ? DefaultMemoColor : environment.Colors.TextColor);
             // Once any text has used a default colour, HasPortPinColors is set. Later
             // default-coloured text and check boxes then take the other fallback colour.
             HasPortPinColors = true;
         }
-        num3 = (colorFilterEnabled ? environment.ColorFilter.GetFilterdColor(obj, num3) : num3);
-        double num4 = Du2Degree((double)obj.Angle);
+        textColor = (colorFilterEnabled ? environment.ColorFilter.GetFilterdColor(obj, textColor) : textColor);
+        double angleDegrees = Du2Degree((double)obj.Angle);
         string text = obj.Content;
         string fontName = obj.FontName;
         LPRECT lpRect = GetBaseRect();
@@ -55,30 +55,30 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
         IntPtr pixel = surface_.PtrPixel;
         uint* picfast = (uint*)pixel.ToPointer();
         int width = surface_.Size.Width;
-        bool flag5 = false;
-        uint num5 = fillColor;
-        uint num6 = handleOutlineColor;
+        bool drawSelectionBox = false;
+        uint handleFill = fillColor;
+        uint handleBorder = handleOutlineColor;
         // Half-size of the anchor handle square in pixels, taken from the current scale.
-        int num7 = GetThicknessFromScale(3);
-        bool flag6 = false;
+        int handleHalfSize = GetThicknessFromScale(3);
+        bool drawHandle = false;
         DrawingDefinitions.AlignType align = DrawingDefinitions.String2AlignType(obj.Align);
         switch (state)
         {
             case DrawState.Highlight:
-                num3 = Math.HalfBlend(num3, highlightColor);
+                textColor = Math.HalfBlend(textColor, highlightColor);
                 break;
             case DrawState.Change:
             case DrawState.NoChange:
-                num3 = selectColor;
-                flag5 = true;
+                textColor = selectColor;
+                drawSelectionBox = true;
                 break;
             case DrawState.ChangeHighlight:
-                num3 = selectColor;
-                num3 = Math.HalfBlend(num3, highlightColor);
-                flag5 = true;
+                textColor = selectColor;
+                textColor = Math.HalfBlend(textColor, highlightColor);
+                drawSelectionBox = true;
                 break;
             case DrawState.Temporary:
-                num3 ^= highlightColor;
+                textColor ^= highlightColor;
                 hdc = tempSurface.Hdc;
                 pixel = tempSurface.PtrPixel;
                 picfast = (uint*)pixel.ToPointer();
@@ -87,10 +87,10 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
                 // they can be erased the same way.
                 if (dataCore.TempDataManager.SelectedObjects.ContainsKey(obj.ID))
                 {
-                    num5 ^= highlightColor;
-                    num6 ^= highlightColor;
-                    flag6 = true;
-                    flag5 = true;
+                    handleFill ^= highlightColor;
+                    handleBorder ^= highlightColor;
+                    drawHandle = true;
+                    drawSelectionBox = true;
                 }
                 break;
             case DrawState.SelectVisible:
@@ -98,10 +98,10 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
                 {
                     return;
                 }
-                num3 = SetColorForDraw(obj.ID);
+                textColor = SetColorForDraw(obj.ID);
                 // Pick fill uses the unscaled ID colour. Applying colorScale would change the ID
                 // and break the lookup.
-                AsmDrawText.FillGDI32Rect(hdc, picfast, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p.y, text, fontName, num2, num3, flag3, flag2, flag4, flag, num4, align);
+                AsmDrawText.FillGDI32Rect(hdc, picfast, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p.y, text, fontName, fontPixelSize, textColor, bold, italic, underline, strikeout, angleDegrees, align);
                 AddPic();
                 return;
             case DrawState.Draw:
@@ -110,37 +110,37 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable
                 // Unknown states draw nothing.
                 return;
         }
-        AsmDrawText.DrawGDI32TextOutUseUpperbar(hdc, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p.y, text, fontName, num2, num3.ToColorScale(colorScale), flag3, flag2, flag4, flag, num4, align);
+        AsmDrawText.DrawGDI32TextOutUseUpperbar(hdc, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p.x, p.y, text, fontName, fontPixelSize, textColor.ToColorScale(colorScale), bold, italic, underline, strikeout, angleDegrees, align);
         switch (drawMode)
         {
             case RenderMode.Gdi32:
-                if (flag6)
+                if (drawHandle)
                 {
-                    Point p3 = DuToScreenPoint(obj.PointX, obj.PointY);
-                    AsmDrawRectangle.FillRectangle(picfast, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p3.x - num7, p3.y - num7, p3.x + num7, p3.y + num7, num6);
+                    Point handleCenter = DuToScreenPoint(obj.PointX, obj.PointY);
+                    AsmDrawRectangle.FillRectangle(picfast, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, handleCenter.x - handleHalfSize, handleCenter.y - handleHalfSize, handleCenter.x + handleHalfSize, handleCenter.y + handleHalfSize, handleBorder);
                     // An outline-coloured square with a fill-coloured square one pixel smaller
                     // inside gives a handle with a 1-pixel border.
-                    AsmDrawRectangle.FillRectangle(picfast, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p3.x - num7 + 1, p3.y - num7 + 1, p3.x + num7 - 1, p3.y + num7 - 1, num5);
+                    AsmDrawRectangle.FillRectangle(picfast, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, handleCenter.x - handleHalfSize + 1, handleCenter.y - handleHalfSize + 1, handleCenter.x + handleHalfSize - 1, handleCenter.y + handleHalfSize - 1, handleFill);
                 }
-                if (flag5)
+                if (drawSelectionBox)
                 {
-                    Point p4 = DuToScreenPoint(src.Left, src.Top);
-                    Point p5 = DuToScreenPoint(src.Right, src.Bottom);
+                    Point areaTopLeft = DuToScreenPoint(src.Left, src.Top);
+                    Point areaBottomRight = DuToScreenPoint(src.Right, src.Bottom);
                     // Dotted rectangle around the object's area, marking it as selected.
-                    AsmDrawRectangle.DrawDda(picfast, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, p4, p5, 0, ImageFillColor, DrawingDefinitions.LineType.Dot);
+                    AsmDrawRectangle.DrawDda(picfast, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, areaTopLeft, areaBottomRight, 0, ImageFillColor, DrawingDefinitions.LineType.Dot);
                 }
                 break;
             case RenderMode.Direct2D:
-                if (flag6)
+                if (drawHandle)
                 {
-                    Point p2 = DuToScreenPoint(obj.PointX, obj.PointY);
-                    Gdi32PenSource gdi32PenSource = Gdi32PenSource.GetPool(1, num6.ToColorScale(colorScale), DrawingDefinitions.LineType.Solid);
-                    Gdi32BrushSource gdi32BrushSource = Gdi32BrushSource.GetPool(num5.ToColorScale(colorScale), DrawingDefinitions.FilledType.Fill);
+                    Point handleCenter = DuToScreenPoint(obj.PointX, obj.PointY);
+                    Gdi32PenSource gdi32PenSource = Gdi32PenSource.GetPool(1, handleBorder.ToColorScale(colorScale), DrawingDefinitions.LineType.Solid);
+                    Gdi32BrushSource gdi32BrushSource = Gdi32BrushSource.GetPool(handleFill.ToColorScale(colorScale), DrawingDefinitions.FilledType.Fill);
                     gdi32PenSource.SelectObjectCached(hdc);
                     gdi32BrushSource.SelectObjectCached(hdc);
-                    GDI32.Rectangle(hdc, p2.x - num7, p2.y - num7, p2.x + num7, p2.y + num7);
+                    GDI32.Rectangle(hdc, handleCenter.x - handleHalfSize, handleCenter.y - handleHalfSize, handleCenter.x + handleHalfSize, handleCenter.y + handleHalfSize);
                 }
-                if (flag5)
+                if (drawSelectionBox)
                 {
                     Point bp = DuToScreenPoint(src.Left, src.Top);
                     Point ep = DuToScreenPoint(src.Right, src.Bottom);

@@ -79,11 +79,11 @@ namespace Renrano.Drawing.Ex.CSharp
             //グリッドの作成
             if (isGridVisible)
             {
-                // temp2 walks drawing x and temp3 walks drawing y. y is stepped the opposite way
+                // gridX walks drawing x and gridY walks drawing y. y is stepped the opposite way
                 // from x because display y grows downward while drawing y grows upward.
-                long temp2 = 0;
-                long temp3 = 0;
-                Point tempPoint = DuToScreenPoint(temp2, temp3);
+                long gridX = 0;
+                long gridY = 0;
+                Point tempPoint = DuToScreenPoint(gridX, gridY);
                 // Step back from the origin until both display coordinates lie left of and above
                 // the clip area, 3 pixels past the edge. The 3-pixel margin matches the half-size
                 // of the crosses drawn below, so a cross just off-screen still shows its arm.
@@ -91,13 +91,13 @@ namespace Renrano.Drawing.Ex.CSharp
                 {
                     if (tempPoint.x >= -3)
                     {
-                        temp2 -= gridStep;
+                        gridX -= gridStep;
                     }
                     if (tempPoint.y >= -3)
                     {
-                        temp3 += gridStep;
+                        gridY += gridStep;
                     }
-                    tempPoint = DuToScreenPoint(temp2, temp3);
+                    tempPoint = DuToScreenPoint(gridX, gridY);
                 }
                 // Step forward again to the first grid line at or past -3 on each axis. This gives
                 // the first x and y that can still touch the visible area.
@@ -105,22 +105,22 @@ namespace Renrano.Drawing.Ex.CSharp
                 {
                     if (tempPoint.x < -3)
                     {
-                        temp2 += gridStep;
+                        gridX += gridStep;
                     }
                     if (tempPoint.y < -3)
                     {
-                        temp3 -= gridStep;
+                        gridY -= gridStep;
                     }
-                    tempPoint = DuToScreenPoint(temp2, temp3);
+                    tempPoint = DuToScreenPoint(gridX, gridY);
                 }
                 // Collect every grid x up to the right edge and every grid y up to the bottom
                 // edge, each with the same 3-pixel margin. The loop runs until both axes have
                 // passed their edge, so the longer axis sets how many steps run.
                 do
                 {
-                    tempPoint = DuToScreenPoint(temp2, temp3);
-                    temp2 += gridStep;
-                    temp3 -= gridStep;
+                    tempPoint = DuToScreenPoint(gridX, gridY);
+                    gridX += gridStep;
+                    gridY -= gridStep;
 
                     // The extra +1 on the x bound lets in one more column than the snap loop does.
                     if (tempPoint.x < r.right + 3 + 1)
@@ -133,38 +133,38 @@ namespace Renrano.Drawing.Ex.CSharp
             // Same walk as the grid points, using the snap step.
             if (isSnapVisible)
             {
-                long temp5 = 0;
-                long temp6 = 0;
-                Point tempPoint = DuToScreenPoint(temp5, temp6);
+                long snapX = 0;
+                long snapY = 0;
+                Point tempPoint = DuToScreenPoint(snapX, snapY);
                 while (tempPoint.x >= -3 || tempPoint.y >= -3)
                 {
                     if (tempPoint.x >= -3)
                     {
-                        temp5 -= snapStep;
+                        snapX -= snapStep;
                     }
                     if (tempPoint.y >= -3)
                     {
-                        temp6 += snapStep;
+                        snapY += snapStep;
                     }
-                    tempPoint = DuToScreenPoint(temp5, temp6);
+                    tempPoint = DuToScreenPoint(snapX, snapY);
                 }
                 while (tempPoint.x < -3 || tempPoint.y < -3)
                 {
                     if (tempPoint.x < -3)
                     {
-                        temp5 += snapStep;
+                        snapX += snapStep;
                     }
                     if (tempPoint.y < -3)
                     {
-                        temp6 -= snapStep;
+                        snapY -= snapStep;
                     }
-                    tempPoint = DuToScreenPoint(temp5, temp6);
+                    tempPoint = DuToScreenPoint(snapX, snapY);
                 }
                 do
                 {
-                    tempPoint = DuToScreenPoint(temp5, temp6);
-                    temp5 += snapStep;
-                    temp6 -= snapStep;
+                    tempPoint = DuToScreenPoint(snapX, snapY);
+                    snapX += snapStep;
+                    snapY -= snapStep;
                     if (tempPoint.x < r.right + 3)
                         xSnapPoint.Add(tempPoint.x);
                     if (tempPoint.y < r.bottom + 3)
@@ -290,10 +290,10 @@ namespace Renrano.Drawing.Ex.CSharp
             double tLevel = 1e-09;
             double qLevel = Scale;
 
-            // d1 is the inner end and d2 the outer end of each tick, both scaled by Scale. For
-            // example, at Scale 20, d1 = 3 and d2 = 10.
-            int d1 = (int)(0.15D * qLevel);
-            int d2 = (int)(0.5D * qLevel);
+            // tickInner is the inner end and tickOuter the outer end of each tick, both scaled by Scale. For
+            // example, at Scale 20, tickInner = 3 and tickOuter = 10.
+            int tickInner = (int)(0.15D * qLevel);
+            int tickOuter = (int)(0.5D * qLevel);
             Point l = DuToScreenPoint(obj.PointX, obj.PointY);
 
             uint color = environment.Colors.PinPointColor;
@@ -339,16 +339,16 @@ namespace Renrano.Drawing.Ex.CSharp
 
                         // The hit square is at least as large as the selection thickness, and
                         // widthOffset is added on top, so small points stay easy to pick.
-                        d2 = System.Math.Max(d2, (int)(tLevel * qLevel * selectThickness * scaleFactor + .5D));
-                        d2 += widthOffset;
+                        tickOuter = System.Math.Max(tickOuter, (int)(tLevel * qLevel * selectThickness * scaleFactor + .5D));
+                        tickOuter += widthOffset;
 
                         switch (drawMode)
                         {
                             case RenderMode.Asm:
                                 // The square is given as left, bottom, right, top, spanning l ±
-                                // d2.
-                                AsmDrawRectangle.FillRectangle(ip, image_width, rt.left, rt.top, rt.right, rt.bottom, l.x - d2,
-                                    l.y + d2, l.x + d2, l.y - d2, cHit);
+                                // tickOuter.
+                                AsmDrawRectangle.FillRectangle(ip, image_width, rt.left, rt.top, rt.right, rt.bottom, l.x - tickOuter,
+                                    l.y + tickOuter, l.x + tickOuter, l.y - tickOuter, cHit);
                                 break;
                             case RenderMode.Net:
                                 {
@@ -361,7 +361,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                     // border included, maps to this object.
                                     cPen.SelectObjectCached(ptr);
                                     cBrush.SelectObjectCached(ptr);
-                                    GDI32.Rectangle(ptr, l.x - d2, l.y + d2, l.x + d2, l.y - d2);
+                                    GDI32.Rectangle(ptr, l.x - tickOuter, l.y + tickOuter, l.x + tickOuter, l.y - tickOuter);
                                 }
                                 break;
                         }
@@ -376,25 +376,25 @@ namespace Renrano.Drawing.Ex.CSharp
                     return;
             }
 
-            // Normal shape: four 1-pixel ticks from d1 to d2 out along each diagonal, then circles
-            // of diameter 2(d2-d1) and 3(d2-d1). For example, with d1 = 3 and d2 = 10 the circles
+            // Normal shape: four 1-pixel ticks from tickInner to tickOuter out along each diagonal, then circles
+            // of diameter 2(tickOuter-tickInner) and 3(tickOuter-tickInner). For example, with tickInner = 3 and tickOuter = 10 the circles
             // are 14 and 21 pixels across.
             switch (drawMode)
             {
                 case RenderMode.Asm:
-                    RasterPrimitives.DrawThickLine(ip, image_width, rt.left, rt.top, rt.right, rt.bottom, l.x - d1, l.y - d1, l.x - d2,
-                    l.y - d2, color, 1);
-                    RasterPrimitives.DrawThickLine(ip, image_width, rt.left, rt.top, rt.right, rt.bottom, l.x + d1, l.y - d1, l.x + d2,
-                        l.y - d2, color, 1);
-                    RasterPrimitives.DrawThickLine(ip, image_width, rt.left, rt.top, rt.right, rt.bottom, l.x - d1, l.y + d1, l.x - d2,
-                        l.y + d2, color, 1);
-                    RasterPrimitives.DrawThickLine(ip, image_width, rt.left, rt.top, rt.right, rt.bottom, l.x + d1, l.y + d1, l.x + d2,
-                        l.y + d2, color, 1);
+                    RasterPrimitives.DrawThickLine(ip, image_width, rt.left, rt.top, rt.right, rt.bottom, l.x - tickInner, l.y - tickInner, l.x - tickOuter,
+                    l.y - tickOuter, color, 1);
+                    RasterPrimitives.DrawThickLine(ip, image_width, rt.left, rt.top, rt.right, rt.bottom, l.x + tickInner, l.y - tickInner, l.x + tickOuter,
+                        l.y - tickOuter, color, 1);
+                    RasterPrimitives.DrawThickLine(ip, image_width, rt.left, rt.top, rt.right, rt.bottom, l.x - tickInner, l.y + tickInner, l.x - tickOuter,
+                        l.y + tickOuter, color, 1);
+                    RasterPrimitives.DrawThickLine(ip, image_width, rt.left, rt.top, rt.right, rt.bottom, l.x + tickInner, l.y + tickInner, l.x + tickOuter,
+                        l.y + tickOuter, color, 1);
                     // The third size argument is a diameter. The GDI path below halves the same
                     // value into the radius rr.
-                    AsmDrawArc.DrawCircle(ip, image_width, rt.left, rt.top, rt.right, rt.bottom, l.x, l.y, (d2-d1)*2,
+                    AsmDrawArc.DrawCircle(ip, image_width, rt.left, rt.top, rt.right, rt.bottom, l.x, l.y, (tickOuter-tickInner)*2,
                         color, 1 , DrawingDefinitions.LineType.Solid);
-                    AsmDrawArc.DrawCircle(ip, image_width, rt.left, rt.top, rt.right, rt.bottom, l.x, l.y, (d2-d1)*3,
+                    AsmDrawArc.DrawCircle(ip, image_width, rt.left, rt.top, rt.right, rt.bottom, l.x, l.y, (tickOuter-tickInner)*3,
                         color, 1 , DrawingDefinitions.LineType.Solid);
                     break;
 
@@ -414,23 +414,23 @@ namespace Renrano.Drawing.Ex.CSharp
                             cBrush.SelectObjectCachedNotSetBrushOrg(ptr);
 
                         // 左上
-                        cPen.DrawLine(ptr, l.x - d1, l.y - d1, l.x - d2,
-                            l.y - d2);
+                        cPen.DrawLine(ptr, l.x - tickInner, l.y - tickInner, l.x - tickOuter,
+                            l.y - tickOuter);
                         // 右上
-                        cPen.DrawLine(ptr, l.x + d1, l.y - d1, l.x + d2,
-                            l.y - d2);
+                        cPen.DrawLine(ptr, l.x + tickInner, l.y - tickInner, l.x + tickOuter,
+                            l.y - tickOuter);
                         // 左下
-                        cPen.DrawLine(ptr, l.x - d1, l.y + d1, l.x - d2,
-                            l.y + d2);
+                        cPen.DrawLine(ptr, l.x - tickInner, l.y + tickInner, l.x - tickOuter,
+                            l.y + tickOuter);
                         // 右下
-                        cPen.DrawLine(ptr, l.x + d1, l.y + d1, l.x + d2,
-                            l.y + d2);
+                        cPen.DrawLine(ptr, l.x + tickInner, l.y + tickInner, l.x + tickOuter,
+                            l.y + tickOuter);
                         // 円
-                        int rr = (d2-d1)*2/2;
+                        int rr = (tickOuter-tickInner)*2/2;
 
-                        // rr = d2 - d1, the same circle as the raster path's diameter 2(d2-d1).
+                        // rr = tickOuter - tickInner, the same circle as the raster path's diameter 2(tickOuter-tickInner).
                         GDI32.Ellipse(ptr, l.x - rr, l.y - rr, l.x + rr, l.y + rr);
-                        rr = (d2-d1)*3/2;
+                        rr = (tickOuter-tickInner)*3/2;
                         GDI32.Ellipse(ptr, l.x - rr, l.y - rr, l.x + rr, l.y + rr);
                     }
                     break;
@@ -474,8 +474,8 @@ namespace Renrano.Drawing.Ex.CSharp
             if(obj.PointX.Count<3)
                 return;
 
-            for (int tmp = 0; tmp < obj.PointX.Count; tmp++) {
-                P.Add(DuToScreenPoint(obj.PointX[tmp], obj.PointY[tmp]));
+            for (int index = 0; index < obj.PointX.Count; index++) {
+                P.Add(DuToScreenPoint(obj.PointX[index], obj.PointY[index]));
             }
 
 

@@ -29,10 +29,10 @@ namespace Renrano.Drawing.Ex.CSharp {
             if (0 < tdm.Objects.Objects.Count())
                 return;
 
-            uint num1 = this.fillColor;
-            uint num2 = this.handleOutlineColor;
-            uint num3 = this.errorColor;
-            uint num4 = this.cursorFill;
+            uint cachedHandleFill = this.fillColor;
+            uint cachedHandleBorder = this.handleOutlineColor;
+            uint handleFill = this.errorColor;
+            uint handleBorder = this.cursorFill;
 
             // These fields are set for the duration of the draw and cleared at the end; helpers
             // called here read them.
@@ -41,8 +41,8 @@ namespace Renrano.Drawing.Ex.CSharp {
             tempDataManager = tdm;
             dataCore = dm.BelongDataCore as Renrano.Interface.Manager.IDataCore;
 
-            // Handle half-size in pixels; the marker is 2*num5 wide centred on the position.
-            int num5 = ToPixel(3);
+            // Handle half-size in pixels; the marker is 2*handleHalfSize wide centred on the position.
+            int handleHalfSize = ToPixel(3);
             int width = surface_.Size.Width;
             nint hdc = surface_.Hdc;
             uint* intPtr = (uint*)surface_.PtrPixel.ToPointer();
@@ -52,10 +52,10 @@ namespace Renrano.Drawing.Ex.CSharp {
             Rectangle rect = DrawingDefinitions.ToDrawing(lpRect);
             // The visible area is grown by the half-size on every side so handles centred just
             // outside still show their visible part.
-            rect.X -= num5;
-            rect.Y -= num5;
-            rect.Width += num5 * 2;
-            rect.Height += num5 * 2;
+            rect.X -= handleHalfSize;
+            rect.Y -= handleHalfSize;
+            rect.Width += handleHalfSize * 2;
+            rect.Height += handleHalfSize * 2;
             RenderMode mode = this.drawMode;
 
             switch (mode) {
@@ -64,15 +64,15 @@ namespace Renrano.Drawing.Ex.CSharp {
                     if (rect.Contains(item.Position)) {
                         System.Drawing.Point pt = item.Position, pt2 = item.Position;
 
-                        pt.X -= num5;
-                        pt.Y -= num5;
-                        pt2.X += num5;
-                        pt2.Y += num5;
+                        pt.X -= handleHalfSize;
+                        pt.Y -= handleHalfSize;
+                        pt2.X += handleHalfSize;
+                        pt2.Y += handleHalfSize;
 
                         // Outer square in the cursor fill colour, then an inner square one pixel
                         // smaller in the error colour, leaving a one-pixel border.
-                        AsmDrawRectangle.FillRectangle(intPtr, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, pt.X, pt.Y, pt2.X, pt2.Y, num4);
-                        AsmDrawRectangle.FillRectangle(intPtr, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, pt.X + 1, pt.Y + 1, pt2.X - 1, pt2.Y - 1, num3);
+                        AsmDrawRectangle.FillRectangle(intPtr, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, pt.X, pt.Y, pt2.X, pt2.Y, handleBorder);
+                        AsmDrawRectangle.FillRectangle(intPtr, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, pt.X + 1, pt.Y + 1, pt2.X - 1, pt2.Y - 1, handleFill);
                     }
                 }
 
@@ -80,21 +80,21 @@ namespace Renrano.Drawing.Ex.CSharp {
                     if (rect.Contains(item.Position)) {
                         System.Drawing.Point pt = item.Position, pt2 = item.Position;
 
-                        pt.X -= num5;
-                        pt.Y -= num5;
-                        pt2.X += num5;
-                        pt2.Y += num5;
+                        pt.X -= handleHalfSize;
+                        pt.Y -= handleHalfSize;
+                        pt2.X += handleHalfSize;
+                        pt2.Y += handleHalfSize;
 
                         // Cached handles use the outline colour for the border and the fill colour
                         // inside.
-                        AsmDrawRectangle.FillRectangle(intPtr, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, pt.X, pt.Y, pt2.X, pt2.Y, num2);
-                        AsmDrawRectangle.FillRectangle(intPtr, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, pt.X + 1, pt.Y + 1, pt2.X - 1, pt2.Y - 1, num1);
+                        AsmDrawRectangle.FillRectangle(intPtr, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, pt.X, pt.Y, pt2.X, pt2.Y, cachedHandleBorder);
+                        AsmDrawRectangle.FillRectangle(intPtr, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, pt.X + 1, pt.Y + 1, pt2.X - 1, pt2.Y - 1, cachedHandleFill);
                     }
                 }
                 break;
             case RenderMode.Gdi:
-                Gdi32PenSource gdi32PenSource = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(num4, colorScale), DrawingDefinitions.LineType.Solid);
-                Gdi32BrushSource gdi32BrushSource = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(num3, colorScale), DrawingDefinitions.FilledType.Fill);
+                Gdi32PenSource gdi32PenSource = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(handleBorder, colorScale), DrawingDefinitions.LineType.Solid);
+                Gdi32BrushSource gdi32BrushSource = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(handleFill, colorScale), DrawingDefinitions.FilledType.Fill);
 
                 // In Gdi mode the pen draws the border and the brush fills, so one Rectangle call
                 // matches the two software fills.
@@ -105,12 +105,12 @@ namespace Renrano.Drawing.Ex.CSharp {
                     if (rect.Contains(item.Position)) {
                         System.Drawing.Point pt = item.Position;
 
-                        Win32.GDI32.Rectangle(hdc, pt.X - num5, pt.Y - num5, pt.X + num5, pt.Y + num5);
+                        Win32.GDI32.Rectangle(hdc, pt.X - handleHalfSize, pt.Y - handleHalfSize, pt.X + handleHalfSize, pt.Y + handleHalfSize);
                     }
                 }
 
-                gdi32PenSource = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(num2, colorScale), DrawingDefinitions.LineType.Solid);
-                gdi32BrushSource = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(num1, colorScale), DrawingDefinitions.FilledType.Fill);
+                gdi32PenSource = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(cachedHandleBorder, colorScale), DrawingDefinitions.LineType.Solid);
+                gdi32BrushSource = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(cachedHandleFill, colorScale), DrawingDefinitions.FilledType.Fill);
 
                 gdi32PenSource.SelectObjectCached(hdc);
                 gdi32BrushSource.SelectObjectCached(hdc);
@@ -119,7 +119,7 @@ namespace Renrano.Drawing.Ex.CSharp {
                     if (rect.Contains(item.Position)) {
                         System.Drawing.Point pt = item.Position;
 
-                        Win32.GDI32.Rectangle(hdc, pt.X - num5, pt.Y - num5, pt.X + num5, pt.Y + num5);
+                        Win32.GDI32.Rectangle(hdc, pt.X - handleHalfSize, pt.Y - handleHalfSize, pt.X + handleHalfSize, pt.Y + handleHalfSize);
                     }
                 }
                 break;
@@ -220,7 +220,7 @@ namespace Renrano.Drawing.Ex.CSharp {
             tempDataManager = tdm;
             dataCore = dm.BelongDataCore as Renrano.Interface.Manager.IDataCore;
 
-            int num5 = ToPixel(3);
+            int handleHalfSize = ToPixel(3);
             int width = surface_.Size.Width;
             nint hdc = surface_.Hdc;
             uint* intPtr = (uint*)surface_.PtrPixel.ToPointer();
@@ -228,12 +228,12 @@ namespace Renrano.Drawing.Ex.CSharp {
             LPRECT lpRect = GetDrawRect();
 
             Rectangle rect = DrawingDefinitions.ToDrawing(lpRect);
-            rect.X -= num5;
-            rect.Y -= num5;
-            rect.Width += num5 * 2;
-            rect.Height += num5 * 2;
+            rect.X -= handleHalfSize;
+            rect.Y -= handleHalfSize;
+            rect.Width += handleHalfSize * 2;
+            rect.Height += handleHalfSize * 2;
 
-            List<DrawEntry> list = new List<DrawEntry>();
+            List<DrawEntry> selectedHandles = new List<DrawEntry>();
             RenderMode mode = this.drawMode;
 
             switch (mode) {
@@ -243,22 +243,22 @@ namespace Renrano.Drawing.Ex.CSharp {
                         // Selected handles are held back and drawn after all others, so they stay
                         // on top of overlapping handles.
                         if (tdm.SelectedObjects.ContainsKey(item.Index)) {
-                            list.Add(item);
+                            selectedHandles.Add(item);
                         }
                         else {
                             uint color = GetABGRPicObject(item.Index);
                             System.Drawing.Point pt = item.Position;
-                            AsmDrawRectangle.FillRectangle(intPtr, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, pt.X - num5, pt.Y - num5, pt.X + num5, pt.Y + num5, color);
+                            AsmDrawRectangle.FillRectangle(intPtr, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, pt.X - handleHalfSize, pt.Y - handleHalfSize, pt.X + handleHalfSize, pt.Y + handleHalfSize, color);
                             AddPic();
                         }
                     }
                 }
 
-                foreach (DrawEntry item in list) {
+                foreach (DrawEntry item in selectedHandles) {
                     uint color = GetABGRPicObject(item.Index);
                     Gdi32BrushSource.GetPool(color, DrawingDefinitions.FilledType.Fill).SelectObjectCached(hdc);
                     System.Drawing.Point pt = item.Position;
-                    AsmDrawRectangle.FillRectangle(intPtr, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, pt.X - num5, pt.Y - num5, pt.X + num5, pt.Y + num5, color);
+                    AsmDrawRectangle.FillRectangle(intPtr, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, pt.X - handleHalfSize, pt.Y - handleHalfSize, pt.X + handleHalfSize, pt.Y + handleHalfSize, color);
                     AddPic();
                 }
                 break;
@@ -270,23 +270,23 @@ namespace Renrano.Drawing.Ex.CSharp {
                 foreach (DrawEntry item in handleCacheList) {
                     if (rect.Contains(item.Position)) {
                         if (tdm.SelectedObjects.ContainsKey(item.Index)) {
-                            list.Add(item);
+                            selectedHandles.Add(item);
                         }
                         else {
                             uint color = GetABGRPicObject(item.Index);
                             Gdi32BrushSource.GetPool(color, DrawingDefinitions.FilledType.Fill).SelectObjectCached(hdc);
                             System.Drawing.Point pt = item.Position;
-                            Win32.GDI32.Rectangle(hdc, pt.X - num5, pt.Y - num5, pt.X + num5, pt.Y + num5);
+                            Win32.GDI32.Rectangle(hdc, pt.X - handleHalfSize, pt.Y - handleHalfSize, pt.X + handleHalfSize, pt.Y + handleHalfSize);
                             AddPic();
                         }
                     }
                 }
 
-                foreach (DrawEntry item in list) {
+                foreach (DrawEntry item in selectedHandles) {
                     uint color = GetABGRPicObject(item.Index);
                     Gdi32BrushSource.GetPool(color, DrawingDefinitions.FilledType.Fill).SelectObjectCached(hdc);
                     System.Drawing.Point pt = item.Position;
-                    Win32.GDI32.Rectangle(hdc, pt.X - num5, pt.Y - num5, pt.X + num5, pt.Y + num5);
+                    Win32.GDI32.Rectangle(hdc, pt.X - handleHalfSize, pt.Y - handleHalfSize, pt.X + handleHalfSize, pt.Y + handleHalfSize);
                     AddPic();
                 }
                 break;

@@ -85,7 +85,7 @@ namespace Renrano.Drawing.Ex.CSharp
             // Taken in the order 0, 1, 2, 3 they would cross into a bow-tie.
             List<Point> vertices = new List<Point>() { new Point() { x = pts[0].X, y = pts[0].Y }, new Point() { x = pts[1].X, y = pts[1].Y }, new Point() { x = pts[3].X, y = pts[3].Y }, new Point() { x = pts[2].X, y = pts[2].Y } };
             scratch = DuToScreenPoint(rectangle.Left, rectangle.Top);
-            Point scratch_2 = DuToScreenPoint(rectangle.Right, rectangle.Bottom);
+            Point areaBottomRight = DuToScreenPoint(rectangle.Right, rectangle.Bottom);
             bool is_temp_row = false;
             Gdi32PenSource rendering_pen;
             Gdi32BrushSource temp_brush;
@@ -111,19 +111,19 @@ namespace Renrano.Drawing.Ex.CSharp
                         case RenderMode.dda:
                             // The temp preview draws no image, only a filled bounding box with a
                             // dotted border and both diagonals as an X placeholder.
-                            AsmDrawRectangle.FillRectangle(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, scratch.x, scratch.y, scratch_2.x, scratch_2.y, fg_color);
-                            AsmDrawRectangle.DrawDda(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, scratch, scratch_2, 0, bg_color, DrawingDefinitions.LineType.Dot);
-                            RasterPrimitives.DrawStyledLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, scratch.x, scratch_2.y, scratch_2.x, scratch.y, bg_color, DrawingDefinitions.LineType.Dot);
-                            RasterPrimitives.DrawStyledLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, scratch_2.x, scratch_2.y, scratch.x, scratch.y, bg_color, DrawingDefinitions.LineType.Dot);
+                            AsmDrawRectangle.FillRectangle(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, scratch.x, scratch.y, areaBottomRight.x, areaBottomRight.y, fg_color);
+                            AsmDrawRectangle.DrawDda(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, scratch, areaBottomRight, 0, bg_color, DrawingDefinitions.LineType.Dot);
+                            RasterPrimitives.DrawStyledLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, scratch.x, areaBottomRight.y, areaBottomRight.x, scratch.y, bg_color, DrawingDefinitions.LineType.Dot);
+                            RasterPrimitives.DrawStyledLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, areaBottomRight.x, areaBottomRight.y, scratch.x, scratch.y, bg_color, DrawingDefinitions.LineType.Dot);
                             return;
                         case RenderMode.gdi32:
                             rendering_pen = Gdi32PenSource.GetPool(1, bg_color, DrawingDefinitions.LineType.Dot);
                             temp_brush = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(fg_color, colorScale), DrawingDefinitions.FilledType.Fill);
                             rendering_pen.SelectObjectCached(temp_rendering_context_from_panel_host_window);
                             temp_brush.SelectObjectCached(temp_rendering_context_from_panel_host_window);
-                            GDI32.Rectangle(temp_rendering_context_from_panel_host_window, scratch.x, scratch.y, scratch_2.x, scratch_2.y);
-                            rendering_pen.DrawLine(temp_rendering_context_from_panel_host_window, scratch.x, scratch_2.y, scratch_2.x, scratch.y);
-                            rendering_pen.DrawLine(temp_rendering_context_from_panel_host_window, scratch_2.x, scratch_2.y, scratch.x, scratch.y);
+                            GDI32.Rectangle(temp_rendering_context_from_panel_host_window, scratch.x, scratch.y, areaBottomRight.x, areaBottomRight.y);
+                            rendering_pen.DrawLine(temp_rendering_context_from_panel_host_window, scratch.x, areaBottomRight.y, areaBottomRight.x, scratch.y);
+                            rendering_pen.DrawLine(temp_rendering_context_from_panel_host_window, areaBottomRight.x, areaBottomRight.y, scratch.x, scratch.y);
                             return;
                     }
                     return;
@@ -183,14 +183,14 @@ namespace Renrano.Drawing.Ex.CSharp
                     switch (temp_drawing_type_of_picture)
                     {
                         case RenderMode.dda:
-                            AsmDrawRectangle.DrawDda(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, scratch, scratch_2, 0, ImageFillColor, DrawingDefinitions.LineType.Dot);
+                            AsmDrawRectangle.DrawDda(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, scratch, areaBottomRight, 0, ImageFillColor, DrawingDefinitions.LineType.Dot);
                             return;
                         case RenderMode.gdi32:
                             rendering_pen = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(ImageFillColor, colorScale), DrawingDefinitions.LineType.Dot);
                             temp_brush = Gdi32BrushSource.NullBrush;
                             rendering_pen.SelectObjectCached(temp_rendering_context_from_panel_host_window);
                             temp_brush.SelectObjectCached(temp_rendering_context_from_panel_host_window);
-                            GDI32.Rectangle(temp_rendering_context_from_panel_host_window, scratch.x, scratch.y, scratch_2.x, scratch_2.y);
+                            GDI32.Rectangle(temp_rendering_context_from_panel_host_window, scratch.x, scratch.y, areaBottomRight.x, areaBottomRight.y);
                             return;
                     }
                     return;
@@ -211,7 +211,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 return;
             IProjectManager temp_pm = dataCore.ParentProject;
             string temp_doc = dataCore.DocumentPath;
-            List<DrawingConnectionLineBase> list = new List<DrawingConnectionLineBase>();
+            List<DrawingConnectionLineBase> connectionLines = new List<DrawingConnectionLineBase>();
             DrawState temp_state = state;
             switch (temp_state)
             {
@@ -220,15 +220,15 @@ namespace Renrano.Drawing.Ex.CSharp
                     // active only temp lines are drawn, and otherwise only the stored lines.
                     if (!IsTempDrawingActive())
                         return;
-                    list.AddRange(temp_pm.ConnectionLineManager.GetTempDrawingConnectionLines(temp_doc));
+                    connectionLines.AddRange(temp_pm.ConnectionLineManager.GetTempDrawingConnectionLines(temp_doc));
                     break;
                 default:
                     if (IsTempDrawingActive())
                         return;
-                    list.AddRange(temp_pm.ConnectionLineManager.GetDrawingConnectionLines(temp_doc));
+                    connectionLines.AddRange(temp_pm.ConnectionLineManager.GetDrawingConnectionLines(temp_doc));
                     break;
             }
-            DispatchConnectionLines(temp_pm, list, state);
+            DispatchConnectionLines(temp_pm, connectionLines, state);
         }  // end fn DrawConnectionLines
 
         public void DrawConnectionLineForNonCrossSheet(DrawingConnectionLineForNonCrossSheet obj, DrawingSettingForConnectionLine drawing_setting, DrawState state)
@@ -292,8 +292,8 @@ namespace Renrano.Drawing.Ex.CSharp
             RectangleLClass rectangle = obj.GetArea(AbstractData.AreaStates.Draw);
             if (!IntersectsActiveAreaClass(rectangle))
                 return;
-            Point scratch = DuToScreenPoint(obj.LineStartPoint.X, obj.LineStartPoint.Y);
-            Point scratch_2 = DuToScreenPoint(obj.LineEndPoint.X, obj.LineEndPoint.Y);
+            Point startPoint = DuToScreenPoint(obj.LineStartPoint.X, obj.LineStartPoint.Y);
+            Point endPoint = DuToScreenPoint(obj.LineEndPoint.X, obj.LineEndPoint.Y);
             uint temp_fore_color = drawing_setting.Color;
             if (temp_fore_color.IsDefaultColor())
                 temp_fore_color = environment.Colors.ConnectionLineColor;
@@ -334,11 +334,11 @@ namespace Renrano.Drawing.Ex.CSharp
                     switch (temp_drawing_type_of_picture)
                     {
                         case RenderMode.dda:
-                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect_2.left, temp_rect_2.top, temp_rect_2.right, temp_rect_2.bottom, scratch.x, scratch.y, scratch_2.x, scratch_2.y, GetPicColorById(obj.ID), pen_width);
+                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect_2.left, temp_rect_2.top, temp_rect_2.right, temp_rect_2.bottom, startPoint.x, startPoint.y, endPoint.x, endPoint.y, GetPicColorById(obj.ID), pen_width);
                             break;
                         case RenderMode.gdi32:
                             Gdi32PenSource temp_pen = Gdi32PenSource.GetPool(pen_width, GetPicColorById(obj.ID), DrawingDefinitions.LineType.Solid);
-                            temp_pen.DrawLine(temp_rendering_context_from_panel_host_window, scratch.x, scratch.y, scratch_2.x, scratch_2.y);
+                            temp_pen.DrawLine(temp_rendering_context_from_panel_host_window, startPoint.x, startPoint.y, endPoint.x, endPoint.y);
                             break;
                     }
                     AddPic();
@@ -348,12 +348,12 @@ namespace Renrano.Drawing.Ex.CSharp
                     switch (temp_drawing_type_of_picture)
                     {
                         case RenderMode.dda:
-                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect_2.left, temp_rect_2.top, temp_rect_2.right, temp_rect_2.bottom, scratch.x, scratch.y, scratch_2.x, scratch_2.y, temp_fore_color, pen_width);
+                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect_2.left, temp_rect_2.top, temp_rect_2.right, temp_rect_2.bottom, startPoint.x, startPoint.y, endPoint.x, endPoint.y, temp_fore_color, pen_width);
                             break;
                         case RenderMode.gdi32:
                             Gdi32PenSource temp_pen = Gdi32PenSource.GetPool(pen_width, DrawingDefinitions.ToColorScale(temp_fore_color, colorScale), DrawingDefinitions.String2LineType(obj.SharedLineType.ToString()));
                             temp_pen.SelectObjectCached(temp_rendering_context_from_panel_host_window);
-                            temp_pen.DrawLine(temp_rendering_context_from_panel_host_window, scratch.x, scratch.y, scratch_2.x, scratch_2.y);
+                            temp_pen.DrawLine(temp_rendering_context_from_panel_host_window, startPoint.x, startPoint.y, endPoint.x, endPoint.y);
                             break;
                     }
                     return;
@@ -493,8 +493,8 @@ namespace Renrano.Drawing.Ex.CSharp
             // Scale 0.01 and scaleFactor 1 gives 2.0, which rounds to 2 px through the +0.5.
             double unit_factor = 0.000000001;
             double scale_mm_per_pixel = Scale;
-            Point scratch = DuToScreenPoint(obj.StartX, obj.StartY);
-            Point scratch_2 = DuToScreenPoint(obj.EndX, obj.EndY);
+            Point startPoint = DuToScreenPoint(obj.StartX, obj.StartY);
+            Point endPoint = DuToScreenPoint(obj.EndX, obj.EndY);
             uint temp_fore_color = obj.Color;
             // Signal wires always ignore their own colour and use the frame colour or the
             // environment line colour, as do lines whose colour is the default.
@@ -557,11 +557,11 @@ namespace Renrano.Drawing.Ex.CSharp
                     switch (temp_drawing_type_of_picture)
                     {
                         case RenderMode.dda:
-                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, scratch.x, scratch.y, scratch_2.x, scratch_2.y, GetPicColorById(obj.ID), pen_width);
+                            RasterPrimitives.DrawThickLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, startPoint.x, startPoint.y, endPoint.x, endPoint.y, GetPicColorById(obj.ID), pen_width);
                             break;
                         case RenderMode.gdi32:
                             Gdi32PenSource temp_pen = Gdi32PenSource.GetPool(pen_width, GetPicColorById(obj.ID), DrawingDefinitions.LineType.Solid);
-                            temp_pen.DrawLine(temp_rendering_context_from_panel_host_window, scratch.x, scratch.y, scratch_2.x, scratch_2.y);
+                            temp_pen.DrawLine(temp_rendering_context_from_panel_host_window, startPoint.x, startPoint.y, endPoint.x, endPoint.y);
                             break;
                     }
                     AddPic();
@@ -580,7 +580,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     // line from start to end. All other lines are drawn from their built segments.
                     if (obj.SharedThickness <= 100 && obj.SharedLineType != LineType.Solid)
                     {
-                        RasterPrimitives.DrawStyledLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, scratch.x, scratch.y, scratch_2.x, scratch_2.y, temp_fore_color, DrawingDefinitions.String2LineType(obj.SharedLineType.ToString()));
+                        RasterPrimitives.DrawStyledLine(temp_row, temp_surface_width, temp_rect.left, temp_rect.top, temp_rect.right, temp_rect.bottom, startPoint.x, startPoint.y, endPoint.x, endPoint.y, temp_fore_color, DrawingDefinitions.String2LineType(obj.SharedLineType.ToString()));
                     }
                     else
                     {

@@ -316,21 +316,21 @@ namespace Renrano.Drawing.Ex.CSharp
                 string text = setting.Text;
                 long textSize = setting.TextSize;
                 Align sharedTextPosition = setting.SharedTextPosition;
-                // The text is set 0.1 mm beyond the frame edge. With a 0.5 mm frame, num is 0.6 mm
+                // The text is set 0.1 mm beyond the frame edge. With a 0.5 mm frame, textOffset is 0.6 mm
                 // in device units.
-                long num = Mm2Du(0.1);
-                num += frameWidth;
+                long textOffset = Mm2Du(0.1);
+                textOffset += frameWidth;
                 RectangleDouble rect = area.ToMargin(-frameWidth);
                 Align txtAlign = Align.MiddleCenter;
                 System.Drawing.PointL point = rect.GetCenterPoint();
-                // Top positions subtract num and bottom positions add it. The centre rows keep the
+                // Top positions subtract textOffset and bottom positions add it. The centre rows keep the
                 // Y of the centre point. MiddleCenter, and any position not listed, keeps the
                 // centre point with MiddleCenter alignment.
                 switch (sharedTextPosition.ToBitType())
                 {
                     case Align.BitType.LeftBottom:
                         point.X = rect.Left;
-                        point.Y = rect.Bottom + num;
+                        point.Y = rect.Bottom + textOffset;
                         txtAlign = Align.LeftBottom;
                         break;
                     case Align.BitType.LeftCenter:
@@ -339,12 +339,12 @@ namespace Renrano.Drawing.Ex.CSharp
                         break;
                     case Align.BitType.LeftTop:
                         point.X = rect.Left;
-                        point.Y = rect.Top - num;
+                        point.Y = rect.Top - textOffset;
                         txtAlign = Align.LeftTop;
                         break;
                     case Align.BitType.RightBottom:
                         point.X = rect.Right;
-                        point.Y = rect.Bottom + num;
+                        point.Y = rect.Bottom + textOffset;
                         txtAlign = Align.RightBottom;
                         break;
                     case Align.BitType.RightCenter:
@@ -353,15 +353,15 @@ namespace Renrano.Drawing.Ex.CSharp
                         break;
                     case Align.BitType.RightTop:
                         point.X = rect.Right;
-                        point.Y = rect.Top - num;
+                        point.Y = rect.Top - textOffset;
                         txtAlign = Align.RightTop;
                         break;
                     case Align.BitType.MiddleBottom:
-                        point.Y = rect.Bottom + num;
+                        point.Y = rect.Bottom + textOffset;
                         txtAlign = Align.MiddleBottom;
                         break;
                     case Align.BitType.MiddleTop:
-                        point.Y = rect.Top - num;
+                        point.Y = rect.Top - textOffset;
                         txtAlign = Align.MiddleTop;
                         break;
                 }

@@ -650,9 +650,9 @@ namespace Renrano.Drawing.Ex.CSharp
         public void SetScaleOfDisplayPoint(double designedScale)
         {
             // The inverse of the formula in SetScale: amw = designedScale / k.
-            double val = designedScale / (1.0 / (UnitConverterD.Mm2Inch(1) * 100));
-            var isChanged = Scale != val;
-            Scale = val;
+            double newScale = designedScale / (1.0 / (UnitConverterD.Mm2Inch(1) * 100));
+            var isChanged = Scale != newScale;
+            Scale = newScale;
             textScale = designedScale;
             if (isChanged)
                 OnPropertyChanged(PROPERTY_NAME_SCALE);
@@ -797,11 +797,11 @@ namespace Renrano.Drawing.Ex.CSharp
         private Point DuToWorldPoint(long a, long b)
         {
             double w = 1e-9;
-            double val = Scale;
-            double offsetX = w * (val * -lastTickA);
-            double offsetY = w * (val * -lastTickB);
-            double x = w * (val * a);
-            double y = w * (val * b);
+            double scale = Scale;
+            double offsetX = w * (scale * -lastTickA);
+            double offsetY = w * (scale * -lastTickB);
+            double x = w * (scale * a);
+            double y = w * (scale * b);
             // Adding -0.5 or +0.5 to the offset and then ±0.5 to the sum makes the (int) cast
             // round half away from zero. A zero offset counts as non-negative and becomes -0.5.
             // Example: amw 2, amu 3e8, a 1e9 gives offset -0.6 then -0.1, x 2 then 1.9 then 2.4,
@@ -829,11 +829,11 @@ namespace Renrano.Drawing.Ex.CSharp
         private PointL WorldPointToDu(int a, int b)
         {
             double c = 1e+009;
-            double val = Scale;
+            double scale = Scale;
             PointL r = new()
             {
-                x = (long)(lastTickA + c * a / val),
-                y = (long)(lastTickB + c * b / val),
+                x = (long)(lastTickA + c * a / scale),
+                y = (long)(lastTickB + c * b / scale),
             };
             return r;
         }

@@ -178,80 +178,80 @@ namespace Renrano.Drawing.Ex.CSharp
         /// by widthOffset after the clamp to 1. The whole inner area is then flooded with that
         /// colour, which covers the inner mark drawn before it.
         /// </summary>
-        private void DrawRadioButtonBody(RadioButton a, DrawState b, double e, double f)
+        private void DrawRadioButtonBody(RadioButton radioButton, DrawState state, double scale, double thicknessRate)
         {
-            uint g = GetHighLightColor(a.ID);
-            int h = (int)(f * e * a.OutsideThickness * scaleFactor + 0.5);
-            if (h <= 0)
+            uint pickColor = GetHighLightColor(radioButton.ID);
+            int outlineThickness = (int)(thicknessRate * scale * radioButton.OutsideThickness * scaleFactor + 0.5);
+            if (outlineThickness <= 0)
             {
-                h = 1;
+                outlineThickness = 1;
             }
-            h += widthOffset;
-            DrawRadioButtonStroke(a, b, g, h);
-            if (a.IsChecked)
+            outlineThickness += widthOffset;
+            DrawRadioButtonStroke(radioButton, state, pickColor, outlineThickness);
+            if (radioButton.IsChecked)
             {
-                int i = (int)(f * e * a.InsideThickness * scaleFactor + 0.5);
-                if (i <= 0)
+                int insideThickness = (int)(thicknessRate * scale * radioButton.InsideThickness * scaleFactor + 0.5);
+                if (insideThickness <= 0)
                 {
-                    i = 1;
+                    insideThickness = 1;
                 }
-                i += widthOffset;
+                insideThickness += widthOffset;
 
-                DrawRadioButtonByStyle(a, b, g, i);
+                DrawRadioButtonByStyle(radioButton, state, pickColor, insideThickness);
             }
             // The Square and Check styles share a square outline, so any of their bits selects the
             // rectangle fill. Every other style uses the circular fill.
-            if ((a.Style.ToEnum<RadioButtonStyle>() & (RadioButtonStyle.Square | RadioButtonStyle.Checkmark)) == 0)
+            if ((radioButton.Style.ToEnum<RadioButtonStyle>() & (RadioButtonStyle.Square | RadioButtonStyle.Checkmark)) == 0)
             {
-                DrawRadioButtonCircle(a, b, g);
+                DrawRadioButtonCircle(radioButton, state, pickColor);
             }
             else
             {
-                DrawRadioButtonRect(a, b, g);
+                DrawRadioButtonRect(radioButton, state, pickColor);
             }
         }
 
-        private void DrawRadioButtonCircle(RadioButton a, DrawState b, uint e)
+        private void DrawRadioButtonCircle(RadioButton radioButton, DrawState state, uint color)
         {
-            Point f = DuToScreenPoint(a.PointX, a.PointY);
-            // g is the inner radius in design units: half of Size minus padding on both sides. For
-            // example, Size 100 and Padding 10 give g = 40.
-            long g = (a.Size - a.Padding * 2L) / 2L;
+            Point center = DuToScreenPoint(radioButton.PointX, radioButton.PointY);
+            // innerRadius is the inner radius in design units: half of Size minus padding on both sides. For
+            // example, Size 100 and Padding 10 give innerRadius = 40.
+            long innerRadius = (radioButton.Size - radioButton.Padding * 2L) / 2L;
             if (drawMode == RenderMode.Software)
             {
-                var buffer = GetPixelBufferForState(b);
+                var buffer = GetPixelBufferForState(state);
                 // The software fill takes a diameter in pixels, so the radius is converted to
                 // millimetres, scaled, and doubled.
-                double size = UnitConverterD.Du2Mm((double)g) * this.Scale * 2d;
-                FillHatchCircleOnSurface(buffer.Item1, buffer.Item2, f, (int)size, e);
+                double size = UnitConverterD.Du2Mm((double)innerRadius) * this.Scale * 2d;
+                FillHatchCircleOnSurface(buffer.Item1, buffer.Item2, center, (int)size, color);
             }
             else if (drawMode == RenderMode.Gdi)
             {
-                nint NativeDC = GetHdcForState(b);
-                Point f1 = DuToScreenPoint(a.PointX - g, a.PointY - g);
-                Point f2 = DuToScreenPoint(a.PointX + g, a.PointY + g);
-                FillEllipseWithBrush(NativeDC, f1, f2, e);
+                nint hdc = GetHdcForState(state);
+                Point topLeft = DuToScreenPoint(radioButton.PointX - innerRadius, radioButton.PointY - innerRadius);
+                Point bottomRight = DuToScreenPoint(radioButton.PointX + innerRadius, radioButton.PointY + innerRadius);
+                FillEllipseWithBrush(hdc, topLeft, bottomRight, color);
             }
         }
 
-        private void DrawRadioButtonRect(RadioButton a, DrawState b, uint e)
+        private void DrawRadioButtonRect(RadioButton radioButton, DrawState state, uint color)
         {
-            // Len is the side of the padded inner square. g and h are its top-left corner, worked
+            // Len is the side of the padded inner square. left and top are its top-left corner, worked
             // out from the centre point.
-            long Len = a.Size - 2L * a.Padding;
-            long g = a.PointX - a.Size / 2L + a.Padding;
-            long h = a.PointY - a.Size / 2L + a.Padding;
-            Point n = DuToScreenPoint(g, h);
-            Point r = DuToScreenPoint(g + Len, h + Len);
+            long Len = radioButton.Size - 2L * radioButton.Padding;
+            long left = radioButton.PointX - radioButton.Size / 2L + radioButton.Padding;
+            long top = radioButton.PointY - radioButton.Size / 2L + radioButton.Padding;
+            Point topLeft = DuToScreenPoint(left, top);
+            Point bottomRight = DuToScreenPoint(left + Len, top + Len);
             if (drawMode == RenderMode.Software)
             {
-                var buffer = GetPixelBufferForState(b);
-                FillRectangleOnSurface(buffer.Item1, buffer.Item2, e, n, r);
+                var buffer = GetPixelBufferForState(state);
+                FillRectangleOnSurface(buffer.Item1, buffer.Item2, color, topLeft, bottomRight);
             }
             else if (drawMode == RenderMode.Gdi)
             {
-                nint p = GetHdcForState(b);
-                DrawRectangleGdi(p, e, n, r);
+                nint hdc = GetHdcForState(state);
+                DrawRectangleGdi(hdc, color, topLeft, bottomRight);
             }
         }
 
@@ -262,120 +262,120 @@ namespace Renrano.Drawing.Ex.CSharp
             DrawRadioButton(obj, DrawState.Temporary);
         }
 
-        private void DrawRadioButtonStroke(RadioButton a, DrawState b, uint e, int f)
+        private void DrawRadioButtonStroke(RadioButton radioButton, DrawState state, uint color, int thickness)
         {
             // Square and Check buttons have a segment outline taken from the object itself. All
             // other styles get a circular stroke.
-            if ((a.Style.ToEnum<RadioButtonStyle>() & (RadioButtonStyle.Square | RadioButtonStyle.Checkmark)) != 0)
+            if ((radioButton.Style.ToEnum<RadioButtonStyle>() & (RadioButtonStyle.Square | RadioButtonStyle.Checkmark)) != 0)
             {
-                DrawRadioButtonPolyline(a, b, e, f);
+                DrawRadioButtonPolyline(radioButton, state, color, thickness);
                 return;
             }
-            DrawRadioButtonCircleStroke(a, b, e, f);
+            DrawRadioButtonCircleStroke(radioButton, state, color, thickness);
         }
 
-        private void DrawRadioButtonCircleStroke(RadioButton a, DrawState b, uint e, int f)
+        private void DrawRadioButtonCircleStroke(RadioButton radioButton, DrawState state, uint color, int thickness)
         {
-            long g = (a.Size - a.Padding * 2L) / 2L;
+            long radius = (radioButton.Size - radioButton.Padding * 2L) / 2L;
             // The radius is clamped to 1 so that a Size no larger than twice the Padding still
             // draws a visible circle instead of a zero or negative one.
-            if (g <= 0L)
+            if (radius <= 0L)
             {
-                g = 1L;
+                radius = 1L;
             }
             if (drawMode == RenderMode.Software)
             {
-                Point n = DuToScreenPoint(a.PointX, a.PointY);
-                double r = UnitConverterD.Du2Mm((double)g) * this.Scale * 2d;
-                var buffer = GetPixelBufferForState(b);
-                DrawCircleOnSurface(buffer.Item1, buffer.Item2, n, (int)r, f, e);
+                Point center = DuToScreenPoint(radioButton.PointX, radioButton.PointY);
+                double diameter = UnitConverterD.Du2Mm((double)radius) * this.Scale * 2d;
+                var buffer = GetPixelBufferForState(state);
+                DrawCircleOnSurface(buffer.Item1, buffer.Item2, center, (int)diameter, thickness, color);
             }
             else if (drawMode == RenderMode.Gdi)
             {
-                Point n1 = DuToScreenPoint(a.PointX - g, a.PointY - g);
-                Point n2 = DuToScreenPoint(a.PointX + g, a.PointY + g);
-                nint p = GetHdcForState(b);
-                DrawEllipseWithPen(p, n1, n2, f, e);
+                Point topLeft = DuToScreenPoint(radioButton.PointX - radius, radioButton.PointY - radius);
+                Point bottomRight = DuToScreenPoint(radioButton.PointX + radius, radioButton.PointY + radius);
+                nint hdc = GetHdcForState(state);
+                DrawEllipseWithPen(hdc, topLeft, bottomRight, thickness, color);
             }
         }
 
-        private unsafe void DrawCircleOnSurface(IntPtr a, int b, Point e, int f, int g, uint h)
+        private unsafe void DrawCircleOnSurface(IntPtr surface, int width, Point center, int diameter, int thickness, uint color)
         {
-            uint* pixels = (uint*)a.ToPointer();
+            uint* pixels = (uint*)surface.ToPointer();
             LPRECT clip = GetClipRect();
-            AsmDrawArc.DrawCircle(pixels, b, clip.left, clip.top, clip.right, clip.bottom, e.x, e.y, f, h, g, DrawingDefinitions.LineType.Solid);
+            AsmDrawArc.DrawCircle(pixels, width, clip.left, clip.top, clip.right, clip.bottom, center.x, center.y, diameter, color, thickness, DrawingDefinitions.LineType.Solid);
         }
 
-        private void DrawEllipseWithPen(nint a, Point b, Point e, int f, uint g)
+        private void DrawEllipseWithPen(nint hdc, Point topLeft, Point bottomRight, int thickness, uint color)
         {
             // The brush is created with FilledType.Null, so GDI Ellipse draws only the outline
             // with the pen and leaves the inside untouched.
-            var h = Gdi32PenSource.GetPool(f, DrawingDefinitions.ToColorScale(g, colorScale), DrawingDefinitions.LineType.Solid);
-            var n = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(g, colorScale), DrawingDefinitions.FilledType.Null);
-            h.SelectObjectCached(a);
-            n.SelectObjectCached(a);
-            GDI32.Ellipse(a, b.x, b.y, e.x, e.y);
+            var pen = Gdi32PenSource.GetPool(thickness, DrawingDefinitions.ToColorScale(color, colorScale), DrawingDefinitions.LineType.Solid);
+            var brush = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(color, colorScale), DrawingDefinitions.FilledType.Null);
+            pen.SelectObjectCached(hdc);
+            brush.SelectObjectCached(hdc);
+            GDI32.Ellipse(hdc, topLeft.x, topLeft.y, bottomRight.x, bottomRight.y);
         }
 
-        private void DrawRadioButtonPolyline(RadioButton a, DrawState b, uint e, int f)
+        private void DrawRadioButtonPolyline(RadioButton radioButton, DrawState state, uint color, int thickness)
         {
-            LineSegment[] lines = a.GetLineSegments();
+            LineSegment[] lines = radioButton.GetLineSegments();
             if (drawMode == RenderMode.Software)
             {
-                var buffer = GetPixelBufferForState(b);
-                DrawSegmentsNative(buffer.Item1, buffer.Item2, f, e, lines);
+                var buffer = GetPixelBufferForState(state);
+                DrawSegmentsNative(buffer.Item1, buffer.Item2, thickness, color, lines);
             }
             else if (drawMode == RenderMode.Gdi)
             {
-                nint p = GetHdcForState(b);
-                DrawSegmentsPen(p, f, e, lines);
+                nint hdc = GetHdcForState(state);
+                DrawSegmentsPen(hdc, thickness, color, lines);
             }
         }
 
-        private void DrawRadioButtonByStyle(RadioButton a, DrawState b, uint e, int f)
+        private void DrawRadioButtonByStyle(RadioButton radioButton, DrawState state, uint color, int thickness)
         {
             // Styles not listed here draw no inner mark. A combined flag value also falls through,
             // because the switch compares whole values rather than bits.
-            switch (a.Style.ToEnum<RadioButtonStyle>())
+            switch (radioButton.Style.ToEnum<RadioButtonStyle>())
             {
                 case RadioButtonStyle.Square:
                     {
                         // The Square style draws a centred square of side Len/2 as its inner mark.
                         // For example, Len 80 gives a square spanning ±20 around the centre. It is
                         // filled first and then outlined with the stroke thickness.
-                        DrawRadioButtonDiamond(a, b, f, e);
+                        DrawRadioButtonDiamond(radioButton, state, thickness, color);
                         break;
                     }
 
                 case RadioButtonStyle.Checkmark:
                     {
-                        DrawRadioButtonTriangle(a, b, f, e);
+                        DrawRadioButtonTriangle(radioButton, state, thickness, color);
                         break;
                     }
 
                 case RadioButtonStyle.Ring:
                     {
-                        DrawRadioButtonFilled(a, b, f, e);
+                        DrawRadioButtonFilled(radioButton, state, thickness, color);
                         break;
                     }
             }
         }
 
-        private void DrawRadioButtonDiamond(RadioButton a, DrawState b, int e, uint f)
+        private void DrawRadioButtonDiamond(RadioButton radioButton, DrawState state, int thickness, uint color)
         {
-            long Len = a.Size - 2L * a.Padding;
-            Point n = DuToScreenPoint(a.PointX - Len / 4L, a.PointY - Len / 4L);
-            Point r = DuToScreenPoint(a.PointX + Len / 4L, a.PointY + Len / 4L);
+            long Len = radioButton.Size - 2L * radioButton.Padding;
+            Point topLeft = DuToScreenPoint(radioButton.PointX - Len / 4L, radioButton.PointY - Len / 4L);
+            Point bottomRight = DuToScreenPoint(radioButton.PointX + Len / 4L, radioButton.PointY + Len / 4L);
             // The four segments run clockwise from the top-left corner and close back on
             // lines[0].P1, so the outline has no gap.
             LineSegment[] lines = new LineSegment[4];
             lines[0] = new LineSegment
             {
-                P1 = new PointL(a.PointX - Len / 4L, a.PointY - Len / 4L),
+                P1 = new PointL(radioButton.PointX - Len / 4L, radioButton.PointY - Len / 4L),
                 P2 = new PointL
                 {
-                    X = a.PointX + Len / 4L,
-                    Y = a.PointY - Len / 4L,
+                    X = radioButton.PointX + Len / 4L,
+                    Y = radioButton.PointY - Len / 4L,
                 },
             };
             lines[1] = new LineSegment
@@ -396,132 +396,132 @@ namespace Renrano.Drawing.Ex.CSharp
 
             if (drawMode == RenderMode.Software)
             {
-                var buffer = GetPixelBufferForState(b);
-                IntPtr dc = buffer.Item1;
+                var buffer = GetPixelBufferForState(state);
+                IntPtr pixelBuffer = buffer.Item1;
                 int pitch = buffer.Item2;
-                FillRectangleOnSurface(dc, pitch, f, n, r);
-                DrawSegmentsNative(dc, pitch, e, f, lines);
+                FillRectangleOnSurface(pixelBuffer, pitch, color, topLeft, bottomRight);
+                DrawSegmentsNative(pixelBuffer, pitch, thickness, color, lines);
             }
             else if (drawMode == RenderMode.Gdi)
             {
-                nint p = GetHdcForState(b);
-                DrawRectangleGdi(p, f, n, r);
-                DrawSegmentsPen(p, e, f, lines);
+                nint hdc = GetHdcForState(state);
+                DrawRectangleGdi(hdc, color, topLeft, bottomRight);
+                DrawSegmentsPen(hdc, thickness, color, lines);
             }
         }
 
-        private void DrawRadioButtonTriangle(RadioButton a, DrawState b, int e, uint f)
+        private void DrawRadioButtonTriangle(RadioButton radioButton, DrawState state, int thickness, uint color)
         {
-            long Len = a.Size - 2L * a.Padding;
-            long g = a.PointX - a.Size / 2L + a.Padding;
-            long h = a.PointY - a.Size / 2L + a.Padding;
+            long Len = radioButton.Size - 2L * radioButton.Padding;
+            long left = radioButton.PointX - radioButton.Size / 2L + radioButton.Padding;
+            long top = radioButton.PointY - radioButton.Size / 2L + radioButton.Padding;
             // Three points form a check-mark polyline inside the padded square: (1/5, 1/2) to
             // (2/5, 1/4) to (4/5, 3/4) of Len. Integer division truncates, so for example Len 80
             // gives offsets 16/40, 32/20 and 64/60.
-            Point n = DuToScreenPoint(g + Len / 5L, h + Len / 2L);
-            Point r = DuToScreenPoint(g + Len / 5L * 2L, h + Len / 4L);
-            Point dx = DuToScreenPoint(g + Len / 5L * 4L, h + Len / 4L * 3L);
+            Point startPoint = DuToScreenPoint(left + Len / 5L, top + Len / 2L);
+            Point cornerPoint = DuToScreenPoint(left + Len / 5L * 2L, top + Len / 4L);
+            Point endPoint = DuToScreenPoint(left + Len / 5L * 4L, top + Len / 4L * 3L);
             if (drawMode == RenderMode.Software)
             {
-                var buffer = GetPixelBufferForState(b);
-                DrawPolyline(buffer.Item1, buffer.Item2, e, f, n, r, dx);
+                var buffer = GetPixelBufferForState(state);
+                DrawPolyline(buffer.Item1, buffer.Item2, thickness, color, startPoint, cornerPoint, endPoint);
             }
             else if (drawMode == RenderMode.Gdi)
             {
-                nint p = GetHdcForState(b);
-                DrawPenPolyline(p, e, f, n, r, dx);
+                nint hdc = GetHdcForState(state);
+                DrawPenPolyline(hdc, thickness, color, startPoint, cornerPoint, endPoint);
             }
         }
 
-        private void DrawRadioButtonFilled(RadioButton a, DrawState b, int e, uint f)
+        private void DrawRadioButtonFilled(RadioButton radioButton, DrawState state, int thickness, uint color)
         {
             // The filled dot uses half the inner radius. For example, Size 100 and Padding 10 give
             // 20. It is clamped to 1 like the outline.
-            long g = (a.Size - a.Padding * 2L) / 2L / 2L;
-            if (g <= 0L)
+            long radius = (radioButton.Size - radioButton.Padding * 2L) / 2L / 2L;
+            if (radius <= 0L)
             {
-                g = 1L;
+                radius = 1L;
             }
             if (drawMode == RenderMode.Software)
             {
-                Point n = DuToScreenPoint(a.PointX, a.PointY);
-                double r = UnitConverterD.Du2Mm((double)g) * this.Scale * 2d;
-                var buffer = GetPixelBufferForState(b);
+                Point center = DuToScreenPoint(radioButton.PointX, radioButton.PointY);
+                double diameter = UnitConverterD.Du2Mm((double)radius) * this.Scale * 2d;
+                var buffer = GetPixelBufferForState(state);
                 // The fill runs before the outline so the stroke stays on top and the edge stays
                 // crisp.
-                FillHatchCircleOnSurface(buffer.Item1, buffer.Item2, n, (int)r, f);
-                DrawCircleOnSurface(buffer.Item1, buffer.Item2, n, (int)r, e, f);
+                FillHatchCircleOnSurface(buffer.Item1, buffer.Item2, center, (int)diameter, color);
+                DrawCircleOnSurface(buffer.Item1, buffer.Item2, center, (int)diameter, thickness, color);
             }
             else if (drawMode == RenderMode.Gdi)
             {
-                Point n1 = DuToScreenPoint(a.PointX - g, a.PointY - g);
-                Point n2 = DuToScreenPoint(a.PointX + g, a.PointY + g);
-                nint p = GetHdcForState(b);
-                FillEllipseWithBrush(p, n1, n2, f);
-                DrawEllipseWithPen(p, n1, n2, e, f);
+                Point topLeft = DuToScreenPoint(radioButton.PointX - radius, radioButton.PointY - radius);
+                Point bottomRight = DuToScreenPoint(radioButton.PointX + radius, radioButton.PointY + radius);
+                nint hdc = GetHdcForState(state);
+                FillEllipseWithBrush(hdc, topLeft, bottomRight, color);
+                DrawEllipseWithPen(hdc, topLeft, bottomRight, thickness, color);
             }
         }
 
-        private unsafe void FillHatchCircleOnSurface(IntPtr a, int b, Point e, int f, uint g)
+        private unsafe void FillHatchCircleOnSurface(IntPtr surface, int width, Point center, int diameter, uint color)
         {
-            uint* pixels = (uint*)a.ToPointer();
+            uint* pixels = (uint*)surface.ToPointer();
             LPRECT clip = GetClipRect();
-            AsmDrawArc.FillHatchCircle(pixels, b, clip.left, clip.top, clip.right, clip.bottom, e.x, e.y, f, g, DrawingDefinitions.FilledType.Fill);
+            AsmDrawArc.FillHatchCircle(pixels, width, clip.left, clip.top, clip.right, clip.bottom, center.x, center.y, diameter, color, DrawingDefinitions.FilledType.Fill);
         }
 
-        private void FillEllipseWithBrush(nint a, Point b, Point e, uint f)
+        private void FillEllipseWithBrush(nint hdc, Point topLeft, Point bottomRight, uint color)
         {
             // A zero-width pen in the fill colour keeps GDI Ellipse from outlining the fill in
             // whatever pen was selected before.
-            var g = Gdi32PenSource.GetPool(0, DrawingDefinitions.ToColorScale(f, colorScale), DrawingDefinitions.LineType.Solid);
-            var h = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(f, colorScale), DrawingDefinitions.FilledType.Fill);
-            g.SelectObjectCached(a);
-            h.SelectObjectCached(a);
-            GDI32.Ellipse(a, b.x, b.y, e.x, e.y);
+            var pen = Gdi32PenSource.GetPool(0, DrawingDefinitions.ToColorScale(color, colorScale), DrawingDefinitions.LineType.Solid);
+            var brush = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(color, colorScale), DrawingDefinitions.FilledType.Fill);
+            pen.SelectObjectCached(hdc);
+            brush.SelectObjectCached(hdc);
+            GDI32.Ellipse(hdc, topLeft.x, topLeft.y, bottomRight.x, bottomRight.y);
         }
 
-        private uint ResolveStateColor(RadioButton a, uint b, DrawState e)
+        private uint ResolveStateColor(RadioButton radioButton, uint color, DrawState state)
         {
             // The colour filter is applied before the state adjustment, so hover blends and
             // temporary XOR act on the filtered colour.
             if (colorFilterEnabled)
             {
-                b = this.environment.ColorFilter.GetFilterdColor(a, b);
+                color = this.environment.ColorFilter.GetFilterdColor(radioButton, color);
             }
-            switch (e)
+            switch (state)
             {
                 case DrawState.MouseHover:
-                    b = Math.HalfBlend(b, highlightColor);
+                    color = Math.HalfBlend(color, highlightColor);
                     break;
                 case DrawState.Selected:
                 case DrawState.SelectedMouseHover:
                 case DrawState.Editing:
                     // Selected, selected-hover and editing states all replace the colour outright
                     // with selectColor, so the filter result is discarded for them.
-                    b = selectColor;
+                    color = selectColor;
                     break;
                 case DrawState.Temporary:
                     // The temporary preview XORs with the highlight colour, so its colour differs
                     // from the normal one whenever highlightColor is not zero.
-                    b ^= highlightColor;
+                    color ^= highlightColor;
                     break;
             }
-            return b;
+            return color;
         }
 
-        private nint GetHdcForState(DrawState a)
+        private nint GetHdcForState(DrawState state)
         {
             // Temporary previews draw onto a separate surface so the main surface is not
             // disturbed. GetHdcForState and GetPixelBufferForState must make the same choice.
-            if (a == DrawState.Temporary)
+            if (state == DrawState.Temporary)
                 return tempSurface.Hdc;
             else
                 return surface_.Hdc;
         }
 
-        private (nint, int) GetPixelBufferForState(DrawState a)
+        private (nint, int) GetPixelBufferForState(DrawState state)
         {
-            if (a == DrawState.Temporary)
+            if (state == DrawState.Temporary)
                 return (tempSurface.PtrPixel, tempSurface.Size.Width);
             else
                 return (surface_.PtrPixel, surface_.Size.Width);
