@@ -50,7 +50,7 @@ namespace Renrano.Drawing.Ex.CSharp
             // The vertex count is read from SharedPathVertexes, while the loops below index
             // PathVertexes. The closing step reads index 0 only while the loop counter equals this
             // count.
-            int num1 = obj.SharedPathVertexes.Count;
+            int vertexCount = obj.SharedPathVertexes.Count;
             // brushPattern starts as Null, so the DiagCross and Fill changes further down are only
             // reached if this starting pattern is not Null.
             string filledType = "Null";
@@ -174,10 +174,10 @@ namespace Renrano.Drawing.Ex.CSharp
                         if (obj.IsCircle())
                         {
                             AbstractPathVertex sharedPathVertex = obj.SharedPathVertexes[0];
-                            int val1_1 = this.ToScreenX(sharedPathVertex.SharedPointX - sharedPathVertex.SharedRadius);
-                            int val1_2 = this.ToScreenY(sharedPathVertex.SharedPointY - sharedPathVertex.SharedRadius);
-                            int val1_3 = this.ToScreenX(sharedPathVertex.SharedPointX + sharedPathVertex.SharedRadius);
-                            int val1_4 = this.ToScreenY(sharedPathVertex.SharedPointY + sharedPathVertex.SharedRadius);
+                            int ellipseLeft = this.ToScreenX(sharedPathVertex.SharedPointX - sharedPathVertex.SharedRadius);
+                            int ellipseTop = this.ToScreenY(sharedPathVertex.SharedPointY - sharedPathVertex.SharedRadius);
+                            int ellipseRight = this.ToScreenX(sharedPathVertex.SharedPointX + sharedPathVertex.SharedRadius);
+                            int ellipseBottom = this.ToScreenY(sharedPathVertex.SharedPointY + sharedPathVertex.SharedRadius);
                             // The ellipse is filled with a brush built from penColor, while the
                             // outline pen uses brushColor. The two differ only in the Select state
                             // with a create command active.
@@ -186,80 +186,79 @@ namespace Renrano.Drawing.Ex.CSharp
                             // hatch patterns to the shape itself. When keepBrushOrigin is set, the
                             // existing origin is kept.
                             if (!this.keepBrushOrigin)
-                                pool.SelectObjectCached(hdc, val1_1, val1_2);
+                                pool.SelectObjectCached(hdc, ellipseLeft, ellipseTop);
                             else
                                 pool.SelectObjectCachedNotSetBrushOrg(hdc);
-                            GDI32.Ellipse(hdc, val1_1, val1_2, val1_3, val1_4);
+                            GDI32.Ellipse(hdc, ellipseLeft, ellipseTop, ellipseRight, ellipseBottom);
                         }
                         else
                         {
-                            int val1_5 = 0;
-                            int val1_6 = 0;
+                            int prevX = 0;
+                            int prevY = 0;
                             bool first = true;
-                            int num5 = 0;
-                            // The loop runs to num1 inclusive, so the final pass wraps back to
+                            int vertexIndex = 0;
+                            // The loop runs to vertexCount inclusive, so the final pass wraps back to
                             // vertex 0 and closes the outline. When draw_obj is set, it stops at
-                            // num1 - 1 and leaves the shape open while it is being created.
-                            while (num5 <= (draw_obj ? num1 - 1 : num1))
+                            // vertexCount - 1 and leaves the shape open while it is being created.
+                            while (vertexIndex <= (draw_obj ? vertexCount - 1 : vertexCount))
                             {
-                                AbstractPathVertex pathVertex2 = obj.PathVertexes[num5 >= num1 ? 0 : num5];
+                                AbstractPathVertex pathVertex2 = obj.PathVertexes[vertexIndex >= vertexCount ? 0 : vertexIndex];
                                 if (pathVertex2 is LinePathVertex)
                                 {
                                     LinePathVertex linePathVertex = pathVertex2 as LinePathVertex;
-                                    int val1_7_1 = this.ToScreenX(linePathVertex.X);
-                                    int val1_7_2 = this.ToScreenY(linePathVertex.Y);
+                                    int pointX = this.ToScreenX(linePathVertex.X);
+                                    int pointY = this.ToScreenY(linePathVertex.Y);
                                     if (!first)
                                     {
                                         // With only one vertex there is no segment to draw, so no
                                         // line is drawn back to the same point.
-                                        if (num1 > 1)
-                                            RasterPrimitives.DrawThickLine(pPixel, width, bounds.left, bounds.top, bounds.right, bounds.bottom, val1_5, val1_6, val1_7_1, val1_7_2, brushColor, penWidth);
+                                        if (vertexCount > 1)
+                                            RasterPrimitives.DrawThickLine(pPixel, width, bounds.left, bounds.top, bounds.right, bounds.bottom, prevX, prevY, pointX, pointY, brushColor, penWidth);
                                     }
-                                    val1_5 = val1_7_1;
-                                    val1_6 = val1_7_2;
+                                    prevX = pointX;
+                                    prevY = pointY;
                                 }
                                 else
                                 {
                                     ArcPathVertex arcPathVertex = pathVertex2 as ArcPathVertex;
-                                    int val1_7_1 = this.ToScreenX(arcPathVertex.StartPointX);
-                                    int val1_7_2 = this.ToScreenY(arcPathVertex.StartPointY);
+                                    int pointX = this.ToScreenX(arcPathVertex.StartPointX);
+                                    int pointY = this.ToScreenY(arcPathVertex.StartPointY);
                                     if (!first)
-                                        RasterPrimitives.DrawThickLine(pPixel, width, bounds.left, bounds.top, bounds.right, bounds.bottom, val1_5, val1_6, val1_7_1, val1_7_2, brushColor, penWidth);
-                                    val1_5 = val1_7_1;
-                                    val1_6 = val1_7_2;
-                                    int val1_7_3 = this.ToScreenX(arcPathVertex.CenterX);
-                                    int val1_7_4 = this.ToScreenY(arcPathVertex.CenterY);
+                                        RasterPrimitives.DrawThickLine(pPixel, width, bounds.left, bounds.top, bounds.right, bounds.bottom, prevX, prevY, pointX, pointY, brushColor, penWidth);
+                                    prevX = pointX;
+                                    prevY = pointY;
+                                    int centerX = this.ToScreenX(arcPathVertex.CenterX);
+                                    int centerY = this.ToScreenY(arcPathVertex.CenterY);
                                     // The radius is rounded to the nearest device pixel by adding
-                                    // 0.5 before it is used. The variable name says angle, but the
-                                    // value is the radius.
-                                    double angleInRadian = this.ScaleToDevice(arcPathVertex.Radius) + 0.5;
-                                    double val2_1 = UnitConverterD.Du2Radian((double)arcPathVertex.SharedStartAngle);
-                                    double val2_2 = UnitConverterD.Du2Radian((double)arcPathVertex.SharedEndAngle);
-                                    bool flag1 = arcPathVertex.IsClockwise;
+                                    // 0.5 before it is used.
+                                    double arcRadius = this.ScaleToDevice(arcPathVertex.Radius) + 0.5;
+                                    double startAngle = UnitConverterD.Du2Radian((double)arcPathVertex.SharedStartAngle);
+                                    double endAngle = UnitConverterD.Du2Radian((double)arcPathVertex.SharedEndAngle);
+                                    bool clockwise = arcPathVertex.IsClockwise;
                                     // Flipping the board mirrors the arc's angles and reverses its
                                     // direction, so the arc still lines up with the flipped screen
                                     // coordinates.
                                     if (flipX)
-                                        Math.FlipXArcPropertyRad(ref val2_1, ref val2_2, ref flag1);
+                                        Math.FlipXArcPropertyRad(ref startAngle, ref endAngle, ref clockwise);
                                     if (flipY)
-                                        Math.FlipYArcPropertyRad(ref val2_1, ref val2_2, ref flag1);
+                                        Math.FlipYArcPropertyRad(ref startAngle, ref endAngle, ref clockwise);
                                     // The ScaledSerialized test can never be true inside the
                                     // HighFidelity branch. In practice only the setting chooses
                                     // between the two arc routines here.
                                     if (this.drawMode == DrawMode2.ScaledSerialized || !Setting.UseHighQualityArc_withPCB)
-                                        GDI32.ArcLowQuality(hdc, (double)val1_7_3, (double)val1_7_4, angleInRadian, val2_1, val2_2, flag1);
+                                        GDI32.ArcLowQuality(hdc, (double)centerX, (double)centerY, arcRadius, startAngle, endAngle, clockwise);
                                     else
-                                        GDI32.ArcFeelingLucky(hdc, (double)val1_7_3, (double)val1_7_4, angleInRadian, val2_1, val2_2, flag1);
+                                        GDI32.ArcFeelingLucky(hdc, (double)centerX, (double)centerY, arcRadius, startAngle, endAngle, clockwise);
                                     // The arc's end point becomes the start of the next segment.
                                     // If it did not, the next straight edge would start at the
                                     // arc's start point.
-                                    int val1_7_5 = this.ToScreenX(arcPathVertex.EndPointX);
-                                    int val1_7_6 = this.ToScreenY(arcPathVertex.EndPointY);
-                                    val1_5 = val1_7_5;
-                                    val1_6 = val1_7_6;
+                                    int endX = this.ToScreenX(arcPathVertex.EndPointX);
+                                    int endY = this.ToScreenY(arcPathVertex.EndPointY);
+                                    prevX = endX;
+                                    prevY = endY;
                                 }
                                 first = false;
-                                ++num5;
+                                ++vertexIndex;
                             }
                         }
                         // While an outline is being drawn under any create command other than
@@ -267,12 +266,12 @@ namespace Renrano.Drawing.Ex.CSharp
                         // to the last vertex's end. This shows where the shape will close.
                         if (draw_obj && this.dataCore.CommandManager.CurrentType != PCBDetailCmdExecuteType.CREATE_CUTOUT)
                         {
-                            int val1_8 = this.ToScreenX(obj.PathVertexes[0].SharedStartPointX);
-                            int val1_9 = this.ToScreenY(obj.PathVertexes[0].SharedStartPointY);
-                            int val1_10 = this.ToScreenX(obj.PathVertexes[obj.PathVertexes.Count - 1].SharedEndPointX);
-                            int val1_11 = this.ToScreenY(obj.PathVertexes[obj.PathVertexes.Count - 1].SharedEndPointY);
+                            int firstX = this.ToScreenX(obj.PathVertexes[0].SharedStartPointX);
+                            int firstY = this.ToScreenY(obj.PathVertexes[0].SharedStartPointY);
+                            int lastX = this.ToScreenX(obj.PathVertexes[obj.PathVertexes.Count - 1].SharedEndPointX);
+                            int lastY = this.ToScreenY(obj.PathVertexes[obj.PathVertexes.Count - 1].SharedEndPointY);
                             Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(brushColor, this.colorScale), DrawingDefinitions.LineType.Solid).SelectObjectCached(hdc);
-                            Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(brushColor, this.colorScale), DrawingDefinitions.LineType.Solid).DrawLine(hdc, val1_8, val1_9, val1_10, val1_11);
+                            Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(brushColor, this.colorScale), DrawingDefinitions.LineType.Solid).DrawLine(hdc, firstX, firstY, lastX, lastY);
                         }
                     }
                     break;
@@ -307,26 +306,26 @@ namespace Renrano.Drawing.Ex.CSharp
             if (!this.IntersectsActiveArea(area))
                 return;
             // Half the side length of each end marker, scaled for the current DPI.
-            int val2 = this.ScaleByDpi(3);
-            int msg = this.ToScreenX(obj.StartPointX);
-            int num1 = this.ToScreenY(obj.StartPointY);
-            int num2 = this.ToScreenX(obj.EndPointX);
-            int num3 = this.ToScreenY(obj.EndPointY);
-            uint num4 = 0;
-            uint num5 = 0;
+            int markerHalfSize = this.ScaleByDpi(3);
+            int startX = this.ToScreenX(obj.StartPointX);
+            int startY = this.ToScreenY(obj.StartPointY);
+            int endX = this.ToScreenX(obj.EndPointX);
+            int endY = this.ToScreenY(obj.EndPointY);
+            uint borderColor = 0;
+            uint innerColor = 0;
             // When ArrowType is empty nothing is drawn. Any other type that is not recognised
             // keeps both colors at zero.
             if (string.IsNullOrEmpty(obj.ArrowType))
                 return;
             if (obj.ArrowType == ArrowMarkType.DrcDistanceError.ToString())
             {
-                num4 = 4290845216U;
-                num5 = 4293263379U;
+                borderColor = 4290845216U;
+                innerColor = 4293263379U;
             }
             else if (obj.ArrowType == ArrowMarkType.DrcDistanceWarning.ToString())
             {
-                num4 = 4293952000U;
-                num5 = 4294622720U;
+                borderColor = 4293952000U;
+                innerColor = 4294622720U;
             }
             LPRECTClass lpRect = this.GetClipRect();
             nint hdc = this.Surface.Hdc;
@@ -335,26 +334,26 @@ namespace Renrano.Drawing.Ex.CSharp
             switch (this.drawMode)
             {
                 case DrawMode2.HighFidelity:
-                    RasterPrimitives.DrawStyledLine(pPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, msg, num1, num2, num3, num4, DrawingDefinitions.LineType.Dot);
-                    // The outer square is drawn in num4, then an inner square one pixel smaller on
-                    // each side is drawn in num5. Together they give a one-pixel border around a
+                    RasterPrimitives.DrawStyledLine(pPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, startX, startY, endX, endY, borderColor, DrawingDefinitions.LineType.Dot);
+                    // The outer square is drawn in borderColor, then an inner square one pixel smaller on
+                    // each side is drawn in innerColor. Together they give a one-pixel border around a
                     // filled center.
-                    AsmDrawRectangle.FillRectangle(pPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, msg - val2, num1 - val2, msg + val2, num1 + val2, num4);
-                    AsmDrawRectangle.FillRectangle(pPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, msg - val2 + 1, num1 - val2 + 1, msg + val2 - 1, num1 + val2 - 1, num5);
-                    AsmDrawRectangle.FillRectangle(pPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, num2 - val2, num3 - val2, num2 + val2, num3 + val2, num4);
-                    AsmDrawRectangle.FillRectangle(pPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, num2 - val2 + 1, num3 - val2 + 1, num2 + val2 - 1, num3 + val2 - 1, num5);
+                    AsmDrawRectangle.FillRectangle(pPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, startX - markerHalfSize, startY - markerHalfSize, startX + markerHalfSize, startY + markerHalfSize, borderColor);
+                    AsmDrawRectangle.FillRectangle(pPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, startX - markerHalfSize + 1, startY - markerHalfSize + 1, startX + markerHalfSize - 1, startY + markerHalfSize - 1, innerColor);
+                    AsmDrawRectangle.FillRectangle(pPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, endX - markerHalfSize, endY - markerHalfSize, endX + markerHalfSize, endY + markerHalfSize, borderColor);
+                    AsmDrawRectangle.FillRectangle(pPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, endX - markerHalfSize + 1, endY - markerHalfSize + 1, endX + markerHalfSize - 1, endY + markerHalfSize - 1, innerColor);
                     break;
                 case DrawMode2.ScaledSerialized:
                     // The GDI path uses the same colors, but with a pen border and brush fill
                     // instead of two filled rectangles.
-                    Gdi32PenSource pool1 = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(num4, this.colorScale), DrawingDefinitions.LineType.Dot);
-                    pool1.DrawLine(hdc, msg, num1, num2, num3);
-                    Gdi32PenSource pool2 = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(num4, this.colorScale), DrawingDefinitions.LineType.Solid);
-                    Gdi32BrushSource pool3 = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(num5, this.colorScale), DrawingDefinitions.FilledType.Fill);
+                    Gdi32PenSource pool1 = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(borderColor, this.colorScale), DrawingDefinitions.LineType.Dot);
+                    pool1.DrawLine(hdc, startX, startY, endX, endY);
+                    Gdi32PenSource pool2 = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(borderColor, this.colorScale), DrawingDefinitions.LineType.Solid);
+                    Gdi32BrushSource pool3 = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(innerColor, this.colorScale), DrawingDefinitions.FilledType.Fill);
                     pool2.SelectObjectCached(hdc);
                     pool3.SelectObjectCached(hdc);
-                    GDI32.Rectangle(hdc, msg - val2, num1 - val2, msg + val2, num1 + val2);
-                    GDI32.Rectangle(hdc, num2 - val2, num3 - val2, num2 + val2, num3 + val2);
+                    GDI32.Rectangle(hdc, startX - markerHalfSize, startY - markerHalfSize, startX + markerHalfSize, startY + markerHalfSize);
+                    GDI32.Rectangle(hdc, endX - markerHalfSize, endY - markerHalfSize, endX + markerHalfSize, endY + markerHalfSize);
                     break;
             }
         }
@@ -368,18 +367,18 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             if (!Enumerable.Any<AbstractPathVertex>((IEnumerable<AbstractPathVertex>)obj.PathVertexes))
                 return;
-            bool flag1 = this.ShouldDrawDynamicOutline(obj, draw_state);
-            if (flag1)
+            bool drawOutline = this.ShouldDrawDynamicOutline(obj, draw_state);
+            if (drawOutline)
             {
                 uint normalColor = this.GetCopperColor(obj, draw_state);
                 int penWidth = this.GetPenWidth(draw_state);
                 nint hdc = this.GetHdc(draw_state);
                 uint* pixcelPointer = this.GetPixcelPointer(draw_state);
-                bool flag3 = (draw_state & HiddenState) != DrawState.Null;
+                bool isHidden = (draw_state & HiddenState) != DrawState.Null;
                 switch (this.drawMode)
                 {
                     case DrawMode2.HighFidelity:
-                        this.DrawCopperOutline(hdc, pixcelPointer, obj, penWidth, normalColor, flag3);
+                        this.DrawCopperOutline(hdc, pixcelPointer, obj, penWidth, normalColor, isHidden);
                         break;
                     case DrawMode2.ScaledSerialized:
                         break;
@@ -392,8 +391,8 @@ namespace Renrano.Drawing.Ex.CSharp
                     return;
                 }
             }
-            bool flag2 = this.HasFillState(obj, draw_state);
-            if (!flag2)
+            bool hasFillState = this.HasFillState(obj, draw_state);
+            if (!hasFillState)
                 return;
             if (obj.SharedInnerObjects != null)
             {
@@ -429,63 +428,63 @@ namespace Renrano.Drawing.Ex.CSharp
             int width = size.Width;
             uint brushColor = this.GetEditedColor(copper.ID, color);
             Gdi32PenSource.GetPool(penWidth, DrawingDefinitions.ToColorScale(brushColor, this.colorScale), DrawingDefinitions.LineType.Solid).SelectObjectCached(hdc);
-            int num1 = 0;
-            int num2 = 0;
-            bool flag = true;
-            int num3 = 0;
+            int prevX = 0;
+            int prevY = 0;
+            bool isFirst = true;
+            int index = 0;
             int count = copper.PathVertexes.Count;
             IPCBDataCore core = this.dataCore;
-            bool flag2;
+            bool isCreating;
             // With no data core, creating mode counts as active.
             if (core == null)
-                flag2 = true;
+                isCreating = true;
             else
-                flag2 = core.Environment.CreatingMode != CreatingModeType.None;
-            bool flag3 = flag2 && this.dataCore?.CommandManager.CurrentType == PCBDetailCmdExecuteType.CREATE_COPPER && hidden;
-            while (num3 <= count)
+                isCreating = core.Environment.CreatingMode != CreatingModeType.None;
+            bool leaveOpen = isCreating && this.dataCore?.CommandManager.CurrentType == PCBDetailCmdExecuteType.CREATE_COPPER && hidden;
+            while (index <= count)
             {
                 // Stopping at count leaves out the closing edge back to vertex 0.
-                if (flag3 && num3 == count)
+                if (leaveOpen && index == count)
                     break;
-                AbstractPathVertex pathVertex = copper.PathVertexes[num3 >= count ? 0 : num3];
+                AbstractPathVertex pathVertex = copper.PathVertexes[index >= count ? 0 : index];
                 if (pathVertex is LinePathVertex)
                 {
                     LinePathVertex linePathVertex = pathVertex as LinePathVertex;
-                    int val1_1 = this.ToScreenX(linePathVertex.X);
-                    int val1_2 = this.ToScreenY(linePathVertex.Y);
-                    if (!flag)
-                        RasterPrimitives.DrawThickLine(pixels, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, num1, num2, val1_1, val1_2, brushColor, penWidth);
-                    num1 = val1_1;
-                    num2 = val1_2;
+                    int pointX = this.ToScreenX(linePathVertex.X);
+                    int pointY = this.ToScreenY(linePathVertex.Y);
+                    if (!isFirst)
+                        RasterPrimitives.DrawThickLine(pixels, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, prevX, prevY, pointX, pointY, brushColor, penWidth);
+                    prevX = pointX;
+                    prevY = pointY;
                 }
                 else
                 {
                     ArcPathVertex arcPathVertex = pathVertex as ArcPathVertex;
-                    int val1_1 = this.ToScreenX(arcPathVertex.StartPointX);
-                    int val1_2 = this.ToScreenY(arcPathVertex.StartPointY);
-                    if (!flag)
-                        RasterPrimitives.DrawThickLine(pixels, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, num1, num2, val1_1, val1_2, brushColor, penWidth);
-                    int val1_3 = this.ToScreenX(arcPathVertex.CenterX);
-                    int val1_4 = this.ToScreenY(arcPathVertex.CenterY);
-                    double angleInRadian = this.ScaleToDevice(arcPathVertex.Radius) + 0.5;
-                    double val2_1 = UnitConverterD.Du2Radian((double)arcPathVertex.SharedStartAngle);
-                    double val2_2 = UnitConverterD.Du2Radian((double)arcPathVertex.SharedEndAngle);
-                    bool flag1 = arcPathVertex.IsClockwise;
+                    int pointX = this.ToScreenX(arcPathVertex.StartPointX);
+                    int pointY = this.ToScreenY(arcPathVertex.StartPointY);
+                    if (!isFirst)
+                        RasterPrimitives.DrawThickLine(pixels, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, prevX, prevY, pointX, pointY, brushColor, penWidth);
+                    int centerX = this.ToScreenX(arcPathVertex.CenterX);
+                    int centerY = this.ToScreenY(arcPathVertex.CenterY);
+                    double radius = this.ScaleToDevice(arcPathVertex.Radius) + 0.5;
+                    double startAngle = UnitConverterD.Du2Radian((double)arcPathVertex.SharedStartAngle);
+                    double endAngle = UnitConverterD.Du2Radian((double)arcPathVertex.SharedEndAngle);
+                    bool clockwise = arcPathVertex.IsClockwise;
                     if (flipX)
-                        Math.FlipXArcPropertyRad(ref val2_1, ref val2_2, ref flag1);
+                        Math.FlipXArcPropertyRad(ref startAngle, ref endAngle, ref clockwise);
                     if (flipY)
-                        Math.FlipYArcPropertyRad(ref val2_1, ref val2_2, ref flag1);
+                        Math.FlipYArcPropertyRad(ref startAngle, ref endAngle, ref clockwise);
                     if (this.drawMode == DrawMode2.ScaledSerialized || !Setting.UseHighQualityArc_withPCB)
-                        GDI32.ArcLowQuality(hdc, (double)val1_3, (double)val1_4, angleInRadian, val2_1, val2_2, flag1);
+                        GDI32.ArcLowQuality(hdc, (double)centerX, (double)centerY, radius, startAngle, endAngle, clockwise);
                     else
-                        GDI32.ArcFeelingLucky(hdc, (double)val1_3, (double)val1_4, angleInRadian, val2_1, val2_2, flag1);
-                    int val1_5 = this.ToScreenX(arcPathVertex.EndPointX);
-                    int val1_6 = this.ToScreenY(arcPathVertex.EndPointY);
-                    num1 = val1_5;
-                    num2 = val1_6;
+                        GDI32.ArcFeelingLucky(hdc, (double)centerX, (double)centerY, radius, startAngle, endAngle, clockwise);
+                    int endX = this.ToScreenX(arcPathVertex.EndPointX);
+                    int endY = this.ToScreenY(arcPathVertex.EndPointY);
+                    prevX = endX;
+                    prevY = endY;
                 }
-                flag = false;
-                ++num3;
+                isFirst = false;
+                ++index;
             }
         }
 
@@ -589,12 +588,12 @@ namespace Renrano.Drawing.Ex.CSharp
 
         private int GetPenWidth(DrawState state)
         {
-            int num = 1;
+            int penWidth = 1;
             // Selected outlines are drawn at 5 + lineWidth so they can be hit easily. All other
             // states use 1.
             if ((state & SelectedState) != DrawState.Null)
-                num = 5 + this.lineWidth;
-            return num;
+                penWidth = 5 + this.lineWidth;
+            return penWidth;
         }
         /// <summary>
         /// Must match the surfaces used in DrawCutout: Select draws to the overlay, NonTargetSelect

@@ -33,10 +33,10 @@ namespace Renrano.Drawing.Ex.CSharp
         /// </summary>
         private bool IsPrintMergeTarget(PCBObjects pcbObjects)
         {
-            Dictionary<int, Dictionary<string, List<AbstractData>>> dictionary = pcbObjects.PrinterMargeObjects;
+            Dictionary<int, Dictionary<string, List<AbstractData>>> printerMargeObjects = pcbObjects.PrinterMargeObjects;
             // A null dictionary means nothing has been set up for merged printing, so no merge is
             // attempted even if the settings ask for it.
-            if (dictionary == null)
+            if (printerMargeObjects == null)
             {
                 return false;
             }
@@ -92,7 +92,7 @@ namespace Renrano.Drawing.Ex.CSharp
             {
                 return;
             }
-            HashSet<int> hashSet = new HashSet<int>();
+            HashSet<int> filterIds = new HashSet<int>();
             IPCBDataCore pcbdataCore = dataCore;
             if (pcbdataCore != null)
             {
@@ -104,19 +104,19 @@ namespace Renrano.Drawing.Ex.CSharp
                     {
                         // The returned set is modified below as drawn IDs are removed, so the
                         // remaining IDs are the filtered objects that were not navigation targets.
-                        hashSet = objectHighLightFilter.GetFilterIDs();
+                        filterIds = objectHighLightFilter.GetFilterIDs();
                     }
                 }
             }
-            if (hashSet.Count == 0)
+            if (filterIds.Count == 0)
             {
                 return;
             }
             var tuple = GetOpacityScale(true);
-            double item = tuple.Item1;
-            double item2 = tuple.Item2;
+            double primaryOpacity = tuple.Item1;
+            double secondaryOpacity = tuple.Item2;
             Rectangle rectangle = DrawingDefinitions.ToDrawing(GetClipRect());
-            using (OpacityBlender opacityBlender = new OpacityBlender(Surface, auxSurfaceD, auxSurfaceE, rectangle, item, item2))
+            using (OpacityBlender opacityBlender = new OpacityBlender(Surface, auxSurfaceD, auxSurfaceE, rectangle, primaryOpacity, secondaryOpacity))
             {
                 // The copper and draw surfaces are redirected to the blender for the duration of
                 // the block and reset to the main surface after it, so later drawing is not
@@ -143,21 +143,21 @@ namespace Renrano.Drawing.Ex.CSharp
                 }
                 foreach (NavigationObject navigationObject in tempDataManager.NavigationObjects)
                 {
-                    if (hashSet.Contains(navigationObject.TargetID))
+                    if (filterIds.Contains(navigationObject.TargetID))
                     {
                         DrawHightLights(navigationObject.TargetObject);
                         // Removing the ID stops the same object being drawn twice, once here and
                         // again in the inspector pass.
-                        hashSet.Remove(navigationObject.TargetID);
+                        filterIds.Remove(navigationObject.TargetID);
                     }
                 }
                 // Only the object inspector also draws filtered objects that are not navigation
                 // targets, looked up by ID; IDs with no data are skipped.
                 if (dataCore != null && dataCore.CommandManager.CurrentType == PCBDetailCmdExecuteType.OBJECT_INSPECTOR)
                 {
-                    foreach (int item3 in hashSet)
+                    foreach (int filterId in filterIds)
                     {
-                        AbstractData data = dataCore.GetData(item3);
+                        AbstractData data = dataCore.GetData(filterId);
                         if (data != null)
                         {
                             this.DrawHightLights(data);
@@ -166,16 +166,16 @@ namespace Renrano.Drawing.Ex.CSharp
                 }
                 if (isParallelFilling)
                 {
-                    bool flag = true;
+                    bool isOpaque = true;
                     ClippingModes clippingMode = this.clippingMode;
                     if (clippingMode != ClippingModes.ClippingByLayer && clippingMode != ClippingModes.ClippingByAvoidLayer)
                     {
-                        Layer2Surface(overlaySurface2, copperSurface, flag);
+                        Layer2Surface(overlaySurface2, copperSurface, isOpaque);
                     }
                     else
                     {
-                        Rectangle rectangle3 = rectangle;
-                        Layer2Surface(overlaySurface2, copperSurface, flag, rectangle3.X, rectangle3.Y, rectangle3.Width, rectangle3.Height);
+                        Rectangle clipRectangle = rectangle;
+                        Layer2Surface(overlaySurface2, copperSurface, isOpaque, clipRectangle.X, clipRectangle.Y, clipRectangle.Width, clipRectangle.Height);
                     }
                 }
             }
@@ -195,31 +195,31 @@ namespace Renrano.Drawing.Ex.CSharp
                 NetRegion netRegion = new NetRegion();
                 Route route = new Route();
                 route.SharedNetName = key;
-                List<Vectors> list = null;
-                List<IVectors> list2 = new List<IVectors>();
+                List<Vectors> mergedVectors = null;
+                List<IVectors> outlines = new List<IVectors>();
                 if (copperVectors.ContainsKey(key))
                 {
-                    list2.AddRange(copperVectors[key]);
+                    outlines.AddRange(copperVectors[key]);
                 }
                 if (fillVectors.ContainsKey(key))
                 {
-                    list2.AddRange(fillVectors[key]);
+                    outlines.AddRange(fillVectors[key]);
                 }
                 // A single outline needs no merge and is passed through directly; with none, the
                 // list stays empty and no polygon is made.
-                if (list2.Count > 1)
+                if (outlines.Count > 1)
                 {
-                    list = PourToCopperCommand.Instance.MergeVectors(list2, false);
+                    mergedVectors = PourToCopperCommand.Instance.MergeVectors(outlines, false);
                 }
                 else
                 {
-                    list = new List<Vectors>();
-                    foreach (IVectors vectors in list2)
+                    mergedVectors = new List<Vectors>();
+                    foreach (IVectors vectors in outlines)
                     {
-                        list.Add(vectors as Vectors);
+                        mergedVectors.Add(vectors as Vectors);
                     }
                 }
-                List<AbstractData> list3 = Vectors.CreatePolygons(list, layer, layerName);
+                List<AbstractData> mergedPolygons = Vectors.CreatePolygons(mergedVectors, layer, layerName);
                 // The base colour is reset for each net so a net colour from one net does not
                 // carry over to the next.
                 this.baseColor = color;
@@ -231,7 +231,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         this.baseColor = netColor.Value;
                     }
                 }
-                foreach (AbstractVoid abstractVoid in list3)
+                foreach (AbstractVoid abstractVoid in mergedPolygons)
                 {
                     if (abstractVoid != null)
                     {
@@ -264,18 +264,18 @@ namespace Renrano.Drawing.Ex.CSharp
                             netRegion.Hits.AddRange(copperVectors[key]);
                         }
                         MaximalAreaBuilder maximalAreaBuilder = new MaximalAreaBuilder();
-                        List<IVectors> list4 = new List<IVectors>();
+                        List<IVectors> pairAreas = new List<IVectors>();
                         foreach (Pair<IVectors, IVectors> pair in areaPairs[key])
                         {
                             maximalAreaBuilder.AddArea(pair.Type2.GetArea());
-                            list4.Add(pair.Type2);
+                            pairAreas.Add(pair.Type2);
                         }
                         // fillVectors[key] is read without a check, so a net with area pairs is
                         // expected to also have fill vectors.
-                        UseTree<IVectors>.BruteForce(fillVectors[key], list4, maximalAreaBuilder.BuildClass(), new Action<IVectors, IVectors>(netRegion.CollectHits));
+                        UseTree<IVectors>.BruteForce(fillVectors[key], pairAreas, maximalAreaBuilder.BuildClass(), new Action<IVectors, IVectors>(netRegion.CollectHits));
                         foreach (Pair<IVectors, IVectors> pair2 in areaPairs[key])
                         {
-                            List<AbstractData> list5 = Vectors.CreatePolygons(new List<Vectors> { pair2.Type2 as Vectors }, layer, layerName);
+                            List<AbstractData> areaPolygons = Vectors.CreatePolygons(new List<Vectors> { pair2.Type2 as Vectors }, layer, layerName);
                             foreach (IVectors vectors2 in netRegion.Hits)
                             {
                                 // The area's own source outline is skipped so an area is never cut
@@ -287,14 +287,14 @@ namespace Renrano.Drawing.Ex.CSharp
                                     // hitOrContainsAny reports it, lies inside the area.
                                     if (pair2.Type2.Outlines.IsHit(vectors2) || (hitOrContainsAny != null && hitOrContainsAny.Type2))
                                     {
-                                        List<Vectors> list6 = new List<Vectors>();
-                                        list6.Add(vectors2 as Vectors);
-                                        foreach (AbstractData abstractData in Vectors.CreatePolygons(list6, layer, layerName))
+                                        List<Vectors> cutoutVectors = new List<Vectors>();
+                                        cutoutVectors.Add(vectors2 as Vectors);
+                                        foreach (AbstractData abstractData in Vectors.CreatePolygons(cutoutVectors, layer, layerName))
                                         {
                                             Cutout cutout = new Cutout();
                                             cutout.SharedPathVertexes = abstractData.SharedPathVertexes;
                                             Cutout cutout2 = cutout;
-                                            foreach (AbstractData abstractData2 in list5)
+                                            foreach (AbstractData abstractData2 in areaPolygons)
                                             {
                                                 // The same cutout instance is added to every polygon
                                                 // built from this area.
@@ -304,7 +304,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                     }
                                 }
                             }
-                            foreach (AbstractVoid abstractVoid2 in list5)
+                            foreach (AbstractVoid abstractVoid2 in areaPolygons)
                             {
                                 if (abstractVoid2 != null)
                                 {

@@ -17,7 +17,7 @@ namespace Renrano.Drawing.Ex.CSharp
 	{
 		private PreciselyScaledPCBDrawEngine.PanelSurfaceSet RenderPanelSurfaces(Renrano.Interface.Manager.IPCBDataCore core, Panel panel, LPRECT rect, bool isDimmed)
 		{
-			bool flag = this.keepBrushOrigin;
+			bool keepsBrushOrigin = this.keepBrushOrigin;
 			IPCBDataCoreInfo objectsInPanel = panel.GetObjectsInPanel(true, true);
 			RectangleL area = objectsInPanel.DataManager.DataDictionary.GetArea();
 			// The rectangle is widened by one pixel on the right and bottom before the sizes are
@@ -25,14 +25,14 @@ namespace Renrano.Drawing.Ex.CSharp
 			// left 10 and right 19 become a width of 10.
 			rect.right++;
 			rect.bottom++;
-			int num = rect.right - rect.left;
-			int num2 = rect.bottom - rect.top;
+			int panelWidth = rect.right - rect.left;
+			int panelHeight = rect.bottom - rect.top;
 			// When the view is flipped, the offset is the negated far edge instead of the near
 			// edge; for example a right edge of 120 gives an OffsetX of -121 after the widening
 			// above.
-			int num3 = this.GetActiveFlipX() ? (-rect.right) : rect.left;
+			int panelOffsetX = this.GetActiveFlipX() ? (-rect.right) : rect.left;
 			// Unlike X, the unflipped Y offset is moved up by one row from the top edge.
-			int num4 = this.GetActiveFlipY() ? (-rect.bottom) : (rect.top - 1);
+			int panelOffsetY = this.GetActiveFlipY() ? (-rect.bottom) : (rect.top - 1);
 			DIBSelectionSurface bufferSurface = new DIBSelectionSurface
 			{
 				IsWorldScreen = false,
@@ -71,13 +71,13 @@ namespace Renrano.Drawing.Ex.CSharp
 			surfaceVisibleMask.Create(dc);
 			bufferSurfaceVisibleMask2.Create(dc);
 			USER32.ReleaseDC(IntPtr.Zero, dc);
-			bufferSurface.ReSize(num, num2);
-			bufferSurfacePad.ReSize(num, num2);
-			bufferSurfaceVia.ReSize(num, num2);
-			bufferSurfaceVisibleMask.ReSize(num, num2);
-			surfaceVisibleMask.ReSize(num, num2);
-			bufferSurfaceVisibleMask2.ReSize(num, num2);
-			if (flag)
+			bufferSurface.ReSize(panelWidth, panelHeight);
+			bufferSurfacePad.ReSize(panelWidth, panelHeight);
+			bufferSurfaceVia.ReSize(panelWidth, panelHeight);
+			bufferSurfaceVisibleMask.ReSize(panelWidth, panelHeight);
+			surfaceVisibleMask.ReSize(panelWidth, panelHeight);
+			bufferSurfaceVisibleMask2.ReSize(panelWidth, panelHeight);
+			if (keepsBrushOrigin)
 			{
 				bufferSurface.Clear(16777215u);
 				bufferSurfaceVisibleMask.Clear(0u);
@@ -98,8 +98,8 @@ namespace Renrano.Drawing.Ex.CSharp
 			{
 				result = default(PreciselyScaledPCBDrawEngine.PanelSurfaceSet);
 				result.Surface = bufferSurface;
-				result.OffsetX = num3;
-				result.OffsetY = num4;
+				result.OffsetX = panelOffsetX;
+				result.OffsetY = panelOffsetY;
 				return result;
 			}
 			// Every surface, data core and object field swapped below is saved here and written
@@ -128,24 +128,24 @@ namespace Renrano.Drawing.Ex.CSharp
 			{
 				this.netNameDrawer = new PreciselyScaledPCBDrawEngine.ElectricLayerDrawer(this);
 			}
-			this.BeginPanelClipping(num3, num4, rect, area);
+			this.BeginPanelClipping(panelOffsetX, panelOffsetY, rect, area);
 			// The pad stacks already drawn are copied aside and the set emptied, so this panel
 			// collects its own; the copy is put back after drawing.
-			PadStack[] arg2 = this.drawnPadStacks.ToArray<PadStack>();
+			PadStack[] savedPadStacks = this.drawnPadStacks.ToArray<PadStack>();
 			this.drawnPadStacks.Clear();
 			this.SnapshotItems();
 			this.ResetItems();
-			List<int> list = new List<int>();
+			List<int> electricLayerNumbers = new List<int>();
 			foreach (AbstractPhysicalLayer abstractPhysicalLayer in this.GetEnvironment().LayerSetting.ElectricalPhysicalLayers)
 			{
-				list.Add(abstractPhysicalLayer.SharedNo);
+				electricLayerNumbers.Add(abstractPhysicalLayer.SharedNo);
 			}
 			// Layer numbers 1, 255, 0 and -1 are taken out of the electrical list, so inner pads
 			// from the pad map are never added for those layers.
-			list.Remove(1);
-			list.Remove(255);
-			list.Remove(0);
-			list.Remove(-1);
+			electricLayerNumbers.Remove(1);
+			electricLayerNumbers.Remove(255);
+			electricLayerNumbers.Remove(0);
+			electricLayerNumbers.Remove(-1);
 			DrawState drawState = DrawState.Normal;
 			if (this.IsHighlightDrawing)
 			{
@@ -177,7 +177,7 @@ namespace Renrano.Drawing.Ex.CSharp
 			Rectangle clipRect = DrawingDefinitions.ToDrawing(this.GetClipRect());
 			foreach (LayerSet layerset in layerSets)
 			{
-				IList<AbstractData> arg6 = layerObjects.At(layerset.LayerNo).At(layerset.LayerType);
+				IList<AbstractData> layerItems = layerObjects.At(layerset.LayerNo).At(layerset.LayerType);
 				// A parallel fill from the previous layer leaves content in the overlay surface;
 				// it is cleared once here, and in Layers clipping modes only inside the clip
 				// rectangle.
@@ -206,8 +206,8 @@ namespace Renrano.Drawing.Ex.CSharp
 				{
 					// Only the current layer and layer type get the active opacity pair; layers
 					// with no matching settings stay fully opaque at 1.0.
-					bool arg8 = layerset.LayerNo == this.GetEnvironment().CurrentLayer && layerset.LayerType == this.GetEnvironment().CurrentLayerType;
-					ValueTuple<double, double> valueTuple = this.GetOpacityScale(arg8);
+					bool isCurrentLayer = layerset.LayerNo == this.GetEnvironment().CurrentLayer && layerset.LayerType == this.GetEnvironment().CurrentLayerType;
+					ValueTuple<double, double> valueTuple = this.GetOpacityScale(isCurrentLayer);
 					primaryOpacity = valueTuple.Item1;
 					secondaryOpacity = valueTuple.Item2;
 				}
@@ -222,77 +222,77 @@ namespace Renrano.Drawing.Ex.CSharp
 						// Pad stacks are drawn from the collected set, not from this layer's
 						// object list; that list only decides whether the layer has anything to
 						// draw.
-						if (arg6 != null && !this.isDrawNcDrillChart)
+						if (layerItems != null && !this.isDrawNcDrillChart)
 						{
 							this.DrawPadStacks(padStacksSet, drawState);
 						}
 					}
 					else if (layerset.LayerType == "Drill")
 					{
-						if (arg6 != null)
+						if (layerItems != null)
 						{
 							this.baseColor = this.GetEnvironment().LayerSetting.DrillLayer.Color;
-							this.DrawDrills(arg6, drawState);
+							this.DrawDrills(layerItems, drawState);
 						}
 					}
 					else
 					{
-						bool flag2 = false;
+						bool hasElectricName = false;
 						if (layer != null)
 						{
-							flag2 = (layer.SharedName == "Electric");
+							hasElectricName = (layer.SharedName == "Electric");
 						}
-						bool flag3 = flag2;
-						ElectricLayer electricLayer = flag3 ? (layer as ElectricLayer) : null;
-						Dictionary<string, List<AbstractPad>> dictionary = new Dictionary<string, List<AbstractPad>>();
-						Dictionary<string, List<AbstractPad>> dictionary2 = new Dictionary<string, List<AbstractPad>>();
-						Dictionary<string, List<Route>> dictionary3 = new Dictionary<string, List<Route>>();
-						Dictionary<string, List<AbstractData>> dictionary4 = new Dictionary<string, List<AbstractData>>();
-						Dictionary<string, List<AbstractData>> dictionary5 = new Dictionary<string, List<AbstractData>>();
-						Dictionary<string, List<FillingShape>> dictionary6 = new Dictionary<string, List<FillingShape>>();
-						Dictionary<string, List<AbstractData>> dictionary7 = new Dictionary<string, List<AbstractData>>();
-						bool flag4 = false;
-						bool flag5 = false;
+						bool isElectricLayer = hasElectricName;
+						ElectricLayer electricLayer = isElectricLayer ? (layer as ElectricLayer) : null;
+						Dictionary<string, List<AbstractPad>> padStackPadsByNet = new Dictionary<string, List<AbstractPad>>();
+						Dictionary<string, List<AbstractPad>> viaPadsByNet = new Dictionary<string, List<AbstractPad>>();
+						Dictionary<string, List<Route>> routesByNet = new Dictionary<string, List<Route>>();
+						Dictionary<string, List<AbstractData>> polyRoutesByNet = new Dictionary<string, List<AbstractData>>();
+						Dictionary<string, List<AbstractData>> textsAndArcsByNet = new Dictionary<string, List<AbstractData>>();
+						Dictionary<string, List<FillingShape>> fillingShapesByNet = new Dictionary<string, List<FillingShape>>();
+						Dictionary<string, List<AbstractData>> spotsByNet = new Dictionary<string, List<AbstractData>>();
+						bool hasPadNetColors = false;
+						bool hasNetColors = false;
 						// Per-net buckets are built only for nets with a colour, and only when net
 						// colours are enabled; any object whose net has no bucket falls through to
 						// the layer-coloured lists.
-						if (flag3 && pcbenvironment != null && pcbenvironment.NetColorSettings.Settings.Any<NetColorSetting>() && this.drawingSetting.VisibleNetColorPCB)
+						if (isElectricLayer && pcbenvironment != null && pcbenvironment.NetColorSettings.Settings.Any<NetColorSetting>() && this.drawingSetting.VisibleNetColorPCB)
 						{
 							foreach (NetColorSetting netColorSetting in pcbenvironment.NetColorSettings.Settings)
 							{
 								if (netColorSetting.HasColor)
 								{
-									dictionary[netColorSetting.NetName] = new List<AbstractPad>();
-									dictionary2[netColorSetting.NetName] = new List<AbstractPad>();
+									padStackPadsByNet[netColorSetting.NetName] = new List<AbstractPad>();
+									viaPadsByNet[netColorSetting.NetName] = new List<AbstractPad>();
 								}
 							}
-							flag4 = true;
+							hasPadNetColors = true;
 							foreach (NetColorSetting netColorSetting2 in pcbenvironment.NetColorSettings.Settings)
 							{
 								if (netColorSetting2.HasColor)
 								{
-									dictionary3[netColorSetting2.NetName] = new List<Route>();
-									dictionary4[netColorSetting2.NetName] = new List<AbstractData>();
-									dictionary5[netColorSetting2.NetName] = new List<AbstractData>();
-									dictionary6[netColorSetting2.NetName] = new List<FillingShape>();
-									dictionary7[netColorSetting2.NetName] = new List<AbstractData>();
+									routesByNet[netColorSetting2.NetName] = new List<Route>();
+									polyRoutesByNet[netColorSetting2.NetName] = new List<AbstractData>();
+									textsAndArcsByNet[netColorSetting2.NetName] = new List<AbstractData>();
+									fillingShapesByNet[netColorSetting2.NetName] = new List<FillingShape>();
+									spotsByNet[netColorSetting2.NetName] = new List<AbstractData>();
 								}
 							}
-							flag5 = true;
+							hasNetColors = true;
 						}
-						List<AbstractPad> list2 = new List<AbstractPad>();
-						List<AbstractPad> list3 = new List<AbstractPad>();
-						List<Route> arg10 = new List<Route>();
-						List<AbstractData> arg11 = new List<AbstractData>();
-						List<AbstractData> list4 = new List<AbstractData>();
-						List<FillingShape> arg12 = new List<FillingShape>();
-						List<AbstractData> arg13 = new List<AbstractData>();
-						List<AbstractData> arg15 = new List<AbstractData>();
-						List<AbstractData> arg14 = new List<AbstractData>();
-						List<Line> list5 = new List<Line>();
-						if (arg6 != null)
+						List<AbstractPad> padStackPads = new List<AbstractPad>();
+						List<AbstractPad> viaPads = new List<AbstractPad>();
+						List<Route> plainRoutes = new List<Route>();
+						List<AbstractData> polyRoutes = new List<AbstractData>();
+						List<AbstractData> texts = new List<AbstractData>();
+						List<FillingShape> fillingShapes = new List<FillingShape>();
+						List<AbstractData> arcsAndSplines = new List<AbstractData>();
+						List<AbstractData> spotObjects = new List<AbstractData>();
+						List<AbstractData> otherObjects = new List<AbstractData>();
+						List<Line> lines = new List<Line>();
+						if (layerItems != null)
 						{
-							foreach (AbstractData abstractData in arg6)
+							foreach (AbstractData abstractData in layerItems)
 							{
 								// Dimensions are skipped entirely on every layer.
 								if (!(abstractData is AbstractDimension))
@@ -300,7 +300,7 @@ namespace Renrano.Drawing.Ex.CSharp
 									switch (abstractData.ItemTypeBit)
 									{
 									case PCBItemType.BitType.PCBObject_Line_PCBType:
-										list5.Add(abstractData as Line);
+										lines.Add(abstractData as Line);
 										break;
 									case PCBItemType.BitType.PCBObject_TrianglePad_PCBType:
 									case PCBItemType.BitType.PCBObject_RFFemtoPad_PCBType:
@@ -312,75 +312,75 @@ namespace Renrano.Drawing.Ex.CSharp
 										// to the pad-stack lists, all others to the via lists, and
 										// the electric layer's visibility flags are checked
 										// separately for each.
-										if (flag4 && dictionary.ContainsKey(abstractData.SharedNetName))
+										if (hasPadNetColors && padStackPadsByNet.ContainsKey(abstractData.SharedNetName))
 										{
 											if (abstractData.ParentData.ItemType == PCBItemType.PadStack)
 											{
-												dictionary[abstractData.SharedNetName].Add(abstractData as AbstractPad);
+												padStackPadsByNet[abstractData.SharedNetName].Add(abstractData as AbstractPad);
 											}
 											else
 											{
-												dictionary2[abstractData.SharedNetName].Add(abstractData as AbstractPad);
+												viaPadsByNet[abstractData.SharedNetName].Add(abstractData as AbstractPad);
 											}
 										}
 										else if (abstractData.ParentData.ItemType == PCBItemType.PadStack)
 										{
-											list2.Add(abstractData as AbstractPad);
+											padStackPads.Add(abstractData as AbstractPad);
 										}
 										else
 										{
-											list3.Add(abstractData as AbstractPad);
+											viaPads.Add(abstractData as AbstractPad);
 										}
 										break;
 									case PCBItemType.BitType.PCBObject_Text_PCBType:
-										if (flag5 && dictionary5.ContainsKey(abstractData.SharedNetName))
+										if (hasNetColors && textsAndArcsByNet.ContainsKey(abstractData.SharedNetName))
 										{
-											dictionary5[abstractData.SharedNetName].Add(abstractData);
+											textsAndArcsByNet[abstractData.SharedNetName].Add(abstractData);
 										}
 										else
 										{
-											list4.Add(abstractData);
+											texts.Add(abstractData);
 										}
 										break;
 									case PCBItemType.BitType.PCBObject_FillingShape_PCBType:
-										if (flag5 && dictionary6.ContainsKey(abstractData.SharedNetName))
+										if (hasNetColors && fillingShapesByNet.ContainsKey(abstractData.SharedNetName))
 										{
-											dictionary6[abstractData.SharedNetName].Add((FillingShape)abstractData);
+											fillingShapesByNet[abstractData.SharedNetName].Add((FillingShape)abstractData);
 										}
 										else
 										{
-											arg12.Add((FillingShape)abstractData);
+											fillingShapes.Add((FillingShape)abstractData);
 										}
 										break;
 									case PCBItemType.BitType.PCBObject_Spline_PCBType:
 									case PCBItemType.BitType.PCBObject_Arc_PCBType:
-										if (flag5 && dictionary5.ContainsKey(abstractData.SharedNetName))
+										if (hasNetColors && textsAndArcsByNet.ContainsKey(abstractData.SharedNetName))
 										{
-											dictionary5[abstractData.SharedNetName].Add(abstractData);
+											textsAndArcsByNet[abstractData.SharedNetName].Add(abstractData);
 										}
 										else
 										{
-											arg13.Add(abstractData);
+											arcsAndSplines.Add(abstractData);
 										}
 										break;
 									case PCBItemType.BitType.PCBObject_Spot_PCBType:
-										if (flag5 && dictionary7.ContainsKey(abstractData.SharedNetName))
+										if (hasNetColors && spotsByNet.ContainsKey(abstractData.SharedNetName))
 										{
-											dictionary7[abstractData.SharedNetName].Add(abstractData);
+											spotsByNet[abstractData.SharedNetName].Add(abstractData);
 										}
 										else
 										{
-											arg15.Add(abstractData);
+											spotObjects.Add(abstractData);
 										}
 										break;
 									case PCBItemType.BitType.PCBObject_Route_PCBType:
-										if (flag5 && dictionary3.ContainsKey(abstractData.SharedNetName))
+										if (hasNetColors && routesByNet.ContainsKey(abstractData.SharedNetName))
 										{
-											dictionary3[abstractData.SharedNetName].Add(abstractData as Route);
+											routesByNet[abstractData.SharedNetName].Add(abstractData as Route);
 										}
 										else
 										{
-											arg10.Add(abstractData as Route);
+											plainRoutes.Add(abstractData as Route);
 										}
 										break;
 									case PCBItemType.BitType.PCBObject_PolyRoute_PCBType:
@@ -388,17 +388,17 @@ namespace Renrano.Drawing.Ex.CSharp
 										// The check uses the route buckets while the object is
 										// added to the polyroute buckets; both are filled from the
 										// same colour settings, so the keys match.
-										if (flag5 && dictionary3.ContainsKey(abstractData.SharedNetName))
+										if (hasNetColors && routesByNet.ContainsKey(abstractData.SharedNetName))
 										{
-											dictionary4[abstractData.SharedNetName].Add(abstractData);
+											polyRoutesByNet[abstractData.SharedNetName].Add(abstractData);
 										}
 										else
 										{
-											arg11.Add(abstractData);
+											polyRoutes.Add(abstractData);
 										}
 										break;
 									default:
-										arg14.Add(abstractData);
+										otherObjects.Add(abstractData);
 										break;
 									}
 								}
@@ -407,7 +407,7 @@ namespace Renrano.Drawing.Ex.CSharp
 						// Without a data core, connectivity is always checked; in footprint
 						// editing it never is, so every inner pad is drawn.
 						bool checkConnection = core == null || ((IPCBDataCoreInfo)core).EditType != EditType.FootPrint;
-						if (list.Contains(layerset.LayerNo))
+						if (electricLayerNumbers.Contains(layerset.LayerNo))
 						{
 							if (innerPads.ContainsKey(layerset.LayerNo) && innerPads[layerset.LayerNo].ContainsKey(layerset.LayerType))
 							{
@@ -419,38 +419,38 @@ namespace Renrano.Drawing.Ex.CSharp
 									// skipped.
 									if (checkConnection)
 									{
-										bool flag17 = false;
+										bool keepsViaEndPad = false;
 										if (abstractPad.ParentData is ViaStack)
 										{
 											LayerLength layerLength = abstractPad.ParentData.GetLayerLength();
 											if (abstractPad.SharedLayer == layerset.LayerNo && (layerset.LayerNo == layerLength.Type1 || layerset.LayerNo == layerLength.Type2))
 											{
-												flag17 = true;
+												keepsViaEndPad = true;
 											}
 										}
-										if (!flag17 && !abstractPad.IsConnected(layerset.LayerNo, this.GetEnvironment()))
+										if (!keepsViaEndPad && !abstractPad.IsConnected(layerset.LayerNo, this.GetEnvironment()))
 										{
 											continue;
 										}
 									}
-									if (flag4 && dictionary.ContainsKey(abstractPad.SharedNetName))
+									if (hasPadNetColors && padStackPadsByNet.ContainsKey(abstractPad.SharedNetName))
 									{
 										if (abstractPad.ParentData.ItemType == PCBItemType.PadStack)
 										{
-											dictionary[abstractPad.SharedNetName].Add(abstractPad);
+											padStackPadsByNet[abstractPad.SharedNetName].Add(abstractPad);
 										}
 										else
 										{
-											dictionary2[abstractPad.SharedNetName].Add(abstractPad);
+											viaPadsByNet[abstractPad.SharedNetName].Add(abstractPad);
 										}
 									}
 									else if (abstractPad.ParentData.ItemType == PCBItemType.PadStack)
 									{
-										list2.Add(abstractPad);
+										padStackPads.Add(abstractPad);
 									}
 									else
 									{
-										list3.Add(abstractPad);
+										viaPads.Add(abstractPad);
 									}
 								}
 							}
@@ -458,19 +458,19 @@ namespace Renrano.Drawing.Ex.CSharp
 						// Taper objects are kept apart from the layer's objects and are added here
 						// to the polyroute buckets only for electric layers.
 						SafetyNewDictionary<int, Dictionary<string, IList<AbstractData>>> objects = (objectsInPanel as Renrano.Interface.Manager.IPCBDataCore).DataManager.TaperObjects.Objects;
-						if (flag3 && objects.ContainsKey(layerset.LayerNo))
+						if (isElectricLayer && objects.ContainsKey(layerset.LayerNo))
 						{
 							foreach (IList<AbstractData> taperObjects in objects[layerset.LayerNo].Values)
 							{
 								foreach (AbstractData abstractData2 in taperObjects)
 								{
-									if (flag5 && dictionary3.ContainsKey(abstractData2.SharedNetName))
+									if (hasNetColors && routesByNet.ContainsKey(abstractData2.SharedNetName))
 									{
-										dictionary4[abstractData2.SharedNetName].Add(abstractData2);
+										polyRoutesByNet[abstractData2.SharedNetName].Add(abstractData2);
 									}
 									else
 									{
-										arg11.Add(abstractData2);
+										polyRoutes.Add(abstractData2);
 									}
 								}
 							}
@@ -479,18 +479,18 @@ namespace Renrano.Drawing.Ex.CSharp
 						{
 							// For layers that are not electric, pads are drawn without checking
 							// any visibility flag.
-							if (!flag3 || electricLayer.IsVisiblePadStack)
+							if (!isElectricLayer || electricLayer.IsVisiblePadStack)
 							{
 								this.baseColor = layer.Color;
 								this.filledType = layer.SharedFilledType;
-								this.DrawPads(list2, drawState);
+								this.DrawPads(padStackPads, drawState);
 								// The uncoloured pads are drawn first, then each net's pads in its
 								// own colour; baseColor goes back to the layer colour after each
 								// net so later groups are not tinted.
-								Dictionary<string, List<AbstractPad>> dictionary8 = dictionary;
-								if (dictionary8.Keys.Count > 0)
+								Dictionary<string, List<AbstractPad>> coloredPadStackPads = padStackPadsByNet;
+								if (coloredPadStackPads.Keys.Count > 0)
 								{
-									foreach (KeyValuePair<string, List<AbstractPad>> keyValuePair in dictionary8)
+									foreach (KeyValuePair<string, List<AbstractPad>> keyValuePair in coloredPadStackPads)
 									{
 										string key = keyValuePair.Key;
 										List<AbstractPad> value = keyValuePair.Value;
@@ -513,15 +513,15 @@ namespace Renrano.Drawing.Ex.CSharp
 						}
 						if (layer != null)
 						{
-							if (!flag3 || electricLayer.IsVisibleViaStack)
+							if (!isElectricLayer || electricLayer.IsVisibleViaStack)
 							{
 								this.baseColor = layer.Color;
 								this.filledType = layer.SharedFilledType;
-								this.DrawPads(list3, drawState);
-								Dictionary<string, List<AbstractPad>> dictionary9 = dictionary2;
-								if (dictionary9.Keys.Count > 0)
+								this.DrawPads(viaPads, drawState);
+								Dictionary<string, List<AbstractPad>> coloredViaPads = viaPadsByNet;
+								if (coloredViaPads.Keys.Count > 0)
 								{
-									foreach (KeyValuePair<string, List<AbstractPad>> keyValuePair2 in dictionary9)
+									foreach (KeyValuePair<string, List<AbstractPad>> keyValuePair2 in coloredViaPads)
 									{
 										string key2 = keyValuePair2.Key;
 										List<AbstractPad> value2 = keyValuePair2.Value;
@@ -548,10 +548,10 @@ namespace Renrano.Drawing.Ex.CSharp
 						{
 							this.filledType = layer.SharedFilledType;
 							this.baseColor = layer.Color;
-							this.DrawFillingShape(arg12, drawState, false);
-							if (flag5)
+							this.DrawFillingShape(fillingShapes, drawState, false);
+							if (hasNetColors)
 							{
-								foreach (KeyValuePair<string, List<FillingShape>> keyValuePair3 in dictionary6)
+								foreach (KeyValuePair<string, List<FillingShape>> keyValuePair3 in fillingShapesByNet)
 								{
 									string key3 = keyValuePair3.Key;
 									List<FillingShape> value3 = keyValuePair3.Value;
@@ -570,17 +570,17 @@ namespace Renrano.Drawing.Ex.CSharp
 									}
 								}
 							}
-							foreach (AbstractData abstractData3 in arg13)
+							foreach (AbstractData abstractData3 in arcsAndSplines)
 							{
 								abstractData3.Draw(this, layerset.LayerNo, drawState);
 							}
-							foreach (AbstractData abstractData4 in arg15)
+							foreach (AbstractData abstractData4 in spotObjects)
 							{
 								abstractData4.Draw(this, layerset.LayerNo, drawState);
 							}
-							if (flag5)
+							if (hasNetColors)
 							{
-								foreach (KeyValuePair<string, List<AbstractData>> keyValuePair4 in dictionary5)
+								foreach (KeyValuePair<string, List<AbstractData>> keyValuePair4 in textsAndArcsByNet)
 								{
 									string key4 = keyValuePair4.Key;
 									List<AbstractData> value4 = keyValuePair4.Value;
@@ -601,7 +601,7 @@ namespace Renrano.Drawing.Ex.CSharp
 										}
 									}
 								}
-								foreach (KeyValuePair<string, List<AbstractData>> keyValuePair5 in dictionary7)
+								foreach (KeyValuePair<string, List<AbstractData>> keyValuePair5 in spotsByNet)
 								{
 									string key5 = keyValuePair5.Key;
 									List<AbstractData> value5 = keyValuePair5.Value;
@@ -629,11 +629,11 @@ namespace Renrano.Drawing.Ex.CSharp
 						if (electricLayer != null && electricLayer.IsVisibleRoute)
 						{
 							this.baseColor = layer.Color;
-							foreach (AbstractData abstractData7 in arg11)
+							foreach (AbstractData abstractData7 in polyRoutes)
 							{
 								abstractData7.Draw(this, layerset.LayerNo, drawState);
 							}
-							foreach (KeyValuePair<string, List<AbstractData>> keyValuePair6 in dictionary4)
+							foreach (KeyValuePair<string, List<AbstractData>> keyValuePair6 in polyRoutesByNet)
 							{
 								string key6 = keyValuePair6.Key;
 								List<AbstractData> value6 = keyValuePair6.Value;
@@ -655,8 +655,8 @@ namespace Renrano.Drawing.Ex.CSharp
 								}
 							}
 							this.baseColor = layer.Color;
-							this.DrawRoutes(arg10, drawState);
-							foreach (KeyValuePair<string, List<Route>> keyValuePair7 in dictionary3)
+							this.DrawRoutes(plainRoutes, drawState);
+							foreach (KeyValuePair<string, List<Route>> keyValuePair7 in routesByNet)
 							{
 								string key7 = keyValuePair7.Key;
 								List<Route> value7 = keyValuePair7.Value;
@@ -681,19 +681,19 @@ namespace Renrano.Drawing.Ex.CSharp
 						}
 						// Lines and any other object types are drawn on every layer that is not
 						// electric, and on electric layers only when copper is visible.
-						if (!flag3 || electricLayer.IsVisibleCopper)
+						if (!isElectricLayer || electricLayer.IsVisibleCopper)
 						{
-							foreach (AbstractData abstractData9 in arg14)
+							foreach (AbstractData abstractData9 in otherObjects)
 							{
 								abstractData9.Draw(this, layerset.LayerNo, drawState);
 							}
-							foreach (AbstractData abstractDataText in list4)
+							foreach (AbstractData abstractDataText in texts)
 							{
 								abstractDataText.Draw(this, layerset.LayerNo, drawState);
 							}
-							if (list5.Any<Line>())
+							if (lines.Any<Line>())
 							{
-								this.DrawLines(list5, drawState);
+								this.DrawLines(lines, drawState);
 							}
 						}
 					}
@@ -723,7 +723,7 @@ namespace Renrano.Drawing.Ex.CSharp
 			this.EndDrawing();
 			this.RestoreItems();
 			this.drawnPadStacks.Clear();
-			this.drawnPadStacks.AddRange(arg2);
+			this.drawnPadStacks.AddRange(savedPadStacks);
 			ObjectPool.EndUseHdc(bufferSurface.Hdc);
 			ObjectPool.EndUseHdc(bufferSurfacePad.Hdc);
 			ObjectPool.EndUseHdc(bufferSurfaceVia.Hdc);
@@ -766,8 +766,8 @@ namespace Renrano.Drawing.Ex.CSharp
 			bufferSurfaceVisibleMask2.Dispose();
 			result = default(PreciselyScaledPCBDrawEngine.PanelSurfaceSet);
 			result.Surface = bufferSurface;
-			result.OffsetX = num3;
-			result.OffsetY = num4;
+			result.OffsetX = panelOffsetX;
+			result.OffsetY = panelOffsetY;
 			return result;
 		}
 	}
