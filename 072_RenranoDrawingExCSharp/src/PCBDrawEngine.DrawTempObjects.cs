@@ -117,34 +117,34 @@ namespace Renrano.Drawing.Ex.CSharp
             Rectangle rectangle = DrawingDefinitions.ToDrawing(this.GetClippingRect());
             foreach (LayerSet layerSet in (IEnumerable<LayerSet>)targets)
             {
-                PCBDrawEngine.LayerSetDrawItem temp2 = new PCBDrawEngine.LayerSetDrawItem();
-                temp2.target = layerSet;
-                AbstractLayer layer = this.GetEnvironment().LayerSetting.GetLayer(temp2.target.LayerNo, temp2.target.LayerType);
+                PCBDrawEngine.LayerSetDrawItem layerItem = new PCBDrawEngine.LayerSetDrawItem();
+                layerItem.target = layerSet;
+                AbstractLayer layer = this.GetEnvironment().LayerSetting.GetLayer(layerItem.target.LayerNo, layerItem.target.LayerType);
                 DrawingDefinitions.String2FilledType(layer != null ? ((object)layer.SharedFilledType).ToString() : (string)null);
                 // Missing layer numbers or types yield null through At, and null is handled by
                 // each case below, meaning nothing is drawn for that list.
-                IList<AbstractData> array = layerObjects.At<int, Dictionary<string, IList<AbstractData>>>(temp2.target.LayerNo).At<string, IList<AbstractData>>(temp2.target.LayerType);
-                PcbABList pcbabList1 = array as PcbABList;
+                IList<AbstractData> layerItems = layerObjects.At<int, Dictionary<string, IList<AbstractData>>>(layerItem.target.LayerNo).At<string, IList<AbstractData>>(layerItem.target.LayerType);
+                PcbABList pcbabList1 = layerItems as PcbABList;
                 // The clip is opened only when skipBrushOrigin is off. It must be matched by the
                 // EndClip after the switch for the same condition.
                 if (pcbabList1 != null && !this.skipBrushOrigin)
                     ((BreadcrumbList<AbstractData>)pcbabList1).BeginClip(area.X, area.Y, area.Right, area.Bottom);
-                double num1 = 1.0;
-                double num2 = 1.0;
+                double primaryOpacity = 1.0;
+                double secondaryOpacity = 1.0;
                 // Opacity is reduced only for layers that hold temp objects and that resolve to a
                 // known layer. The current layer may receive different values from
                 // GetDrawOpacities than the other layers.
-                if (layersToScaleUp.Any<LayerSet>(new Func<LayerSet, bool>(temp2.MatchesTarget)) && layer != null)
+                if (layersToScaleUp.Any<LayerSet>(new Func<LayerSet, bool>(layerItem.MatchesTarget)) && layer != null)
                 {
-                    bool flag = temp2.target.LayerNo == this.GetEnvironment().CurrentLayer && temp2.target.LayerType == this.GetEnvironment().CurrentLayerType;
-                    (double num3, double num4) = this.GetDrawOpacities(flag);
-                    num1 = num3;
-                    num2 = num4;
+                    bool isCurrentLayer = layerItem.target.LayerNo == this.GetEnvironment().CurrentLayer && layerItem.target.LayerType == this.GetEnvironment().CurrentLayerType;
+                    (double layerPrimaryOpacity, double layerSecondaryOpacity) = this.GetDrawOpacities(isCurrentLayer);
+                    primaryOpacity = layerPrimaryOpacity;
+                    secondaryOpacity = layerSecondaryOpacity;
                 }
                 // The scope supplies the polygon and non-polygon surfaces for this layer and
                 // applies the two opacities. maskSurface and overlaySurface2 point into it only
                 // while it is alive, and they are reset to workSurface after the loop.
-                using (OpacityBlender scope = new OpacityBlender(this.workSurface, this.layerSurface, this.auxSurfaceE, rectangle, num1, num2))
+                using (OpacityBlender scope = new OpacityBlender(this.workSurface, this.layerSurface, this.auxSurfaceE, rectangle, primaryOpacity, secondaryOpacity))
                 {
                     this.maskSurface = scope.GetPolygonSurface();
                     this.overlaySurface2 = scope.GetNonPolygonSurface();
@@ -167,13 +167,13 @@ namespace Renrano.Drawing.Ex.CSharp
                         }
                         this.highlightApplied = false;
                     }
-                    switch (temp2.target.LayerType)
+                    switch (layerItem.target.LayerType)
                     {
                         case "PadStack":
-                            if (array != null)
+                            if (layerItems != null)
                             {
                                 List<PadStack> padStackList = new List<PadStack>();
-                                foreach (AbstractData abstractData in (IEnumerable<AbstractData>)array)
+                                foreach (AbstractData abstractData in (IEnumerable<AbstractData>)layerItems)
                                     padStackList.Add(abstractData as PadStack);
                                 // The pad stacks are still collected while the NC drill chart is
                                 // being drawn, but they are not painted in that case.
@@ -184,18 +184,18 @@ namespace Renrano.Drawing.Ex.CSharp
                             }
                             break;
                         case "Panel":
-                            if (array != null)
+                            if (layerItems != null)
                             {
-                                foreach (AbstractData abstractData in (IEnumerable<AbstractData>)array)
+                                foreach (AbstractData abstractData in (IEnumerable<AbstractData>)layerItems)
                                     this.DrawPanel(abstractData as Panel, DrawState.DRAWN);
                                 break;
                             }
                             break;
                         case "Drill":
-                            if (array != null)
+                            if (layerItems != null)
                             {
                                 List<AbstractData> abstractDataList = new List<AbstractData>();
-                                foreach (AbstractData abstractData in (IEnumerable<AbstractData>)array)
+                                foreach (AbstractData abstractData in (IEnumerable<AbstractData>)layerItems)
                                 {
                                     if (abstractData is AbstractDrill)
                                         abstractDataList.Add(abstractData);
@@ -209,34 +209,34 @@ namespace Renrano.Drawing.Ex.CSharp
                             break;
                         default:
                             // Per-net colouring applies only to layers whose SharedName is
-                            // "Electric". layer1 is non-null only in that case, and the filling,
+                            // "Electric". electricLayer is non-null only in that case, and the filling,
                             // plane, via, taper and route blocks depend on it.
                             bool targerObjectIsElectricLayer = layer != null && layer.SharedName == "Electric";
-                            ElectricLayer layer1 = ((ElectricLayer)null);
+                            ElectricLayer electricLayer = ((ElectricLayer)null);
                             if (targerObjectIsElectricLayer && layer != null)
-                                layer1 = layer as ElectricLayer;
-                            Dictionary<string, List<AbstractPad>> dictionary1 = new Dictionary<string, List<AbstractPad>>();
-                            Dictionary<string, List<AbstractPad>> dictionary2 = new Dictionary<string, List<AbstractPad>>();
-                            Dictionary<string, List<Route>> dictionary3 = new Dictionary<string, List<Route>>();
-                            Dictionary<string, List<AbstractData>> dictionary4 = new Dictionary<string, List<AbstractData>>();
-                            Dictionary<string, List<AbstractData>> dictionary5 = new Dictionary<string, List<AbstractData>>();
-                            Dictionary<string, List<FillingShape>> dictionary6 = new Dictionary<string, List<FillingShape>>();
-                            Dictionary<string, List<AbstractData>> dictionary7 = new Dictionary<string, List<AbstractData>>();
+                                electricLayer = layer as ElectricLayer;
+                            Dictionary<string, List<AbstractPad>> padStackPadsByNet = new Dictionary<string, List<AbstractPad>>();
+                            Dictionary<string, List<AbstractPad>> viaPadsByNet = new Dictionary<string, List<AbstractPad>>();
+                            Dictionary<string, List<Route>> routesByNet = new Dictionary<string, List<Route>>();
+                            Dictionary<string, List<AbstractData>> arcRoutesByNet = new Dictionary<string, List<AbstractData>>();
+                            Dictionary<string, List<AbstractData>> thermalsAndPlanesByNet = new Dictionary<string, List<AbstractData>>();
+                            Dictionary<string, List<FillingShape>> fillingShapesByNet = new Dictionary<string, List<FillingShape>>();
+                            Dictionary<string, List<AbstractData>> viasByNet = new Dictionary<string, List<AbstractData>>();
                             bool containsPerNetSettings = false;
-                            bool flag = false;
+                            bool hasNetColorBuckets = false;
                             // A bucket is created for every net that has a colour, for each object
                             // kind. An object goes into a net bucket only when its net name is a
                             // key, so nets without a colour fall through to the default lists
                             // drawn in the layer colour. containsPerNetSettings gates the sorting,
-                            // and flag gates the per-net passes for fillings, planes and vias.
+                            // and hasNetColorBuckets gates the per-net passes for fillings, planes and vias.
                             if (targerObjectIsElectricLayer && environments != null && environments.NetColorSettings.Settings.Any<NetColorSetting>() && this.drawingSetting.VisibleNetColorPCB)
                             {
                                 foreach (NetColorSetting setting in environments.NetColorSettings.Settings)
                                 {
                                     if (setting.HasColor)
                                     {
-                                        dictionary1[setting.NetName] = new List<AbstractPad>();
-                                        dictionary2[setting.NetName] = new List<AbstractPad>();
+                                        padStackPadsByNet[setting.NetName] = new List<AbstractPad>();
+                                        viaPadsByNet[setting.NetName] = new List<AbstractPad>();
                                     }
                                 }
                                 containsPerNetSettings = true;
@@ -244,29 +244,29 @@ namespace Renrano.Drawing.Ex.CSharp
                                 {
                                     if (setting.HasColor)
                                     {
-                                        dictionary3[setting.NetName] = new List<Route>();
-                                        dictionary4[setting.NetName] = new List<AbstractData>();
-                                        dictionary5[setting.NetName] = new List<AbstractData>();
-                                        dictionary6[setting.NetName] = new List<FillingShape>();
-                                        dictionary7[setting.NetName] = new List<AbstractData>();
+                                        routesByNet[setting.NetName] = new List<Route>();
+                                        arcRoutesByNet[setting.NetName] = new List<AbstractData>();
+                                        thermalsAndPlanesByNet[setting.NetName] = new List<AbstractData>();
+                                        fillingShapesByNet[setting.NetName] = new List<FillingShape>();
+                                        viasByNet[setting.NetName] = new List<AbstractData>();
                                     }
                                 }
-                                flag = true;
+                                hasNetColorBuckets = true;
                             }
-                            List<AbstractPad> nodes1 = new List<AbstractPad>();
-                            List<AbstractPad> nodes2 = new List<AbstractPad>();
-                            List<Route> source_1_1 = new List<Route>();
-                            List<AbstractData> source1 = new List<AbstractData>();
-                            List<AbstractData> source2 = new List<AbstractData>();
+                            List<AbstractPad> padStackPads = new List<AbstractPad>();
+                            List<AbstractPad> viaPads = new List<AbstractPad>();
+                            List<Route> plainRoutes = new List<Route>();
+                            List<AbstractData> arcRoutes = new List<AbstractData>();
+                            List<AbstractData> otherObjects = new List<AbstractData>();
                             List<FillingShape> fillingShapes = new List<FillingShape>();
-                            List<AbstractData> abstractDataList1 = new List<AbstractData>();
-                            List<AbstractData> abstractDataList2 = new List<AbstractData>();
-                            List<AbstractData> abstractDataList3 = new List<AbstractData>();
-                            List<Line> source_1_2 = new List<Line>();
+                            List<AbstractData> planes = new List<AbstractData>();
+                            List<AbstractData> vias = new List<AbstractData>();
+                            List<AbstractData> thermals = new List<AbstractData>();
+                            List<Line> lines = new List<Line>();
                             new List<AbstractData>();
-                            if (array != null)
+                            if (layerItems != null)
                             {
-                                foreach (AbstractData abstractData in (IEnumerable<AbstractData>)array)
+                                foreach (AbstractData abstractData in (IEnumerable<AbstractData>)layerItems)
                                 {
                                     // Loose objects bypass the visibility checks. Mount points
                                     // follow the mount-point layer visibility, and everything else
@@ -278,7 +278,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                             if (!this.GetEnvironment().LayerSetting.IsVisibleMountPointLayer())
                                                 continue;
                                         }
-                                        else if (!this.IsLayerVisible(temp2.target.LayerNo, temp2.target.LayerType))
+                                        else if (!this.IsLayerVisible(layerItem.target.LayerNo, layerItem.target.LayerType))
                                             continue;
                                     }
                                     // An object is skipped if its own ID, or its parent's ID, is
@@ -288,7 +288,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                         switch (abstractData.ItemTypeBit)
                                         {
                                             case PCBItemType.BitType.Line:
-                                                source_1_2.Add(abstractData as Line);
+                                                lines.Add(abstractData as Line);
                                                 continue;
                                             case PCBItemType.BitType.CirclePad:
                                             case PCBItemType.BitType.RectanglePad:
@@ -300,24 +300,24 @@ namespace Renrano.Drawing.Ex.CSharp
                                                 // on layer 1 or 255. Pads on a pad stack are kept
                                                 // apart from other parented pads, so the two groups
                                                 // are drawn in separate passes.
-                                                if (abstractData.ParentData != null && (temp2.target.LayerNo == 1 || temp2.target.LayerNo == byte.MaxValue))
+                                                if (abstractData.ParentData != null && (layerItem.target.LayerNo == 1 || layerItem.target.LayerNo == byte.MaxValue))
                                                 {
-                                                    if (containsPerNetSettings && dictionary1.ContainsKey(abstractData.SharedDisplayNetName))
+                                                    if (containsPerNetSettings && padStackPadsByNet.ContainsKey(abstractData.SharedDisplayNetName))
                                                     {
                                                         if (abstractData.ParentData.ItemType == PCBItemType.PadStack)
                                                         {
-                                                            dictionary1[abstractData.SharedDisplayNetName].Add(abstractData as AbstractPad);
+                                                            padStackPadsByNet[abstractData.SharedDisplayNetName].Add(abstractData as AbstractPad);
                                                             continue;
                                                         }
-                                                        dictionary2[abstractData.SharedDisplayNetName].Add(abstractData as AbstractPad);
+                                                        viaPadsByNet[abstractData.SharedDisplayNetName].Add(abstractData as AbstractPad);
                                                         continue;
                                                     }
                                                     if (abstractData.ParentData.ItemType == PCBItemType.PadStack)
                                                     {
-                                                        nodes1.Add(abstractData as AbstractPad);
+                                                        padStackPads.Add(abstractData as AbstractPad);
                                                         continue;
                                                     }
-                                                    nodes2.Add(abstractData as AbstractPad);
+                                                    viaPads.Add(abstractData as AbstractPad);
                                                     continue;
                                                 }
                                                 continue;
@@ -325,45 +325,45 @@ namespace Renrano.Drawing.Ex.CSharp
                                                 // Thermals are grouped by their parent's net name,
                                                 // not their own, and they share the per-net bucket
                                                 // with planes and copper areas.
-                                                if (containsPerNetSettings && abstractData.ParentData != null && dictionary5.ContainsKey(abstractData.ParentData.SharedDisplayNetName))
+                                                if (containsPerNetSettings && abstractData.ParentData != null && thermalsAndPlanesByNet.ContainsKey(abstractData.ParentData.SharedDisplayNetName))
                                                 {
-                                                    dictionary5[abstractData.ParentData.SharedDisplayNetName].Add(abstractData);
+                                                    thermalsAndPlanesByNet[abstractData.ParentData.SharedDisplayNetName].Add(abstractData);
                                                     continue;
                                                 }
-                                                abstractDataList3.Add(abstractData);
+                                                thermals.Add(abstractData);
                                                 continue;
                                             case PCBItemType.BitType.FillingShape:
-                                                if (containsPerNetSettings && dictionary6.ContainsKey(abstractData.SharedDisplayNetName))
+                                                if (containsPerNetSettings && fillingShapesByNet.ContainsKey(abstractData.SharedDisplayNetName))
                                                 {
-                                                    dictionary6[abstractData.SharedDisplayNetName].Add((FillingShape)abstractData);
+                                                    fillingShapesByNet[abstractData.SharedDisplayNetName].Add((FillingShape)abstractData);
                                                     continue;
                                                 }
                                                 fillingShapes.Add((FillingShape)abstractData);
                                                 continue;
                                             case PCBItemType.BitType.Plane:
                                             case PCBItemType.BitType.CopperArea:
-                                                if (containsPerNetSettings && dictionary5.ContainsKey(abstractData.SharedDisplayNetName))
+                                                if (containsPerNetSettings && thermalsAndPlanesByNet.ContainsKey(abstractData.SharedDisplayNetName))
                                                 {
-                                                    dictionary5[abstractData.SharedDisplayNetName].Add(abstractData);
+                                                    thermalsAndPlanesByNet[abstractData.SharedDisplayNetName].Add(abstractData);
                                                     continue;
                                                 }
-                                                abstractDataList1.Add(abstractData);
+                                                planes.Add(abstractData);
                                                 continue;
                                             case PCBItemType.BitType.Via:
-                                                if (containsPerNetSettings && dictionary7.ContainsKey(abstractData.SharedDisplayNetName))
+                                                if (containsPerNetSettings && viasByNet.ContainsKey(abstractData.SharedDisplayNetName))
                                                 {
-                                                    dictionary7[abstractData.SharedDisplayNetName].Add(abstractData);
+                                                    viasByNet[abstractData.SharedDisplayNetName].Add(abstractData);
                                                     continue;
                                                 }
-                                                abstractDataList2.Add(abstractData);
+                                                vias.Add(abstractData);
                                                 continue;
                                             case PCBItemType.BitType.Route:
-                                                if (containsPerNetSettings && dictionary3.ContainsKey(abstractData.SharedDisplayNetName))
+                                                if (containsPerNetSettings && routesByNet.ContainsKey(abstractData.SharedDisplayNetName))
                                                 {
-                                                    dictionary3[abstractData.SharedDisplayNetName].Add(abstractData as Route);
+                                                    routesByNet[abstractData.SharedDisplayNetName].Add(abstractData as Route);
                                                     continue;
                                                 }
-                                                source_1_1.Add(abstractData as Route);
+                                                plainRoutes.Add(abstractData as Route);
                                                 continue;
                                             case PCBItemType.BitType.ArcRoute:
                                             case PCBItemType.BitType.TaperRoute:
@@ -372,17 +372,17 @@ namespace Renrano.Drawing.Ex.CSharp
                                                 // the object is added to the arc, taper and teardrop
                                                 // buckets. This works because both bucket sets are
                                                 // filled with the same net names.
-                                                if (containsPerNetSettings && dictionary3.ContainsKey(abstractData.SharedDisplayNetName))
+                                                if (containsPerNetSettings && routesByNet.ContainsKey(abstractData.SharedDisplayNetName))
                                                 {
-                                                    dictionary4[abstractData.SharedDisplayNetName].Add(abstractData);
+                                                    arcRoutesByNet[abstractData.SharedDisplayNetName].Add(abstractData);
                                                     continue;
                                                 }
-                                                source1.Add(abstractData);
+                                                arcRoutes.Add(abstractData);
                                                 continue;
                                         }
                                         // Any item type not listed above is drawn later in the
                                         // layer colour, with no per-net colouring.
-                                        source2.Add(abstractData);
+                                        otherObjects.Add(abstractData);
                                     }
                                 }
                             }
@@ -390,40 +390,40 @@ namespace Renrano.Drawing.Ex.CSharp
                             // electrical layers other than the excluded numbers. These pads must
                             // have a non-null ParentData, because it is dereferenced here without
                             // a check.
-                            if (electricLayerIDs.Contains(temp2.target.LayerNo) && temp2.target.LayerType == "Electric")
+                            if (electricLayerIDs.Contains(layerItem.target.LayerNo) && layerItem.target.LayerType == "Electric")
                             {
                                 if (padsOfClipping != null)
                                 {
                                     foreach (AbstractData abstractData in (IEnumerable<AbstractData>)padsOfClipping)
                                     {
-                                        if (containsPerNetSettings && dictionary1.ContainsKey(abstractData.SharedDisplayNetName))
+                                        if (containsPerNetSettings && padStackPadsByNet.ContainsKey(abstractData.SharedDisplayNetName))
                                         {
                                             if (abstractData.ParentData.ItemType == PCBItemType.PadStack)
-                                                dictionary1[abstractData.SharedDisplayNetName].Add(abstractData as AbstractPad);
+                                                padStackPadsByNet[abstractData.SharedDisplayNetName].Add(abstractData as AbstractPad);
                                             else
-                                                dictionary2[abstractData.SharedDisplayNetName].Add(abstractData as AbstractPad);
+                                                viaPadsByNet[abstractData.SharedDisplayNetName].Add(abstractData as AbstractPad);
                                         }
                                         else if (abstractData.ParentData.ItemType == PCBItemType.PadStack)
-                                            nodes1.Add(abstractData as AbstractPad);
+                                            padStackPads.Add(abstractData as AbstractPad);
                                         else
-                                            nodes2.Add(abstractData as AbstractPad);
+                                            viaPads.Add(abstractData as AbstractPad);
                                     }
                                 }
-                                else if (nodeGroup_layerPads.ContainsKey(temp2.target.LayerNo) && nodeGroup_layerPads[temp2.target.LayerNo].ContainsKey(temp2.target.LayerType))
+                                else if (nodeGroup_layerPads.ContainsKey(layerItem.target.LayerNo) && nodeGroup_layerPads[layerItem.target.LayerNo].ContainsKey(layerItem.target.LayerType))
                                 {
-                                    foreach (AbstractPad abstractPad in nodeGroup_layerPads[temp2.target.LayerNo][temp2.target.LayerType])
+                                    foreach (AbstractPad abstractPad in nodeGroup_layerPads[layerItem.target.LayerNo][layerItem.target.LayerType])
                                     {
-                                        if (containsPerNetSettings && dictionary1.ContainsKey(abstractPad.SharedDisplayNetName))
+                                        if (containsPerNetSettings && padStackPadsByNet.ContainsKey(abstractPad.SharedDisplayNetName))
                                         {
                                             if (abstractPad.ParentData.ItemType == PCBItemType.PadStack)
-                                                dictionary1[abstractPad.SharedDisplayNetName].Add(abstractPad);
+                                                padStackPadsByNet[abstractPad.SharedDisplayNetName].Add(abstractPad);
                                             else
-                                                dictionary2[abstractPad.SharedDisplayNetName].Add(abstractPad);
+                                                viaPadsByNet[abstractPad.SharedDisplayNetName].Add(abstractPad);
                                         }
                                         else if (abstractPad.ParentData.ItemType == PCBItemType.PadStack)
-                                            nodes1.Add(abstractPad);
+                                            padStackPads.Add(abstractPad);
                                         else
-                                            nodes2.Add(abstractPad);
+                                            viaPads.Add(abstractPad);
                                     }
                                 }
                             }
@@ -431,19 +431,19 @@ namespace Renrano.Drawing.Ex.CSharp
                             // Taper objects stored apart from the main set are drawn alongside the
                             // arc routes on electric layers. Each list is clipped to the overlay
                             // bounds while it is read and unclipped afterwards.
-                            if (targerObjectIsElectricLayer && ((Dictionary<int, Dictionary<string, IList<AbstractData>>>)taperObjects).ContainsKey(temp2.target.LayerNo))
+                            if (targerObjectIsElectricLayer && ((Dictionary<int, Dictionary<string, IList<AbstractData>>>)taperObjects).ContainsKey(layerItem.target.LayerNo))
                             {
-                                foreach (IList<AbstractData> array1 in ((IDictionary<string, IList<AbstractData>>)taperObjects[temp2.target.LayerNo]).Values)
+                                foreach (IList<AbstractData> taperList in ((IDictionary<string, IList<AbstractData>>)taperObjects[layerItem.target.LayerNo]).Values)
                                 {
-                                    PcbABList pcbabList2 = array1 as PcbABList;
+                                    PcbABList pcbabList2 = taperList as PcbABList;
                                     if (pcbabList2 != null)
                                         ((BreadcrumbList<AbstractData>)pcbabList2).BeginClip(area.X, area.Y, area.Right, area.Bottom);
-                                    foreach (AbstractData abstractData in (IEnumerable<AbstractData>)array1)
+                                    foreach (AbstractData abstractData in (IEnumerable<AbstractData>)taperList)
                                     {
-                                        if (containsPerNetSettings && dictionary3.ContainsKey(abstractData.SharedDisplayNetName))
-                                            dictionary4[abstractData.SharedDisplayNetName].Add(abstractData);
+                                        if (containsPerNetSettings && routesByNet.ContainsKey(abstractData.SharedDisplayNetName))
+                                            arcRoutesByNet[abstractData.SharedDisplayNetName].Add(abstractData);
                                         else
-                                            source1.Add(abstractData);
+                                            arcRoutes.Add(abstractData);
                                     }
                                     if (pcbabList2 != null)
                                         ((BreadcrumbList<AbstractData>)pcbabList2).EndClip();
@@ -456,11 +456,11 @@ namespace Renrano.Drawing.Ex.CSharp
                             {
                                 this.baseColor = layer.Color;
                                 this.fillType = layer.SharedFilledType;
-                                this.DrawPads(nodes1, DrawState.DRAWN);
-                                Dictionary<string, List<AbstractPad>> dictionary8 = dictionary1;
-                                if (((Dictionary<string, List<AbstractPad>>)dictionary8).Keys.Count > 0)
+                                this.DrawPads(padStackPads, DrawState.DRAWN);
+                                Dictionary<string, List<AbstractPad>> coloredPadStackPads = padStackPadsByNet;
+                                if (((Dictionary<string, List<AbstractPad>>)coloredPadStackPads).Keys.Count > 0)
                                 {
-                                    foreach (KeyValuePair<string, List<AbstractPad>> keyValuePair in dictionary8)
+                                    foreach (KeyValuePair<string, List<AbstractPad>> keyValuePair in coloredPadStackPads)
                                     {
                                         string key = keyValuePair.Key;
                                         List<AbstractPad> pads = keyValuePair.Value;
@@ -480,11 +480,11 @@ namespace Renrano.Drawing.Ex.CSharp
                             {
                                 this.baseColor = layer.Color;
                                 this.fillType = layer.SharedFilledType;
-                                this.DrawPads(nodes2, DrawState.DRAWN);
-                                Dictionary<string, List<AbstractPad>> dictionary9 = dictionary2;
-                                if (((Dictionary<string, List<AbstractPad>>)dictionary9).Keys.Count > 0)
+                                this.DrawPads(viaPads, DrawState.DRAWN);
+                                Dictionary<string, List<AbstractPad>> coloredViaPads = viaPadsByNet;
+                                if (((Dictionary<string, List<AbstractPad>>)coloredViaPads).Keys.Count > 0)
                                 {
-                                    foreach (KeyValuePair<string, List<AbstractPad>> keyValuePair in dictionary9)
+                                    foreach (KeyValuePair<string, List<AbstractPad>> keyValuePair in coloredViaPads)
                                     {
                                         string key = keyValuePair.Key;
                                         List<AbstractPad> pads = keyValuePair.Value;
@@ -504,14 +504,14 @@ namespace Renrano.Drawing.Ex.CSharp
                             // planes and copper areas, then vias, then per-net planes and
                             // thermals, then per-net vias, then arc and taper items, then routes.
                             // The items drawn later appear on top.
-                            if (layer1 != null)
+                            if (electricLayer != null)
                             {
                                 this.fillType = layer.SharedFilledType;
                                 this.baseColor = layer.Color;
                                 this.DrawFillingShape(fillingShapes, DrawState.DRAWN, false);
-                                if (flag)
+                                if (hasNetColorBuckets)
                                 {
-                                    foreach (KeyValuePair<string, List<FillingShape>> keyValuePair in dictionary6)
+                                    foreach (KeyValuePair<string, List<FillingShape>> keyValuePair in fillingShapesByNet)
                                     {
                                         string key = keyValuePair.Key;
                                         List<FillingShape> fillingShapeList = keyValuePair.Value;
@@ -526,13 +526,13 @@ namespace Renrano.Drawing.Ex.CSharp
                                         }
                                     }
                                 }
-                                foreach (AbstractData abstractData in abstractDataList1)
-                                    abstractData.Draw((IPCBDrawEngine)this, temp2.target.LayerNo, DrawState.DRAWN);
-                                foreach (AbstractData abstractData in abstractDataList2)
-                                    abstractData.Draw((IPCBDrawEngine)this, temp2.target.LayerNo, DrawState.DRAWN);
-                                if (flag)
+                                foreach (AbstractData abstractData in planes)
+                                    abstractData.Draw((IPCBDrawEngine)this, layerItem.target.LayerNo, DrawState.DRAWN);
+                                foreach (AbstractData abstractData in vias)
+                                    abstractData.Draw((IPCBDrawEngine)this, layerItem.target.LayerNo, DrawState.DRAWN);
+                                if (hasNetColorBuckets)
                                 {
-                                    foreach (KeyValuePair<string, List<AbstractData>> keyValuePair in dictionary5)
+                                    foreach (KeyValuePair<string, List<AbstractData>> keyValuePair in thermalsAndPlanesByNet)
                                     {
                                         string key = keyValuePair.Key;
                                         List<AbstractData> abstractDataList5 = keyValuePair.Value;
@@ -542,12 +542,12 @@ namespace Renrano.Drawing.Ex.CSharp
                                             if (color.HasValue)
                                                 this.baseColor = color.Value;
                                             foreach (AbstractData abstractData in abstractDataList5)
-                                                abstractData.Draw((IPCBDrawEngine)this, temp2.target.LayerNo, DrawState.DRAWN);
+                                                abstractData.Draw((IPCBDrawEngine)this, layerItem.target.LayerNo, DrawState.DRAWN);
                                             if (color.HasValue)
                                                 this.baseColor = layer.Color;
                                         }
                                     }
-                                    foreach (KeyValuePair<string, List<AbstractData>> keyValuePair in dictionary7)
+                                    foreach (KeyValuePair<string, List<AbstractData>> keyValuePair in viasByNet)
                                     {
                                         string key = keyValuePair.Key;
                                         List<AbstractData> abstractDataList5 = keyValuePair.Value;
@@ -557,19 +557,19 @@ namespace Renrano.Drawing.Ex.CSharp
                                             if (color.HasValue)
                                                 this.baseColor = color.Value;
                                             foreach (AbstractData abstractData in abstractDataList5)
-                                                abstractData.Draw((IPCBDrawEngine)this, temp2.target.LayerNo, DrawState.DRAWN);
+                                                abstractData.Draw((IPCBDrawEngine)this, layerItem.target.LayerNo, DrawState.DRAWN);
                                             if (color.HasValue)
                                                 this.baseColor = layer.Color;
                                         }
                                     }
                                 }
                             }
-                            if (layer1 != null)
+                            if (electricLayer != null)
                             {
                                 this.baseColor = layer.Color;
-                                foreach (AbstractData abstractData in source1)
-                                    abstractData.Draw((IPCBDrawEngine)this, temp2.target.LayerNo, DrawState.DRAWN);
-                                foreach (KeyValuePair<string, List<AbstractData>> keyValuePair in dictionary4)
+                                foreach (AbstractData abstractData in arcRoutes)
+                                    abstractData.Draw((IPCBDrawEngine)this, layerItem.target.LayerNo, DrawState.DRAWN);
+                                foreach (KeyValuePair<string, List<AbstractData>> keyValuePair in arcRoutesByNet)
                                 {
                                     string key = keyValuePair.Key;
                                     List<AbstractData> abstractDataList5 = keyValuePair.Value;
@@ -579,7 +579,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                         if (color.HasValue)
                                             this.baseColor = color.Value;
                                         foreach (AbstractData abstractData in abstractDataList5)
-                                            abstractData.Draw((IPCBDrawEngine)this, temp2.target.LayerNo, DrawState.DRAWN);
+                                            abstractData.Draw((IPCBDrawEngine)this, layerItem.target.LayerNo, DrawState.DRAWN);
                                         if (color.HasValue)
                                             this.baseColor = layer.Color;
                                     }
@@ -588,8 +588,8 @@ namespace Renrano.Drawing.Ex.CSharp
                                 // per-net loop above restores it only after nets that have a
                                 // colour.
                                 this.baseColor = layer.Color;
-                                this.DrawRoutes(source_1_1, DrawState.DRAWN);
-                                foreach (KeyValuePair<string, List<Route>> keyValuePair in dictionary3)
+                                this.DrawRoutes(plainRoutes, DrawState.DRAWN);
+                                foreach (KeyValuePair<string, List<Route>> keyValuePair in routesByNet)
                                 {
                                     string key = keyValuePair.Key;
                                     List<Route> routeList = keyValuePair.Value;
@@ -611,18 +611,18 @@ namespace Renrano.Drawing.Ex.CSharp
                             // Uncategorised objects and lines are drawn on every layer type,
                             // including layers that did not resolve, and in that case they are
                             // drawn with whatever baseColor was left from before.
-                            foreach (AbstractData abstractData in source2)
-                                abstractData.Draw((IPCBDrawEngine)this, temp2.target.LayerNo, DrawState.DRAWN);
-                            if (source_1_2.Any<Line>())
-                                this.DrawLines(source_1_2, DrawState.DRAWN);
+                            foreach (AbstractData abstractData in otherObjects)
+                                abstractData.Draw((IPCBDrawEngine)this, layerItem.target.LayerNo, DrawState.DRAWN);
+                            if (lines.Any<Line>())
+                                this.DrawLines(lines, DrawState.DRAWN);
                             // Thermals outside any coloured net are drawn last. layer is
                             // dereferenced without a check here.
-                            if (abstractDataList3.Any<AbstractData>())
+                            if (thermals.Any<AbstractData>())
                             {
                                 this.fillType = layer.SharedFilledType;
                                 this.baseColor = layer.Color;
-                                foreach (AbstractData abstractData in abstractDataList3)
-                                    abstractData.Draw((IPCBDrawEngine)this, temp2.target.LayerNo, DrawState.DRAWN);
+                                foreach (AbstractData abstractData in thermals)
+                                    abstractData.Draw((IPCBDrawEngine)this, layerItem.target.LayerNo, DrawState.DRAWN);
                                 break;
                             }
                             break;
@@ -632,9 +632,9 @@ namespace Renrano.Drawing.Ex.CSharp
                     // when either opacity is below 1.0.
                     if (this.highlightApplied)
                     {
-                        int num3 = environments.CurrentLayer;
-                        bool flag1 = num3.Equals(temp2.target.LayerNo) || num2 != 1.0 || num1 != 1.0;
-                        bool useBitmapFilter = flag1;
+                        int currentLayerNo = environments.CurrentLayer;
+                        bool isTransparent = currentLayerNo.Equals(layerItem.target.LayerNo) || secondaryOpacity != 1.0 || primaryOpacity != 1.0;
+                        bool useBitmapFilter = isTransparent;
                         switch (this.clippingMode)
                         {
                             case PCBDrawEngine.ClippingModes.None:
@@ -642,8 +642,8 @@ namespace Renrano.Drawing.Ex.CSharp
                                 this.Layer2Surface(this.Surface2, this.maskSurface, useBitmapFilter);
                                 break;
                             default:
-                                Rectangle rectangle1 = rectangle;
-                                this.Layer2Surface(this.Surface2, this.maskSurface, useBitmapFilter, rectangle1.X, rectangle1.Y, rectangle1.Width, rectangle1.Height);
+                                Rectangle clipRectangle = rectangle;
+                                this.Layer2Surface(this.Surface2, this.maskSurface, useBitmapFilter, clipRectangle.X, clipRectangle.Y, clipRectangle.Width, clipRectangle.Height);
                                 break;
                         }
                     }
@@ -653,7 +653,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     if (pcbabList1 != null && !this.skipBrushOrigin)
                     {
                         ((BreadcrumbList<AbstractData>)pcbabList1).EndClip();
-                        ((BreadcrumbList_with_PCBAbstractData)pcbabList1).TestDraw((IPCBDrawEngine)this, temp2.target.LayerNo, DrawState.DRAWN);
+                        ((BreadcrumbList_with_PCBAbstractData)pcbabList1).TestDraw((IPCBDrawEngine)this, layerItem.target.LayerNo, DrawState.DRAWN);
                     }
                     if (pcbabList1 != null && !this.skipBrushOrigin)
                         ((BreadcrumbList<AbstractData>)pcbabList1).EndClip();
@@ -668,37 +668,37 @@ namespace Renrano.Drawing.Ex.CSharp
             // data_manager.Objects.
             foreach (int moveRelatedId in environments.MoveRelatedIds)
             {
-                PCBDrawEngine.MoveRelatedDrawItem temp4 = new PCBDrawEngine.MoveRelatedDrawItem();
-                temp4.reference = data_manager.Objects[moveRelatedId];
-                if (!temp_data_manager.SelectedIDs.Contains(moveRelatedId) && this.IsLayerVisible(temp4.reference.SharedLayer, temp4.reference.SharedLayerType))
+                PCBDrawEngine.MoveRelatedDrawItem moveRelatedItem = new PCBDrawEngine.MoveRelatedDrawItem();
+                moveRelatedItem.reference = data_manager.Objects[moveRelatedId];
+                if (!temp_data_manager.SelectedIDs.Contains(moveRelatedId) && this.IsLayerVisible(moveRelatedItem.reference.SharedLayer, moveRelatedItem.reference.SharedLayerType))
                 {
-                    AbstractLayer layer = this.GetEnvironment().LayerSetting.GetLayer(temp4.reference.SharedLayer, temp4.reference.SharedLayerType);
+                    AbstractLayer layer = this.GetEnvironment().LayerSetting.GetLayer(moveRelatedItem.reference.SharedLayer, moveRelatedItem.reference.SharedLayerType);
                     if (layer != null)
                         this.baseColor = layer.Color;
                     double horizontalOpacity = 1.0;
                     double verticalOpacity = 1.0;
-                    if (layersToScaleUp.Any<LayerSet>(new Func<LayerSet, bool>(temp4.MatchesReferenceLayer)) && layer != null)
+                    if (layersToScaleUp.Any<LayerSet>(new Func<LayerSet, bool>(moveRelatedItem.MatchesReferenceLayer)) && layer != null)
                     {
-                        bool flag = temp4.reference.SharedLayer == this.GetEnvironment().CurrentLayer && temp4.reference.SharedLayerType == this.GetEnvironment().CurrentLayerType;
-                        (horizontalOpacity, verticalOpacity) = this.GetDrawOpacities(flag);
+                        bool isCurrentLayer = moveRelatedItem.reference.SharedLayer == this.GetEnvironment().CurrentLayer && moveRelatedItem.reference.SharedLayerType == this.GetEnvironment().CurrentLayerType;
+                        (horizontalOpacity, verticalOpacity) = this.GetDrawOpacities(isCurrentLayer);
                     }
                     using (OpacityBlender scope = new OpacityBlender(this.workSurface, this.layerSurface, this.auxSurfaceE, rectangle, horizontalOpacity, verticalOpacity))
                     {
                         this.maskSurface = scope.GetPolygonSurface();
                         this.overlaySurface2 = scope.GetNonPolygonSurface();
                         // Only items whose drawing area meets the overlay bounds are drawn.
-                        if (area.IntersectsWith(temp4.reference.GetArea(AbstractData.AreaStates.Drawing)))
-                            temp4.reference.Draw((IPCBDrawEngine)this, temp4.reference.SharedLayer, DrawState.DRAWN);
+                        if (area.IntersectsWith(moveRelatedItem.reference.GetArea(AbstractData.AreaStates.Drawing)))
+                            moveRelatedItem.reference.Draw((IPCBDrawEngine)this, moveRelatedItem.reference.SharedLayer, DrawState.DRAWN);
                     }
                 }
             }
             this.maskSurface = this.workSurface;
             this.overlaySurface2 = this.workSurface;
-            HashSet<int> source_1 = new HashSet<int>();
+            HashSet<int> highlightedIds = new HashSet<int>();
             // Navigation targets that are already in the object highlight filter are skipped, so
             // they are not drawn twice.
             if (this.dataCore != null && this.dataCore.Environment.ColorFilter != null && this.dataCore.Environment.ColorFilter.FindFilter<ObjectHighLightFilter>() != null)
-                source_1 = this.dataCore.Environment.ColorFilter.FindFilter<ObjectHighLightFilter>().GetFilterIDs();
+                highlightedIds = this.dataCore.Environment.ColorFilter.FindFilter<ObjectHighLightFilter>().GetFilterIDs();
             foreach (NavigationObject navigationObject in temp_data_manager.NavigationObjects)
             {
                 AbstractLayer layer = this.GetEnvironment().LayerSetting.GetLayer(navigationObject.TargetObject.SharedLayer, navigationObject.TargetObject.SharedLayerType);
@@ -707,7 +707,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     this.baseColor = layer.Color;
                     this.fillType = layer.SharedFilledType;
                 }
-                if (!source_1.Contains(navigationObject.TargetID))
+                if (!highlightedIds.Contains(navigationObject.TargetID))
                     navigationObject.TargetObject.Draw((IPCBDrawEngine)this, navigationObject.TargetObject.SharedLayer, DrawState.DRAWN);
             }
             // Any highlight raised by the navigation targets is composed in one step, always with
@@ -721,8 +721,8 @@ namespace Renrano.Drawing.Ex.CSharp
                         this.Layer2Surface(this.Surface2, this.maskSurface, true);
                         break;
                     default:
-                        Rectangle rectangle1 = rectangle;
-                        this.Layer2Surface(this.Surface2, this.maskSurface, true, rectangle1.X, rectangle1.Y, rectangle1.Width, rectangle1.Height);
+                        Rectangle clipRectangle = rectangle;
+                        this.Layer2Surface(this.Surface2, this.maskSurface, true, clipRectangle.X, clipRectangle.Y, clipRectangle.Width, clipRectangle.Height);
                         break;
                 }
             }

@@ -109,12 +109,12 @@ namespace Renrano.Drawing.Ex.CSharp
                             return;
                         }
                         (double, double) tuple = GetDrawOpacities(true);
-                        double item = tuple.Item1;
-                        double item2 = tuple.Item2;
+                        double primaryOpacity = tuple.Item1;
+                        double secondaryOpacity = tuple.Item2;
                         Rectangle clippingBounds = DrawingDefinitions.ToDrawing(GetClippingRect());
                         // While the blender is alive, polygons and other shapes are drawn to its
                         // surfaces. Both fields are restored to Surface once it is disposed.
-                        using (OpacityBlender blender = new OpacityBlender(Surface, layerSurface, auxSurfaceE, clippingBounds, item, item2))
+                        using (OpacityBlender blender = new OpacityBlender(Surface, layerSurface, auxSurfaceE, clippingBounds, primaryOpacity, secondaryOpacity))
                         {
                             primarySurface = blender.GetPolygonSurface();
                             drawSurface = blender.GetNonPolygonSurface();
@@ -151,9 +151,9 @@ namespace Renrano.Drawing.Ex.CSharp
                             // are skipped.
                             if (dataCore != null && dataCore.CommandManager.CurrentType == PCBDetailCmdExecuteType.OBJECT_INSPECTOR)
                             {
-                                foreach (int item3 in filterIds)
+                                foreach (int filterId in filterIds)
                                 {
-                                    AbstractData data = dataCore.GetData(item3);
+                                    AbstractData data = dataCore.GetData(filterId);
                                     if (data != null)
                                     {
                                         DrawHightLights(data);
@@ -197,148 +197,148 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             // The union covers nets that appear in only one of the two dictionaries. A net in both
             // is visited once.
-            foreach (string item in primaryVectors.Keys.Union(secondaryVectors.Keys))
+            foreach (string netName in primaryVectors.Keys.Union(secondaryVectors.Keys))
             {
                 NetMergeContext mergeContext = new NetMergeContext();
                 Route route = new Route();
-                route.SharedNetName = item;
-                Route route2 = route;
-                List<IVectors> list = new List<IVectors>();
-                bool flag = primaryVectors.ContainsKey(item);
-                if (flag)
+                route.SharedNetName = netName;
+                Route netRoute = route;
+                List<IVectors> outlines = new List<IVectors>();
+                bool hasPrimaryOutlines = primaryVectors.ContainsKey(netName);
+                if (hasPrimaryOutlines)
                 {
-                    list.AddRange(primaryVectors[item]);
+                    outlines.AddRange(primaryVectors[netName]);
                 }
-                if (secondaryVectors.ContainsKey(item))
+                if (secondaryVectors.ContainsKey(netName))
                 {
-                    list.AddRange(secondaryVectors[item]);
+                    outlines.AddRange(secondaryVectors[netName]);
                 }
-                List<Vectors> list2;
+                List<Vectors> mergedVectors;
                 // Only two or more outlines go through the merge. A single outline is passed on
                 // unchanged, and an empty list yields no polygons.
-                if (list.Count > 1)
+                if (outlines.Count > 1)
                 {
-                    list2 = PourToCopperCommand.Instance.MergeVectors(list, false);
+                    mergedVectors = PourToCopperCommand.Instance.MergeVectors(outlines, false);
                 }
                 else
                 {
-                    list2 = new List<Vectors>();
-                    foreach (IVectors item2 in list)
+                    mergedVectors = new List<Vectors>();
+                    foreach (IVectors outline in outlines)
                     {
                         // An entry that is not a Vectors becomes null here. Null polygons are
                         // skipped when drawing below.
-                        list2.Add(item2 as Vectors);
+                        mergedVectors.Add(outline as Vectors);
                     }
                 }
-                List<AbstractData> list3 = Vectors.CreatePolygons(list2, layer, tag);
+                List<AbstractData> mergedPolygons = Vectors.CreatePolygons(mergedVectors, layer, tag);
                 // baseColor is set before Draw, so each net's polygons use its own colour. When no
                 // net colour is found, defaultColor is used.
                 baseColor = defaultColor;
                 if (useNetColor)
                 {
-                    uint? color = environment.NetColorSettings.GetColor(item);
+                    uint? color = environment.NetColorSettings.GetColor(netName);
                     if (color.HasValue)
                     {
                         baseColor = color.Value;
                     }
                 }
-                foreach (AbstractVoid item3 in list3)
+                foreach (AbstractVoid mergedPolygon in mergedPolygons)
                 {
-                    if (item3 != null)
+                    if (mergedPolygon != null)
                     {
-                        item3.SharedIsPrintMarged = true;
-                        item3.ParentData = route2;
-                        item3.Draw(this, layer, DrawState.Print);
+                        mergedPolygon.SharedIsPrintMarged = true;
+                        mergedPolygon.ParentData = netRoute;
+                        mergedPolygon.Draw(this, layer, DrawState.Print);
                         // The nested dictionary and list are created on first use. Polygons from
                         // every call with the same mergeKey and net build up in one list.
                         if (!objects.PrinterMargeObjects.ContainsKey(mergeKey))
                         {
                             objects.PrinterMargeObjects[mergeKey] = new Dictionary<string, List<AbstractData>>();
                         }
-                        if (!objects.PrinterMargeObjects[mergeKey].ContainsKey(item))
+                        if (!objects.PrinterMargeObjects[mergeKey].ContainsKey(netName))
                         {
-                            objects.PrinterMargeObjects[mergeKey][item] = new List<AbstractData>();
+                            objects.PrinterMargeObjects[mergeKey][netName] = new List<AbstractData>();
                         }
-                        item3.SharedNetName = item;
-                        objects.PrinterMargeObjects[mergeKey][item].Add(item3);
+                        mergedPolygon.SharedNetName = netName;
+                        objects.PrinterMargeObjects[mergeKey][netName].Add(mergedPolygon);
                     }
                 }
                 // Nets without any outline/area pair stop here, after their merged polygons are
                 // drawn.
-                if (!vectorPairs.ContainsKey(item) || vectorPairs[item].Count < 1)
+                if (!vectorPairs.ContainsKey(netName) || vectorPairs[netName].Count < 1)
                 {
                     continue;
                 }
                 // The candidate list starts with the net's primary outlines. BruteForce then adds
                 // secondary outlines that the pair areas contain.
                 mergeContext.collected = new List<IVectors>();
-                if (primaryVectors.ContainsKey(item))
+                if (primaryVectors.ContainsKey(netName))
                 {
-                    mergeContext.collected.AddRange(primaryVectors[item]);
+                    mergeContext.collected.AddRange(primaryVectors[netName]);
                 }
                 MaximalAreaBuilder maximalAreaBuilder = new MaximalAreaBuilder();
-                List<IVectors> list4 = new List<IVectors>();
-                foreach (Pair<IVectors, IVectors> item4 in vectorPairs[item])
+                List<IVectors> pairAreas = new List<IVectors>();
+                foreach (Pair<IVectors, IVectors> pair in vectorPairs[netName])
                 {
                     // The builder takes the area of every pair's Type2. BruteForce then uses its
                     // result when testing the secondary outlines against those areas.
-                    maximalAreaBuilder.AddArea(((IGetArea)item4.Type2).GetArea());
-                    list4.Add(item4.Type2);
+                    maximalAreaBuilder.AddArea(((IGetArea)pair.Type2).GetArea());
+                    pairAreas.Add(pair.Type2);
                 }
-                UseTree<IVectors>.BruteForce(secondaryVectors[item], list4, maximalAreaBuilder.BuildClass(), mergeContext.CollectContainingVectors);
-                foreach (Pair<IVectors, IVectors> item5 in vectorPairs[item])
+                UseTree<IVectors>.BruteForce(secondaryVectors[netName], pairAreas, maximalAreaBuilder.BuildClass(), mergeContext.CollectContainingVectors);
+                foreach (Pair<IVectors, IVectors> areaPair in vectorPairs[netName])
                 {
-                    List<AbstractData> list5 = Vectors.CreatePolygons(new List<Vectors>
+                    List<AbstractData> areaPolygons = Vectors.CreatePolygons(new List<Vectors>
                     {
-                        item5.Type2 as Vectors
+                        areaPair.Type2 as Vectors
                     }, layer, tag);
-                    foreach (IVectors item6 in mergeContext.collected)
+                    foreach (IVectors candidate in mergeContext.collected)
                     {
                         // The pair's own Type1 outline is never turned into a cutout of its Type2
                         // polygon.
-                        if (item5.Type1 == item6)
+                        if (areaPair.Type1 == candidate)
                         {
                             continue;
                         }
-                        Pair<PointL, bool> hitOrContainsAny = item5.Type2.GetHitOrContainsAny(item6, true);
+                        Pair<PointL, bool> hitOrContainsAny = areaPair.Type2.GetHitOrContainsAny(candidate, true);
                         // A candidate that touches the Type2 outline, or that the hit test reports
                         // as contained, becomes a cutout. It is added to every polygon created
                         // from that Type2.
-                        if (item5.Type2.Outlines.IsHit(item6) || (hitOrContainsAny != null && hitOrContainsAny.Type2))
+                        if (areaPair.Type2.Outlines.IsHit(candidate) || (hitOrContainsAny != null && hitOrContainsAny.Type2))
                         {
-                            List<Vectors> list6 = new List<Vectors>();
-                            list6.Add(item6 as Vectors);
-                            foreach (AbstractData item7 in Vectors.CreatePolygons(list6, layer, tag))
+                            List<Vectors> cutoutVectors = new List<Vectors>();
+                            cutoutVectors.Add(candidate as Vectors);
+                            foreach (AbstractData cutoutPolygon in Vectors.CreatePolygons(cutoutVectors, layer, tag))
                             {
                                 Cutout cutout = new Cutout();
-                                cutout.SharedPathVertexes = item7.SharedPathVertexes;
+                                cutout.SharedPathVertexes = cutoutPolygon.SharedPathVertexes;
                                 Cutout obj = cutout;
-                                foreach (AbstractData item8 in list5)
+                                foreach (AbstractData targetPolygon in areaPolygons)
                                 {
-                                    item8.SharedInnerObjects.Add(obj);
+                                    targetPolygon.SharedInnerObjects.Add(obj);
                                 }
                             }
                         }
                     }
                     // Cutouts are attached before Draw, so the printed polygon shows them. These
                     // polygons are recorded in the same net list as the merged ones.
-                    foreach (AbstractVoid item9 in list5)
+                    foreach (AbstractVoid areaPolygon in areaPolygons)
                     {
-                        if (item9 != null)
+                        if (areaPolygon != null)
                         {
-                            item9.SharedIsPrintMarged = true;
-                            item9.ParentData = route2;
-                            item9.Draw(this, layer, DrawState.Print);
+                            areaPolygon.SharedIsPrintMarged = true;
+                            areaPolygon.ParentData = netRoute;
+                            areaPolygon.Draw(this, layer, DrawState.Print);
                             if (!objects.PrinterMargeObjects.ContainsKey(mergeKey))
                             {
                                 objects.PrinterMargeObjects[mergeKey] = new Dictionary<string, List<AbstractData>>();
                             }
-                            if (!objects.PrinterMargeObjects[mergeKey].ContainsKey(item))
+                            if (!objects.PrinterMargeObjects[mergeKey].ContainsKey(netName))
                             {
-                                objects.PrinterMargeObjects[mergeKey][item] = new List<AbstractData>();
+                                objects.PrinterMargeObjects[mergeKey][netName] = new List<AbstractData>();
                             }
-                            item9.SharedNetName = item;
-                            objects.PrinterMargeObjects[mergeKey][item].Add(item9);
+                            areaPolygon.SharedNetName = netName;
+                            objects.PrinterMargeObjects[mergeKey][netName].Add(areaPolygon);
                         }
                     }
                 }
