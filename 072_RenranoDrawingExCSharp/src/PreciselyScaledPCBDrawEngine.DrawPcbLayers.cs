@@ -666,10 +666,10 @@ namespace Renrano.Drawing.Ex.CSharp
                                     baseColor = test.Color;
                                     filledType = test.SharedFilledType;
                                     DrawPads(padDraws, state);
-                                    var list = drawPadstackDictionary;
-                                    if (list.Keys.Count > 0)
+                                    var coloredPadStackPads = drawPadstackDictionary;
+                                    if (coloredPadStackPads.Keys.Count > 0)
                                     {
-                                        foreach (var item in list)
+                                        foreach (var item in coloredPadStackPads)
                                         {
                                             var netName = item.Key;
                                             var list_ = item.Value;
@@ -702,10 +702,10 @@ namespace Renrano.Drawing.Ex.CSharp
                                         baseColor = test.Color;
                                         filledType = test.SharedFilledType;
                                         DrawPads(viaDraws, state);
-                                        var list = drawViaDictionary;
-                                        if (list.Keys.Count > 0)
+                                        var coloredViaPads = drawViaDictionary;
+                                        if (coloredViaPads.Keys.Count > 0)
                                         {
-                                            foreach (var item in list)
+                                            foreach (var item in coloredViaPads)
                                             {
                                                 var netName = item.Key;
                                                 var list_ = item.Value;

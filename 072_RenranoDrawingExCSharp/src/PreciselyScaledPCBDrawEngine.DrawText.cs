@@ -130,12 +130,12 @@ namespace Renrano.Drawing.Ex.CSharp {
                 width = 1;
             }
 
-            // flag selects capped outline strokes, which are the bold hover look. flag2 enables
-            // the dotted area of text whose footprint is selected. flag3 enables the link line to
-            // the footprint.
-            bool flag = false;
-            bool flag2 = false;
-            bool flag3 = false;
+            // useCappedStrokes selects capped outline strokes, which are the bold hover look.
+            // showFootprintArea enables the dotted area of text whose footprint is selected.
+            // showFootprintLink enables the link line to the footprint.
+            bool useCappedStrokes = false;
+            bool showFootprintArea = false;
+            bool showFootprintLink = false;
             uint colorScale;
             // This is the link colour. The SelectedEmphasize case replaces it with white.
             colorScale = this.accentColor;
@@ -253,7 +253,7 @@ namespace Renrano.Drawing.Ex.CSharp {
                     return;
                 }
                 case DrawState.SelectedEmphasize:
-                flag3 = true;
+                showFootprintLink = true;
                 colorScale = 0xFFFFFFu;
                 break;
                 case DrawState.SelectedEmphasize2:
@@ -261,8 +261,8 @@ namespace Renrano.Drawing.Ex.CSharp {
                 break;
                 case DrawState.CurrentEmphasize:
                 cf_org = this.highlightColor;
-                flag2 = true;
-                flag3 = true;
+                showFootprintArea = true;
+                showFootprintLink = true;
                 break;
 
                 case DrawState.InitializedEmphasize:
@@ -273,8 +273,8 @@ namespace Renrano.Drawing.Ex.CSharp {
                 cf_org = Math.HalfBlend(cf_org, this.blendColor);
                 break;
                 case DrawState.SelectingArea:
-                flag2 = true;
-                flag3 = true;
+                showFootprintArea = true;
+                showFootprintLink = true;
                 // For area selection, the colour is XORed with blendColor and drawn on the overlay
                 // surface rather than the main surface.
                 cf_org = cf_org ^ this.blendColor;
@@ -282,21 +282,21 @@ namespace Renrano.Drawing.Ex.CSharp {
                 hdc = this.overlaySurface.Hdc;
                 break;
                 case DrawState.MousePointingBold:
-                flag3 = true;
-                flag = true;
+                showFootprintLink = true;
+                useCappedStrokes = true;
                 break;
                 // Hover combined with an emphasis keeps the emphasis colour and adds the bold
                 // caps. Only the current-emphasis combination also enables the area outline and
                 // the link.
                 case (DrawState.MousePointingBold | DrawState.CurrentEmphasize):
                 cf_org = this.highlightColor;
-                flag2 = true;
-                flag3 = true;
-                flag = true;
+                showFootprintArea = true;
+                showFootprintLink = true;
+                useCappedStrokes = true;
                 break;
                 case (DrawState.MousePointingBold | DrawState.InitializedEmphasize):
                 cf_org = this.highlightColor;
-                flag = true;
+                useCappedStrokes = true;
                 break;
                 default:
                 return;
@@ -316,7 +316,7 @@ namespace Renrano.Drawing.Ex.CSharp {
                     }
                 }
                 else {
-                    if (flag) {
+                    if (useCappedStrokes) {
                         switch (this.drawMode) {
                             // win32 mode draws no vector strokes for text.
                             case DrawMode2.win32:
@@ -388,7 +388,7 @@ namespace Renrano.Drawing.Ex.CSharp {
             if (footprint != null) {
                 // The dotted outline of the text's own area is drawn only when its footprint is
                 // among the selected IDs.
-                if (flag2 == true) {
+                if (showFootprintArea == true) {
                     if (this.tempDataManager.SelectedIDs.Contains(footprint.ID)) {
                         var segments = obj.GetPresiseArea();
                         for (int i = 0; i < segments.Length; i++) {
@@ -407,7 +407,7 @@ namespace Renrano.Drawing.Ex.CSharp {
                 }
 
                 if (this.keepBrushOrigin == false) {
-                    if (flag3 == true) {
+                    if (showFootprintLink == true) {
                         // A link is drawn only while the footprint itself is not selected. A
                         // selected footprint already marks its own labels.
                         if (this.tempDataManager.SelectedIDs.Contains(footprint.ID) == false) {

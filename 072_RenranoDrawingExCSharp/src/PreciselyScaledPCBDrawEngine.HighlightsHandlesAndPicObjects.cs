@@ -189,8 +189,8 @@ namespace Renrano.Drawing.Ex.CSharp
                 case DrawMode2.Common: {
                         for (int idx = 0; idx < points.Count; idx++) {
                             // The last point joins back to the first, which closes the outline.
-                            int idx_2 = idx + 1 < points.Count ? idx + 1 : 0;
-                            RasterPrimitives.DrawStyledLine(sp, stride, left, top, right, bottom, points[idx].x, points[idx].y, points[idx_2].x, points[idx_2].y, color, DrawingDefinitions.LineType.Dot);
+                            int nextIdx = idx + 1 < points.Count ? idx + 1 : 0;
+                            RasterPrimitives.DrawStyledLine(sp, stride, left, top, right, bottom, points[idx].x, points[idx].y, points[nextIdx].x, points[nextIdx].y, color, DrawingDefinitions.LineType.Dot);
                         }
                         // The two diagonals read points 0 to 3, so the outline must have at least
                         // four points.
@@ -325,17 +325,17 @@ namespace Renrano.Drawing.Ex.CSharp
                 var hdc = Surface.Hdc;
                 uint* sp = (uint*)Surface.PtrPixel.ToPointer();
                 var clip = GetClipRect();
-                var clip_2 = DrawingDefinitions.ToDrawing(clip);
+                var handleArea = DrawingDefinitions.ToDrawing(clip);
                 // The test rectangle is grown by the handle size so that handles whose center lies
                 // just outside the clip still show their visible part.
-                clip_2.X -= handle_size;
-                clip_2.Y -= handle_size;
-                clip_2.Width += handle_size * 2;
-                clip_2.Height += handle_size * 2;
+                handleArea.X -= handle_size;
+                handleArea.Y -= handle_size;
+                handleArea.Width += handle_size * 2;
+                handleArea.Height += handle_size * 2;
                 switch (drawMode) {
                     case DrawMode2.Common: {
                             foreach (var o in entryIndex.Values) {
-                                if (!clip_2.Contains(o.Location)) continue;
+                                if (!handleArea.Contains(o.Location)) continue;
                                 var p1 = o.Location;
                                 var p2 = o.Location;
                                 p1.X -= handle_size;
@@ -350,7 +350,7 @@ namespace Renrano.Drawing.Ex.CSharp
                             // Cell handles are drawn after the entry handles, so they sit on top
                             // where the two overlap.
                             foreach (var o in cellHandleIndex.Values) {
-                                if (!clip_2.Contains(o.Location)) continue;
+                                if (!handleArea.Contains(o.Location)) continue;
                                 var p1 = o.Location;
                                 var p2 = o.Location;
                                 p1.X -= handle_size;
@@ -370,7 +370,7 @@ namespace Renrano.Drawing.Ex.CSharp
                             pen.SelectObjectCached(hdc);
                             brush.SelectObjectCached(hdc);
                             foreach (var o in entryIndex.Values) {
-                                if (!clip_2.Contains(o.Location)) continue;
+                                if (!handleArea.Contains(o.Location)) continue;
                                 GDI32.Rectangle(hdc, o.Location.X - handle_size, o.Location.Y - handle_size, o.Location.X + handle_size, o.Location.Y + handle_size);
                             }
                             pen = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(color_back, colorScale), DrawingDefinitions.LineType.Solid);
@@ -378,7 +378,7 @@ namespace Renrano.Drawing.Ex.CSharp
                             pen.SelectObjectCached(hdc);
                             brush.SelectObjectCached(hdc);
                             foreach (var o in cellHandleIndex.Values) {
-                                if (!clip_2.Contains(o.Location)) continue;
+                                if (!handleArea.Contains(o.Location)) continue;
                                 GDI32.Rectangle(hdc, o.Location.X - handle_size, o.Location.Y - handle_size, o.Location.X + handle_size, o.Location.Y + handle_size);
                             }
                             break;
@@ -524,9 +524,9 @@ namespace Renrano.Drawing.Ex.CSharp
             int P = (int)UnitConverterD.Du2Pt((long)(pt * scaleFactor * sb_to_dot_rate / 72));
             var Sx = ToScreenX(str_size.Width + UnitConverterD.Pt2Du(1));
             var Sy = ToScreenY(str_size.Height);
-            var clip_2 = new LPRECT() { left = offset_x, top = offset_y, right = clip_int.Right, bottom = clip_int.Bottom };
+            var textBox = new LPRECT() { left = offset_x, top = offset_y, right = clip_int.Right, bottom = clip_int.Bottom };
             // The text is anchored at the bottom left of the given box.
-            DrawGDI32DrawText(hdc, clip.left, clip.top, clip.right, clip.bottom, clip_2.left, clip_2.top, clip_2.right, clip_2.bottom, text, fontname, P, DrawingDefinitions.ToColorScale(color, colorScale),
+            DrawGDI32DrawText(hdc, clip.left, clip.top, clip.right, clip.bottom, textBox.left, textBox.top, textBox.right, textBox.bottom, text, fontname, P, DrawingDefinitions.ToColorScale(color, colorScale),
                 false, false, false, false,
                 0, DrawingDefinitions.String2AlignType("LeftBottom"), true);
         }

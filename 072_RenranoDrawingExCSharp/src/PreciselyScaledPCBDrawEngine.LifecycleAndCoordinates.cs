@@ -613,45 +613,45 @@ namespace Renrano.Drawing.Ex.CSharp
 				ptr = (uint*)this.PicSurface.PtrPixel.ToPointer();
 				// Pixels are indexed as 32-bit values in rows of exactly Width entries, so
 				// PicSurface must hold 4 bytes per pixel with no row padding.
-				int num = (int)ptr[this.cursorPoint.y * this.PicSurface.Size.Width + this.cursorPoint.x];
+				int pickedId = (int)ptr[this.cursorPoint.y * this.PicSurface.Size.Width + this.cursorPoint.x];
 				// The value 16777215 is treated as empty and is never recorded.
-				if (16777215 == num)
+				if (16777215 == pickedId)
 				{
 					return;
 				}
 				// Only positive IDs found among the objects, the net map or the error data are
 				// recorded; anything else is ignored, and any exception is swallowed.
-				if (0 < num)
+				if (0 < pickedId)
 				{
-					if (this.dataCore.DataManager.Objects.AllObjectsContainsKey(num))
+					if (this.dataCore.DataManager.Objects.AllObjectsContainsKey(pickedId))
 					{
 						// Removing before adding keeps each ID once in zk and moves a repeated
 						// pick to the end, so the last entry is the latest pick.
-						if (this.picIds.Contains(num))
+						if (this.picIds.Contains(pickedId))
 						{
-							this.picIds.Remove(num);
+							this.picIds.Remove(pickedId);
 						}
-						this.picIds.Add(num);
+						this.picIds.Add(pickedId);
 					}
 					else
 					{
-						if (this.dataCore.NetMap.ContainsKey(num))
+						if (this.dataCore.NetMap.ContainsKey(pickedId))
 						{
-							if (this.picIds.Contains(num))
+							if (this.picIds.Contains(pickedId))
 							{
-								this.picIds.Remove(num);
+								this.picIds.Remove(pickedId);
 							}
-							this.picIds.Add(num);
+							this.picIds.Add(pickedId);
 						}
 						else
 						{
-							if (this.dataCore.DataManager.ErrorDataDictionary.ContainsKey(num))
+							if (this.dataCore.DataManager.ErrorDataDictionary.ContainsKey(pickedId))
 							{
-								if (this.picIds.Contains(num))
+								if (this.picIds.Contains(pickedId))
 								{
-									this.picIds.Remove(num);
+									this.picIds.Remove(pickedId);
 								}
-								this.picIds.Add(num);
+								this.picIds.Add(pickedId);
 							}
 						}
 					}
@@ -820,13 +820,13 @@ namespace Renrano.Drawing.Ex.CSharp
 		// 画面倍率の設定
 		public void SetScaleOfDisplayPoint(double designed_scale)
 		{
-			// d2 is 0.254, so abr is designed_scale / 0.254 truncated: 1.0 gives 3 and 5.0 gives
+			// scaleUnit is 0.254, so abr is designed_scale / 0.254 truncated: 1.0 gives 3 and 5.0 gives
 			// 19. yg keeps the exact value.
-			double d1 = UnitConverterD.Mm2Inch(1.0);
-			double d2 = 1.0 / (d1 * 100.0);
-			int d3 = (int)(designed_scale / d2);
-			bool changed = this.zoomLevel != d3;
-			this.zoomLevel = d3;
+			double inchesPerMm = UnitConverterD.Mm2Inch(1.0);
+			double scaleUnit = 1.0 / (inchesPerMm * 100.0);
+			int newZoomLevel = (int)(designed_scale / scaleUnit);
+			bool changed = this.zoomLevel != newZoomLevel;
+			this.zoomLevel = newZoomLevel;
 			scaleFactor = designed_scale;
 			this.UpdateTransform();
 			// The event fires only when the integer scale changes, not on every change of yg.

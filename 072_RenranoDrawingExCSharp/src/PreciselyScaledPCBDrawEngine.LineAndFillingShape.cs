@@ -171,11 +171,11 @@ namespace Renrano.Drawing.Ex.CSharp
                     // A pre-highlight pick stores the thermal line's own ID when the item is a
                     // ThermalLine and the parent's ID otherwise. The GDI branch below always uses
                     // the parent's ID.
-                    uint num = (uint)(obj.ItemType.Equals(PCBItemType.ThermalLine) ? obj.ID : obj.ParentData.ID);
+                    uint pickId = (uint)(obj.ItemType.Equals(PCBItemType.ThermalLine) ? obj.ID : obj.ParentData.ID);
                     switch (this.drawMode)
                     {
                         case DrawMode2.direct:
-                            RasterPrimitives.DrawThickLine(ptrPixel, pictureWidnt, rclipRect.left, rclipRect.top, rclipRect.right, rclipRect.bottom, start_x, start_y, end_x, end_y, num, width);
+                            RasterPrimitives.DrawThickLine(ptrPixel, pictureWidnt, rclipRect.left, rclipRect.top, rclipRect.right, rclipRect.bottom, start_x, start_y, end_x, end_y, pickId, width);
                             break;
                         case DrawMode2.GDI:
                             Gdi32PenSource.GetPool(width, (uint)obj.ParentData.ID, DrawingDefinitions.LineType.Solid).DrawLine(hdc, start_x, start_y, end_x, end_y);
@@ -379,8 +379,8 @@ namespace Renrano.Drawing.Ex.CSharp
                 // merge.
                 if (this.keepBrushOrigin)
                 {
-                    bool flag2 = copper.SharedUseMesh && copper.SharedPlaneFilledType == PlaneFilledType.Grid;
-                    foreach (FillingShape shape in FillingShape.ToCopperMergedFillingShapes(copper, !flag2))
+                    bool isGridMesh = copper.SharedUseMesh && copper.SharedPlaneFilledType == PlaneFilledType.Grid;
+                    foreach (FillingShape shape in FillingShape.ToCopperMergedFillingShapes(copper, !isGridMesh))
                     {
                         shape.ParentData = copper;
                         shape.Draw(this, copper.SharedLayer, state);
@@ -402,7 +402,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 }
 
                 uint start = color;
-                bool flag3 = this.IsVoidTargeted(copper);
+                bool isVoidTarget = this.IsVoidTargeted(copper);
                 // The bounding rectangle is taken over every shape in objs, not just this copper's
                 // group. If it has no width or no height, the whole method returns and any coppers
                 // still waiting are skipped.
@@ -436,7 +436,7 @@ namespace Renrano.Drawing.Ex.CSharp
                         drawState &= ~(DrawState.Normal | DrawState.deleting);
                     }
 
-                    if (flag3)
+                    if (isVoidTarget)
                     {
                         color = this.baseColor;
                     }
@@ -444,7 +444,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     // that item.Draw goes to copperSurface in the copper colour. They are swapped
                     // back afterwards, and this must stay in pairs or later draws go to the wrong
                     // surface. An exception from item.Draw would leave them swapped.
-                    uint num = this.baseColor;
+                    uint savedBaseColor = this.baseColor;
                     this.baseColor = color;
                     AbstractHdcSurface abstractHdcSurface = this.copperSurface;
                     AbstractHdcSurface temporaryPic = this.drawSurface;
@@ -461,7 +461,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     abstractHdcSurface = this.drawSurface;
                     this.drawSurface = temporaryPic;
                     this.copperSurface = abstractHdcSurface;
-                    this.baseColor = num;
+                    this.baseColor = savedBaseColor;
                     continue;
                 }
 
@@ -473,7 +473,7 @@ namespace Renrano.Drawing.Ex.CSharp
                 }
                 // A void-targeted copper is drawn in the base colour and not in the highlight
                 // colour.
-                if (flag3)
+                if (isVoidTarget)
                 {
                     start = this.baseColor;
                     color = this.baseColor;
@@ -609,23 +609,23 @@ namespace Renrano.Drawing.Ex.CSharp
                         }
                         else
                         {
-                            long[] array4 = shape.PointX;
-                            long[] array5 = shape.PointY;
-                            int point_x = this.ToScreenX(array4[0]);
-                            int point_y = this.ToScreenY(array5[0]);
-                            int[] array6 = new int[array4.Length];
-                            int[] array7 = new int[array4.Length];
-                            array6[0] = point_x;
-                            array7[0] = point_y;
+                            long[] shapeXs = shape.PointX;
+                            long[] shapeYs = shape.PointY;
+                            int point_x = this.ToScreenX(shapeXs[0]);
+                            int point_y = this.ToScreenY(shapeYs[0]);
+                            int[] screenXs = new int[shapeXs.Length];
+                            int[] screenYs = new int[shapeXs.Length];
+                            screenXs[0] = point_x;
+                            screenYs[0] = point_y;
                             int pointCount = 1;
-                            for (int k = 1; k < array4.Length; k++)
+                            for (int k = 1; k < shapeXs.Length; k++)
                             {
-                                int nextX = this.ToScreenX(array4[k]);
-                                int nextY = this.ToScreenY(array5[k]);
+                                int nextX = this.ToScreenX(shapeXs[k]);
+                                int nextY = this.ToScreenY(shapeYs[k]);
                                 if (point_x != nextX || point_y != nextY)
                                 {
-                                    array6[pointCount] = nextX;
-                                    array7[pointCount] = nextY;
+                                    screenXs[pointCount] = nextX;
+                                    screenYs[pointCount] = nextY;
                                     pointCount++;
                                     point_x = nextX;
                                     point_y = nextY;
@@ -653,7 +653,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                 }
                                 holes.Add(item);
                             }
-                            AsmDrawPolygon.FillPolygon(renderer.SurfaceBits, renderer.SurfaceStride, renderer.ClipArea.left, renderer.ClipArea.top, renderer.ClipArea.right, renderer.ClipArea.bottom, array6, array7, pointCount, holes, 0u);
+                            AsmDrawPolygon.FillPolygon(renderer.SurfaceBits, renderer.SurfaceStride, renderer.ClipArea.left, renderer.ClipArea.top, renderer.ClipArea.right, renderer.ClipArea.bottom, screenXs, screenYs, pointCount, holes, 0u);
                         }
                     }
                 }

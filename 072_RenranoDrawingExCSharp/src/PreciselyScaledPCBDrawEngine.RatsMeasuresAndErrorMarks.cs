@@ -197,7 +197,7 @@ namespace Renrano.Drawing.Ex.CSharp
             }
         }
 
-        private Dictionary<int, Dictionary<string, List<AbstractPad>>> BuildElectricPadMap(PCBSelectedObjectDictionary dictionary)
+        private Dictionary<int, Dictionary<string, List<AbstractPad>>> BuildElectricPadMap(PCBSelectedObjectDictionary selection)
         {
             var layerPads    = new Dictionary<int, Dictionary<string, List<AbstractPad>>>();
             var layerNoArray = new List<int>();
@@ -212,18 +212,18 @@ namespace Renrano.Drawing.Ex.CSharp
             layerNoArray.Remove(255);
             layerNoArray.Remove(-1);
             layerNoArray.Remove(0);
-            foreach (var num in layerNoArray)
+            foreach (var innerLayerNo in layerNoArray)
             {
-                layerPads[num] = new Dictionary<string, List<AbstractPad>>
+                layerPads[innerLayerNo] = new Dictionary<string, List<AbstractPad>>
                 {
                     ["Electric"] = new List<AbstractPad>()
                 };
             }
-            foreach (var id in dictionary.PadStackIDs.Concat(dictionary.ViaStackIDs))
+            foreach (var id in selection.PadStackIDs.Concat(selection.ViaStackIDs))
             {
                 // The as cast yields null for an entry that is not a PadStack, and the next line
                 // then throws.
-                var padStack    = dictionary[id] as PadStack;
+                var padStack    = selection[id] as PadStack;
                 var layerLength = padStack.GetLayerLength();
                 // A stack whose two layer bounds are equal spans no inner layer, so it is skipped.
                 if (layerLength.Type1 != layerLength.Type2 && padStack.GetPad(-1, "Electric") is { } electricPad)
@@ -243,7 +243,7 @@ namespace Renrano.Drawing.Ex.CSharp
             return layerPads;
         }
 
-        private Dictionary<int, Dictionary<string, List<AbstractPad>>> BuildElectricPadMapFromData(AbstractDataDictionary dictionary)
+        private Dictionary<int, Dictionary<string, List<AbstractPad>>> BuildElectricPadMapFromData(AbstractDataDictionary dataDictionary)
         {
             var layerPads    = new Dictionary<int, Dictionary<string, List<AbstractPad>>>();
             var layerNoArray = new List<int>();
@@ -256,14 +256,14 @@ namespace Renrano.Drawing.Ex.CSharp
             layerNoArray.Remove(255);
             layerNoArray.Remove(-1);
             layerNoArray.Remove(0);
-            foreach (var num in layerNoArray)
+            foreach (var innerLayerNo in layerNoArray)
             {
-                layerPads[num] = new Dictionary<string, List<AbstractPad>>
+                layerPads[innerLayerNo] = new Dictionary<string, List<AbstractPad>>
                 {
                     ["Electric"] = new List<AbstractPad>()
                 };
             }
-            foreach (var data in dictionary.AllObjects)
+            foreach (var data in dataDictionary.AllObjects)
             {
                 // Only Electric pads that belong to pad or via stacks are kept, and pads on shared
                 // layers 1 and 255 are left out.
@@ -283,11 +283,11 @@ namespace Renrano.Drawing.Ex.CSharp
                 // range covers.
                 if (data.SharedLayer == -1)
                 {
-                    foreach (var num2 in layerNoArray)
+                    foreach (var coveredLayerNo in layerNoArray)
                     {
-                        if (layerLength.In(num2))
+                        if (layerLength.In(coveredLayerNo))
                         {
-                            layerPads[num2]["Electric"].Add(data as AbstractPad);
+                            layerPads[coveredLayerNo]["Electric"].Add(data as AbstractPad);
                         }
                     }
 

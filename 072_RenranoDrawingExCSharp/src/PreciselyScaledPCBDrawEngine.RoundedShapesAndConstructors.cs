@@ -36,7 +36,7 @@ namespace Renrano.Drawing.Ex.CSharp
         private unsafe void DrawRoundedRectangle(int argB, long argX, long argY, long argWw, long argWh, long argRd, long argCx, long argCy, bool argFm, uint argCol, bool argFl, DrawState argEf, long argRadius, DrawingDefinitions.FilledType argFltype)
         {
             List<Point> pp = new List<Point>();
-            List<PointL> list = new List<PointL>(); //それぞれの点の座標
+            List<PointL> outlinePoints = new List<PointL>(); //それぞれの点の座標
 
             if (argRadius > 0)
             {
@@ -68,63 +68,63 @@ namespace Renrano.Drawing.Ex.CSharp
             // Corners are emitted in order: top-left, top-right, bottom-right, bottom-left. Each
             // corner is a start point, the cached arc offsets, then an end point, so the list
             // traces one closed outline. Straight edges come from joining consecutive points.
-            list.Add(new PointL { x = x - wwH, y = y - wh + argRadius });
+            outlinePoints.Add(new PointL { x = x - wwH, y = y - wh + argRadius });
             for (int i = 0; i < one.Length; i++)
             {
-                list.Add(new PointL { x = x - wwH + argRadius - one[i], y = y - wh + argRadius - two[i] });
+                outlinePoints.Add(new PointL { x = x - wwH + argRadius - one[i], y = y - wh + argRadius - two[i] });
             }
-            list.Add(new PointL { x = x - wwH + argRadius, y = y - wh });
+            outlinePoints.Add(new PointL { x = x - wwH + argRadius, y = y - wh });
 
-            list.Add(new PointL { x = x + wwH - argRadius, y = y - wh });
+            outlinePoints.Add(new PointL { x = x + wwH - argRadius, y = y - wh });
             for (int i = 0; i < one.Length; i++)
             {
                 // The X and Y offset tables swap roles and signs per corner. This rotates the same
                 // quarter-arc table into each quadrant, so one cached table serves all four
                 // corners.
-                list.Add(new PointL { x = x + wwH - argRadius + two[i], y = y - wh + argRadius - one[i] });
+                outlinePoints.Add(new PointL { x = x + wwH - argRadius + two[i], y = y - wh + argRadius - one[i] });
             }
-            list.Add(new PointL { x = x + wwH, y = y - wh + argRadius });
+            outlinePoints.Add(new PointL { x = x + wwH, y = y - wh + argRadius });
 
-            list.Add(new PointL { x = x + wwH, y = y + wh - argRadius });
+            outlinePoints.Add(new PointL { x = x + wwH, y = y + wh - argRadius });
             for (int i = 0; i < one.Length; i++)
             {
-                list.Add(new PointL { x = x + wwH - (argRadius - one[i]), y = y + wh - (argRadius - two[i]) });
+                outlinePoints.Add(new PointL { x = x + wwH - (argRadius - one[i]), y = y + wh - (argRadius - two[i]) });
             }
-            list.Add(new PointL { x = x + wwH - argRadius, y = y + wh });
+            outlinePoints.Add(new PointL { x = x + wwH - argRadius, y = y + wh });
 
-            list.Add(new PointL { x = x - wwH + argRadius, y = y + wh });
+            outlinePoints.Add(new PointL { x = x - wwH + argRadius, y = y + wh });
             for (int i = 0; i < one.Length; i++)
             {
-                list.Add(new PointL { x = x - wwH + argRadius - two[i], y = y + wh - argRadius + one[i] });
+                outlinePoints.Add(new PointL { x = x - wwH + argRadius - two[i], y = y + wh - argRadius + one[i] });
             }
-            list.Add(new PointL { x = x - wwH, y = y + wh - argRadius });
+            outlinePoints.Add(new PointL { x = x - wwH, y = y + wh - argRadius });
 
             // Rotation is applied before mirroring, and both run in model units before the
             // conversion to screen. Changing the order changes the result whenever both are set.
             if (argRd != 0) //ローテーション
             {
                 List<PointL> liR = new List<PointL>();
-                for (int i = 0; i < list.Count; i++)
+                for (int i = 0; i < outlinePoints.Count; i++)
                 {
-                    System.Drawing.PointL poR = Renrano.Utility.Math.Instance.GetRotatedPoint(argX, argY, list[i].x, list[i].y, argRd, false, false);
+                    System.Drawing.PointL poR = Renrano.Utility.Math.Instance.GetRotatedPoint(argX, argY, outlinePoints[i].x, outlinePoints[i].y, argRd, false, false);
                     liR.Add(new PointL { x = poR.X, y = poR.Y });
                 }
-                list = liR;
+                outlinePoints = liR;
             }
             if (argFm) //反転
             {
                 List<PointL> liR = new List<PointL>();
-                for (int i = 0; i < list.Count; i++)
+                for (int i = 0; i < outlinePoints.Count; i++)
                 {
-                    System.Drawing.PointL poR = Renrano.Utility.Math.Instance.GetMirroredPoint(argX, list[i].x, list[i].y);
+                    System.Drawing.PointL poR = Renrano.Utility.Math.Instance.GetMirroredPoint(argX, outlinePoints[i].x, outlinePoints[i].y);
                     liR.Add(new PointL { x = poR.X, y = poR.Y });
                 }
-                list = liR;
+                outlinePoints = liR;
             }
 
             // Screen conversion happens only after all model-space transforms, so rounding to int
             // occurs once per point.
-            foreach (PointL ap in list)
+            foreach (PointL ap in outlinePoints)
             {
                 int tx = this.ToScreenX(ap.x);
                 int ty = this.ToScreenY(ap.y);

@@ -580,9 +580,9 @@ namespace Renrano.Drawing.Ex.CSharp
                 }
                 SetEnvironment(null);
             }
-            foreach (Pair<int, int, int, int, uint> item2 in navigationLines)
+            foreach (Pair<int, int, int, int, uint> line in navigationLines)
             {
-                DrawNavigationLine(item2.Type1, item2.Type2, item2.Type3, item2.Type4, item2.Type5);
+                DrawNavigationLine(line.Type1, line.Type2, line.Type3, line.Type4, line.Type5);
             }
         }
     }
