@@ -378,9 +378,9 @@ public partial class PCBDrawEngine : INotifyPropertyChanged, IDisposable, IPCBDr
             continue;
          }
 
-         var item2 = vertex as ArcPathVertex;
-         int startX = ToScreenX(item2.StartPointX);
-         int startY = ToScreenY(item2.StartPointY);
+         var arcVertex = vertex as ArcPathVertex;
+         int startX = ToScreenX(arcVertex.StartPointX);
+         int startY = ToScreenY(arcVertex.StartPointY);
          if (isFirst == false)
          {
             RasterPrimitives.DrawThickLine(nPtrPixel, dib_width, clipRect.left, clipRect.top, clipRect.right, clipRect.bottom, prevX, prevY,
@@ -389,12 +389,12 @@ public partial class PCBDrawEngine : INotifyPropertyChanged, IDisposable, IPCBDr
          prevX = startX;
          prevY = startY;
 
-         int x = ToScreenX(item2.CenterX);
-         int y = ToScreenY(item2.CenterY);
-         double radius = ToScaledLength(item2.Radius) + 0.5;
-         double startAngle = UnitConverterD.Du2Radian(item2.SharedStartAngle);
-         double endAngle = UnitConverterD.Du2Radian(item2.SharedEndAngle);
-         bool isClockwise = item2.IsClockwise;
+         int x = ToScreenX(arcVertex.CenterX);
+         int y = ToScreenY(arcVertex.CenterY);
+         double radius = ToScaledLength(arcVertex.Radius) + 0.5;
+         double startAngle = UnitConverterD.Du2Radian(arcVertex.SharedStartAngle);
+         double endAngle = UnitConverterD.Du2Radian(arcVertex.SharedEndAngle);
+         bool isClockwise = arcVertex.IsClockwise;
          if (flipX)
             Renrano.Utility.Math.FlipXArcPropertyRad(ref startAngle, ref endAngle, ref isClockwise);
          if (flipY)
@@ -402,8 +402,8 @@ public partial class PCBDrawEngine : INotifyPropertyChanged, IDisposable, IPCBDr
          if(renderMode == RenderMode.Simple || Setting.UseHighQualityArc_withPCB == false)
             GDI32.ArcLowQuality(hdc, x, y, radius, startAngle, endAngle, isClockwise);
          else GDI32.ArcFeelingLucky(hdc, x, y, radius, startAngle, endAngle, isClockwise);
-         int endX = ToScreenX(item2.EndPointX);
-         int endY = ToScreenY(item2.EndPointY);
+         int endX = ToScreenX(arcVertex.EndPointX);
+         int endY = ToScreenY(arcVertex.EndPointY);
          prevX = endX;
          prevY = endY;
          isFirst = false;

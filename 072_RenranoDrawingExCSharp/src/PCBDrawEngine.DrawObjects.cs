@@ -382,7 +382,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                                     // does not add them again.
                                                     if (item.ItemTypeBit == PCBItemType.BitType.Route && possibleTaperRouteDictionary.ContainsKey(item.ID))
                                                     {
-                                                        var list = new List<IVectors>()
+                                                        var clearanceVectors = new List<IVectors>()
                                                         {
                                                             item.GetClearanceVectors(layerset.LayerNo)
                                                         };
@@ -395,7 +395,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                                             }
                                                             foreach (var clear in PourToCopperCommand.Instance.MergeVectors(innerRoutes, false))
                                                             {
-                                                                list.Add(clear);
+                                                                clearanceVectors.Add(clear);
                                                             }
 
                                                             removeCandidateTearDrop.Add(childtapers);
@@ -409,7 +409,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                                         {
                                                             new_tearDrops[key].Add(item.GetClearanceVectors(layerset.LayerNo));
                                                         }
-                                                        foreach (var clear in PourToCopperCommand.Instance.MergeVectors(list, false))
+                                                        foreach (var clear in PourToCopperCommand.Instance.MergeVectors(clearanceVectors, false))
                                                         {
                                                             new_tearDrops[key].Add(clear);
                                                         }
@@ -946,7 +946,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                     {
                                         foreach (var atomicPad in visiablePads)
                                         {
-                                            bool flag = false;
+                                            bool isViaEndLayer = false;
                                             // A via pad counts as present on its own layer when
                                             // that layer is one of the via's two end layers, even
                                             // without a plane connection.
@@ -958,11 +958,11 @@ namespace Renrano.Drawing.Ex.CSharp
                                                     if (layerset.LayerNo == le.Type1
                                                         || layerset.LayerNo == le.Type2)
                                                     {
-                                                        flag = true;
+                                                        isViaEndLayer = true;
                                                     }
                                                 }
                                             }
-                                            if (flag
+                                            if (isViaEndLayer
                                                 || atomicPad.IsConnected(
                                                 layerset.LayerNo,
                                                 GetEnvironment()))
@@ -1003,7 +1003,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                         var pads = layerPads[layerset.LayerNo][layerset.LayerType];
                                         foreach (var atomicPad in pads)
                                         {
-                                            bool flag = false;
+                                            bool isViaEndLayer = false;
                                             if (atomicPad.ParentData is ViaStack viaStack)
                                             {
                                                 var le = viaStack.GetLayerLength();
@@ -1012,11 +1012,11 @@ namespace Renrano.Drawing.Ex.CSharp
                                                     if (layerset.LayerNo == le.Type1
                                                         || layerset.LayerNo == le.Type2)
                                                     {
-                                                        flag = true;
+                                                        isViaEndLayer = true;
                                                     }
                                                 }
                                             }
-                                            if (flag
+                                            if (isViaEndLayer
                                                 || atomicPad.IsConnected(
                                                 layerset.LayerNo,
                                                 GetEnvironment()))
@@ -1056,14 +1056,14 @@ namespace Renrano.Drawing.Ex.CSharp
                                 if (electricLayerType
                                     && taperRoutes.ContainsKey(layerset.LayerNo))
                                 {
-                                    foreach (var list in taperRoutes[layerset.LayerNo].Values)
+                                    foreach (var taperList in taperRoutes[layerset.LayerNo].Values)
                                     {
-                                        var abInner = list as PcbABList;
+                                        var abInner = taperList as PcbABList;
                                         if (abInner is not null)
                                         {
                                             abInner.BeginClip(clip.X, clip.Y, clip.Right, clip.Bottom);
                                         }
-                                        foreach (var item in list)
+                                        foreach (var item in taperList)
                                         {
                                             if (any_id && removeFocusingObjectIDs.Contains(item.ID)) continue;
 
@@ -1102,9 +1102,9 @@ namespace Renrano.Drawing.Ex.CSharp
                                         foreach (var pair in netPadDict)
                                         {
                                             var netName = pair.Key;
-                                            var list = pair.Value;
+                                            var netPads = pair.Value;
 
-                                            if (list.Count == 0) continue;
+                                            if (netPads.Count == 0) continue;
 
                                             var color = environments.NetColorSettings.GetColor(netName);
                                             if (color.HasValue)
@@ -1112,8 +1112,8 @@ namespace Renrano.Drawing.Ex.CSharp
                                                 this.baseColor = color.Value;
                                             }
 
-                                            list = list.Where(context.TestPadB).ToList();
-                                            DrawPads(list, drawMode);
+                                            netPads = netPads.Where(context.TestPadB).ToList();
+                                            DrawPads(netPads, drawMode);
                                             if (color.HasValue)
                                             {
                                                 this.baseColor = layer.Color;
@@ -1134,17 +1134,17 @@ namespace Renrano.Drawing.Ex.CSharp
                                             foreach (var pair in routePadDict)
                                             {
                                                 var netName = pair.Key;
-                                                var list = pair.Value;
+                                                var netViaPads = pair.Value;
 
-                                                if (list.Count == 0) continue;
+                                                if (netViaPads.Count == 0) continue;
 
                                                 var color = environments.NetColorSettings.GetColor(netName);
                                                 if (color.HasValue)
                                                 {
                                                     this.baseColor = color.Value;
                                                 }
-                                                list = list.Where(context.TestPadD).ToList();
-                                                DrawPads(list, drawMode);
+                                                netViaPads = netViaPads.Where(context.TestPadD).ToList();
+                                                DrawPads(netViaPads, drawMode);
                                                 if (color.HasValue)
                                                 {
                                                     this.baseColor = layer.Color;
@@ -1169,17 +1169,17 @@ namespace Renrano.Drawing.Ex.CSharp
                                         foreach (var pair in shapeDict)
                                         {
                                             var netName = pair.Key;
-                                            var list = pair.Value;
+                                            var netShapes = pair.Value;
 
-                                            if (list.Any() == false) continue;
+                                            if (netShapes.Any() == false) continue;
 
                                             var color = environments.NetColorSettings.GetColor(netName);
                                             if (color.HasValue)
                                             {
                                                 this.baseColor = color.Value;
                                             }
-                                            list = list.Where(context.TestShapeB).ToList();
-                                            DrawFillingShape(list, drawMode, false);
+                                            netShapes = netShapes.Where(context.TestShapeB).ToList();
+                                            DrawFillingShape(netShapes, drawMode, false);
                                             if (color.HasValue)
                                             {
                                                 this.baseColor = layer.Color;
@@ -1204,9 +1204,9 @@ namespace Renrano.Drawing.Ex.CSharp
                                         foreach (var pair in fillDict)
                                         {
                                             var netName = pair.Key;
-                                            var list = pair.Value;
+                                            var netFills = pair.Value;
 
-                                            if (list.Any() == false) continue;
+                                            if (netFills.Any() == false) continue;
 
                                             var color = environments.NetColorSettings.GetColor(netName);
                                             if (color.HasValue)
@@ -1214,7 +1214,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                                 this.baseColor = color.Value;
                                             }
 
-                                            foreach (var item in list)
+                                            foreach (var item in netFills)
                                             {
                                                 if (IsNavigationLinked(temp_data_manager.NavigationObjects, item)) continue;
 
@@ -1229,9 +1229,9 @@ namespace Renrano.Drawing.Ex.CSharp
                                         foreach (var pair in lowPriotyDict)
                                         {
                                             var netName = pair.Key;
-                                            var list = pair.Value;
+                                            var netItems = pair.Value;
 
-                                            if (list.Any() == false) continue;
+                                            if (netItems.Any() == false) continue;
 
                                             var color = environments.NetColorSettings.GetColor(netName);
                                             if (color.HasValue)
@@ -1239,7 +1239,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                                 this.baseColor = color.Value;
                                             }
 
-                                            foreach (var item in list)
+                                            foreach (var item in netItems)
                                             {
                                                 if (IsNavigationLinked(temp_data_manager.NavigationObjects, item)) continue;
 
@@ -1267,9 +1267,9 @@ namespace Renrano.Drawing.Ex.CSharp
                                     foreach (var pair in copperDict)
                                     {
                                         var netName = pair.Key;
-                                        var list = pair.Value;
+                                        var netCoppers = pair.Value;
 
-                                        if (list.Any() == false) continue;
+                                        if (netCoppers.Any() == false) continue;
 
                                         var color = environments.NetColorSettings.GetColor(netName);
                                         if (color.HasValue)
@@ -1277,7 +1277,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                             this.baseColor = color.Value;
                                         }
 
-                                        foreach (var item in list)
+                                        foreach (var item in netCoppers)
                                         {
                                             if (IsNavigationLinked(temp_data_manager.NavigationObjects, item)) continue;
 
@@ -1295,16 +1295,16 @@ namespace Renrano.Drawing.Ex.CSharp
                                     foreach (var pair in routeDict)
                                     {
                                         var netName = pair.Key;
-                                        var list = pair.Value;
+                                        var netRoutes = pair.Value;
 
-                                        if (list.Any() == false) continue;
+                                        if (netRoutes.Any() == false) continue;
                                         var color = environments.NetColorSettings.GetColor(netName);
                                         if (color.HasValue)
                                         {
                                             this.baseColor = color.Value;
                                         }
-                                        list = list.Where(context.TestRouteB).ToList();
-                                        DrawRoutes(list, drawMode);
+                                        netRoutes = netRoutes.Where(context.TestRouteB).ToList();
+                                        DrawRoutes(netRoutes, drawMode);
                                         if (color.HasValue)
                                         {
                                             this.baseColor = layer.Color;

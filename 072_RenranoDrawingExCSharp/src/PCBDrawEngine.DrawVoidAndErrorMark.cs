@@ -450,15 +450,15 @@ namespace Renrano.Drawing.Ex.CSharp
                             }
                             if (obj.SharedInnerObjects != null)
                             {
-                                foreach (var vlist in obj.SharedInnerObjects.Cutouts)
+                                foreach (var cutout in obj.SharedInnerObjects.Cutouts)
                                 {
                                     // Cutouts are offset by the negated clearance, the opposite
                                     // direction to the outer ring.
-                                    foreach (var vlist2 in ((Cutout)vlist).GetClearanceVectors().GetOffset(-obj.SharedSupplementalClearance, false, true))
+                                    foreach (var offsetVectors in ((Cutout)cutout).GetClearanceVectors().GetOffset(-obj.SharedSupplementalClearance, false, true))
                                     {
-                                        foreach (AbstractVector item2 in vlist2)
+                                        foreach (AbstractVector vector in offsetVectors)
                                         {
-                                            var data = item2.ToData(1, obj.SharedLayer, obj.SharedLayerType);
+                                            var data = vector.ToData(1, obj.SharedLayer, obj.SharedLayerType);
                                             data.ParentData = obj;
                                             data.SharedLineType = LineType.Dot;
                                             data.Draw(this, obj.SharedLayer, draw_state);

@@ -53,13 +53,13 @@ public partial class PCBDrawEngine : INotifyPropertyChanged, IDisposable, IPCBDr
 		foreach (
 			Pair<int, int,
 				int, int,
-				uint> item2 in
+				uint> line in
 			navigationLines)
 		{
 			DrawNavigationLine(
-				item2.Type1,
-				item2.Type2, item2.Type3,
-				item2.Type4, item2.Type5
+				line.Type1,
+				line.Type2, line.Type3,
+				line.Type4, line.Type5
 			);
 		}
 	}
@@ -109,12 +109,12 @@ public partial class PCBDrawEngine : INotifyPropertyChanged, IDisposable, IPCBDr
 		}
 
 		foreach (
-			Pair<int, int, int, int, uint> item2
+			Pair<int, int, int, int, uint> line
 				in navigationLines)
 		{
 			DrawNavigationLine(
-				item2.Type1, item2.Type2,
-				item2.Type3, item2.Type4, item2.Type5
+				line.Type1, line.Type2,
+				line.Type3, line.Type4, line.Type5
 			);
 		}
 	}

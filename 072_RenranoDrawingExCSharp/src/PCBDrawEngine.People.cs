@@ -95,12 +95,12 @@ namespace Renrano.Drawing.Ex.CSharp
                     var regions = obj.GetPriciseArea();
                     foreach (var region in regions)
                     {
-                        var list = new List<Point>();
+                        var regionPoints = new List<Point>();
                         var points = region.Select(x => new { X = ToScreenX(x.X), Y = ToScreenY(x.Y) });
 
                         foreach (var point in points)
                         {
-                            list.Add(new Point { x = point.X, y = point.Y });
+                            regionPoints.Add(new Point { x = point.X, y = point.Y });
                         }
 
                         switch (renderMode)
@@ -111,7 +111,7 @@ namespace Renrano.Drawing.Ex.CSharp
                                 // context. Both use the ID as the colour.
                                 AsmDrawPolygon.FillPolygon(pd,
                                     buffer_size.Width, area.left, area.top, area.right, area.bottom,
-                                    list, (uint)obj.ID);
+                                    regionPoints, (uint)obj.ID);
                                 break;
                             case RenderMode.Gdi:
                             {
@@ -123,13 +123,13 @@ namespace Renrano.Drawing.Ex.CSharp
                                 p.SelectObjectCached(hDC);
                                 b.SelectObjectCached(hDC);
 
-                                var ps = new POINT[list.Count];
-                                for (int i = 0; i < list.Count; i++)
+                                var ps = new POINT[regionPoints.Count];
+                                for (int i = 0; i < regionPoints.Count; i++)
                                 {
-                                    ps[i] = new POINT(list[i].x, list[i].y);
+                                    ps[i] = new POINT(regionPoints[i].x, regionPoints[i].y);
                                 }
 
-                                GDI32.Polygon(hDC, ps, list.Count);
+                                GDI32.Polygon(hDC, ps, regionPoints.Count);
                                 break;
                             }
                         }
@@ -165,10 +165,10 @@ namespace Renrano.Drawing.Ex.CSharp
                 foreach (var region in regions)
                 {
                     var points = region.Select(x => new List<Point> { new Point { x = ToScreenX(x.X), y = ToScreenY(x.Y) } });
-                    var list = new List<Point>();
+                    var regionPoints = new List<Point>();
                     foreach (var item in points)
                     {
-                        list.AddRange(item);
+                        regionPoints.AddRange(item);
                     }
 
                     switch (renderMode)
@@ -176,10 +176,10 @@ namespace Renrano.Drawing.Ex.CSharp
                         case RenderMode.Asm:
                             // j wraps to 0 on the last point, which closes the outline. With 4
                             // points the edges are 0-1, 1-2, 2-3 and 3-0.
-                            for (int i = 0; i < list.Count; i++)
+                            for (int i = 0; i < regionPoints.Count; i++)
                             {
-                                int j = (i + 1) < list.Count ? i + 1 : 0;
-                                RasterPrimitives.DrawStyledLine(pd, buffer_size.Width, area.left, area.top, area.right, area.bottom, list[i].x, list[i].y, list[j].x, list[j].y, dotColor, DrawingDefinitions.LineType.Dot);
+                                int j = (i + 1) < regionPoints.Count ? i + 1 : 0;
+                                RasterPrimitives.DrawStyledLine(pd, buffer_size.Width, area.left, area.top, area.right, area.bottom, regionPoints[i].x, regionPoints[i].y, regionPoints[j].x, regionPoints[j].y, dotColor, DrawingDefinitions.LineType.Dot);
                             }
                             break;
                         case RenderMode.Gdi:
@@ -190,12 +190,12 @@ namespace Renrano.Drawing.Ex.CSharp
                             var b = Gdi32BrushSource.NullBrush;
                             p.SelectObjectCached(hDC);
                             b.SelectObjectCached(hDC);
-                            POINT[] ps = new POINT[list.Count];
-                            for (int i = 0; i < list.Count; i++)
+                            POINT[] ps = new POINT[regionPoints.Count];
+                            for (int i = 0; i < regionPoints.Count; i++)
                             {
-                                ps[i] = new POINT(list[i].x, list[i].y);
+                                ps[i] = new POINT(regionPoints[i].x, regionPoints[i].y);
                             }
-                            GDI32.Polygon(hDC, ps, list.Count);
+                            GDI32.Polygon(hDC, ps, regionPoints.Count);
                             break;
                         }
                     }

@@ -432,10 +432,10 @@ namespace Renrano.Drawing.Ex.CSharp
             if (core.CommandManager.CurrentType.ToBitType() == PCBDetailCmdExecuteType.BitType.None)
                 return;
 
-            var color1 = selectedFillColor;
-            var color2 = areaColor;
-            var color3 = tempOutlineColor;
-            var color4 = handleOutlineColor;
+            var cachedHandleFill = selectedFillColor;
+            var cachedHandleBorder = areaColor;
+            var handleFill = tempOutlineColor;
+            var handleBorder = handleOutlineColor;
 
             SetEnvironment(environments);
             pcbObjects = data_manager;
@@ -470,24 +470,24 @@ namespace Renrano.Drawing.Ex.CSharp
                             if (r.Contains(item.location) == false)
                                 continue;
 
-                            var tmp1 = item.location;
-                            var tmp2 = item.location;
+                            var topLeft = item.location;
+                            var bottomRight = item.location;
 
-                            tmp1.X -= hlen;
-                            tmp1.Y -= hlen;
+                            topLeft.X -= hlen;
+                            topLeft.Y -= hlen;
 
-                            tmp2.X += hlen;
-                            tmp2.Y += hlen;
+                            bottomRight.X += hlen;
+                            bottomRight.Y += hlen;
 
                             // 枠線
                             AsmDrawRectangle.FillRectangle(view, w,
                                 vr.left, vr.top, vr.right, vr.bottom,
-                                tmp1.X, tmp1.Y, tmp2.X, tmp2.Y, color4);
+                                topLeft.X, topLeft.Y, bottomRight.X, bottomRight.Y, handleBorder);
 
                             // フィル
                             AsmDrawRectangle.FillRectangle(view, w,
                                 vr.left, vr.top, vr.right, vr.bottom,
-                                tmp1.X + 1, tmp1.Y + 1, tmp2.X - 1, tmp2.Y - 1, color3);
+                                topLeft.X + 1, topLeft.Y + 1, bottomRight.X - 1, bottomRight.Y - 1, handleFill);
                         }
 
                         foreach (var item in drawObjectsById.Values)
@@ -495,34 +495,34 @@ namespace Renrano.Drawing.Ex.CSharp
                             if (r.Contains(item.location) == false)
                                 continue;
 
-                            var tmp1 = item.location;
-                            var tmp2 = item.location;
+                            var topLeft = item.location;
+                            var bottomRight = item.location;
 
-                            tmp1.X -= hlen;
-                            tmp1.Y -= hlen;
+                            topLeft.X -= hlen;
+                            topLeft.Y -= hlen;
 
-                            tmp2.X += hlen;
-                            tmp2.Y += hlen;
+                            bottomRight.X += hlen;
+                            bottomRight.Y += hlen;
 
                             // 枠線
                             AsmDrawRectangle.FillRectangle(view, w,
                                 vr.left, vr.top, vr.right, vr.bottom,
-                                tmp1.X, tmp1.Y, tmp2.X, tmp2.Y, color2);
+                                topLeft.X, topLeft.Y, bottomRight.X, bottomRight.Y, cachedHandleBorder);
 
                             // フィル
                             AsmDrawRectangle.FillRectangle(view, w,
                                 vr.left, vr.top, vr.right, vr.bottom,
-                                tmp1.X + 1, tmp1.Y + 1, tmp2.X - 1, tmp2.Y - 1, color1);
+                                topLeft.X + 1, topLeft.Y + 1, bottomRight.X - 1, bottomRight.Y - 1, cachedHandleFill);
                         }
                         break;
                     case RenderMode.NearPointAsOuter:
                         {
-                            var l = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(color4, colorScale), DrawingDefinitions.LineType.Solid);
-                            var c = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(color3, colorScale), DrawingDefinitions.FilledType.Fill);
+                            var pen = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(handleBorder, colorScale), DrawingDefinitions.LineType.Solid);
+                            var brush = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(handleFill, colorScale), DrawingDefinitions.FilledType.Fill);
                             // The pen and brush selected here stay selected for every Rectangle
                             // call until they are swapped for the second set below.
-                            l.SelectObjectCached(hdc);
-                            c.SelectObjectCached(hdc);
+                            pen.SelectObjectCached(hdc);
+                            brush.SelectObjectCached(hdc);
 
                             foreach (var item in drawItemsByKey.Values)
                             {
@@ -535,10 +535,10 @@ namespace Renrano.Drawing.Ex.CSharp
                                     hdc, a.X - hlen, a.Y - hlen, a.X + hlen, a.Y + hlen);
                             }
 
-                            l = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(color2, colorScale), DrawingDefinitions.LineType.Solid);
-                            c = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(color1, colorScale), DrawingDefinitions.FilledType.Fill);
-                            l.SelectObjectCached(hdc);
-                            c.SelectObjectCached(hdc);
+                            pen = Gdi32PenSource.GetPool(1, DrawingDefinitions.ToColorScale(cachedHandleBorder, colorScale), DrawingDefinitions.LineType.Solid);
+                            brush = Gdi32BrushSource.GetPool(DrawingDefinitions.ToColorScale(cachedHandleFill, colorScale), DrawingDefinitions.FilledType.Fill);
+                            pen.SelectObjectCached(hdc);
+                            brush.SelectObjectCached(hdc);
 
                             foreach (var item in drawObjectsById.Values)
                             {
