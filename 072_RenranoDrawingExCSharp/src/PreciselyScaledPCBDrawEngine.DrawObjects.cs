@@ -675,16 +675,16 @@ namespace Renrano.Drawing.Ex.CSharp
                             case "Drill":
                                 if (temp_list != null)
                                 {
-                                    List<AbstractData> list = new List<AbstractData>();
+                                    List<AbstractData> drills = new List<AbstractData>();
                                     foreach (AbstractData ad in temp_list)
                                     {
                                         if (ad is AbstractDrill)
                                         {
-                                            list.Add(ad);
+                                            drills.Add(ad);
                                         }
                                     }
                                     this.baseColor = this.GetEnvironment().LayerSetting.DrillLayer.Color;
-                                    this.DrawDrills(list, state);
+                                    this.DrawDrills(drills, state);
                                 }
                                 break;
 
@@ -977,16 +977,16 @@ namespace Renrano.Drawing.Ex.CSharp
                                 SafetyNewDictionary<int, Dictionary<string, IList<AbstractData>>> daya = this.pcbObjects.TaperObjects.Objects;
                                 if (is_electric && daya.ContainsKey(apll.LayerNo))
                                 {
-                                    foreach (IList<AbstractData> tmp in daya[apll.LayerNo].Values)
+                                    foreach (IList<AbstractData> taperList in daya[apll.LayerNo].Values)
                                     {
-                                        PcbABList targe = tmp as PcbABList;
+                                        PcbABList targe = taperList as PcbABList;
 
                                         if (targe != null)
                                         {
                                             targe.BeginClip(clip.X, clip.Y, clip.Right, clip.Bottom);
                                         }
 
-                                        foreach (AbstractData ad in tmp)
+                                        foreach (AbstractData ad in taperList)
                                         {
                                             if (has_vias && Vias.Contains(ad.ID))
                                             { continue; }

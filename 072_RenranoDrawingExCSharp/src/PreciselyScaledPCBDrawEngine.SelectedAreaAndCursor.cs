@@ -267,14 +267,14 @@ namespace Renrano.Drawing.Ex.CSharp
             }
             // Corner ticks are drawn only when both sides exceed 50 pixels; for example a 40×200
             // drag gets only the fill, so the 15-pixel ticks never overlap on small rectangles.
-            bool flag = 50 < base_end.x - base_start.x && 50 < base_end.y - base_start.y;
+            bool drawCornerTicks = 50 < base_end.x - base_start.x && 50 < base_end.y - base_start.y;
             var width = sur.Width;
             // Only Direct mode draws this rectangle; in Gdi mode nothing is drawn.
             switch (drawMode)
             {
                 case DrawMode2.Direct:
                     AsmDrawRectangle.XorFillRectangle(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, base_start.x, base_start.y, base_end.x, base_end.y, fill_color);
-                    if (flag)
+                    if (drawCornerTicks)
                     {
                         RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, base_start.x, base_start.y, base_start.x + 15, base_start.y, line_color, DrawingDefinitions.LineType.Solid);
                         // Each vertical tick starts one pixel off the corner, so the corner pixel
