@@ -313,14 +313,14 @@ namespace Renrano.Drawing.Ex.CSharp
                     System.Drawing.PointL[] presiseArea = obj.GetPresiseArea();
                     for (int i = 0; i < presiseArea.Length; i++)
                     {
-                        PointL tmp1 = presiseArea[i];
+                        PointL corner = presiseArea[i];
                         // The last point wraps to index 0, so the outline is closed. With 4
                         // corners the edges are 0-1, 1-2, 2-3 and 3-0.
-                        PointL tmp2 = presiseArea[i + 1 < presiseArea.Length ? i + 1 : 0];
-                        int x1 = ToScreenX(tmp1.X);
-                        int y1 = ToScreenY(tmp1.Y);
-                        int x2 = ToScreenX(tmp2.X);
-                        int y2 = ToScreenY(tmp2.Y);
+                        PointL nextCorner = presiseArea[i + 1 < presiseArea.Length ? i + 1 : 0];
+                        int x1 = ToScreenX(corner.X);
+                        int y1 = ToScreenY(corner.Y);
+                        int x2 = ToScreenX(nextCorner.X);
+                        int y2 = ToScreenY(nextCorner.Y);
                         RasterPrimitives.DrawStyledLine(Bits, width,
                             pictureDrawingRange.left, pictureDrawingRange.top, pictureDrawingRange.right, pictureDrawingRange.bottom,
                             x1, y1, x2, y2, dotColor, DrawingDefinitions.LineType.Dot);
@@ -390,10 +390,10 @@ namespace Renrano.Drawing.Ex.CSharp
                                 foreach (System.Drawing.PointL[] block in outline)
                                 {
                                     List<Point> points = new List<Point>();
-                                    foreach (global::System.Drawing.PointL tmp in block)
+                                    foreach (global::System.Drawing.PointL point in block)
                                     {
-                                        int x = ToScreenX(tmp.X);
-                                        int y = ToScreenY(tmp.Y);
+                                        int x = ToScreenX(point.X);
+                                        int y = ToScreenY(point.Y);
                                         points.Add(new Point { x = x, y = y });
                                     }
 

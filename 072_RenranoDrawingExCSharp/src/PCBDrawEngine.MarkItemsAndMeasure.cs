@@ -126,8 +126,8 @@ namespace Renrano.Drawing.Ex.CSharp
                             {
                                 // The outer ring arrives as parallel coordinate sequences and is
                                 // zipped into points. Zip stops at the shorter sequence.
-                                var array = pps.Type1.Type1.Zip(pps.Type1.Type2);
-                                var together = array.Select(z => new PointL(z.Type1, z.Type2));
+                                var coordinatePairs = pps.Type1.Type1.Zip(pps.Type1.Type2);
+                                var together = coordinatePairs.Select(z => new PointL(z.Type1, z.Type2));
                                 var lines = together.Select(u.ToScreenPointA).ToArray();
                                 var px = lines.Select(z => z.x).ToArray();
                                 var py = lines.Select(z => z.y).ToArray();

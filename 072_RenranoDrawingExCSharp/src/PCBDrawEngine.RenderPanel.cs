@@ -425,9 +425,9 @@ namespace Renrano.Drawing.Ex.CSharp
                             SafetyNewDictionary<int, Dictionary<string, IList<AbstractData>>> taperObjects = (panelInfo as IPCBDataCore).DataManager.TaperObjects.Objects;
                             if (is_ele_layer && taperObjects.ContainsKey(layerSet.LayerNo))
                             {
-                                foreach (IList<AbstractData> list in taperObjects[layerSet.LayerNo].Values)
+                                foreach (IList<AbstractData> taperList in taperObjects[layerSet.LayerNo].Values)
                                 {
-                                    foreach (AbstractData data in list)
+                                    foreach (AbstractData data in taperList)
                                     {
                                         if (hasNetColors && routesByNet.ContainsKey(data.SharedNetName))
                                             routeItemsByNet[data.SharedNetName].Add(data);

@@ -316,7 +316,7 @@ namespace Renrano.Drawing.Ex.CSharp
         {
             // Compared before assigning so the change is reported only on a real scale change; the
             // affine transform is rebuilt every time.
-            bool flag = drawScale != scale;
+            bool scaleChanged = drawScale != scale;
             drawScale = scale;
             displayPointScale = 1d / (UnitConverterD.Mm2Inch(1d) * 100d) * scale;
             if (clippingMode == ClippingModes.Panel)
@@ -325,7 +325,7 @@ namespace Renrano.Drawing.Ex.CSharp
             }
 
             CalcAffine();
-            if (flag)
+            if (scaleChanged)
             {
                 RaisePropertyChanged(PROPERTY_NAME_SCALE);
             }
@@ -629,11 +629,11 @@ namespace Renrano.Drawing.Ex.CSharp
                             actualstate = DrawState.AreaStateCheck;
                         }
 
-                        foreach (AbstractData obj2 in fillObjects)
+                        foreach (AbstractData fillObject in fillObjects)
                         {
-                            if (viewArea4EachObject.IntersectsWith(obj2.GetArea(AbstractData.AreaStates.Drawing)))
+                            if (viewArea4EachObject.IntersectsWith(fillObject.GetArea(AbstractData.AreaStates.Drawing)))
                             {
-                                obj2.Draw(this, obj.SharedLayer, actualstate.CleaningState());
+                                fillObject.Draw(this, obj.SharedLayer, actualstate.CleaningState());
                             }
                         }
                     }

@@ -976,14 +976,14 @@ namespace Renrano.Drawing.Ex.CSharp
         private unsafe void CopySurfacePixels()
         {
             uint* src = (uint*)Surface.PtrPixel.ToPointer();
-            uint* tmp = (uint*)workSurface.PtrPixel.ToPointer();
+            uint* work = (uint*)workSurface.PtrPixel.ToPointer();
             int srcHeight = Surface.Size.Height;
             int w = Surface.Size.Width;
             int stride = Surface.Size.Width;
             Parallel.For(0, srcHeight, (i) => //並列処理で遅くなる場合は単一処理で実行する
             {
                 uint* s = src + i * stride;
-                uint* sp = tmp + i * stride;
+                uint* sp = work + i * stride;
                 for (int j = 0; j < w; j++)
                 {
                     // XOR lets the same work layer be applied again to remove itself. Both
