@@ -58,20 +58,20 @@ public partial class SCHDrawEngine : INotifyPropertyChanged, IDisposable {
 		return areas.ToArray();
 	}
 
-	private bool IntersectsActiveAreaLogical(RectangleL a) {
-		var lt = DuToScreenPoint(a.Left, a.Top);
-		var rb = DuToScreenPoint(a.Right, a.Bottom);
+	private bool IntersectsActiveAreaLogical(RectangleL area) {
+		var lt = DuToScreenPoint(area.Left, area.Top);
+		var rb = DuToScreenPoint(area.Right, area.Bottom);
 		Rectangle rect = new Rectangle(lt.x, lt.y, rb.x, rb.y);
 		_ = GetClipRect();
-		return GetClipRectDu().IntersectsWith(a);
+		return GetClipRectDu().IntersectsWith(area);
 	}
 
-	private bool IntersectsActiveAreaClass(RectangleLClass a) {
-		var lt = DuToScreenPoint(a.Left, a.Top);
-		var rb = DuToScreenPoint(a.Right, a.Bottom);
+	private bool IntersectsActiveAreaClass(RectangleLClass area) {
+		var lt = DuToScreenPoint(area.Left, area.Top);
+		var rb = DuToScreenPoint(area.Right, area.Bottom);
 		_ = GetClipRect();
 		Rectangle rect = new Rectangle(lt.x, lt.y, rb.x, rb.y);
-		return a.IntersectsWith(GetClipRectDu());
+		return area.IntersectsWith(GetClipRectDu());
 	}
 
 	public void LeaveActiveArea() {

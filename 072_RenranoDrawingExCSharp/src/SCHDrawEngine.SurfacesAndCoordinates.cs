@@ -388,27 +388,27 @@ namespace Renrano.Drawing.Ex.CSharp
             colorById = [];
         }
 
-        private uint GetPicColorById(int a)
+        private uint GetPicColorById(int id)
         {
-            if (!colorById.ContainsKey(a))
+            if (!colorById.ContainsKey(id))
             {
                 // Colours are handed out as 1, 2, 3, ... in order of first request. 0 is never
                 // assigned, so a pixel still at the clear colour 0 maps back to id 0.
-                uint b = (uint)(colorById.Count + 1);
-                colorById.Add(a, b);
-                return b;
+                uint color = (uint)(colorById.Count + 1);
+                colorById.Add(id, color);
+                return color;
             }
 
-            return colorById[a];
+            return colorById[id];
         }
 
-        private int GetIdByPicColor(uint a)
+        private int GetIdByPicColor(uint color)
         {
-            foreach (KeyValuePair<int, uint> b in colorById)
+            foreach (KeyValuePair<int, uint> entry in colorById)
             {
-                if (b.Value == a)
+                if (entry.Value == color)
                 {
-                    return b.Key;
+                    return entry.Key;
                 }
             }
 
@@ -750,14 +750,14 @@ namespace Renrano.Drawing.Ex.CSharp
             OnPropertyChanged(PROPERTY_NAME_OFFSET_Y);
         }
 
-        private Point ConvertPoint(Point a)
+        private Point ConvertPoint(Point point)
         {
-            return FlipPointY(a);
+            return FlipPointY(point);
         }
 
-        private int ConvertY(int a)
+        private int ConvertY(int y)
         {
-            return FlipY(a);
+            return FlipY(y);
         }
 
         /// <summary>
@@ -774,34 +774,34 @@ namespace Renrano.Drawing.Ex.CSharp
             return !double.IsInfinity(Scale) && !double.IsNaN(Scale);
         }
 
-        private Point FlipPointY(Point a)
+        private Point FlipPointY(Point point)
         {
-            a.y = FlipY(a.y);
-            return a;
+            point.y = FlipY(point.y);
+            return point;
         }
 
-        private int FlipY(int a)
+        private int FlipY(int y)
         {
             // Mirrors y about the surface height. Example: height 600 maps y 0 to 600 and y 600 to
             // 0.
-            return surface_.Size.Height - a;
+            return surface_.Size.Height - y;
         }
 
-        private Point DuToScreenPoint(long a, long b)
+        private Point DuToScreenPoint(long duX, long duY)
         {
-            Point r = DuToWorldPoint(a, b);
+            Point r = DuToWorldPoint(duX, duY);
             r.y = FlipY(r.y);
             return r;
         }
 
-        private Point DuToWorldPoint(long a, long b)
+        private Point DuToWorldPoint(long duX, long duY)
         {
             double w = 1e-9;
             double scale = Scale;
             double offsetX = w * (scale * -lastTickA);
             double offsetY = w * (scale * -lastTickB);
-            double x = w * (scale * a);
-            double y = w * (scale * b);
+            double x = w * (scale * duX);
+            double y = w * (scale * duY);
             // Adding -0.5 or +0.5 to the offset and then ±0.5 to the sum makes the (int) cast
             // round half away from zero. A zero offset counts as non-negative and becomes -0.5.
             // Example: amw 2, amu 3e8, a 1e9 gives offset -0.6 then -0.1, x 2 then 1.9 then 2.4,
@@ -820,40 +820,40 @@ namespace Renrano.Drawing.Ex.CSharp
             return r;
         }
 
-        private PointL ScreenPointToDu(int a, int b)
+        private PointL ScreenPointToDu(int x, int y)
         {
-            b = FlipY(b);
-            return WorldPointToDu(a, b);
+            y = FlipY(y);
+            return WorldPointToDu(x, y);
         }
 
-        private PointL WorldPointToDu(int a, int b)
+        private PointL WorldPointToDu(int worldX, int worldY)
         {
             double c = 1e+009;
             double scale = Scale;
             PointL r = new()
             {
-                x = (long)(lastTickA + c * a / scale),
-                y = (long)(lastTickB + c * b / scale),
+                x = (long)(lastTickA + c * worldX / scale),
+                y = (long)(lastTickB + c * worldY / scale),
             };
             return r;
         }
 
-        private int ScaleByLogPixels(int a)
+        private int ScaleByLogPixels(int value)
         {
             double screenLogPixels = surface_.LogPixelsY;
             double defaultLogPixels = 96.0;
             double screenRes;
             // At 96 DPI the value is returned unchanged. Otherwise it scales by DPI / 96 and then
-            // by 0.9. Example: 144 DPI and a 10 give 10 * 1.5 * 0.9 = 13.5, which becomes 13.
+            // by 0.9. Example: 144 DPI and a value of 10 give 10 * 1.5 * 0.9 = 13.5, which becomes 13.
             if (screenLogPixels == defaultLogPixels)
             {
-                return a;
+                return value;
             }
             else
             {
                 screenRes = surface_.LogPixelsY / defaultLogPixels;
             }
-            return (int)(a * screenRes * 0.9);
+            return (int)(value * screenRes * 0.9);
         }
 
         private LPRECT GetClipRect()
