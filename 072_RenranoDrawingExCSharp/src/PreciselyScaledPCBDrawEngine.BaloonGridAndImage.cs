@@ -566,17 +566,17 @@ namespace Renrano.Drawing.Ex.CSharp
         /// Only silk-layer pictures under a footprint depend on that footprint's silk visibility.
         /// Everything else counts as visible.
         /// </summary>
-        private bool IsVisibleForDrawing(AbstractData a)
+        private bool IsVisibleForDrawing(AbstractData data)
         {
-            var layer_is_not_silk = a.SharedLayerType != "Silk";
+            var layer_is_not_silk = data.SharedLayerType != "Silk";
             if (layer_is_not_silk)
                 return true;
 
-            var parent_data = a.ParentData;
+            var parent_data = data.ParentData;
             if (parent_data == null)
                 return true;
 
-            var parent_as_footprint = a.ParentData as FootPrint;
+            var parent_as_footprint = data.ParentData as FootPrint;
             if (parent_as_footprint == null)
                 return true;
 

@@ -109,17 +109,17 @@ namespace Renrano.Drawing.Ex.CSharp {
                 RotatedLabel item = new RotatedLabel(hdc, label, color, size, angle, points);
                 AddToLatestGroup(item);
             }
-            private void AddToLatestGroup(RotatedLabel a) {
+            private void AddToLatestGroup(RotatedLabel label) {
                 List<RotatedLabel> group = pendingGroups.LastOrDefault();
                 if (group == null)
                     return;
 
                 // Labels that compare equal, with the same text, colour, size, angle and anchors,
                 // are added only once per group. This check is linear in the size of the group.
-                if (group.Contains(a))
+                if (group.Contains(label))
                     return;
 
-                group.Add(a);
+                group.Add(label);
             }
 
             public void StartNewGroup() {
@@ -158,8 +158,8 @@ namespace Renrano.Drawing.Ex.CSharp {
             /// <summary>
             /// Level 1 is the newest group, and deeper levels fade.
             /// </summary>
-            private byte GetOpacityForLevel(int a) {
-                switch(a) {
+            private byte GetOpacityForLevel(int level) {
+                switch(level) {
                     case 1:
                         return 255;
                     case 2:
@@ -379,11 +379,11 @@ namespace Renrano.Drawing.Ex.CSharp {
                 return (r + m, g + m, b + m);
             }
 
-            private static Color ToArgbColor(uint rgb, byte a) {
+            private static Color ToArgbColor(uint rgb, byte alpha) {
                 byte r = (byte)(rgb >> 16);
                 byte g = (byte)(rgb >> 8);
                 byte b = (byte)rgb;
-                return Color.FromArgb((int)a, (int)r, (int)g, (int)b);
+                return Color.FromArgb((int)alpha, (int)r, (int)g, (int)b);
             }
         }
 

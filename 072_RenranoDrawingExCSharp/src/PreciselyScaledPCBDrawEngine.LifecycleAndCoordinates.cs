@@ -58,14 +58,14 @@ namespace Renrano.Drawing.Ex.CSharp
 			}
 		}
 
-		private Point GetFlippedPoint(Point a)
+		private Point GetFlippedPoint(Point point)
 		{
-			return ToFlippedPoint(a);
+			return ToFlippedPoint(point);
 		}
 
-		private int GetFlippedY(int a)
+		private int GetFlippedY(int y)
 		{
-			return FlipYCoordinate(a);
+			return FlipYCoordinate(y);
 		}
 
 		private void InitializeFields()

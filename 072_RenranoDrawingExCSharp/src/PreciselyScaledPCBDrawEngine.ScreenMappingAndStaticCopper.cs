@@ -181,11 +181,11 @@ namespace Renrano.Drawing.Ex.CSharp
         #endregion
 
         #region 整数値へ
-        private int ScaleToDevice(long a) => Renrano.Utility.Math.ToScaledValue(a, zoomLevel);
+        private int ScaleToDevice(long value) => Renrano.Utility.Math.ToScaledValue(value, zoomLevel);
         #endregion
 
         #region 整数値から
-        private long ToUnscaled(long a) => Renrano.Utility.Math.ToUnScaledValue(a, zoomLevel);
+        private long ToUnscaled(long value) => Renrano.Utility.Math.ToUnScaledValue(value, zoomLevel);
         #endregion
         #endregion
 

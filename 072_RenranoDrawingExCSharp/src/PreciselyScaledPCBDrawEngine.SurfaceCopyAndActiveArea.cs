@@ -347,13 +347,13 @@ namespace Renrano.Drawing.Ex.CSharp
             }
             return r1.ToArray();
         }
-        private bool IntersectsActiveArea(RectangleL a)
+        private bool IntersectsActiveArea(RectangleL area)
         {
-            return GetActiveAreaRect().IntersectsWith(a);
+            return GetActiveAreaRect().IntersectsWith(area);
         }
-        private bool IntersectsActiveAreaClass(RectangleLClass a)
+        private bool IntersectsActiveAreaClass(RectangleLClass area)
         {
-            return GetActiveAreaRect().IntersectsWith(a);
+            return GetActiveAreaRect().IntersectsWith(area);
         }
         private bool IsPointInActiveArea(PointL du_p)
         {
