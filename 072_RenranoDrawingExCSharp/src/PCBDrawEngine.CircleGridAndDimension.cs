@@ -581,29 +581,29 @@ namespace Renrano.Drawing.Ex.CSharp
             }
         }
 
-        private void CollectGridPositions(PointL a, PointL b, List<int> newDrawGridLinesX, List<int> newDrawGridLinesY, bool includedWindowEdge)
+        private void CollectGridPositions(PointL origin, PointL step, List<int> newDrawGridLinesX, List<int> newDrawGridLinesY, bool includedWindowEdge)
         {
             LPRECTClass bmpRect = GetClippingRect();
-            long currentX = a.X;
-            long currentY = a.Y;
+            long currentX = origin.X;
+            long currentY = origin.Y;
             // When the view is flipped the step is negated so positions still run left to right
             // across the screen.
-            var stepInsideSelect = GetActiveFlipX() ? -b.X : b.X;
-            var stepOutsideSelect = GetActiveFlipY() ? -b.Y : b.Y;
+            var stepX = GetActiveFlipX() ? -step.X : step.X;
+            var stepY = GetActiveFlipY() ? -step.Y : step.Y;
             int sx = ToScreenX(currentX), sy = ToScreenY(currentY);
-            if (stepInsideSelect != 0)
+            if (stepX != 0)
             {
                 // Steps back past the left edge and then forward to the first position at or after
                 // -3, so drawing starts just off screen. A zero step would never end these loops,
                 // which is why it is checked first.
                 while (sx >= -3)
                 {
-                    currentX -= stepInsideSelect;
+                    currentX -= stepX;
                     sx = ToScreenX(currentX);
                 }
                 while (sx < -3)
                 {
-                    currentX += stepInsideSelect;
+                    currentX += stepX;
                     sx = ToScreenX(currentX);
                 }
 
@@ -614,7 +614,7 @@ namespace Renrano.Drawing.Ex.CSharp
                     while (sx < bmpRect.right + 3 + 1)
                     {
                         newDrawGridLinesX.Add(sx);
-                        currentX += stepInsideSelect;
+                        currentX += stepX;
                         sx = ToScreenX(currentX);
                     }
                 }
@@ -623,29 +623,29 @@ namespace Renrano.Drawing.Ex.CSharp
                     while (sx < bmpRect.right + 3)
                     {
                         newDrawGridLinesX.Add(sx);
-                        currentX += stepInsideSelect;
+                        currentX += stepX;
                         sx = ToScreenX(currentX);
                     }
                 }
             }
-            if (stepOutsideSelect != 0)
+            if (stepY != 0)
             {
                 // Screen y grows downward while world y grows upward, so the y walk uses the step
                 // with the opposite sign to the x walk.
                 while (sy >= -3)
                 {
-                    currentY += stepOutsideSelect;
+                    currentY += stepY;
                     sy = ToScreenY(currentY);
                 }
                 while (sy < -3)
                 {
-                    currentY -= stepOutsideSelect;
+                    currentY -= stepY;
                     sy = ToScreenY(currentY);
                 }
                 while (sy < bmpRect.bottom + 3)
                 {
                     newDrawGridLinesY.Add(sy);
-                    currentY -= stepOutsideSelect;
+                    currentY -= stepY;
                     sy = ToScreenY(currentY);
                 }
             }

@@ -146,33 +146,33 @@ namespace Renrano.Drawing.Ex.CSharp
         }
 
         /// <summary>
-        /// Returns a horizontal then a vertical segment through (a, b), each extending c on both
-        /// sides.
+        /// Returns a horizontal then a vertical segment through (centerX, centerY), each extending
+        /// halfSize on both sides.
         /// </summary>
-        private static List<(Point, Point)> CreateCrossSegments(int a, int b, int c)
+        private static List<(Point, Point)> CreateCrossSegments(int centerX, int centerY, int halfSize)
         {
             return new List<(Point, Point)>
             {
                 new(
-                    new Point { x = a - c, y = b },
-                    new Point { x = a + c, y = b }
+                    new Point { x = centerX - halfSize, y = centerY },
+                    new Point { x = centerX + halfSize, y = centerY }
                 ),
                 new(
-                    new Point { x = a, y = b - c },
-                    new Point { x = a, y = b + c }
+                    new Point { x = centerX, y = centerY - halfSize },
+                    new Point { x = centerX, y = centerY + halfSize }
                 )
             };
         }
         /// <summary>
         /// Despite the name, the four corners are axis-aligned, so the outline is a square of side
-        /// 2c centered on (a, b), listed clockwise in screen coordinates.
+        /// 2 * halfSize centered on (centerX, centerY), listed clockwise in screen coordinates.
         /// </summary>
-        private static List<(Point, Point)> CreateDiamondSegments(int a, int b, int c)
+        private static List<(Point, Point)> CreateDiamondSegments(int centerX, int centerY, int halfSize)
         {
-            var topLeft = new Point { x = a - c, y = b - c };
-            var topRight = new Point { x = a + c, y = b - c };
-            var bottomRight = new Point { x = a + c, y = b + c };
-            var bottomLeft = new Point { x = a - c, y = b + c };
+            var topLeft = new Point { x = centerX - halfSize, y = centerY - halfSize };
+            var topRight = new Point { x = centerX + halfSize, y = centerY - halfSize };
+            var bottomRight = new Point { x = centerX + halfSize, y = centerY + halfSize };
+            var bottomLeft = new Point { x = centerX - halfSize, y = centerY + halfSize };
             return new List<(Point, Point)>()
             {
                 new(topLeft, topRight),

@@ -408,9 +408,9 @@ namespace Renrano.Drawing.Ex.CSharp
             private DrawingDefinitions.AlignType alignType;
             private System.Nullable<PointL> anchorPoint;
             public DrawingDefinitions.AlignType GetAlignType() { return alignType; }
-            private void SetAlignType(DrawingDefinitions.AlignType a) { alignType = a; }
+            private void SetAlignType(DrawingDefinitions.AlignType value) { alignType = value; }
             public System.Nullable<PointL> GetAnchorPoint() { return anchorPoint; }
-            private void SetAnchorPoint(System.Nullable<PointL> a) { anchorPoint = a; }
+            private void SetAnchorPoint(System.Nullable<PointL> value) { anchorPoint = value; }
 
             /// <summary>
             /// The anchor may be null; the alignment type alone is stored in that case.

@@ -700,40 +700,40 @@ namespace Renrano.Drawing.Ex.CSharp
 
         #region private method
 
-        private Point ToFlippedPoint(Point a)
+        private Point ToFlippedPoint(Point point)
         {
-            return FlipPointY(a);
+            return FlipPointY(point);
         }
 
-        private int ToFlippedY(int a)
+        private int ToFlippedY(int y)
         {
-            return FlipYCoordinate(a);
+            return FlipYCoordinate(y);
         }
 
-        private Point FlipPointY(Point a)
+        private Point FlipPointY(Point point)
         {
-            a.y = FlipYCoordinate(a.y);
-            return a;
+            point.y = FlipYCoordinate(point.y);
+            return point;
         }
 
-        private int FlipYCoordinate(int a)
+        private int FlipYCoordinate(int y)
         {
             // The Y axis is flipped against the height of Surface. With a height of 600, y = 100
             // becomes 500.
-            return Surface.Size.Height - a;
+            return Surface.Size.Height - y;
         }
 
-        private int ScaleByDpi(int a)
+        private int ScaleByDpi(int value)
         {
             // At 96 DPI the value passes through unchanged. At other DPIs it is scaled by
             // LogPixelsY/96 and then damped by 0.9, so 144 DPI turns 100 into 135.
             if (Surface.LogPixelsY == 96.0)
             {
-                return a;
+                return value;
             }
-            double b = Surface.LogPixelsY / 96.0;
-            double c = 0.9;
-            return (int)(a * b * c);
+            double dpiRatio = Surface.LogPixelsY / 96.0;
+            double damping = 0.9;
+            return (int)(value * dpiRatio * damping);
         }
 
         private void RestoreState()
@@ -755,11 +755,11 @@ namespace Renrano.Drawing.Ex.CSharp
             clippingMode = backupClippingMode;
         }
 
-        private PointL ScreenToDuPosition(int a, int b)
+        private PointL ScreenToDuPosition(int x, int y)
         {
             // The screen Y is flipped to match the bottom-up physical axis before the conversion.
-            b = FlipYCoordinate(b);
-            return ToPhysicalPoint(a, b);
+            y = FlipYCoordinate(y);
+            return ToPhysicalPoint(x, y);
         }
 
         private LPRECTClass GetClippingRect()
