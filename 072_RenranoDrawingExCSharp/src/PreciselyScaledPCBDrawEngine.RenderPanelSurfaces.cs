@@ -462,15 +462,15 @@ namespace Renrano.Drawing.Ex.CSharp
 						{
 							foreach (IList<AbstractData> taperObjects in objects[layerset.LayerNo].Values)
 							{
-								foreach (AbstractData abstractData2 in taperObjects)
+								foreach (AbstractData taperObject in taperObjects)
 								{
-									if (hasNetColors && routesByNet.ContainsKey(abstractData2.SharedNetName))
+									if (hasNetColors && routesByNet.ContainsKey(taperObject.SharedNetName))
 									{
-										polyRoutesByNet[abstractData2.SharedNetName].Add(abstractData2);
+										polyRoutesByNet[taperObject.SharedNetName].Add(taperObject);
 									}
 									else
 									{
-										polyRoutes.Add(abstractData2);
+										polyRoutes.Add(taperObject);
 									}
 								}
 							}
@@ -490,19 +490,19 @@ namespace Renrano.Drawing.Ex.CSharp
 								Dictionary<string, List<AbstractPad>> coloredPadStackPads = padStackPadsByNet;
 								if (coloredPadStackPads.Keys.Count > 0)
 								{
-									foreach (KeyValuePair<string, List<AbstractPad>> keyValuePair in coloredPadStackPads)
+									foreach (KeyValuePair<string, List<AbstractPad>> netEntry in coloredPadStackPads)
 									{
-										string key = keyValuePair.Key;
-										List<AbstractPad> value = keyValuePair.Value;
-										if (value.Count != 0)
+										string netName = netEntry.Key;
+										List<AbstractPad> netPads = netEntry.Value;
+										if (netPads.Count != 0)
 										{
-											uint? color = pcbenvironment.NetColorSettings.GetColor(key);
-											if (color != null)
+											uint? colorOfNet = pcbenvironment.NetColorSettings.GetColor(netName);
+											if (colorOfNet != null)
 											{
-												this.baseColor = color.Value;
+												this.baseColor = colorOfNet.Value;
 											}
-											this.DrawPads(value, drawState);
-											if (color != null)
+											this.DrawPads(netPads, drawState);
+											if (colorOfNet != null)
 											{
 												this.baseColor = layer.Color;
 											}
@@ -521,19 +521,19 @@ namespace Renrano.Drawing.Ex.CSharp
 								Dictionary<string, List<AbstractPad>> coloredViaPads = viaPadsByNet;
 								if (coloredViaPads.Keys.Count > 0)
 								{
-									foreach (KeyValuePair<string, List<AbstractPad>> keyValuePair2 in coloredViaPads)
+									foreach (KeyValuePair<string, List<AbstractPad>> netEntry in coloredViaPads)
 									{
-										string key2 = keyValuePair2.Key;
-										List<AbstractPad> value2 = keyValuePair2.Value;
-										if (value2.Count != 0)
+										string netName = netEntry.Key;
+										List<AbstractPad> netPads = netEntry.Value;
+										if (netPads.Count != 0)
 										{
-											uint? color2 = pcbenvironment.NetColorSettings.GetColor(key2);
-											if (color2 != null)
+											uint? colorOfNet = pcbenvironment.NetColorSettings.GetColor(netName);
+											if (colorOfNet != null)
 											{
-												this.baseColor = color2.Value;
+												this.baseColor = colorOfNet.Value;
 											}
-											this.DrawPads(value2, drawState);
-											if (color2 != null)
+											this.DrawPads(netPads, drawState);
+											if (colorOfNet != null)
 											{
 												this.baseColor = layer.Color;
 											}
@@ -551,72 +551,72 @@ namespace Renrano.Drawing.Ex.CSharp
 							this.DrawFillingShape(fillingShapes, drawState, false);
 							if (hasNetColors)
 							{
-								foreach (KeyValuePair<string, List<FillingShape>> keyValuePair3 in fillingShapesByNet)
+								foreach (KeyValuePair<string, List<FillingShape>> netEntry in fillingShapesByNet)
 								{
-									string key3 = keyValuePair3.Key;
-									List<FillingShape> value3 = keyValuePair3.Value;
-									if (value3.Any<FillingShape>())
+									string netName = netEntry.Key;
+									List<FillingShape> netShapes = netEntry.Value;
+									if (netShapes.Any<FillingShape>())
 									{
-										uint? color3 = pcbenvironment.NetColorSettings.GetColor(key3);
-										if (color3 != null)
+										uint? colorOfNet = pcbenvironment.NetColorSettings.GetColor(netName);
+										if (colorOfNet != null)
 										{
-											this.baseColor = color3.Value;
+											this.baseColor = colorOfNet.Value;
 										}
-										this.DrawFillingShape(value3, drawState, false);
-										if (color3 != null)
+										this.DrawFillingShape(netShapes, drawState, false);
+										if (colorOfNet != null)
 										{
 											this.baseColor = layer.Color;
 										}
 									}
 								}
 							}
-							foreach (AbstractData abstractData3 in arcsAndSplines)
+							foreach (AbstractData item in arcsAndSplines)
 							{
-								abstractData3.Draw(this, layerset.LayerNo, drawState);
+								item.Draw(this, layerset.LayerNo, drawState);
 							}
-							foreach (AbstractData abstractData4 in spotObjects)
+							foreach (AbstractData item in spotObjects)
 							{
-								abstractData4.Draw(this, layerset.LayerNo, drawState);
+								item.Draw(this, layerset.LayerNo, drawState);
 							}
 							if (hasNetColors)
 							{
-								foreach (KeyValuePair<string, List<AbstractData>> keyValuePair4 in textsAndArcsByNet)
+								foreach (KeyValuePair<string, List<AbstractData>> netEntry in textsAndArcsByNet)
 								{
-									string key4 = keyValuePair4.Key;
-									List<AbstractData> value4 = keyValuePair4.Value;
-									if (value4.Any<AbstractData>())
+									string netName = netEntry.Key;
+									List<AbstractData> netItems = netEntry.Value;
+									if (netItems.Any<AbstractData>())
 									{
-										uint? color4 = pcbenvironment.NetColorSettings.GetColor(key4);
-										if (color4 != null)
+										uint? colorOfNet = pcbenvironment.NetColorSettings.GetColor(netName);
+										if (colorOfNet != null)
 										{
-											this.baseColor = color4.Value;
+											this.baseColor = colorOfNet.Value;
 										}
-										foreach (AbstractData abstractData5 in value4)
+										foreach (AbstractData item in netItems)
 										{
-											abstractData5.Draw(this, layerset.LayerNo, drawState);
+											item.Draw(this, layerset.LayerNo, drawState);
 										}
-										if (color4 != null)
+										if (colorOfNet != null)
 										{
 											this.baseColor = layer.Color;
 										}
 									}
 								}
-								foreach (KeyValuePair<string, List<AbstractData>> keyValuePair5 in spotsByNet)
+								foreach (KeyValuePair<string, List<AbstractData>> netEntry in spotsByNet)
 								{
-									string key5 = keyValuePair5.Key;
-									List<AbstractData> value5 = keyValuePair5.Value;
-									if (value5.Any<AbstractData>())
+									string netName = netEntry.Key;
+									List<AbstractData> netItems = netEntry.Value;
+									if (netItems.Any<AbstractData>())
 									{
-										uint? color5 = pcbenvironment.NetColorSettings.GetColor(key5);
-										if (color5 != null)
+										uint? colorOfNet = pcbenvironment.NetColorSettings.GetColor(netName);
+										if (colorOfNet != null)
 										{
-											this.baseColor = color5.Value;
+											this.baseColor = colorOfNet.Value;
 										}
-										foreach (AbstractData abstractData6 in value5)
+										foreach (AbstractData item in netItems)
 										{
-											abstractData6.Draw(this, layerset.LayerNo, drawState);
+											item.Draw(this, layerset.LayerNo, drawState);
 										}
-										if (color5 != null)
+										if (colorOfNet != null)
 										{
 											this.baseColor = layer.Color;
 										}
@@ -629,26 +629,26 @@ namespace Renrano.Drawing.Ex.CSharp
 						if (electricLayer != null && electricLayer.IsVisibleRoute)
 						{
 							this.baseColor = layer.Color;
-							foreach (AbstractData abstractData7 in polyRoutes)
+							foreach (AbstractData item in polyRoutes)
 							{
-								abstractData7.Draw(this, layerset.LayerNo, drawState);
+								item.Draw(this, layerset.LayerNo, drawState);
 							}
-							foreach (KeyValuePair<string, List<AbstractData>> keyValuePair6 in polyRoutesByNet)
+							foreach (KeyValuePair<string, List<AbstractData>> netEntry in polyRoutesByNet)
 							{
-								string key6 = keyValuePair6.Key;
-								List<AbstractData> value6 = keyValuePair6.Value;
-								if (value6.Any<AbstractData>())
+								string netName = netEntry.Key;
+								List<AbstractData> netItems = netEntry.Value;
+								if (netItems.Any<AbstractData>())
 								{
-									uint? color6 = pcbenvironment.NetColorSettings.GetColor(key6);
-									if (color6 != null)
+									uint? colorOfNet = pcbenvironment.NetColorSettings.GetColor(netName);
+									if (colorOfNet != null)
 									{
-										this.baseColor = color6.Value;
+										this.baseColor = colorOfNet.Value;
 									}
-									foreach (AbstractData abstractData8 in value6)
+									foreach (AbstractData item in netItems)
 									{
-										abstractData8.Draw(this, layerset.LayerNo, drawState);
+										item.Draw(this, layerset.LayerNo, drawState);
 									}
-									if (color6 != null)
+									if (colorOfNet != null)
 									{
 										this.baseColor = layer.Color;
 									}
@@ -656,19 +656,19 @@ namespace Renrano.Drawing.Ex.CSharp
 							}
 							this.baseColor = layer.Color;
 							this.DrawRoutes(plainRoutes, drawState);
-							foreach (KeyValuePair<string, List<Route>> keyValuePair7 in routesByNet)
+							foreach (KeyValuePair<string, List<Route>> netEntry in routesByNet)
 							{
-								string key7 = keyValuePair7.Key;
-								List<Route> value7 = keyValuePair7.Value;
-								if (value7.Any<Route>())
+								string netName = netEntry.Key;
+								List<Route> netRoutes = netEntry.Value;
+								if (netRoutes.Any<Route>())
 								{
-									uint? color7 = pcbenvironment.NetColorSettings.GetColor(key7);
-									if (color7 != null)
+									uint? colorOfNet = pcbenvironment.NetColorSettings.GetColor(netName);
+									if (colorOfNet != null)
 									{
-										this.baseColor = color7.Value;
+										this.baseColor = colorOfNet.Value;
 									}
-									this.DrawRoutes(value7, drawState);
-									if (color7 != null)
+									this.DrawRoutes(netRoutes, drawState);
+									if (colorOfNet != null)
 									{
 										this.baseColor = layer.Color;
 									}
@@ -683,9 +683,9 @@ namespace Renrano.Drawing.Ex.CSharp
 						// electric, and on electric layers only when copper is visible.
 						if (!isElectricLayer || electricLayer.IsVisibleCopper)
 						{
-							foreach (AbstractData abstractData9 in otherObjects)
+							foreach (AbstractData item in otherObjects)
 							{
-								abstractData9.Draw(this, layerset.LayerNo, drawState);
+								item.Draw(this, layerset.LayerNo, drawState);
 							}
 							foreach (AbstractData abstractDataText in texts)
 							{

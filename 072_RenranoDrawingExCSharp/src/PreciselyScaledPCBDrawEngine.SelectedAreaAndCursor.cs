@@ -387,10 +387,10 @@ namespace Renrano.Drawing.Ex.CSharp
                                 if (HorizontalIsSnapping)
                                 {
                                     RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, lp2.left, base_start.y, lp2.right - 1, base_start.y, yellowColorScale, DrawingDefinitions.LineType.Solid);
-                                    var werrth = HorizontalSnapPoint;
-                                    var werrth2 = min_length;
-                                    RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, werrth.X - werrth2, werrth.Y - werrth2, werrth.X + werrth2, werrth.Y + werrth2, yellowColorScale, DrawingDefinitions.LineType.Solid);
-                                    RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, werrth.X - werrth2, werrth.Y + werrth2, werrth.X + werrth2, werrth.Y - werrth2, yellowColorScale, DrawingDefinitions.LineType.Solid);
+                                    var snapPoint = HorizontalSnapPoint;
+                                    var markHalfSize = min_length;
+                                    RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, snapPoint.X - markHalfSize, snapPoint.Y - markHalfSize, snapPoint.X + markHalfSize, snapPoint.Y + markHalfSize, yellowColorScale, DrawingDefinitions.LineType.Solid);
+                                    RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, snapPoint.X - markHalfSize, snapPoint.Y + markHalfSize, snapPoint.X + markHalfSize, snapPoint.Y - markHalfSize, yellowColorScale, DrawingDefinitions.LineType.Solid);
                                 }
                                 else
                                 {
@@ -399,10 +399,10 @@ namespace Renrano.Drawing.Ex.CSharp
                                 if (VerticalIsSnapping)
                                 {
                                     RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, base_start.x, lp2.top, base_start.x, lp2.bottom - 1, yellowColorScale, DrawingDefinitions.LineType.Solid);
-                                    var werrth = VerticalSnapPoint;
-                                    var werrth2 = min_length;
-                                    RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, werrth.X - werrth2, werrth.Y - werrth2, werrth.X + werrth2, werrth.Y + werrth2, yellowColorScale, DrawingDefinitions.LineType.Solid);
-                                    RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, werrth.X - werrth2, werrth.Y + werrth2, werrth.X + werrth2, werrth.Y - werrth2, yellowColorScale, DrawingDefinitions.LineType.Solid);
+                                    var snapPoint = VerticalSnapPoint;
+                                    var markHalfSize = min_length;
+                                    RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, snapPoint.X - markHalfSize, snapPoint.Y - markHalfSize, snapPoint.X + markHalfSize, snapPoint.Y + markHalfSize, yellowColorScale, DrawingDefinitions.LineType.Solid);
+                                    RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, snapPoint.X - markHalfSize, snapPoint.Y + markHalfSize, snapPoint.X + markHalfSize, snapPoint.Y - markHalfSize, yellowColorScale, DrawingDefinitions.LineType.Solid);
                                 }
                                 else
                                 {
@@ -415,10 +415,10 @@ namespace Renrano.Drawing.Ex.CSharp
                                 if (HorizontalIsSnapping)
                                 {
                                     RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, lp2.left, base_start.y, lp2.right - 1, base_start.y, yellowColorScale, DrawingDefinitions.LineType.Solid);
-                                    var werrth = HorizontalSnapPoint;
-                                    var werrth2 = min_length;
-                                    RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, werrth.X - werrth2, werrth.Y - werrth2, werrth.X + werrth2, werrth.Y + werrth2, yellowColorScale, DrawingDefinitions.LineType.Solid);
-                                    RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, werrth.X - werrth2, werrth.Y + werrth2, werrth.X + werrth2, werrth.Y - werrth2, yellowColorScale, DrawingDefinitions.LineType.Solid);
+                                    var snapPoint = HorizontalSnapPoint;
+                                    var markHalfSize = min_length;
+                                    RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, snapPoint.X - markHalfSize, snapPoint.Y - markHalfSize, snapPoint.X + markHalfSize, snapPoint.Y + markHalfSize, yellowColorScale, DrawingDefinitions.LineType.Solid);
+                                    RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, snapPoint.X - markHalfSize, snapPoint.Y + markHalfSize, snapPoint.X + markHalfSize, snapPoint.Y - markHalfSize, yellowColorScale, DrawingDefinitions.LineType.Solid);
                                 }
                                 else
                                 {
@@ -427,10 +427,10 @@ namespace Renrano.Drawing.Ex.CSharp
                                 if (VerticalIsSnapping)
                                 {
                                     RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, base_start.x, lp2.top, base_start.x, lp2.bottom - 1, yellowColorScale, DrawingDefinitions.LineType.Solid);
-                                    var werrth = VerticalSnapPoint;
-                                    var werrth2 = min_length;
-                                    RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, werrth.X - werrth2, werrth.Y - werrth2, werrth.X + werrth2, werrth.Y + werrth2, yellowColorScale, DrawingDefinitions.LineType.Solid);
-                                    RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, werrth.X - werrth2, werrth.Y + werrth2, werrth.X + werrth2, werrth.Y - werrth2, yellowColorScale, DrawingDefinitions.LineType.Solid);
+                                    var snapPoint = VerticalSnapPoint;
+                                    var markHalfSize = min_length;
+                                    RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, snapPoint.X - markHalfSize, snapPoint.Y - markHalfSize, snapPoint.X + markHalfSize, snapPoint.Y + markHalfSize, yellowColorScale, DrawingDefinitions.LineType.Solid);
+                                    RasterPrimitives.XorStyledLine(dst, width, lp2.left, lp2.top, lp2.right, lp2.bottom, snapPoint.X - markHalfSize, snapPoint.Y + markHalfSize, snapPoint.X + markHalfSize, snapPoint.Y - markHalfSize, yellowColorScale, DrawingDefinitions.LineType.Solid);
                                 }
                                 else
                                 {
