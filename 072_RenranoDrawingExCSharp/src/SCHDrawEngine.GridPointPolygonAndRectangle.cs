@@ -290,8 +290,8 @@ namespace Renrano.Drawing.Ex.CSharp
             double tLevel = 1e-09;
             double qLevel = Scale;
 
-            // tickInner is the inner end and tickOuter the outer end of each tick, both scaled by Scale. For
-            // example, at Scale 20, tickInner = 3 and tickOuter = 10.
+            // tickInner is the inner end and tickOuter the outer end of each tick, both scaled by
+            // Scale. For example, at Scale 20, tickInner = 3 and tickOuter = 10.
             int tickInner = (int)(0.15D * qLevel);
             int tickOuter = (int)(0.5D * qLevel);
             Point l = DuToScreenPoint(obj.PointX, obj.PointY);
@@ -376,9 +376,10 @@ namespace Renrano.Drawing.Ex.CSharp
                     return;
             }
 
-            // Normal shape: four 1-pixel ticks from tickInner to tickOuter out along each diagonal, then circles
-            // of diameter 2(tickOuter-tickInner) and 3(tickOuter-tickInner). For example, with tickInner = 3 and tickOuter = 10 the circles
-            // are 14 and 21 pixels across.
+            // Normal shape: four 1-pixel ticks from tickInner to tickOuter out along each diagonal,
+            // then circles of diameter 2(tickOuter-tickInner) and 3(tickOuter-tickInner). For
+            // example, with tickInner = 3 and tickOuter = 10 the circles are 14 and 21 pixels
+            // across.
             switch (drawMode)
             {
                 case RenderMode.Asm:
@@ -428,7 +429,8 @@ namespace Renrano.Drawing.Ex.CSharp
                         // 円
                         int rr = (tickOuter-tickInner)*2/2;
 
-                        // rr = tickOuter - tickInner, the same circle as the raster path's diameter 2(tickOuter-tickInner).
+                        // rr = tickOuter - tickInner, the same circle as the raster path's diameter
+                        // 2(tickOuter-tickInner).
                         GDI32.Ellipse(ptr, l.x - rr, l.y - rr, l.x + rr, l.y + rr);
                         rr = (tickOuter-tickInner)*3/2;
                         GDI32.Ellipse(ptr, l.x - rr, l.y - rr, l.x + rr, l.y + rr);

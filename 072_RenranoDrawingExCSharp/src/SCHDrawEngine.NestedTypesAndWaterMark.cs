@@ -316,16 +316,16 @@ namespace Renrano.Drawing.Ex.CSharp
                 string text = setting.Text;
                 long textSize = setting.TextSize;
                 Align sharedTextPosition = setting.SharedTextPosition;
-                // The text is set 0.1 mm beyond the frame edge. With a 0.5 mm frame, textOffset is 0.6 mm
-                // in device units.
+                // The text is set 0.1 mm beyond the frame edge. With a 0.5 mm frame, textOffset is
+                // 0.6 mm in device units.
                 long textOffset = Mm2Du(0.1);
                 textOffset += frameWidth;
                 RectangleDouble rect = area.ToMargin(-frameWidth);
                 Align txtAlign = Align.MiddleCenter;
                 System.Drawing.PointL point = rect.GetCenterPoint();
-                // Top positions subtract textOffset and bottom positions add it. The centre rows keep the
-                // Y of the centre point. MiddleCenter, and any position not listed, keeps the
-                // centre point with MiddleCenter alignment.
+                // Top positions subtract textOffset and bottom positions add it. The centre rows
+                // keep the Y of the centre point. MiddleCenter, and any position not listed, keeps
+                // the centre point with MiddleCenter alignment.
                 switch (sharedTextPosition.ToBitType())
                 {
                     case Align.BitType.LeftBottom:

@@ -214,8 +214,8 @@ namespace Renrano.Drawing.Ex.CSharp
         private void DrawRadioButtonCircle(RadioButton radioButton, DrawState state, uint color)
         {
             Point center = DuToScreenPoint(radioButton.PointX, radioButton.PointY);
-            // innerRadius is the inner radius in design units: half of Size minus padding on both sides. For
-            // example, Size 100 and Padding 10 give innerRadius = 40.
+            // innerRadius is the inner radius in design units: half of Size minus padding on both
+            // sides. For example, Size 100 and Padding 10 give innerRadius = 40.
             long innerRadius = (radioButton.Size - radioButton.Padding * 2L) / 2L;
             if (drawMode == RenderMode.Software)
             {
