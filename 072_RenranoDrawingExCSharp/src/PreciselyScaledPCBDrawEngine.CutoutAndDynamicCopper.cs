@@ -335,9 +335,9 @@ namespace Renrano.Drawing.Ex.CSharp
             {
                 case DrawMode2.HighFidelity:
                     RasterPrimitives.DrawStyledLine(pPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, startX, startY, endX, endY, borderColor, DrawingDefinitions.LineType.Dot);
-                    // The outer square is drawn in borderColor, then an inner square one pixel smaller on
-                    // each side is drawn in innerColor. Together they give a one-pixel border around a
-                    // filled center.
+                    // The outer square is drawn in borderColor, then an inner square one pixel
+                    // smaller on each side is drawn in innerColor. Together they give a one-pixel
+                    // border around a filled center.
                     AsmDrawRectangle.FillRectangle(pPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, startX - markerHalfSize, startY - markerHalfSize, startX + markerHalfSize, startY + markerHalfSize, borderColor);
                     AsmDrawRectangle.FillRectangle(pPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, startX - markerHalfSize + 1, startY - markerHalfSize + 1, startX + markerHalfSize - 1, startY + markerHalfSize - 1, innerColor);
                     AsmDrawRectangle.FillRectangle(pPixel, width, lpRect.left, lpRect.top, lpRect.right, lpRect.bottom, endX - markerHalfSize, endY - markerHalfSize, endX + markerHalfSize, endY + markerHalfSize, borderColor);
