@@ -226,9 +226,10 @@ namespace Renrano.Drawing.Ex.CSharp
                             bool hasNetColorBuckets = false;
                             // A bucket is created for every net that has a colour, for each object
                             // kind. An object goes into a net bucket only when its net name is a
-                            // key, so nets without a colour fall through to the default lists
-                            // drawn in the layer colour. containsPerNetSettings gates the sorting,
-                            // and hasNetColorBuckets gates the per-net passes for fillings, planes and vias.
+                            // key, so nets without a colour fall through to the default lists drawn
+                            // in the layer colour. containsPerNetSettings gates the sorting, and
+                            // hasNetColorBuckets gates the per-net passes for fillings, planes and
+                            // vias.
                             if (targerObjectIsElectricLayer && environments != null && environments.NetColorSettings.Settings.Any<NetColorSetting>() && this.drawingSetting.VisibleNetColorPCB)
                             {
                                 foreach (NetColorSetting setting in environments.NetColorSettings.Settings)
