@@ -16,19 +16,19 @@ static partial class ObjectExtensions
             try
             {
                 {
-                    var val = self as IDisposable;
-                    if (val != null)
+                    var disposable = self as IDisposable;
+                    if (disposable != null)
                     {
-                        val.Dispose();
+                        disposable.Dispose();
                         return;
                     }
                 }
 
                 {
-                    var val = self as System.Collections.IEnumerable;
-                    if (val != null)
+                    var items = self as System.Collections.IEnumerable;
+                    if (items != null)
                     {
-                        foreach (var item in val.OfType<IDisposable>())
+                        foreach (var item in items.OfType<IDisposable>())
                             item.Dispose();
                     }
                 }
@@ -43,19 +43,19 @@ static partial class ObjectExtensions
 
         
         {
-            var val = self as System.IDisposable;
-            if (val != null)
+            var disposable = self as System.IDisposable;
+            if (disposable != null)
             {
-                val.Dispose();
+                disposable.Dispose();
                 return;
             }
         }
 
         {
-            var val = self as System.Collections.IEnumerable;
-            if (val != null)
+            var items = self as System.Collections.IEnumerable;
+            if (items != null)
             {
-                foreach (var item in val.OfType<IDisposable>())
+                foreach (var item in items.OfType<IDisposable>())
                     item.Dispose();
             }
         }
