@@ -536,13 +536,13 @@ namespace Renrano.Drawing.Ex.CSharp
                                     foreach (KeyValuePair<string, List<AbstractData>> keyValuePair in thermalsAndPlanesByNet)
                                     {
                                         string key = keyValuePair.Key;
-                                        List<AbstractData> abstractDataList5 = keyValuePair.Value;
-                                        if (abstractDataList5.Any<AbstractData>())
+                                        List<AbstractData> netItems = keyValuePair.Value;
+                                        if (netItems.Any<AbstractData>())
                                         {
                                             uint? color = environments.NetColorSettings.GetColor(key);
                                             if (color.HasValue)
                                                 this.baseColor = color.Value;
-                                            foreach (AbstractData abstractData in abstractDataList5)
+                                            foreach (AbstractData abstractData in netItems)
                                                 abstractData.Draw((IPCBDrawEngine)this, layerItem.target.LayerNo, DrawState.DRAWN);
                                             if (color.HasValue)
                                                 this.baseColor = layer.Color;
@@ -551,13 +551,13 @@ namespace Renrano.Drawing.Ex.CSharp
                                     foreach (KeyValuePair<string, List<AbstractData>> keyValuePair in viasByNet)
                                     {
                                         string key = keyValuePair.Key;
-                                        List<AbstractData> abstractDataList5 = keyValuePair.Value;
-                                        if (abstractDataList5.Any<AbstractData>())
+                                        List<AbstractData> netItems = keyValuePair.Value;
+                                        if (netItems.Any<AbstractData>())
                                         {
                                             uint? color = environments.NetColorSettings.GetColor(key);
                                             if (color.HasValue)
                                                 this.baseColor = color.Value;
-                                            foreach (AbstractData abstractData in abstractDataList5)
+                                            foreach (AbstractData abstractData in netItems)
                                                 abstractData.Draw((IPCBDrawEngine)this, layerItem.target.LayerNo, DrawState.DRAWN);
                                             if (color.HasValue)
                                                 this.baseColor = layer.Color;
@@ -573,13 +573,13 @@ namespace Renrano.Drawing.Ex.CSharp
                                 foreach (KeyValuePair<string, List<AbstractData>> keyValuePair in arcRoutesByNet)
                                 {
                                     string key = keyValuePair.Key;
-                                    List<AbstractData> abstractDataList5 = keyValuePair.Value;
-                                    if (abstractDataList5.Any<AbstractData>())
+                                    List<AbstractData> netItems = keyValuePair.Value;
+                                    if (netItems.Any<AbstractData>())
                                     {
                                         uint? color = environments.NetColorSettings.GetColor(key);
                                         if (color.HasValue)
                                             this.baseColor = color.Value;
-                                        foreach (AbstractData abstractData in abstractDataList5)
+                                        foreach (AbstractData abstractData in netItems)
                                             abstractData.Draw((IPCBDrawEngine)this, layerItem.target.LayerNo, DrawState.DRAWN);
                                         if (color.HasValue)
                                             this.baseColor = layer.Color;
