@@ -223,7 +223,7 @@ namespace Renrano.UserControlLibrary
         protected override string ToText(DimensionTextHorizontalType item) => item.ToDescription();
     }
 
-    /// <summary>Drop-down of the batch trimming target (095 PCBModeProperty.2 TrimmingRowInfo follows its
+    /// <summary>Drop-down of the batch trimming target (095 PCBModeProperty.PatternAndTrimmingRowInfos TrimmingRowInfo follows its
     /// SelectedSelectTrimmingTargetType): the kinds of SelectTrimmingTargetType.</summary>
     public class EditSelectTrimmingTargetComboBox : ComboBox
     {
