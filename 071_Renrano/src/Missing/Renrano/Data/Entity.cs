@@ -137,7 +137,7 @@ namespace Renrano.Data
         /// Clears this object by reflection: drops subscribers, cleans nested entities and lists,
         /// and nulls every non-primitive field of the runtime type.
         /// </summary>
-        private void gc()
+        private void ClearFields()
         {
             this.PropertyChanged = null;
             var flags = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
@@ -152,13 +152,13 @@ namespace Renrano.Data
                 {
                     foreach (var item in list.OfType<Entity>().ToArray())
                     {
-                        item.gc();
+                        item.ClearFields();
                     }
                     list.Clear();
                 }
                 if (value is Entity entity && !ReferenceEquals(entity, this))
                 {
-                    entity.gc();
+                    entity.ClearFields();
                 }
                 if (!field.FieldType.IsPrimitive)
                 {
@@ -171,7 +171,7 @@ namespace Renrano.Data
         {
             try
             {
-                gc();
+                ClearFields();
             }
             catch (Exception)
             {
