@@ -533,7 +533,7 @@ namespace Renrano.Data.PCB
             /// <summary>
             /// The outline as a geometry (polygon without holes).
             /// </summary>
-            public Geometry sva() => (Geometry)Vectors.ToPolygon() ?? Factory.CreatePolygon();
+            public Geometry ToOutlineGeometry() => (Geometry)Vectors.ToPolygon() ?? Factory.CreatePolygon();
 
             internal bool Holds(HierarchalVectors other, bool containsOnline)
             {

@@ -24,7 +24,7 @@ internal sealed class HierarchyGeometries
     {
         // Only the direct inners are punched out of the base; each of them is handled at the next
         // level down through its own Inners.
-        foreach (Geometry item in new PolygonBuilder(_base_geometry.sva(), _inner_geometries.Select((HierarchalVectors vectors) => vectors.sva())).GetGeometries())
+        foreach (Geometry item in new PolygonBuilder(_base_geometry.ToOutlineGeometry(), _inner_geometries.Select((HierarchalVectors vectors) => vectors.ToOutlineGeometry())).GetGeometries())
         {
             yield return item;
         }
