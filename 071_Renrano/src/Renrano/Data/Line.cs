@@ -234,7 +234,7 @@ namespace Renrano.Data {
         }
 
         [System.Runtime.Serialization.OnDeserialized()]
-        private void ext(
+        private void OnDeserialized(
             System.Runtime.Serialization.StreamingContext context) {
             this._line_segments = new Utility.Builder.DrawingObjectBuilder.LineSegment[0];
         }
