@@ -50,7 +50,7 @@ namespace Renrano.Data.PCB
             Plated = key.Plated;
         }
 
-        private static int swp(ToolKey a)
+        private static int GetBitTypeOrder(ToolKey a)
         {
             switch (a.Type.ToBitType())
             {
@@ -84,8 +84,8 @@ namespace Renrano.Data.PCB
             else if (D1 > D2)
                 return 1;
 
-            var pa = swp(a);
-            var pb = swp(b);
+            var pa = GetBitTypeOrder(a);
+            var pb = GetBitTypeOrder(b);
 
             if (pa < pb)
                 return -1;
