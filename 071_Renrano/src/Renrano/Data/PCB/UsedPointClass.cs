@@ -41,7 +41,7 @@ namespace Renrano.Data.PCB
                     // Returns the insertion index that keeps _XKeys ascending, or -1 when the list
                     // is empty or already holds X. The Contains check above rules out the
                     // duplicate case, so -1 here means the list is empty.
-                    int p = ste(_XKeys, item.X);
+                    int p = FindInsertIndex(_XKeys, item.X);
                     if (p >= 0)
                     {
                         _XKeys.Insert(p, item.X);
@@ -110,14 +110,14 @@ namespace Renrano.Data.PCB
             long left = elem.X - length, right = elem.X + length;
             // Any in-range X index will do as the starting column, because both scan directions
             // stop at the window edges.
-            int? l = ste(XKeys, left, right);
+            int? l = FindIndexInRange(XKeys, left, right);
             if (l == null) return null;
             for (int lt = (int)l; lt < XKeys.Count && XKeys[lt] <= right; lt++)
             {
                 var Pys = XYPoints[XKeys[lt]];
                 List<long> KeysOfPoints = Pys.Keys.ToList();
                 KeysOfPoints.Sort();
-                var t = ste(KeysOfPoints, elem.Y - length, elem.Y + length);
+                var t = FindIndexInRange(KeysOfPoints, elem.Y - length, elem.Y + length);
                 if (t == null) continue;
                 return Pys[KeysOfPoints[(int)t]];
             }
@@ -126,7 +126,7 @@ namespace Renrano.Data.PCB
                 var Pys = XYPoints[XKeys[lt]];
                 List<long> KeysOfPoints = Pys.Keys.ToList();
                 KeysOfPoints.Sort();
-                var t = ste(KeysOfPoints, elem.Y - length, elem.Y + length);
+                var t = FindIndexInRange(KeysOfPoints, elem.Y - length, elem.Y + length);
                 if (t == null) continue;
                 return Pys[KeysOfPoints[(int)t]];
             }
@@ -166,7 +166,7 @@ namespace Renrano.Data.PCB
             long xdf = Math.Abs(elem.X - first.X), ydf = Math.Abs(elem.Y - first.Y);
             long max = xdf >= ydf ? xdf : ydf;
             var point = GetMostNearPoint(elem, max);
-            int? index = ste(XKeys, elem.X - max, elem.X + max);
+            int? index = FindIndexInRange(XKeys, elem.X - max, elem.X + max);
             long keyOfReturnValue = XKeys[(int)index];
             return (System.Drawing.PointL)point;
         }
@@ -198,7 +198,7 @@ namespace Renrano.Data.PCB
         /// <param name="b">探索値の範囲の左の値</param>
         /// <param name="c">探索値の範囲の右の値</param>
         /// <returns></returns>
-        private int? ste(List<long> a, long b, long c)
+        private int? FindIndexInRange(List<long> a, long b, long c)
         {
             if (a.Count == 0)//もし配列が空なら
             {
@@ -223,7 +223,7 @@ namespace Renrano.Data.PCB
         /// Returns the index at which b would be inserted to keep the list ascending, or -1 if b is
         /// already present or the list is empty.
         /// </summary>
-        private int ste(List<long> a, long b)
+        private int FindInsertIndex(List<long> a, long b)
         {
             if (a.Count == 0)//If List is empty
             {
