@@ -89,7 +89,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
         /// <summary>
         /// Union between areas
         /// </summary>
-        private RectangleL fsp(RectangleL a, RectangleL b)
+        private RectangleL UnionBounds(RectangleL a, RectangleL b)
         {
             // The right edge is captured before X moves, because moving X changes Right. For
             // a=(0,0,10,10) and b=(5,5,10,10), one=15, X stays 0 and Width becomes 15, giving
@@ -136,7 +136,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                     // The list changed, so the loop must stop here. Only the first overlapping
                     // cross area is absorbed per call.
                     _crossAreas.Remove(cArea);
-                    area = fsp(area, cArea);
+                    area = UnionBounds(area, cArea);
                     break;
                 }
             }
@@ -182,7 +182,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                                 // The list was modified, so enumeration stops right away. At most
                                 // one object area is merged into the new one.
                                 _objectAreas.Remove(aArea);
-                                area = fsp(area, aArea);
+                                area = UnionBounds(area, aArea);
                                 break;
                             }
                         }
@@ -194,7 +194,7 @@ namespace Renrano.Data.SchemaData.Environment.InterpolationWire
                             if (aArea.IsHitWithoutOnline(area))
                             {
                                 _crossAreas.Remove(aArea);
-                                area = fsp(area, aArea);
+                                area = UnionBounds(area, aArea);
                                 break;
                             }
                         }
