@@ -15,7 +15,7 @@ namespace Renrano.Data {
         public MessagePackSerializeSchemaExportSchematicsExcelBomOptionV1 Convert(ExportSchematicsExcelBomOptionDto item) {
             return new MessagePackSerializeSchemaExportSchematicsExcelBomOptionV1 {
                 Version = 1,
-                ExcelBomSetting = ccs(item.ExcelBomSetting)
+                ExcelBomSetting = ConvertExcelBomSetting(item.ExcelBomSetting)
             };
         }
 
@@ -25,7 +25,7 @@ namespace Renrano.Data {
         /// </summary>
         public ExportSchematicsExcelBomOptionDto Convert(MessagePackSerializeSchemaExportSchematicsExcelBomOptionV1 item) {
             return new ExportSchematicsExcelBomOptionDto {
-                ExcelBomSetting = ccs(item.ExcelBomSetting)
+                ExcelBomSetting = ConvertExcelBomSetting(item.ExcelBomSetting)
             };
         }
 
@@ -33,7 +33,7 @@ namespace Renrano.Data {
         /// Copies every setting field one to one; a field added to the setting but not here is
         /// silently lost on save, so both directions must change together.
         /// </summary>
-        private MessagePackSerializeSchemaExportSchematicsExcelBomSettingV1 ccs(ExportSchematicsExcelBomSetting a) {
+        private MessagePackSerializeSchemaExportSchematicsExcelBomSettingV1 ConvertExcelBomSetting(ExportSchematicsExcelBomSetting a) {
             return new MessagePackSerializeSchemaExportSchematicsExcelBomSettingV1 {
                 Version = 1,
                 ExportPath = a.ExportPath,
@@ -59,7 +59,7 @@ namespace Renrano.Data {
         /// The arguments are positional, so their order must match the setting constructor exactly;
         /// swapping two adjacent booleans compiles but corrupts the loaded settings.
         /// </summary>
-        private ExportSchematicsExcelBomSetting ccs(MessagePackSerializeSchemaExportSchematicsExcelBomSettingV1 a) {
+        private ExportSchematicsExcelBomSetting ConvertExcelBomSetting(MessagePackSerializeSchemaExportSchematicsExcelBomSettingV1 a) {
             return new ExportSchematicsExcelBomSetting(a.ExportPath, a.FormatFilePath,
                 a.IsCountNoMountLibrary, a.IsExportNoMountLibrary, a.IsGroupingSameAttribute,
                 a.IsGroupingViewFormatListing, a.IsExportPCB, a.IsUpdateAttribute,
