@@ -79,13 +79,13 @@ namespace Renrano.Data {
         public MessagePackSerializeSchemaExportSchematicsBomListOptionV1 Convert(ExportSchematicsBomListOptionDto item) {
             return new MessagePackSerializeSchemaExportSchematicsBomListOptionV1 {
                 Version = 1,
-                BomSetting = cct(item.BomSetting)
+                BomSetting = ConvertBomListSetting(item.BomSetting)
             };
         }
 
         public ExportSchematicsBomListOptionDto Convert(MessagePackSerializeSchemaExportSchematicsBomListOptionV1 item) {
             return new ExportSchematicsBomListOptionDto {
-                BomSetting = cct(item.BomSetting)
+                BomSetting = ConvertBomListSetting(item.BomSetting)
             };
         }
 
@@ -93,13 +93,13 @@ namespace Renrano.Data {
         /// AttributeHeader may be null; the null-conditional keeps it null instead of throwing, so
         /// a missing header list round-trips as null, not empty.
         /// </summary>
-        private MessagePackSerializeSchemaExportSchematicsBomListSettingV1 cct(ExportSchematicsBomListSetting a) {
+        private MessagePackSerializeSchemaExportSchematicsBomListSettingV1 ConvertBomListSetting(ExportSchematicsBomListSetting a) {
             return new MessagePackSerializeSchemaExportSchematicsBomListSettingV1 {
                 Version = 1,
                 ExcludeHeader = a.ExcludeHeader,
                 UseOutputBom = a.UseOutputBom,
                 ExportPath = a.ExportPath,
-                AttributeHeader = a.AttributeHeader?.Select(cct).ToArray(),
+                AttributeHeader = a.AttributeHeader?.Select(ConvertAttributeHeader).ToArray(),
                 IsCountNoMountParts = a.IsCountNoMountParts,
                 IsGroupingSameAttribute = a.IsGroupingSameAttribute,
                 IsGroupingViewFormatListing = a.IsGroupingViewFormatListing,
@@ -112,8 +112,8 @@ namespace Renrano.Data {
         /// ExcludeHeader is passed last here although it is written first when saving; the
         /// constructor's parameter order, not the record's, decides the position.
         /// </summary>
-        private ExportSchematicsBomListSetting cct(MessagePackSerializeSchemaExportSchematicsBomListSettingV1 a) {
-            return new ExportSchematicsBomListSetting(a.ExportPath, a.AttributeHeader?.Select(cct),
+        private ExportSchematicsBomListSetting ConvertBomListSetting(MessagePackSerializeSchemaExportSchematicsBomListSettingV1 a) {
+            return new ExportSchematicsBomListSetting(a.ExportPath, a.AttributeHeader?.Select(ConvertAttributeHeader),
                 a.IsCountNoMountParts, a.IsGroupingSameAttribute, a.IsGroupingViewFormatListing,
                 a.IsExportNoMountLibrary, a.VariationName, a.ExcludeHeader);
         }
@@ -122,7 +122,7 @@ namespace Renrano.Data {
         /// ColumnLength and IsVisible are copied unchanged; no range check is applied to the width
         /// on either side.
         /// </summary>
-        private MessagePackSerializeSchemaBomSettingAttributeHeaderV1 cct(BomSettingAttributeHeader a) {
+        private MessagePackSerializeSchemaBomSettingAttributeHeaderV1 ConvertAttributeHeader(BomSettingAttributeHeader a) {
             return new MessagePackSerializeSchemaBomSettingAttributeHeaderV1 {
                 Version = 1,
                 AttributeName = a.AttributeName,
@@ -135,7 +135,7 @@ namespace Renrano.Data {
         /// Each header is converted on its own, so the order of columns in the array is the order
         /// they come back in.
         /// </summary>
-        private BomSettingAttributeHeader cct(MessagePackSerializeSchemaBomSettingAttributeHeaderV1 a) {
+        private BomSettingAttributeHeader ConvertAttributeHeader(MessagePackSerializeSchemaBomSettingAttributeHeaderV1 a) {
             return new BomSettingAttributeHeader {
                 AttributeName = a.AttributeName,
                 IsVisible = a.IsVisible,
