@@ -46,10 +46,10 @@ namespace Renrano.Data
         [XmlIgnore()]
         [IgnoreDataMember()]
         protected bool is_created;
-        private Renrano.Data.Project fir;
+        private Renrano.Data.Project parentProjectField;
         private bool isUpdatedField;
         private bool isForceUpdatedField;
-        private string fis;
+        private string nameField;
         private string fixPathField;
 
         private string fixNameField;
@@ -300,7 +300,7 @@ namespace Renrano.Data
         }
 
         [System.Runtime.Serialization.OnDeserializedAttribute]
-        void fit(System.Runtime.Serialization.StreamingContext _)
+        void OnDeserialized(System.Runtime.Serialization.StreamingContext _)
         {
             if (Name.IsEmpty()) Name = FixName;
         }
@@ -317,8 +317,8 @@ namespace Renrano.Data
         [IgnoreDataMember()]
         public Renrano.Data.Project ParentProject
         {
-            get { return fir; }
-            set { fir = value; }
+            get { return parentProjectField; }
+            set { parentProjectField = value; }
         }
         [XmlIgnore()]
         [IgnoreDataMember()]
@@ -428,10 +428,10 @@ namespace Renrano.Data
         [IgnoreDataMember()]
         public virtual string Name
         {
-            get { return fis; }
+            get { return nameField; }
             set
             {
-                fis = value;
+                nameField = value;
             }
         }
 
