@@ -22,8 +22,8 @@ namespace Renrano.Data {
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	public class FileIdentifier : AbstractDataIdentifier {
 		private string _EditingFilePath = null;
-		private Renrano.Utility.Cache.TemporaryMemoryStore fpr = null;
-		private string fps = null;
+		private Renrano.Utility.Cache.TemporaryMemoryStore _TempBinary = null;
+		private string _Breath = null;
 
 		private byte[] hexBinaryField;
 
@@ -50,10 +50,10 @@ namespace Renrano.Data {
 		[IgnoreDataMember]
 		public Renrano.Utility.Cache.TemporaryMemoryStore TempBinary {
 			get {
-				return fpr;
+				return _TempBinary;
 			}
 			set {
-				fpr = value;
+				_TempBinary = value;
 			}
 		}
 		///<summary>ファイルの自動保存に於いてこの項目重複した場合、保存をキャンセルする</summary>
@@ -61,10 +61,10 @@ namespace Renrano.Data {
 		[IgnoreDataMember]
 		public string Breath {
 			get {
-				return fps;
+				return _Breath;
 			}
 			set {
-				fps = value;
+				_Breath = value;
 			}
 		}
 
