@@ -137,7 +137,7 @@ namespace Renrano.Data
             this.Dispose();
         }
 
-        private string exo;
+        private string _path;
 
         [XmlIgnore]
         [ProtoIgnore]
@@ -146,11 +146,11 @@ namespace Renrano.Data
         {
             get
             {
-                return exo;
+                return _path;
             }
             set
             {
-                exo = value;
+                _path = value;
             }
         }
 
