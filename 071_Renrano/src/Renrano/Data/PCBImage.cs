@@ -37,7 +37,7 @@ namespace Renrano.Data {
     [DesignerCategory("code")]
     public class PCBImage : AbstractData, IPcbImageDrawParameter {
 
-        private PcbImageSnapImage eqe;
+        private PcbImageSnapImage useSnapImageField;
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         private string pcbImageNameField;
@@ -357,10 +357,10 @@ namespace Renrano.Data {
         [ProtoIgnore]
         public PcbImageSnapImage UseSnapImage {
             get {
-                return eqe;
+                return useSnapImageField;
             }
             set {
-                eqe = value;
+                useSnapImageField = value;
             }
         }
         
