@@ -20,7 +20,7 @@ namespace Renrano.Data.PCB
     public partial class Image : AbstractLayerData
     {
         private Bitmap _image;
-        private string spv;
+        private string _path;
         /// <summary>
         /// コンストラクタです。
         /// </summary>
@@ -171,11 +171,11 @@ namespace Renrano.Data.PCB
         {
             get
             {
-                return spv;
+                return _path;
             }
             set
             {
-                spv = value;
+                _path = value;
             }
         }
         /// <summary>
