@@ -24,7 +24,7 @@ namespace Renrano.Data.PCB
     [ProtoContract]
     public class ConnectionPoint : AbstractData {
         
-        private string ssr;
+        private string instanceIDField;
         
         private Renrano.Utility.Collection.RaiseEventList<string> netNamesField;
         
@@ -53,10 +53,10 @@ namespace Renrano.Data.PCB
         [DataMember]
         public string InstanceID {
             get {
-                return this.ssr;
+                return this.instanceIDField;
             }
             set {
-                this.ssr = value;
+                this.instanceIDField = value;
             }
         }
         
