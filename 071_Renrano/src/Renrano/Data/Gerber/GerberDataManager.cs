@@ -23,7 +23,7 @@ namespace Renrano.Data.Gerber
         private Dictionary<string, NCData> _ncDic; //NCファイルディレクトリ
         private Dictionary<string, Dictionary<int, NCTool>> _toolDic; //ツールディレクトリ
         private ObservableCollection<GerberLayerInfo> _layerInfoList; //レイヤー情報リスト
-        private GerberEnvironment gtd;
+        private GerberEnvironment _environment;
 
         //--初期化--//
         /// <summary>
@@ -265,7 +265,7 @@ namespace Renrano.Data.Gerber
         /// <summary>
         /// 描写設定など
         /// </summary>
-        public GerberEnvironment Environment { get => gtd; set => gtd = value; }
+        public GerberEnvironment Environment { get => _environment; set => _environment = value; }
 
         /// <summary>
         /// 指定位置のレイヤーを一つ前と入れ替える
