@@ -21,7 +21,7 @@ namespace Renrano.Data.PCB
     [ProtoBuf.ProtoContractAttribute()]
     public class AreaSettings : EntityBase, System.ComponentModel.INotifyPropertyChanged {
 
-        private System.ComponentModel.PropertyChangedEventHandler rof;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
         private RaiseEventList<AreaSettingsAreaSetting> areaSettingField;
 
@@ -109,29 +109,29 @@ namespace Renrano.Data.PCB
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.rof;
+                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
                 System.ComponentModel.PropertyChangedEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.rof, newHandler, prevHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, prevHandler);
                 }
                 while ((handler != prevHandler));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.rof;
+                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
                 System.ComponentModel.PropertyChangedEventHandler prevHandler;
                 do {
                     prevHandler = handler;
                     System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.rof, newHandler, prevHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, prevHandler);
                 }
                 while ((handler != prevHandler));
             }
         }
         
         protected virtual void OnPropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.rof;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
