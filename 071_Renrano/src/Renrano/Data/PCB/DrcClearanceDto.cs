@@ -15,7 +15,7 @@ namespace Renrano.Data.PCB
         /// <summary>
         /// MessagePack用
         /// </summary>
-        private LayerSettingClearance[] pyb;
+        private LayerSettingClearance[] clearances;
 
 
         /// <inheritdoc />
@@ -30,7 +30,7 @@ namespace Renrano.Data.PCB
         /// <summary>
         /// クリアランス値
         /// </summary>
-        public LayerSettingClearance[] Clearances { get => this.pyb; set => this.pyb = value; }
+        public LayerSettingClearance[] Clearances { get => this.clearances; set => this.clearances = value; }
 
         /// <summary>
         /// コンストラクタ
