@@ -9,10 +9,10 @@ using System.Linq;
 /// </summary>
 public class ColorPaletteConfig : ConfigSupport
 {
-    private ObservableCollection<uint> gku;
-    private ObservableCollection<uint> gkv;
-    private ObservableCollection<uint> gkw;
-    private uint gkx;
+    private ObservableCollection<uint> _colors;
+    private ObservableCollection<uint> _solidColors;
+    private ObservableCollection<uint> _customColors;
+    private uint _selectedColor;
 
     private uint _lastColor;
 
@@ -122,26 +122,26 @@ public class ColorPaletteConfig : ConfigSupport
 
     public ObservableCollection<uint> Colors
     {
-        get => gku;
-        set => gku = value;
+        get => _colors;
+        set => _colors = value;
     }
 
     public ObservableCollection<uint> SolidColors
     {
-        get => gkv;
-        set => gkv = value;
+        get => _solidColors;
+        set => _solidColors = value;
     }
 
     public ObservableCollection<uint> CustomColors
     {
-        get => gkw;
-        set => gkw = value;
+        get => _customColors;
+        set => _customColors = value;
     }
 
     public uint SelectedColor
     {
-        get => gkx;
-        set => gkx = value;
+        get => _selectedColor;
+        set => _selectedColor = value;
     }
 
 
