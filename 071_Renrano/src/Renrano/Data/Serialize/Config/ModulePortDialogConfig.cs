@@ -6,9 +6,9 @@ namespace Renrano.Data.Serialize.Config;
 /// </summary>
 public class ModulePortDialogConfig : ConfigSupport
 {
-    private bool gky;
-    private string gkz;
-    private int gla;
+    private bool _isAutoAdjust;
+    private string _portWidth;
+    private int _alignSelectedIndex;
 
     public ModulePortDialogConfig() :
         base(nameof(ModulePortDialogConfig))
@@ -17,19 +17,19 @@ public class ModulePortDialogConfig : ConfigSupport
 
     public bool IsAutoAdjust
     {
-        get => gky;
-        set => gky = value;
+        get => _isAutoAdjust;
+        set => _isAutoAdjust = value;
     }
 
     public string PortWidth
     {
-        get => gkz;
-        set => gkz = value;
+        get => _portWidth;
+        set => _portWidth = value;
     }
 
     public int AlignSelectedIndex
     {
-        get => gla;
-        set => gla = value;
+        get => _alignSelectedIndex;
+        set => _alignSelectedIndex = value;
     }
 }
