@@ -28,8 +28,8 @@ namespace Renrano.Data.Solid.DrawData
 		protected Metrics metrics = new Metrics();
 		public abstract float CellHeight { get; }
 
-		public bool BreakLine { get { return this.br; } }
-		private readonly bool br;
+		public bool BreakLine { get { return this.breakLine; } }
+		private readonly bool breakLine;
 		public bool IsControl { get { return this.isControl; } }
 		private readonly bool isControl;
 		public bool Vertical { get { return this.vertical; } }
@@ -57,7 +57,7 @@ namespace Renrano.Data.Solid.DrawData
 		{
 			character = c;
 			this.vertical = vertical;
-			br = isBreakLine;
+			breakLine = isBreakLine;
 			this.isControl = isControl;
 		}
 
