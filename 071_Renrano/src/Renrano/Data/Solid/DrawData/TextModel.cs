@@ -15,7 +15,7 @@ namespace Renrano.Data.Solid.DrawData
 
 		#region private
 
-		private bool br;
+		private bool breakLine;
 		private char character = ' ';
 		private PolygonGlyphFont fontInfo;
 		private float size = 1;
@@ -164,7 +164,7 @@ namespace Renrano.Data.Solid.DrawData
 				Visible = false;
 				extrusion = 0;
 				metrics = new GlyphMetricsFloat();
-				if (c == '\n') br = true;
+				if (c == '\n') breakLine = true;
 			}
 			else
 			{
@@ -237,7 +237,7 @@ namespace Renrano.Data.Solid.DrawData
 			Position.TranslateAtLocal(-amin[0], -amin[1], -amin[2]);
 			hdc = IntPtr.Zero;
 			this.fontInfo = fontInfo;
-			br = this.character == '\n';
+			breakLine = this.character == '\n';
 			control = char.IsControl(this.character);
 		}
 		public TextModel(Mesh mesh, char character, Metrics originalMetrics, float cellHeight, float size, PolygonGlyphFont fontInfo, Position position, string name)
@@ -254,7 +254,7 @@ namespace Renrano.Data.Solid.DrawData
 			ResetMetrics();
 			hdc = IntPtr.Zero;
 			this.fontInfo = fontInfo;
-			br = this.character == '\n';
+			breakLine = this.character == '\n';
 		}
 
 		#endregion
@@ -438,7 +438,7 @@ namespace Renrano.Data.Solid.DrawData
 			metrics.originZ = originalMetrics.originZ * size;
 		}
 
-		public bool BreakLine => br;
+		public bool BreakLine => breakLine;
 
 		public bool IsControl => control;
 
