@@ -8,10 +8,10 @@ using Debug = Renrano.Utility.Debug;
 
 internal sealed class PolygonBuilder
 {
-    internal PolygonBuilder(Geometry bas, IEnumerable<Geometry> ene)
+    internal PolygonBuilder(Geometry baseGeometry, IEnumerable<Geometry> innerGeometries)
     {
-        _base_geometry = bas;
-        _inner_geometries = ene.ToArray();
+        _base_geometry = baseGeometry;
+        _inner_geometries = innerGeometries.ToArray();
     }
 
     private (LinearRing, List<LinearRing>) base_geo_check()
