@@ -384,7 +384,7 @@ namespace Renrano.Data
         /// </summary>
         /// <param name="num"></param>
         /// <param name="obj"></param>
-        private void _sb(int num, AbstractData obj)
+        private void AddToCell(int num, AbstractData obj)
         {
             if (ObjectsDic[num] == null) ObjectsDic[num] = new List<int>();
             ObjectsDic[num].Add(obj.ID);
@@ -392,7 +392,7 @@ namespace Renrano.Data
         /// <summary>
         /// Removes one occurrence of the ID. Cells that were never created are skipped.
         /// </summary>
-        private void _rm(int num, AbstractData obj)
+        private void RemoveFromCell(int num, AbstractData obj)
         {
             if (ObjectsDic[num] == null) return;
             ObjectsDic[num].Remove(obj.ID);
@@ -438,7 +438,7 @@ namespace Renrano.Data
         public void AddObject(AbstractData obj, RectangleL objArea)
         {
             var bs = Enum(PointToMortonNumber(objArea.X, objArea.Y), PointToMortonNumber(objArea.Right, objArea.Bottom));
-            foreach (int i in bs) _sb(i, obj);
+            foreach (int i in bs) AddToCell(i, obj);
             _areaDic[obj.ID] = bs;// マートン番号を記録
         }
         /// <summary>
@@ -451,7 +451,7 @@ namespace Renrano.Data
             int e = PointToMortonNumber(objArea.Right, objArea.Bottom);
 
             var bs = Enum(s, e);
-            foreach (int i in bs) _sb(i, obj);
+            foreach (int i in bs) AddToCell(i, obj);
             // The same list that was used for insertion is kept, so RemoveObject visits exactly
             // those cells.
             _areaDic[obj.ID] = bs;// マートン番号を記録
@@ -479,7 +479,7 @@ namespace Renrano.Data
         public void RemoveObject(AbstractData obj)
         {
             if (!_areaDic.ContainsKey(obj.ID)) return;
-            foreach (int i in _areaDic[obj.ID]) _rm(i, obj);
+            foreach (int i in _areaDic[obj.ID]) RemoveFromCell(i, obj);
 
             _areaDic.Remove(obj.ID);
         }
