@@ -22,7 +22,7 @@ namespace Renrano.Data.Gerber.RS274X
         private Dictionary<string, AbstractAperture> _dic;
         private ApertuerMacroDictionary _macroDic;
         private bool _isMassMode = false;
-        private IList<GerberObject> _ess;
+        private IList<GerberObject> _objectData;
 
         private StateCondition<bool> _disableBreadCrumbArea = new StateCondition<bool>(false, null);
 
@@ -251,12 +251,12 @@ namespace Renrano.Data.Gerber.RS274X
         public IList<GerberObject> GetObjectData()
         {
 
-            if (_ess == null)
+            if (_objectData == null)
             {
 
                 try
                 {
-                    _ess = new List<GerberObject>();
+                    _objectData = new List<GerberObject>();
                     _currentLine = 0;
 
                     while (true)
@@ -273,7 +273,7 @@ namespace Renrano.Data.Gerber.RS274X
                             continue;
                         }
 
-                        _ess.Add(oneCircle);
+                        _objectData.Add(oneCircle);
 
                     }
                 }
@@ -286,7 +286,7 @@ namespace Renrano.Data.Gerber.RS274X
 
             }
 
-            return _ess;
+            return _objectData;
 
         }
 
