@@ -181,14 +181,11 @@ internal sealed class TuningDifferentialPairNetLengthsCommand: OperationCommand
 
     public OperationResult EnterDifferentialPairTuningMode(IPCBDataCore window, DetailCommandModeManager mgr)
     {
-        var p = window;
-        var x = mgr;
         #region 展開
-        var y = x;
         var next = PCBDetailCmdExecuteType.TUNING_DIFFERENTIALPAIRNETLENGTHS;
         // The mode is set before the refresh, so the redrawn view already shows the tuning mode.
-        y.SetCommandMode(next);
-        p.CommandManager.Commands.Refresh.Exucecute();
+        mgr.SetCommandMode(next);
+        window.CommandManager.Commands.Refresh.Exucecute();
         return OperationResult.Failed;
         #endregion
     }
@@ -237,15 +234,12 @@ internal sealed class TuningNetLengthsCommand: OperationCommand
 
     public OperationResult EnterNetLengthTuningMode(IPCBDataCore window, DetailCommandModeManager mgr)
     {
-        var p = window;
-        var x = mgr;
         #region 展開
-        var y = x;
         var next = PCBDetailCmdExecuteType.TUNING_NETLENGTHS;
         // The mode is set before the refresh, so the redrawn view already shows the net-length
         // tuning mode.
-        y.SetCommandMode(next);
-        p.CommandManager.Commands.Refresh.Exucecute();
+        mgr.SetCommandMode(next);
+        window.CommandManager.Commands.Refresh.Exucecute();
 
         return OperationResult.Failed;
         #endregion
@@ -295,12 +289,9 @@ internal sealed class UnfoldPcbsInPanelCommand : OperationCommand
 
     public OperationResult UnfoldPcbPanels(IPCBDataCore window, DetailCommandModeManager mgr)
     {
-        var p = window;
-        var x = mgr;
         #region 展開
-        var y = window;
 
-        if (!y.DataManager.Objects.Panels.Any())
+        if (!window.DataManager.Objects.Panels.Any())
         {
             var result = RenranoModule.UIDialog.MessageDialog_Show(Renrano_.Message((LanguageMessages.Message)899), MessageDialog_CaptionType.INFORMATION);
             return OperationResult.Failed;
@@ -311,7 +302,7 @@ internal sealed class UnfoldPcbsInPanelCommand : OperationCommand
         var pcbContentNamesKeyTable = new Dictionary<string, string>();
         var modifiedAtTable = new Dictionary<string, DateTime>();
         var panels = new Dictionary<string, List<Panel>>();
-        foreach (var panel in y.DataManager.Objects.Panels)
+        foreach (var panel in window.DataManager.Objects.Panels)
         {
             // Panels are grouped by their source project and board path, so several panel
             // instances of the same board produce one new board.
@@ -368,7 +359,7 @@ internal sealed class UnfoldPcbsInPanelCommand : OperationCommand
                 pcbContentNamesKeyTable[key] = last;
                 // The project makes the name unique, so a new board never takes the name of an
                 // existing document.
-                pcbContentNamesTable[key] = y.ParentProject.GetUniqeName(last);
+                pcbContentNamesTable[key] = window.ParentProject.GetUniqeName(last);
             }
         }
         var addedKeys = new List<string>();
@@ -390,7 +381,7 @@ internal sealed class UnfoldPcbsInPanelCommand : OperationCommand
                     var dummyNetNames = newBoard.DataManager.DataDictionary.NetNames.Where((q) => q.IsPresent() && q.IsDummyNetOrEmptyNet());
                     newBoard.NetMap.RecalcNetName.Add(dummyNetNames);
                     OptimizeDummyNetCommand.NetMergeAllRecalcNetNames(newBoard);
-                    y.IsDirty = true;
+                    window.IsDirty = true;
                     // Every panel of this key is repointed at the new board: its project path is
                     // cleared and its board path becomes the new board's ID.
                     foreach (var panel in panels[key])
@@ -403,7 +394,7 @@ internal sealed class UnfoldPcbsInPanelCommand : OperationCommand
             };
             // The new board is created from the extracted content under the unique name and
             // modification time of its first panel, and is added as a project node.
-            Header.Create(y.ParentProject.AddPCBAs(null, name, modifiedAt, extractedContent as IPCBDataCore, action), name).ToProjectNode();
+            Header.Create(window.ParentProject.AddPCBAs(null, name, modifiedAt, extractedContent as IPCBDataCore, action), name).ToProjectNode();
         }
 
         var listDialog = RenranoModule.UIDialog.CreateMessageListDialog(Renrano.Interface.UI.Dialog.Type.MessageListDialog_ButtonType.OK, MessageCaptionType.Information);
@@ -478,12 +469,10 @@ internal sealed class ReloadLibraryCommand2: OperationCommand
 
     public OperationResult ReloadLibrary(IPCBDataCore window, DetailCommandModeManager mgr)
     {
-        var p = window;
-        var x = mgr;
         #region 展開
         // The flag limits the reload to refreshing library status, not reloading the libraries
         // themselves.
-        p.CommandManager.Commands.ReloadLibrary.Exucecute();
+        window.CommandManager.Commands.ReloadLibrary.Exucecute();
 
 
         return OperationResult.Completed;

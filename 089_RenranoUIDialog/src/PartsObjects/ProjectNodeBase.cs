@@ -377,28 +377,22 @@ namespace Renrano.UI.Dialog.PartsObjects
       rootNode.Name = bone.Name;
       rootNode.ID = bone.ID;
       rootNode.Version = bone.Version;
-      ProjectNode projectNode2 = rootNode;
-      DateTime? modifiedAt = bone.ModifiedAt;
-      DateTime? nullable = modifiedAt;
-      projectNode2.ModifiedAt = nullable;
+      rootNode.ModifiedAt = bone.ModifiedAt;
       rootNode.IsDirty = false;
       rootNode.IsNew = bone.IsNew;
       DirectorySchematicsNode schematicsFolder = new DirectorySchematicsNode();
       schematicsFolder.ProjectID = rootNode.ID;
       schematicsFolder.ProjectVersion = rootNode.Version;
-      DirectorySchematicsNode directorySchematicsNode2 = schematicsFolder;
       DirectoryMiscNode miscFolder = new DirectoryMiscNode();
       miscFolder.ProjectID = rootNode.ID;
       miscFolder.ProjectVersion = rootNode.Version;
-      DirectoryMiscNode directoryMiscNode2 = miscFolder;
       DirectoryCachesNode cachesFolder = new DirectoryCachesNode();
       cachesFolder.ProjectID = rootNode.ID;
       cachesFolder.ProjectVersion = rootNode.Version;
-      DirectoryCachesNode directoryCachesNode2 = cachesFolder;
-      rootNode.ItemsAdd((ProjectNodeBase) directorySchematicsNode2, false);
-      rootNode.ItemsAdd((ProjectNodeBase) directoryMiscNode2, false);
+      rootNode.ItemsAdd(schematicsFolder, false);
+      rootNode.ItemsAdd(miscFolder, false);
       if (Renrano.Data.IO.Parts.UseProjectIO)
-        rootNode.ItemsAdd((ProjectNodeBase) directoryCachesNode2, false);
+        rootNode.ItemsAdd(cachesFolder, false);
       // Maps node ID to tree node so each visual node can find its parent. "#root#" stands for the
       // project node itself.
       Dictionary<string, ProjectNodeBase> nodeById = new Dictionary<string, ProjectNodeBase>()
@@ -576,13 +570,9 @@ namespace Renrano.UI.Dialog.PartsObjects
         // A project that has never been saved is shown as dirty even when it has no updates.
         node.IsDirty = identifier.IsUpdated || projectHeader.IsNew;
         node.IsNew = projectHeader.IsNew;
-        ProjectNodeBase projectNodeBase1 = node;
         // TouchedAt wins over ModifiedAt when present. With TouchedAt null and ModifiedAt set,
         // ModifiedAt is shown.
-        DateTime? nullable = projectHeader.TouchedAt;
-        int num = nullable.HasValue ? 1 : 0;
-        nullable = num != 0 ? projectHeader.TouchedAt : projectHeader.ModifiedAt;
-        projectNodeBase1.ModifiedAt = nullable;
+        node.ModifiedAt = projectHeader.TouchedAt.HasValue ? projectHeader.TouchedAt : projectHeader.ModifiedAt;
         node.ID = projectHeader.ID;
         node.Version = projectHeader.Version;
       }
@@ -619,14 +609,12 @@ namespace Renrano.UI.Dialog.PartsObjects
         DirectoryMiscNode miscFolder = new DirectoryMiscNode();
         miscFolder.ProjectID = node.ID;
         miscFolder.ProjectVersion = node.Version;
-        DirectoryMiscNode directoryMiscNode2 = miscFolder;
         DirectoryCachesNode cachesFolder = new DirectoryCachesNode();
         cachesFolder.ProjectID = node.ID;
         cachesFolder.ProjectVersion = node.Version;
-        DirectoryCachesNode directoryCachesNode2 = cachesFolder;
-        itemContainer.ItemsAdd((ProjectNodeBase) directoryMiscNode2, false);
+        itemContainer.ItemsAdd(miscFolder, false);
         if (Renrano.Data.IO.Parts.UseProjectIO)
-          itemContainer.ItemsAdd((ProjectNodeBase) directoryCachesNode2, false);
+          itemContainer.ItemsAdd(cachesFolder, false);
         // Part counts are read only for exported parts packages, and only when project IO is in
         // use. That same condition adds the caches folder, so the counts always land in a folder
         // that is in the tree.

@@ -31,7 +31,6 @@ namespace Renrano.Data.IO
 			{
 				return false;
 			}
-			Header.Spatials spatial2 = header.Spatial;
 			IPartsIO defaultIO = DefaultIO;
 			string viewName = Header.SubTypeToViewName(header.SubType);
 			// The current project takes priority. When the part exists there, only a revision
@@ -87,7 +86,7 @@ namespace Renrano.Data.IO
 					AbstractHeader abstractHeader = defaultIO.At(path);
 					// A conflict means the store that wins holds the part under a different
 					// spatial than the one requested.
-					if (abstractHeader != null && Header.Path2Spaitial(abstractHeader.Path) != spatial2)
+					if (abstractHeader != null && Header.Path2Spaitial(abstractHeader.Path) != spatial)
 					{
 						string msg = string.Empty;
 						string sourceName = GetDefaultSourceName();
