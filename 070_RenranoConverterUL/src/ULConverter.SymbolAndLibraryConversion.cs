@@ -239,12 +239,12 @@ namespace Renrano.Converter.UL
 			var piness = Read_Component(component);
 			var ips = piness.First();
 			var ip = ips.Value.First();
-			var chii = ip.Value.ch;
+			var chii = ip.Value.pins;
 			foreach (var V in piness)
 			{
 				foreach (var ipz in V.Value)
 				{
-					foreach (ULXmlNode_SCHCompPin V4 in ipz.Value.ch)
+					foreach (ULXmlNode_SCHCompPin V4 in ipz.Value.pins)
 					{
 						var pn = on_LibraryPinHas(V4);
 						// A designator already present is skipped, so duplicates across groups or
@@ -341,7 +341,7 @@ namespace Renrano.Converter.UL
 			}
 			return libraryPin;
 		}
-		void on_LibraryHasSymb(Library library, SortedDictionary<int, Dictionary<int, iii>> pinGroups, int y)
+		void on_LibraryHasSymb(Library library, SortedDictionary<int, Dictionary<int, ComponentGate>> pinGroups, int y)
 		{
 			int LibGroupCount = library.SymbolGroups.Count;
 			int RdGroupCount = pinGroups.Keys.Count();
@@ -361,7 +361,7 @@ namespace Renrano.Converter.UL
 				Dictionary<string, LibraryHasPinAssign> AppliedPinNum = new Dictionary<string, LibraryHasPinAssign>();
 				foreach (var v2 in V.Values)
 				{
-					foreach (ULXmlNode_SCHCompPin V3 in v2.ch)
+					foreach (ULXmlNode_SCHCompPin V3 in v2.pins)
 					{
 						LibraryHasPinAssign pinAssign = new LibraryHasPinAssign();
 						LibraryHasGateAssign gateAssign = new LibraryHasGateAssign();
@@ -436,16 +436,16 @@ namespace Renrano.Converter.UL
 				ret.Pins.Add(Lhp);
 			}
 		}
-		SortedDictionary<int, Dictionary<int, iii>> Read_Component(ULXmlNode_SCHComponent component)
+		SortedDictionary<int, Dictionary<int, ComponentGate>> Read_Component(ULXmlNode_SCHComponent component)
 		{
-			SortedDictionary<int, Dictionary<int, iii>> Result = new SortedDictionary<int, Dictionary<int, iii>>();
+			SortedDictionary<int, Dictionary<int, ComponentGate>> Result = new SortedDictionary<int, Dictionary<int, ComponentGate>>();
 			foreach (var V in component.Childs.OfType<ULXmlNode_SCHCompPin>())
 			{
 				if (!Result.ContainsKey(V.Group))
-					Result.Add(V.Group, new Dictionary<int, iii>());
+					Result.Add(V.Group, new Dictionary<int, ComponentGate>());
 				if (!Result[V.Group].ContainsKey(V.Gate))
-					Result[V.Group].Add(V.Gate, new iii(V.Gate));
-				Result[V.Group][V.Gate].ch.Add(V);
+					Result[V.Group].Add(V.Gate, new ComponentGate(V.Gate));
+				Result[V.Group][V.Gate].pins.Add(V);
 			}
 			return Result;
 		}

@@ -6,15 +6,15 @@ namespace Renrano.Converter.UL
     /// One gate of a component group as Read_Component gathers it: the gate number and the
     /// component pins that name it.
     /// </summary>
-    internal class iii
+    internal class ComponentGate
     {
-        public iii(int gate)
+        public ComponentGate(int gate)
         {
             this.gate = gate;
         }
 
         public int gate;
 
-        public List<ULXmlNode_SCHCompPin> ch = new List<ULXmlNode_SCHCompPin>();
+        public List<ULXmlNode_SCHCompPin> pins = new List<ULXmlNode_SCHCompPin>();
     }
 }
