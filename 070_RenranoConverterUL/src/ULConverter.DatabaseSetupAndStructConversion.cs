@@ -79,14 +79,14 @@ namespace Renrano.Converter.UL
                                 issue = false;
                                 continue;
                             }
-                            // The HashSet add runs first, so the name is marked done even when br
+                            // The HashSet add runs first, so the name is marked done even when symbolIDGen
                             // already knows it. Later components with the same symbol skip this
                             // block and do not clear issue.
-                            if (symbol_done.Add(symbol.Name) == true && br.GetID(symbol.Name, false) == null)
+                            if (symbol_done.Add(symbol.Name) == true && symbolIDGen.GetID(symbol.Name, false) == null)
                             {
                                 issue = false;
                                 String symbolname = symbol.Name;
-                                String symbolqid = bv.GetSymbolQID(symbolname);
+                                String symbolqid = qidGen.GetSymbolQID(symbolname);
                                 int symbolvisible = 0;
                                 bool symboltype = false;
                                 using (SQLiteCommand command = sym_connection.CreateCommand())
@@ -104,11 +104,11 @@ namespace Renrano.Converter.UL
                         // run, because footprint_done is shared across components.
                         if (!component.FootPrint.IsEmpty() && footprint_done.Add(component.FootPrint))
                         {
-                            if (bt.GetID(component.FootPrint, false) == null)
+                            if (footPrintIDGen.GetID(component.FootPrint, false) == null)
                             {
                                 issue = false;
                                 String footname = component.FootPrint;
-                                String footqid = bv.GetFootprintQID(footname);
+                                String footqid = qidGen.GetFootprintQID(footname);
                                 int footvisible = 0;
                                 bool foottype = false;
                                 using (SQLiteCommand command = pkg_connection.CreateCommand())
@@ -122,7 +122,7 @@ namespace Renrano.Converter.UL
                                 }
                             }
                             else
-                                if (!bt.GetProperty(component.FootPrint).Type3)
+                                if (!footPrintIDGen.GetProperty(component.FootPrint).Type3)
                             {
                                 issue = false;
                             }
@@ -153,7 +153,7 @@ namespace Renrano.Converter.UL
                                 }
                             }
                             string libname = component.Name;
-                            string libvqid = bv.GetLibraryQID(libname);
+                            string libvqid = qidGen.GetLibraryQID(libname);
                             // This counts every pin, including those without a designator.
                             int libpinnum = component.Childs.OfType<ULXmlNode_SCHCompPin>().Count();
                             // The final issue flag is what gets stored for the component.
@@ -184,7 +184,7 @@ namespace Renrano.Converter.UL
             DirectoryInfo directoryInfo = new DirectoryInfo(path);
             // The attribute database always sits as Base.qat inside the given folder.
             string basepath = string.Format("{0}\\Base.qat", ((directoryInfo != null) ? directoryInfo.ToString() : null));
-            // If Base.qat already exists, it is neither rebuilt nor reloaded, and bu keeps its
+            // If Base.qat already exists, it is neither rebuilt nor reloaded, and attributes keeps its
             // previous value.
             if (File.Exists(basepath))
             {
@@ -341,7 +341,7 @@ namespace Renrano.Converter.UL
                     transaction.Commit();
                 }
             }
-            bu = new QAttributes(basepath);
+            attributes = new QAttributes(basepath);
         }
 
         private PCBEnvironment HackyConversionFromSchematicEnvironmentToFootPrintEnvironment(FootPrint foot)
@@ -388,7 +388,7 @@ namespace Renrano.Converter.UL
                 setting.LayerSetting.SetDefaultLayersForFootPrint(4);
                 AbstractConfig.ColorPalette.ResetCacheColor();
             }
-            foreach (var layerEntry in bw.Values)
+            foreach (var layerEntry in layerMap.Values)
             {
                 int loadlayerno = layerEntry.Type1;
                 string loadlayername = layerEntry.Type2;
@@ -546,7 +546,7 @@ namespace Renrano.Converter.UL
         private Pin ConvertTupleToPinStruct(ULXmlNode_SCHSymPin pin)
         {
             // A template pin is chosen from the length written as text, and the code works on a
-            // copy rather than on bq or bn themselves.
+            // copy rather than on pcbPad or symPin1031 themselves.
             Pin pindata = null;
             {
                 double pinlength = pin.Length;
@@ -554,7 +554,7 @@ namespace Renrano.Converter.UL
                 switch (pinlengthtext)
                 {
                     default:
-                        pindata = (Pin)bq.Clone(true);
+                        pindata = (Pin)pcbPad.Clone(true);
                         break;
                     case "1":
                     case "2":
@@ -563,7 +563,7 @@ namespace Renrano.Converter.UL
                     case "Length3_C":
                     case "Length3_D":
                     case "6":
-                        pindata = (Pin)bn.Clone(true);
+                        pindata = (Pin)symPin1031.Clone(true);
                         break;
                 }
 

@@ -16,27 +16,27 @@ namespace Renrano.Converter.UL
         /// Initialize of LayerInterconverter;
         /// </summary>
         /// <param name="document"></param>
-        private void cc(ULXmlDocument document)
+        private void InitializeLayerMap(ULXmlDocument document)
         {
             // Rebuilds the layer map from scratch for each document, keyed by layer style name.
             // Each value holds the layer number, the layer type and a usable flag, which starts
             // out true.
-            bw = new Utility.Collection.SafetyDictionary<string, Utility.Pair<int, string, bool>>();
+            layerMap = new Utility.Collection.SafetyDictionary<string, Utility.Pair<int, string, bool>>();
 
             foreach (ULXmlNode_LayerStyle layerStyle in document.LayerStyles)
             {
-                bw.Add(layerStyle.Name, new Utility.Pair<int, string, bool>(layerStyle.Layer, layerStyle.LayerType, true));
+                layerMap.Add(layerStyle.Name, new Utility.Pair<int, string, bool>(layerStyle.Layer, layerStyle.LayerType, true));
             }
         }
 
-        private bool ns(string layerName)
+        private bool IsUsableLayer(string layerName)
         {
             // A layer counts as usable only when it was registered from the document's layer
             // styles and its third pair value is true.
-            return bw.ContainsKey(layerName) && bw[layerName].Type3;
+            return layerMap.ContainsKey(layerName) && layerMap[layerName].Type3;
         }
 
-        private void cb(ULXmlDocument document, ULXmlNode_PCBFootPrint footPrintNode, PCB.FootPrint footPrint)
+        private void AddFootPrintGraphics(ULXmlDocument document, ULXmlNode_PCBFootPrint footPrintNode, PCB.FootPrint footPrint)
         {
             foreach (IULXmlNode_IFootPrintChild child in footPrintNode.Childs)
             {
@@ -46,9 +46,9 @@ namespace Renrano.Converter.UL
                         {
                             // Polygons are added only when their layer is registered; a null
                             // result from the converter is ignored.
-                            if (ns(polygonNode.Layer))
+                            if (IsUsableLayer(polygonNode.Layer))
                             {
-                                PCB.AbstractVoid area = cb(polygonNode);
+                                PCB.AbstractVoid area = ConvertPolygon(polygonNode);
                                 if (area != null)
                                 {
                                     footPrint.SharedInnerObjects.Add(area);
@@ -61,11 +61,11 @@ namespace Renrano.Converter.UL
                         {
                             // Lines on unregistered layers, COMPONENT_OUTLINE or TOP_GLUE are
                             // skipped; continue moves to the next child without adding anything.
-                            if (!ns(lineNode.Layer) || lineNode.Layer == "COMPONENT_OUTLINE" || lineNode.Layer == "TOP_GLUE") {
+                            if (!IsUsableLayer(lineNode.Layer) || lineNode.Layer == "COMPONENT_OUTLINE" || lineNode.Layer == "TOP_GLUE") {
                                 continue;
                             }
 
-                            PCB.Line pcbLine = cb(lineNode);
+                            PCB.Line pcbLine = CreatePcbLine(lineNode);
                             if (pcbLine != null) {
                                 footPrint.SharedInnerObjects.Add(pcbLine);
                             }
@@ -74,11 +74,11 @@ namespace Renrano.Converter.UL
                         }
                     case ULXmlNode_PCBArc arcNode:
                         {
-                            if (!ns(arcNode.Layer) || arcNode.Layer == "COMPONENT_OUTLINE" || arcNode.Layer == "TOP_GLUE") {
+                            if (!IsUsableLayer(arcNode.Layer) || arcNode.Layer == "COMPONENT_OUTLINE" || arcNode.Layer == "TOP_GLUE") {
                                 continue;
                             }
 
-                            PCB.Arc pcbArc = cb(arcNode);
+                            PCB.Arc pcbArc = ConvertArc(arcNode);
                             if (pcbArc != null) {
                                 footPrint.SharedInnerObjects.Add(pcbArc);
                             }
@@ -90,12 +90,12 @@ namespace Renrano.Converter.UL
                             // Text on PCB_DESIGNER_DATA is kept even when that layer is not
                             // registered. COMPONENT_OUTLINE and TOP_GLUE text is always dropped.
                             // The && binds tighter than ||, so the first pair is tested together.
-                            if (!ns(textNode.Layer) && textNode.Layer != "PCB_DESIGNER_DATA" || textNode.Layer == "COMPONENT_OUTLINE" || textNode.Layer == "TOP_GLUE")
+                            if (!IsUsableLayer(textNode.Layer) && textNode.Layer != "PCB_DESIGNER_DATA" || textNode.Layer == "COMPONENT_OUTLINE" || textNode.Layer == "TOP_GLUE")
                             {
                                 continue;
                             }
 
-                            PCB.Text pcbText = cb(document, textNode);
+                            PCB.Text pcbText = ConvertText(document, textNode);
                             if (pcbText == null) {
                                 continue;
                             }
@@ -116,7 +116,7 @@ namespace Renrano.Converter.UL
         /// Create UL-ATTRIBUTE for Renrano.
         /// </summary>
         /// <returns></returns>
-        private PCB.AttributeText nw()
+        private PCB.AttributeText CreateReferenceAttribute()
         {
             string fontName = "Default";
             string attributeName = Type.DefinitionedAttribute.Reference.ToString();
@@ -135,8 +135,8 @@ namespace Renrano.Converter.UL
             int angle = 1;
             string content = "{PartName}";
 
-            // Takes a new ID from bx on every call.
-            PCB.AttributeText result = new PCB.AttributeText(bx++, attributeName, designator, fontName, isVisible, pointX, pointY, width, height, layer, outlineWidth, isMirror, false, default(bool), Type.TextType.Outline, borderWidth, align, angle, content);
+            // Takes a new ID from nextID on every call.
+            PCB.AttributeText result = new PCB.AttributeText(nextID++, attributeName, designator, fontName, isVisible, pointX, pointY, width, height, layer, outlineWidth, isMirror, false, default(bool), Type.TextType.Outline, borderWidth, align, angle, content);
 
             return result;
         }
@@ -146,17 +146,17 @@ namespace Renrano.Converter.UL
         /// </summary>
         /// <param name="padStyle"></param>
         /// <returns></returns>
-        private PCB.PadStack cc(ULXmlNode_PCBPadStyle padStyle)
+        private PCB.PadStack CreateThroughHolePadStack(ULXmlNode_PCBPadStyle padStyle)
         {
-            // Every new object takes the next ID from bx, so IDs depend on the order objects are
+            // Every new object takes the next ID from nextID, so IDs depend on the order objects are
             // created.
             PCB.PadStack padStack = new PCB.PadStack(0L, 0L);
-            padStack.ID = bx++;
+            padStack.ID = nextID++;
             padStack.NetName = string.Empty;
 
             foreach (ULXmlNode_PCBPadShape padShape in padStyle.PadShapes)
             {
-                PCB.AbstractPad abstractPad = cb(padShape, true);
+                PCB.AbstractPad abstractPad = ConvertPad(padShape, true);
                 abstractPad.ParentData = padStack;
                 padStack.SharedInnerObjects.Add(abstractPad);
             }
@@ -170,11 +170,11 @@ namespace Renrano.Converter.UL
             {
                 // A style with its own hole shape builds the drill from that shape; otherwise a
                 // round drill is made from the hole size.
-                abstractDrill = cb(padStyle.HoleShape, padStyle.Plated, topPad, backPad);
+                abstractDrill = ConvertDrill(padStyle.HoleShape, padStyle.Plated, topPad, backPad);
             }
             else
             {
-                abstractDrill = cb(padStyle, topPad, backPad);
+                abstractDrill = CreateRoundDrill(padStyle, topPad, backPad);
             }
             // The drill is added after the pads, so the pad lookups above only see pads.
             abstractDrill.ParentData = padStack;
@@ -188,15 +188,15 @@ namespace Renrano.Converter.UL
         /// </summary>
         /// <param name="padStyle"></param>
         /// <returns></returns>
-        private PCB.PadStack cd(ULXmlNode_PCBPadStyle padStyle)
+        private PCB.PadStack CreateSmdPadStack(ULXmlNode_PCBPadStyle padStyle)
         {
             PCB.PadStack padStack = new PCB.PadStack(0L, 0L);
-            padStack.ID = bx++;
+            padStack.ID = nextID++;
             padStack.NetName = string.Empty;
 
             foreach (ULXmlNode_PCBPadShape padShape in padStyle.PadShapes)
             {
-                PCB.AbstractPad abstractPad = cb(padShape, false);
+                PCB.AbstractPad abstractPad = ConvertPad(padShape, false);
                 abstractPad.ParentData = padStack;
                 padStack.SharedInnerObjects.Add(abstractPad);
             }
@@ -210,10 +210,10 @@ namespace Renrano.Converter.UL
         /// <param name="topPad"></param>
         /// <param name="backPad"></param>
         /// <returns></returns>
-        private PCB.AbstractDrill cb(ULXmlNode_PCBPadStyle padStyle, PCB.AbstractPad topPad, PCB.AbstractPad backPad)
+        private PCB.AbstractDrill CreateRoundDrill(ULXmlNode_PCBPadStyle padStyle, PCB.AbstractPad topPad, PCB.AbstractPad backPad)
         {
-            long diameter = cb(padStyle.Holesize);
-            diameter = cb(diameter);
+            long diameter = ToDU(padStyle.Holesize);
+            diameter = RoundDown(diameter);
 
             long plusTolerance = Utility.Converter.UnitConverterD.Mm2Du(0d);
             long minusTolerance = Utility.Converter.UnitConverterD.Mm2Du(0d);
@@ -231,17 +231,17 @@ namespace Renrano.Converter.UL
             {
                 plated = false;
                 Console.WriteLine("DrillHole Diameter is bigger than PadStack Diameter at {0}", padStyle.Name);
-                bz |= 4;
+                warningFlags |= 4;
             }
 
             if (backPad != null && diameter >= backPad.SharedDiameter)
             {
                 plated = false;
                 Console.WriteLine("DrillHole Diameter is bigger than PadStack Diameter at {0}", padStyle.Name);
-                bz |= 4;
+                warningFlags |= 4;
             }
 
-            return new PCB.RoundDrill(bx++, diameter, plusTolerance, minusTolerance, plated);
+            return new PCB.RoundDrill(nextID++, diameter, plusTolerance, minusTolerance, plated);
         }
 
         /// <summary>
@@ -250,7 +250,7 @@ namespace Renrano.Converter.UL
         /// <param name="document"></param>
         /// <param name="footPrintNode"></param>
         /// <param name="footPrint"></param>
-        private void cc(ULXmlDocument document, ULXmlNode_PCBFootPrint footPrintNode, PCB.FootPrint footPrint)
+        private void AddPadStacks(ULXmlDocument document, ULXmlNode_PCBFootPrint footPrintNode, PCB.FootPrint footPrint)
         {
             foreach (ULXmlNode_PCBPin pinNode in from child in footPrintNode.Childs.OfType<ULXmlNode_PCBPin>() select child)
             {
@@ -259,11 +259,11 @@ namespace Renrano.Converter.UL
                 if (pinNode.Style == "")
                 {
                     Console.WriteLine("No UL-PadStyle found on {0}", footPrint.Name);
-                    bz |= 1;
+                    warningFlags |= 1;
                     continue;
                 }
 
-                PCB.PadStack padStack = cb(document, pinNode);
+                PCB.PadStack padStack = ConvertPin(document, pinNode);
                 footPrint.SharedInnerObjects.Add(padStack);
             }
         }
@@ -273,34 +273,34 @@ namespace Renrano.Converter.UL
         /// </summary>
         /// <param name="polygonNode"></param>
         /// <returns></returns>
-        private PCB.AbstractVoid cc(ULXmlNode_PCBPolygon polygonNode)
+        private PCB.AbstractVoid CreateAssemblyAreaOrPolygon(ULXmlNode_PCBPolygon polygonNode)
         {
             // BOARD_GEOMETRY and TOP_PASTE polygons become assembly areas that carry the component
-            // height ca. Any other layer becomes a plain polygon.
+            // height assemblyHeight. Any other layer becomes a plain polygon.
             if (Utility.Extension.Object_.EqualsAny(polygonNode.Layer, "BOARD_GEOMETRY", "TOP_PASTE"))
             {
                 PCB.AssemblyArea assemblyArea = new PCB.AssemblyArea();
-                assemblyArea.ID = bx++;
-                assemblyArea.Layer = bw[polygonNode.Layer].Type1;
-                assemblyArea.Height = ca;
+                assemblyArea.ID = nextID++;
+                assemblyArea.Layer = layerMap[polygonNode.Layer].Type1;
+                assemblyArea.Height = assemblyHeight;
 
                 foreach (ULXmlNode_PCBPoint point in polygonNode.Points)
                 {
-                    assemblyArea.SharedPathVertexes.Add(new PCB.LinePathVertex(cb(point.X), cb(point.Y)));
+                    assemblyArea.SharedPathVertexes.Add(new PCB.LinePathVertex(ToDU(point.X), ToDU(point.Y)));
                 }
                 return assemblyArea;
             }
 
             PCB.Polygon polygon = new PCB.Polygon();
-            polygon.ID = bx++;
-            polygon.Layer = bw[polygonNode.Layer].Type1;
+            polygon.ID = nextID++;
+            polygon.Layer = layerMap[polygonNode.Layer].Type1;
             // Uses the layer type from the style when it is set, and otherwise falls back to the
             // layer name.
-            polygon.LayerType = ((bw[polygonNode.Layer].Type2 != "") ? bw[polygonNode.Layer].Type2 : polygonNode.Layer);
+            polygon.LayerType = ((layerMap[polygonNode.Layer].Type2 != "") ? layerMap[polygonNode.Layer].Type2 : polygonNode.Layer);
 
             foreach (ULXmlNode_PCBPoint point in polygonNode.Points)
             {
-                polygon.SharedPathVertexes.Add(new PCB.LinePathVertex(cb(point.X), cb(point.Y)));
+                polygon.SharedPathVertexes.Add(new PCB.LinePathVertex(ToDU(point.X), ToDU(point.Y)));
             }
             return polygon;
         }
@@ -310,11 +310,11 @@ namespace Renrano.Converter.UL
         /// </summary>
         /// <param name="polygonNode"></param>
         /// <returns></returns>
-        private PCB.AbstractVoid cd(ULXmlNode_PCBPolygon polygonNode)
+        private PCB.AbstractVoid CreateRestrictedArea(ULXmlNode_PCBPolygon polygonNode)
         {
             // Returns null when the layer has no entry in the map. Layers that match none of the
             // keep-out patterns also give null, and callers skip null.
-            var layerEntry = bw[polygonNode.Layer];
+            var layerEntry = layerMap[polygonNode.Layer];
             if (layerEntry == null)
             {
                 return null;
@@ -325,13 +325,13 @@ namespace Renrano.Converter.UL
             if (polygonNode.Layer.Contains("*KEEP-OUT"))
             {
                 PCB.ComponentRestrictedArea componentArea = new PCB.ComponentRestrictedArea();
-                componentArea.ID = bx++;
-                componentArea.Layer = bw[polygonNode.Layer].Type1;
+                componentArea.ID = nextID++;
+                componentArea.Layer = layerMap[polygonNode.Layer].Type1;
                 componentArea.SharedFilledType = Type.FilledType.Bdiagonal;
 
                 foreach (ULXmlNode_PCBPoint point in polygonNode.Points)
                 {
-                    componentArea.SharedPathVertexes.Add(new PCB.LinePathVertex(cb(point.X), cb(point.Y)));
+                    componentArea.SharedPathVertexes.Add(new PCB.LinePathVertex(ToDU(point.X), ToDU(point.Y)));
                 }
                 return componentArea;
             }
@@ -339,13 +339,13 @@ namespace Renrano.Converter.UL
             if (polygonNode.Layer.Contains("*HKeep-out"))
             {
                 PCB.RouteRestrictedArea routeArea = new PCB.RouteRestrictedArea();
-                routeArea.ID = bx++;
-                routeArea.Layer = bw[polygonNode.Layer].Type1;
+                routeArea.ID = nextID++;
+                routeArea.Layer = layerMap[polygonNode.Layer].Type1;
                 routeArea.SharedFilledType = Type.FilledType.Bdiagonal;
 
                 foreach (ULXmlNode_PCBPoint point in polygonNode.Points)
                 {
-                    routeArea.SharedPathVertexes.Add(new PCB.LinePathVertex(cb(point.X), cb(point.Y)));
+                    routeArea.SharedPathVertexes.Add(new PCB.LinePathVertex(ToDU(point.X), ToDU(point.Y)));
                 }
                 return routeArea;
             }
@@ -353,13 +353,13 @@ namespace Renrano.Converter.UL
             if (polygonNode.Layer.Contains("*HKeep-in"))
             {
                 PCB.DrillRestrictedArea drillArea = new PCB.DrillRestrictedArea();
-                drillArea.ID = bx++;
-                drillArea.Layer = bw[polygonNode.Layer].Type1;
+                drillArea.ID = nextID++;
+                drillArea.Layer = layerMap[polygonNode.Layer].Type1;
                 drillArea.SharedFilledType = Type.FilledType.Bdiagonal;
 
                 foreach (ULXmlNode_PCBPoint point in polygonNode.Points)
                 {
-                    drillArea.SharedPathVertexes.Add(new PCB.LinePathVertex(cb(point.X), cb(point.Y)));
+                    drillArea.SharedPathVertexes.Add(new PCB.LinePathVertex(ToDU(point.X), ToDU(point.Y)));
                 }
                 return drillArea;
             }
@@ -367,12 +367,12 @@ namespace Renrano.Converter.UL
             return null;
         }
 
-        private void nt(PCB.FootPrint footPrint)
+        private void SetupAssemblyAreas(PCB.FootPrint footPrint)
         {
             // For SamacSys, when the footprint has no assembly area yet, one is built from the
             // bounding rectangle of all objects on the ASSEMBLY_AREA layer. It is placed on layer
-            // 1 with height ca.
-            if (bl == LibraryProviders.SamacSys)
+            // 1 with height assemblyHeight.
+            if (provider == LibraryProviders.SamacSys)
             {
                 bool isHeightEquallyAssemblyAreaLayer = footPrint.AnyAssemlbyArea();
                 if (!isHeightEquallyAssemblyAreaLayer)
@@ -386,7 +386,7 @@ namespace Renrano.Converter.UL
                             maximalAreaBuilder.AddArea(areaObject.GetArea());
                         }
                         PointL[] outlines = Utility.Extension.RectangleL_.GetOutlines(maximalAreaBuilder.Build());
-                        PCB.AssemblyArea assemblyArea = new PCB.AssemblyArea(bx++, ca, 1);
+                        PCB.AssemblyArea assemblyArea = new PCB.AssemblyArea(nextID++, assemblyHeight, 1);
                         PointL[] array = outlines;
                         for (int i = 0; i < array.Length; i++)
                         {
@@ -403,11 +403,11 @@ namespace Renrano.Converter.UL
 
             // A height of zero or less leaves the existing layer-1 assembly area heights
             // unchanged.
-            if (ca > 0L)
+            if (assemblyHeight > 0L)
             {
                 foreach (PCB.AssemblyArea assemblyArea in footPrint.SharedInnerObjects.AssemblyAreas.OfType<PCB.AssemblyArea>().Where(a => a.Layer == 1))
                 {
-                    assemblyArea.Height = ca;
+                    assemblyArea.Height = assemblyHeight;
                 }
             }
         }
@@ -416,9 +416,9 @@ namespace Renrano.Converter.UL
         /// Move the FootPrint to the center of its PadStacks for the providers which need it.
         /// </summary>
         /// <param name="footPrint">FootPrint</param>
-        private void cc(PCB.FootPrint footPrint)
+        private void CenterOnPadStacksIfNeeded(PCB.FootPrint footPrint)
         {
-            var provider = bl;
+            var provider = this.provider;
             // Only providers whose enum values lie from SamacSys to RenranoConvert inclusive are
             // recentred. This depends on the order of the enum members.
             if (provider < LibraryProviders.SamacSys || provider > LibraryProviders.RenranoConvert)
@@ -426,14 +426,14 @@ namespace Renrano.Converter.UL
                 return;
             }
 
-            cd(footPrint);
+            CenterOnPadStacks(footPrint);
         }
 
         /// <summary>
         /// Move the FootPrint so that the center of its PadStacks is at the origin.
         /// </summary>
         /// <param name="footPrint">FootPrint</param>
-        private void cd(PCB.FootPrint footPrint)
+        private void CenterOnPadStacks(PCB.FootPrint footPrint)
         {
             // The centre is taken from the bounding box of pad stack centres only, but every
             // object is moved by the same offset so their relative placement is kept.
@@ -452,24 +452,24 @@ namespace Renrano.Converter.UL
             }
         }
 
-        private void ce(PCB.FootPrint footPrint)
+        private void AddAutoDimensions(PCB.FootPrint footPrint)
         {
-            switch (bl)
+            switch (provider)
             {
                 case LibraryProviders.SamacSys:
                 case LibraryProviders.RenranoConvert:
                     {
-                        new ULConverter_AutoDimension().Execute(ref footPrint, bl);
+                        new ULConverter_AutoDimension().Execute(ref footPrint, provider);
                         break;
                     }
             }
         }
 
-        private void cb(ULXmlDocument document, PCB.FootPrint footPrint)
+        private void AddReferenceText(ULXmlDocument document, PCB.FootPrint footPrint)
         {
             // The reference text is placed at the footprint centre, so this should run after the
             // footprint has been moved.
-            PCB.AttributeText reference = nw();
+            PCB.AttributeText reference = CreateReferenceAttribute();
             reference.PointX = footPrint.CenterPoint().X;
             reference.PointY = footPrint.CenterPoint().Y;
 
@@ -495,7 +495,7 @@ namespace Renrano.Converter.UL
         /// Cast fractional coordinates to integer for matching the Destigation filetype(mm).
         /// </summary>
         /// <param name="footPrint"></param>
-        private void cf(PCB.FootPrint footPrint)
+        private void RoundPadStackPositions(PCB.FootPrint footPrint)
         {
             // Rounds each pad stack position to the nearest multiple of 1000000 units, half away
             // from zero. Integer division truncates toward zero, so negatives subtract the half
@@ -543,21 +543,21 @@ namespace Renrano.Converter.UL
         /// <summary>
         /// Manage ULXmlNode_SCHCompPin.
         /// </summary>
-        private class b
+        private class GatePins
         {
             /// <summary>
             /// Gate.
             /// </summary>
-            public int cg;
+            public int gate;
 
             /// <summary>
             /// Pins.
             /// </summary>
-            public List<ULXmlNode_SCHCompPin> ch = new List<ULXmlNode_SCHCompPin>();
+            public List<ULXmlNode_SCHCompPin> pins = new List<ULXmlNode_SCHCompPin>();
 
-            public b(int p)
+            public GatePins(int p)
             {
-                cg = p;
+                gate = p;
             }
 
         }

@@ -22,23 +22,23 @@ public partial class ULConverter : IDisposable
 	/// </summary>
 	private Arc ConvertArc(ULXmlNode_PCBArc ulXmlNode_PCBArc)
 	{
-		int type = (bw[ulXmlNode_PCBArc.Layer] as Pair<int>).Type1;
+		int type = (layerMap[ulXmlNode_PCBArc.Layer] as Pair<int>).Type1;
 		// Both lookups cast the same layer-map entry; a non-empty second value replaces the source
 		// layer name, an empty one keeps the source name.
-		bool format = (bw[ulXmlNode_PCBArc.Layer] as Pair<int,string>).Type2 != "";
-		string layer = format ? (bw[ulXmlNode_PCBArc.Layer] as Pair<int, string>).Type2 : ulXmlNode_PCBArc.Layer;
+		bool format = (layerMap[ulXmlNode_PCBArc.Layer] as Pair<int,string>).Type2 != "";
+		string layer = format ? (layerMap[ulXmlNode_PCBArc.Layer] as Pair<int, string>).Type2 : ulXmlNode_PCBArc.Layer;
 		LineType lineType = LineType.Solid;
 		// A zero-width arc on the ul_sg layer gets a 0.2 mm width instead, so it is not created
 		// with no width.
-		long thickness = ((layer == Messages.ul_sg && ulXmlNode_PCBArc.Width == 0.0) ? UnitConverterD.Mm2Du(0.2) : cb(ulXmlNode_PCBArc.Width));
-		long startAngle = cc(ulXmlNode_PCBArc.StartAngle);
-		long sweepAngle = cc(ulXmlNode_PCBArc.SweepAngle);
+		long thickness = ((layer == Messages.ul_sg && ulXmlNode_PCBArc.Width == 0.0) ? UnitConverterD.Mm2Du(0.2) : ToDU(ulXmlNode_PCBArc.Width));
+		long startAngle = ToAngle(ulXmlNode_PCBArc.StartAngle);
+		long sweepAngle = ToAngle(ulXmlNode_PCBArc.SweepAngle);
 		// The end angle is start plus sweep, normalized; a negative sweep marks the arc as running
 		// the other way.
 		long endAngle = Renrano.Utility.Math.Instance.NormalizeAngle(startAngle + sweepAngle);
-		long centerX = cb(ulXmlNode_PCBArc.OriginX);
-		long centerY = cb(ulXmlNode_PCBArc.OriginY);
-		long radius = cb(ulXmlNode_PCBArc.Radius);
+		long centerX = ToDU(ulXmlNode_PCBArc.OriginX);
+		long centerY = ToDU(ulXmlNode_PCBArc.OriginY);
+		long radius = ToDU(ulXmlNode_PCBArc.Radius);
 		bool isClockwise = sweepAngle < 0;
 		ArcMath.AngleArcToPointArc(centerX, centerY, radius, startAngle, endAngle, isClockwise, out var startX, out var startY, out var endX, out var endY, out var bulge, out var isPointArcClockwise);
 		// The point form must keep the direction implied by the sweep sign; a mismatch aborts the
@@ -53,7 +53,7 @@ public partial class ULConverter : IDisposable
 		{
 			return null;
 		}
-		return new Arc(bx++, centerX, centerY, radius, startX, startY, endX, endY, lineType, thickness, isClockwise, type, layer);
+		return new Arc(nextID++, centerX, centerY, radius, startX, startY, endX, endY, lineType, thickness, isClockwise, type, layer);
 	}
 
 	
@@ -125,7 +125,7 @@ public partial class ULConverter : IDisposable
 			{
 				// Throws if the grid text is not a number in the current culture's format.
 				double gridValue = double.Parse(ulXmlNode_PCBText.Data);
-				ca = Long_.Floor(cb(gridValue), 7);
+				assemblyHeight = Long_.Floor(ToDU(gridValue), 7);
 			}
 			return null;
 		}
@@ -139,29 +139,29 @@ public partial class ULConverter : IDisposable
 		}
 		string fontName = Messages.qs_designator;
 		string data = ulXmlNode_PCBText.Data;
-		long height = cb(ulXmlNode_TextStyle.Height);
+		long height = ToDU(ulXmlNode_TextStyle.Height);
 		// A zero character width defaults to half the height, e.g. height 1000 gives width 500.
-		long charWidth = ((!(ulXmlNode_TextStyle.CharWidth == 0.0)) ? cb(ulXmlNode_TextStyle.CharWidth) : (height / 2));
+		long charWidth = ((!(ulXmlNode_TextStyle.CharWidth == 0.0)) ? ToDU(ulXmlNode_TextStyle.CharWidth) : (height / 2));
 		// Every converted text gets a fixed 0.1 mm value in this slot.
 		long textPitch = UnitConverterD.Mm2Du(0.1);
-		long strokeWidth = cb(ulXmlNode_TextStyle.StrokeWidth);
-		long originX = cb(ulXmlNode_PCBText.OriginX);
-		long originY = cb(ulXmlNode_PCBText.OriginY);
-		long rotation = cc(ulXmlNode_PCBText.Rotation);
+		long strokeWidth = ToDU(ulXmlNode_TextStyle.StrokeWidth);
+		long originX = ToDU(ulXmlNode_PCBText.OriginX);
+		long originY = ToDU(ulXmlNode_PCBText.OriginY);
+		long rotation = ToAngle(ulXmlNode_PCBText.Rotation);
 		bool flipped = ulXmlNode_PCBText.Flipped;
 		_ = ulXmlNode_PCBText.Hidden;
-		Align align = cb(ulXmlNode_PCBText.Justify);
-		int type = (bw[ulXmlNode_PCBText.Layer] as Pair<int>).Type1;
-		bool format = (bw[ulXmlNode_PCBText.Layer] as Pair<int, string>).Type2 != "";
-		string layer = (format ? (bw[ulXmlNode_PCBText.Layer] as Pair<int, string>).Type2 : ulXmlNode_PCBText.Layer);
-		return new Text(bx++, data, fontName, originX, originY, charWidth, height, rotation, strokeWidth, flipped, false, false, false, TextType.Outline, textPitch, align, type, layer);
+		Align align = ToAlign(ulXmlNode_PCBText.Justify);
+		int type = (layerMap[ulXmlNode_PCBText.Layer] as Pair<int>).Type1;
+		bool format = (layerMap[ulXmlNode_PCBText.Layer] as Pair<int, string>).Type2 != "";
+		string layer = (format ? (layerMap[ulXmlNode_PCBText.Layer] as Pair<int, string>).Type2 : ulXmlNode_PCBText.Layer);
+		return new Text(nextID++, data, fontName, originX, originY, charWidth, height, rotation, strokeWidth, flipped, false, false, false, TextType.Outline, textPitch, align, type, layer);
 	}
 
 	
 	private LinePathVertex ConvertPoint(ULXmlNode_PCBPoint ulXmlNode_PCBPoint)
 	{
-		long x = cb(ulXmlNode_PCBPoint.X);
-		long y = cb(ulXmlNode_PCBPoint.Y);
+		long x = ToDU(ulXmlNode_PCBPoint.X);
+		long y = ToDU(ulXmlNode_PCBPoint.Y);
 		return new LinePathVertex(x, y);
 	}
 
@@ -175,7 +175,7 @@ public partial class ULConverter : IDisposable
 		List<AbstractPathVertex> vertices = new List<AbstractPathVertex>();
 		foreach (ULXmlNode_PCBPoint point in ulXmlNode_PCBPolygon.Points)
 		{
-			vertices.Add(new LinePathVertex(cb(point.X), cb(point.Y)));
+			vertices.Add(new LinePathVertex(ToDU(point.X), ToDU(point.Y)));
 		}
 		if (OptimizePathCommand.Instance.Execute(vertices).Count <= 2)
 		{
@@ -184,11 +184,11 @@ public partial class ULConverter : IDisposable
 		// Only hatched and solid plane types are handled; any other type throws.
 		if (ulXmlNode_PCBPolygon.Type == Messages.ul_plane_hatching_circle)
 		{
-			return cc(ulXmlNode_PCBPolygon);
+			return CreateAssemblyAreaOrPolygon(ulXmlNode_PCBPolygon);
 		}
 		if (ulXmlNode_PCBPolygon.Type == Messages.ul_plane_solid)
 		{
-			return cd(ulXmlNode_PCBPolygon);
+			return CreateRestrictedArea(ulXmlNode_PCBPolygon);
 		}
 		throw new Exception(Messages.ex_argvoidfail);
 	}
@@ -196,35 +196,35 @@ public partial class ULConverter : IDisposable
 	
 	private AbstractPad ConvertPad(ULXmlNode_PCBPadShape ulXmlNode_PCBPadShape, bool isSurface)
 	{
-		long width = cb(ulXmlNode_PCBPadShape.Width);
-		long height = cb(ulXmlNode_PCBPadShape.Height);
-		// Values already passed through cb are passed through cb once more; that second step must
+		long width = ToDU(ulXmlNode_PCBPadShape.Width);
+		long height = ToDU(ulXmlNode_PCBPadShape.Height);
+		// Values already passed through ToDU are passed through RoundDown once more; that second step must
 		// stay in step with ConvertDrill, which does the same.
-		width = cb(width);
-		height = cb(height);
+		width = RoundDown(width);
+		height = RoundDown(height);
 		int stackMode = 0;
 		int segment = 0;
-		int type = (bw[ulXmlNode_PCBPadShape.Layer] as Pair<int>).Type1;
-		string layer = (((bw[ulXmlNode_PCBPadShape.Layer] as Pair<int, string>).Type2 != "") ? (bw[ulXmlNode_PCBPadShape.Layer] as Pair<int, string>).Type2 : ulXmlNode_PCBPadShape.Layer);
+		int type = (layerMap[ulXmlNode_PCBPadShape.Layer] as Pair<int>).Type1;
+		string layer = (((layerMap[ulXmlNode_PCBPadShape.Layer] as Pair<int, string>).Type2 != "") ? (layerMap[ulXmlNode_PCBPadShape.Layer] as Pair<int, string>).Type2 : ulXmlNode_PCBPadShape.Layer);
 		switch (ulXmlNode_PCBPadShape.Shape)
 		{
 		// The shape names map to pad classes as written here; changing one mapping changes how
 		// every imported pad of that shape is built.
 		case "Square":
 		case "Rounded_Square":
-			return new RectanglePad(bx++, width, height, stackMode, segment, 0L, type, layer);
+			return new RectanglePad(nextID++, width, height, stackMode, segment, 0L, type, layer);
 		case "Round":
-			return new SquarePad(bx++, width, stackMode, segment, 0L, type, layer);
+			return new SquarePad(nextID++, width, stackMode, segment, 0L, type, layer);
 		case "Annulus":
-			return new RoundPad(bx++, width, stackMode, segment, type, layer);
+			return new RoundPad(nextID++, width, stackMode, segment, type, layer);
 		case "Octagon":
-			return new OblongPad(bx++, width, height, stackMode, segment, type, layer);
+			return new OblongPad(nextID++, width, height, stackMode, segment, type, layer);
 		case "Cloud":
 		{
-			CustomPad customPad = new CustomPad(bx++, stackMode, segment, type, layer);
+			CustomPad customPad = new CustomPad(nextID++, stackMode, segment, type, layer);
 			foreach (ULXmlNode_PCBPoint point in ulXmlNode_PCBPadShape.Points)
 			{
-				customPad.SharedPathVertexes.Add(new LinePathVertex(cb(point.X), cb(point.Y)));
+				customPad.SharedPathVertexes.Add(new LinePathVertex(ToDU(point.X), ToDU(point.Y)));
 			}
 			return customPad;
 		}
@@ -240,10 +240,10 @@ public partial class ULConverter : IDisposable
 	/// </summary>
 	private AbstractDrill ConvertDrill(ULXmlNode_PCBHoleShape ulXmlNode_PCBHoleShape, bool isSlotHole, AbstractPad surface_Top, AbstractPad surface_Back)
 	{
-		long width = cb(ulXmlNode_PCBHoleShape.Width);
-		long height = cb(ulXmlNode_PCBHoleShape.Height);
-		width = cb(width);
-		height = cb(height);
+		long width = ToDU(ulXmlNode_PCBHoleShape.Width);
+		long height = ToDU(ulXmlNode_PCBHoleShape.Height);
+		width = RoundDown(width);
+		height = RoundDown(height);
 		// Both offsets are always zero mm.
 		long plusTolerance = Renrano.Utility.Converter.UnitConverterD.Mm2Du(0);
 		long minusTolerance = Renrano.Utility.Converter.UnitConverterD.Mm2Du(0);
@@ -256,13 +256,13 @@ public partial class ULConverter : IDisposable
 		{
 		case "Square":
 		case "Rounded_Square":
-			return new RectangleDrill(bx++, width, height, plusTolerance, minusTolerance, union);
+			return new RectangleDrill(nextID++, width, height, plusTolerance, minusTolerance, union);
 		case "Round":
-			return new SquareDrill(bx++, width, plusTolerance, minusTolerance, union);
+			return new SquareDrill(nextID++, width, plusTolerance, minusTolerance, union);
 		case "Octagon":
-			return new RoundDrill(bx++, width, plusTolerance, minusTolerance, union);
+			return new RoundDrill(nextID++, width, plusTolerance, minusTolerance, union);
 		case "Slot":
-			return new SlotDrill(bx++, width, height, plusTolerance, minusTolerance, union);
+			return new SlotDrill(nextID++, width, height, plusTolerance, minusTolerance, union);
 		default:
 			throw new Exception(Messages.ex_argdrillfail);
 		}
@@ -277,10 +277,10 @@ public partial class ULConverter : IDisposable
 		switch (ulXmlNode_PCBPadStyle.GetPadType())
 		{
 		case Padtype.ThroughHole:
-			result = cc(ulXmlNode_PCBPadStyle);
+			result = CreateThroughHolePadStack(ulXmlNode_PCBPadStyle);
 			break;
 		case Padtype.SMD:
-			result = cd(ulXmlNode_PCBPadStyle);
+			result = CreateSmdPadStack(ulXmlNode_PCBPadStyle);
 			break;
 		default:
 			throw new Exception(Messages.ex_argstackfail);
@@ -298,9 +298,9 @@ public partial class ULConverter : IDisposable
 		ULXmlNode_PCBPadStyle ulXmlNode_PCBPadStyle = ulXmlDocument_LibraryPackage.AtPadStyleName(ulXmlNode_PCBPin.Style);
 		PadStack padStack = ConvertPadStack(ulXmlNode_PCBPadStyle);
 		padStack.SharedPinNo = ulXmlNode_PCBPin.Name;
-		padStack.CenterX = cb(ulXmlNode_PCBPin.OriginX);
-		padStack.CenterY = cb(ulXmlNode_PCBPin.OriginY);
-		padStack.Angle = cc(ulXmlNode_PCBPin.Rotation);
+		padStack.CenterX = ToDU(ulXmlNode_PCBPin.OriginX);
+		padStack.CenterY = ToDU(ulXmlNode_PCBPin.OriginY);
+		padStack.Angle = ToAngle(ulXmlNode_PCBPin.Rotation);
 		return padStack;
 	}
 
@@ -311,18 +311,18 @@ public partial class ULConverter : IDisposable
 	/// </summary>
 	private FootPrint ConvertFootPrint(ULXmlDocument ulXmlDocument_Library, ULXmlNode_PCBFootPrint ulXmlNode_PCBFootPrint)
 	{
-		FootPrint result = new FootPrint(bx++)
+		FootPrint result = new FootPrint(nextID++)
 		{
 			Name = ulXmlNode_PCBFootPrint.Name,
 			SharedVisibleSilk = true
 		};
-		cb(ulXmlDocument_Library, ulXmlNode_PCBFootPrint, result);
-		cc(ulXmlDocument_Library, ulXmlNode_PCBFootPrint, result);
-		cf(result);
-		nt(result);
-		cc(result);
-		cb(ulXmlDocument_Library, result);
-		ce(result);
+		AddFootPrintGraphics(ulXmlDocument_Library, ulXmlNode_PCBFootPrint, result);
+		AddPadStacks(ulXmlDocument_Library, ulXmlNode_PCBFootPrint, result);
+		RoundPadStackPositions(result);
+		SetupAssemblyAreas(result);
+		CenterOnPadStacksIfNeeded(result);
+		AddReferenceText(ulXmlDocument_Library, result);
+		AddAutoDimensions(result);
 		return result;
 	}
 }

@@ -24,7 +24,7 @@ namespace Renrano.Converter.UL
         /// </summary>
         void SetPinVisibility(ULXmlDocument document, SortedDictionary<int, HashSet<ULXmlNode_SCHComponent_AttachedSymbol>> groups, string symbolName, ULXmlNode_SCHCompPin compPin, LibraryHasPin libraryPin)
         {
-            switch (bl)
+            switch (provider)
             {
                 case LibraryProviders.Z:
                     // Non-polar symbols show the pin graphic only, whatever their names.
@@ -109,7 +109,7 @@ namespace Renrano.Converter.UL
                 {
                     // Attached symbols with no library ID are skipped, so gate numbers stay
                     // consecutive over the symbols that resolve.
-                    var id = br.GetID(attached.Name, false);
+                    var id = symbolIDGen.GetID(attached.Name, false);
                     if (id != null)
                     {
                         var gate = new LibraryHasGate()
@@ -141,20 +141,20 @@ namespace Renrano.Converter.UL
         /// </summary>
         void SetPinTextPosition(Pin pin, long offsetX, long offsetY, ULXmlNode_SCHText nameText, ULXmlNode_SCHText numberText)
         {
-            switch (bl)
+            switch (provider)
             {
                 case LibraryProviders.Z:
                     break;
                 default:
                     var numberAttribute = pin.GetInnerAttributeText("PinNo");
                     // Text positions are made relative to the pin by subtracting the pin offset.
-                    numberAttribute.SharedPointX = cb(numberText.OriginX) - offsetX;
-                    numberAttribute.SharedPointY = cb(numberText.OriginY) - offsetY;
-                    numberAttribute.SharedAlign = cb(numberText.Justify);
+                    numberAttribute.SharedPointX = ToDU(numberText.OriginX) - offsetX;
+                    numberAttribute.SharedPointY = ToDU(numberText.OriginY) - offsetY;
+                    numberAttribute.SharedAlign = ToAlign(numberText.Justify);
                     var nameAttribute = pin.GetInnerAttributeText("PinName");
-                    nameAttribute.SharedPointX = cb(nameText.OriginX) - offsetX;
-                    nameAttribute.SharedPointY = cb(nameText.OriginY) - offsetY;
-                    nameAttribute.SharedAlign = cb(nameText.Justify);
+                    nameAttribute.SharedPointX = ToDU(nameText.OriginX) - offsetX;
+                    nameAttribute.SharedPointY = ToDU(nameText.OriginY) - offsetY;
+                    nameAttribute.SharedAlign = ToAlign(nameText.Justify);
                     break;
             }
         }
@@ -670,7 +670,7 @@ namespace Renrano.Converter.UL
         IEnumerable<LibraryHasSpiceAttribute> CreateSpiceAttributes(ULXmlNode_SCHSymbol symbol)
         {
             //シンボルの端子数
-            var argc = ga(symbol.GetSchSymPins().Count());
+            var argc = FormatSpiceArgumentCount(symbol.GetSchSymPins().Count());
             var model = symbol.GetValue(ULXmlNode_SCHSymbol.Field.MODEL);
             var location = symbol.GetValue(ULXmlNode_SCHSymbol.Field.LOCATION);
 
@@ -766,17 +766,17 @@ namespace Renrano.Converter.UL
             var config = AbstractConfig.Current.State;
             config.Initialize();
             // The PCB object ID counter restarts at 1 for each document.
-            bx = 1;
+            nextID = 1;
             // Documents that are already converted and carry layer styles take a separate path;
             // all others are treated as a standard library.
-            if (bl == LibraryProviders.RenranoConvert && document.LayerStyles.Any())
+            if (provider == LibraryProviders.RenranoConvert && document.LayerStyles.Any())
             {
                 //変換済みCAD
-                cc(document);
+                InitializeLayerMap(document);
                 return;
             }
             //標準ライブラリ
-            nv();
+            InitializeStandardLayerMap();
         }
 
         /// <summary>
@@ -784,17 +784,17 @@ namespace Renrano.Converter.UL
         /// </summary>
         Data.PCB.Line CreatePcbLine(ULXmlNode_PCBLine source)
         {
-            var layerNo = bw[source.Layer].Type1;
+            var layerNo = layerMap[source.Layer].Type1;
             // An empty mapped layer name falls back to the source layer name.
-            var layerName = bw[source.Layer].Type2 != string.Empty ? bw[source.Layer].Type2 : source.Layer;
+            var layerName = layerMap[source.Layer].Type2 != string.Empty ? layerMap[source.Layer].Type2 : source.Layer;
             var lineType = LineType.Solid;
             // Zero-width lines on the interconnect layer get 0.2 mm so they remain visible; other
             // layers keep their converted width.
-            var width = layerName == LibraryConstants.RefLib_Interconnect && source.Width == 0 ? UnitConverterD.Mm2Du(0.2) : cb(source.Width);
-            var startX = cb(source.OriginX);
-            var startY = cb(source.OriginY);
-            var endX = cb(source.EndX);
-            var endY = cb(source.EndY);
+            var width = layerName == LibraryConstants.RefLib_Interconnect && source.Width == 0 ? UnitConverterD.Mm2Du(0.2) : ToDU(source.Width);
+            var startX = ToDU(source.OriginX);
+            var startY = ToDU(source.OriginY);
+            var endX = ToDU(source.EndX);
+            var endY = ToDU(source.EndY);
             // Zero-length lines return null, and callers must skip them; the ID counter advances
             // only for lines actually created.
             if (startX == endX)
@@ -804,7 +804,7 @@ namespace Renrano.Converter.UL
                     return null;
                 }
             }
-            var line = new Data.PCB.Line(bx++, startX, startY, endX, endY, lineType, width, layerNo, layerName);
+            var line = new Data.PCB.Line(nextID++, startX, startY, endX, endY, lineType, width, layerNo, layerName);
             return line;
         }
     }

@@ -60,7 +60,7 @@ namespace Renrano.Converter.UL
 			Convert_Iw(component, library);
 			// Convert_Iw(component, library) sets attributes before pins and symbols are built, for every
 			// provider.
-			switch (bl)
+			switch (provider)
 			{
 				case LibraryProviders.UltraLibrarian: Convert_UL(document, component, library); break;
 				default: Convert_Iw(document, component, library); break;
@@ -93,7 +93,7 @@ namespace Renrano.Converter.UL
 
 			// The main footprint is assigned and made active on top; alternates below are only
 			// assigned.
-			var foot = this.bt.GetID(component.FootPrint, false);
+			var foot = this.footPrintIDGen.GetID(component.FootPrint, false);
 			if (foot != null)
 			{
 				var f = new Header_objs(Header.Spatials.convert, Header.SubTypes.foot_prints, foot, null);
@@ -103,7 +103,7 @@ namespace Renrano.Converter.UL
 
 			foreach (var v in component.Childs.OfType<ULXmlNode_SCHComponent_AltFootPrint>())
 			{
-				foot = this.bt.GetID(v.Name, false);
+				foot = this.footPrintIDGen.GetID(v.Name, false);
 				if (foot != null)
 				{
 					var f = new Header_objs(Header.Spatials.convert, Header.SubTypes.foot_prints, foot, null);
@@ -112,13 +112,13 @@ namespace Renrano.Converter.UL
 			}
 
 			var lPart = library.Header as Renrano.Data.Web.Library;
-			// NaN or non-positive heights leave the part height unset; cb converts the value
+			// NaN or non-positive heights leave the part height unset; ToDU converts the value
 			// before storing.
 			if (!double.IsNaN(component.TopHeight) && component.TopHeight > 0)
-				lPart.MaxHeightTop = new ComponentHeight(is_enable: true, height: cb(component.TopHeight));
+				lPart.MaxHeightTop = new ComponentHeight(is_enable: true, height: ToDU(component.TopHeight));
 
 			if (!double.IsNaN(component.BottomHeight) && component.BottomHeight > 0)
-				lPart.MaxHeightBottom = new ComponentHeight(is_enable: true, height: cb(component.BottomHeight));
+				lPart.MaxHeightBottom = new ComponentHeight(is_enable: true, height: ToDU(component.BottomHeight));
 
 			return library;
 		}
@@ -136,9 +136,9 @@ namespace Renrano.Converter.UL
 			library.SetLibraryHasAttribute(DefinitionedAttribute.IsUnAnnotateReference.ToString(), false.ToString(), false);
 			library.SetLibraryHasAttribute(DefinitionedAttribute.IsHiddenGateNumber.ToString(), false.ToString(), false);
 
-			if (bl != LibraryProviders.RenranoConvert)
+			if (provider != LibraryProviders.RenranoConvert)
 			{
-				var property = bu.GetProperty(library.Name);
+				var property = attributes.GetProperty(library.Name);
 				library.SetLibraryHasAttribute(TXT_ATTR_001, property.Item2);
 				library.SetLibraryHasAttribute(TXT_ATTR_002, property.Item3);
 				library.SetLibraryHasAttribute(TXT_ATTR_003, property.Item4);

@@ -8,7 +8,7 @@ namespace Renrano.Converter.UL
     /// The converter's parts in ULConverter.DatabaseSetupAndStructConversion, .SymbolAndLibraryConversion,
     /// .SymbolAdjustmentsAndSpice, .PcbConversion, .PinNameMapping and .FootPrintBuilding name the state and
     /// unit helpers that ULConverter.cs
-    /// declares under other names (bl, br, bt, bu, bv, cb, cc, Conv, Conv_angle), and MakeQCOM calls
+    /// declares under other names (Conv, Conv_angle), and MakeQCOM calls
     /// the steps of those parts under other names (SetupLayer, CreateEnvironment, Convert of a
     /// footprint and of the symbol's pins and graphics); these hand on to them.
     /// </summary>
@@ -17,22 +17,22 @@ namespace Renrano.Converter.UL
         /// <summary>
         /// Layer map of the document: layer style name to (layer number, layer type, usable).
         /// </summary>
-        private SafetyDictionary<string, Pair<int, string, bool>> bw = new SafetyDictionary<string, Pair<int, string, bool>>();
+        private SafetyDictionary<string, Pair<int, string, bool>> layerMap = new SafetyDictionary<string, Pair<int, string, bool>>();
 
         /// <summary>
         /// Next id of a converted PCB object; ConvertDocument restarts it at 1.
         /// </summary>
-        private int bx;
+        private int nextID;
 
         /// <summary>
         /// Marks of what the footprint being converted holds (1, 4), set while its pads are read.
         /// </summary>
-        private int bz;
+        private int warningFlags;
 
         /// <summary>
         /// Height of the component's assembly area, from the footprint's height text.
         /// </summary>
-        private long ca;
+        private long assemblyHeight;
 
         private void SetupLayer(ULXmlDocument document) => ConvertDocument(document);
 
@@ -51,20 +51,6 @@ namespace Renrano.Converter.UL
         private Renrano.Data.Polygon Convert(ULXmlNode_SCHPolygon polygon) => ConvertTupleToPolygonStruct(polygon);
 
         private Renrano.Data.Text Convert(ULXmlNode_SCHText text) => ConvertTupleToTextStruct(text);
-
-        private LibraryProviders bl => provider;
-
-        private QMongoIDGen br => symbolIDGen;
-
-        private QMongoIDGen bt => footPrintIDGen;
-
-        private QAttributes bu { get => attributes; set => attributes = value; }
-
-        private QIDGen bv => qidGen;
-
-        private long cb(double p) => ToDU(p);
-
-        private long cc(double p) => ToAngle(p);
 
         private long Conv(double p) => ToDU(p);
 

@@ -9,35 +9,12 @@ namespace Renrano.Converter.UL
     /// <summary>
     /// More steps that ULConverter.DatabaseSetupAndStructConversion, .SymbolAndLibraryConversion,
     /// .PcbConversion and .FootPrintBuilding call under short names and ULConverter.cs and
-    /// .SymbolAdjustmentsAndSpice declare under readable ones. Overloads of cb/cc/Conv follow ULConverter.cs's unit helpers by
-    /// parameter type (double: ToDU, string: ToAlign, long: RoundDown); the template pins follow
-    /// ULConverter.cs's field order (bn: symPin1031, bq: pcbPad).
+    /// .SymbolAdjustmentsAndSpice declare under readable ones. Overloads of Conv follow ULConverter.cs's unit helpers by
+    /// parameter type (double: ToDU, string: ToAlign).
     /// </summary>
     public partial class ULConverter
     {
-        private Pin bn => symPin1031;
-
-        private Pin bq => pcbPad;
-
-        private Align cb(string p) => ToAlign(p);
-
         private Align Conv(string p) => ToAlign(p);
-
-        private long cb(long p) => RoundDown(p);
-
-        private PCB.AbstractVoid cb(ULXmlNode_PCBPolygon polygon) => ConvertPolygon(polygon);
-
-        private PCB.Line cb(ULXmlNode_PCBLine line) => CreatePcbLine(line);
-
-        private PCB.Arc cb(ULXmlNode_PCBArc arc) => ConvertArc(arc);
-
-        private PCB.Text cb(ULXmlDocument document, ULXmlNode_PCBText text) => ConvertText(document, text);
-
-        private PCB.AbstractPad cb(ULXmlNode_PCBPadShape padShape, bool isSurface) => ConvertPad(padShape, isSurface);
-
-        private PCB.AbstractDrill cb(ULXmlNode_PCBHoleShape holeShape, bool isSlotHole, PCB.AbstractPad top, PCB.AbstractPad back) => ConvertDrill(holeShape, isSlotHole, top, back);
-
-        private PCB.PadStack cb(ULXmlDocument document, ULXmlNode_PCBPin pin) => ConvertPin(document, pin);
 
         private void SetupMongoFiles(string path, ULXmlDocument document) => InitAttFile(path, document);
 
@@ -70,7 +47,7 @@ namespace Renrano.Converter.UL
         /// <summary>
         /// The SPICE argument count of a symbol with the given number of pins, as its attribute text.
         /// </summary>
-        private string ga(int pinCount) => pinCount.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        private string FormatSpiceArgumentCount(int pinCount) => pinCount.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
         /// <summary>
         /// OPEN: the extended SPICE attributes (XTND0, XTND2) take the symbol's pin order; what the

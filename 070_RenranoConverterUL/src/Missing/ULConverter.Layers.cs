@@ -7,13 +7,13 @@ namespace Renrano.Converter.UL
     {
         /// <summary>
         /// Layer map of a standard library (a document without layer styles), which ConvertDocument
-        /// sets up in place of the document's own (cc(document)). OPEN: the table of the standard
-        /// library's layers is not in the first commit; the map starts empty, so ns() treats every
+        /// sets up in place of the document's own (InitializeLayerMap(document)). OPEN: the table of the standard
+        /// library's layers is not in the first commit; the map starts empty, so IsUsableLayer() treats every
         /// layer as not usable.
         /// </summary>
-        private void nv()
+        private void InitializeStandardLayerMap()
         {
-            bw = new SafetyDictionary<string, Pair<int, string, bool>>();
+            layerMap = new SafetyDictionary<string, Pair<int, string, bool>>();
         }
 
         /// <summary>
