@@ -14,7 +14,5 @@ internal sealed partial class CommandResolver
 
     public OperationCommand GetMode(string name) => Create(name);
 
-    public OperationCommand gnb(string name) => Create(name);
-
     public OperationCommand this[string name] => Create(name);
 }

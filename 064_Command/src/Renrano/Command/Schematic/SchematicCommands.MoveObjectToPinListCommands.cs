@@ -30,7 +30,7 @@ namespace Renrano.Command.Schematic
                     // The command text is recorded before the edit runs, so the undo/replay
                     // history holds the action even if the dispatched operation throws partway.
                     commandManager.Library.Catetaker.EntryCommand(command, Data.Memento.CommandEntryType.Edit);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("Move") as MoveObjectCommand3).MoveObjectsByOffset(commandManager.Library, id, dx, dy, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("Move") as MoveObjectCommand3).MoveObjectsByOffset(commandManager.Library, id, dx, dy, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -78,7 +78,7 @@ namespace Renrano.Command.Schematic
                 {
                     var command = "MoveObjectToGroup(" + id.ToString() + "," + groupId.ToString() + ")";
                     commandManager.Library.Catetaker.EntryCommand(command, Data.Memento.CommandEntryType.Edit);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("GroupMove") as global::MoveObjectToGroupCommand).MoveObjectIntoGroup(commandManager.Library, id, groupId, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("GroupMove") as global::MoveObjectToGroupCommand).MoveObjectIntoGroup(commandManager.Library, id, groupId, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -109,7 +109,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("MoveToPCB") as MovePcbLibraryCommand3).ExecuteMovePcbLibrary(commandManager.Library, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("MoveToPCB") as MovePcbLibraryCommand3).ExecuteMovePcbLibrary(commandManager.Library, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -135,7 +135,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("MoveSelected") as MoveObjectsCommand).ExecuteMove(commandManager.Library, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("MoveSelected") as MoveObjectsCommand).ExecuteMove(commandManager.Library, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -158,7 +158,7 @@ namespace Renrano.Command.Schematic
                     // The cut flag is recorded under the ClipBoard entry type, because this
                     // overload takes part in cut and paste.
                     commandManager.Library.Catetaker.EntryCommand(command, Data.Memento.CommandEntryType.ClipBoard);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("MoveSelected") as MoveObjectsCommand).ExecuteMove(commandManager.Library, isCut, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("MoveSelected") as MoveObjectsCommand).ExecuteMove(commandManager.Library, isCut, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -185,7 +185,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute()
             {
-                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("NetInspector") as global::NetInspectorCommand).ExecuteNetInspector(commandManager.Library, commandManager.CurrentMode);
+                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("NetInspector") as global::NetInspectorCommand).ExecuteNetInspector(commandManager.Library, commandManager.CurrentMode);
                 return CommandResponse.Operated;
             }
             public string GetCommandString()
@@ -212,7 +212,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("AddNote") as NoteCommand2).PlaceNote(commandManager.Library, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("AddNote") as NoteCommand2).PlaceNote(commandManager.Library, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -237,7 +237,7 @@ namespace Renrano.Command.Schematic
                     // Recorded under the ClipBoard entry type, not Edit, even though it places a
                     // note.
                     commandManager.Library.Catetaker.EntryCommand(command, Data.Memento.CommandEntryType.ClipBoard);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("AddNote") as NoteCommand2).PlaceNote(commandManager.Library, title, text, fontName, size, color, layer, startX, startY, endX, endY, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("AddNote") as NoteCommand2).PlaceNote(commandManager.Library, title, text, fontName, size, color, layer, startX, startY, endX, endY, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -262,7 +262,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("DisplayOnlineBOM") as global::OnlineBomCommand).ExecuteOnlineBom(commandManager.Library, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("DisplayOnlineBOM") as global::OnlineBomCommand).ExecuteOnlineBom(commandManager.Library, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -287,7 +287,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("OptimizeWire") as global::Renrano.Command.Schematic.Operation.OptimizeSignalWireCommand).ExecuteOptimize(commandManager.Library, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("OptimizeWire") as global::Renrano.Command.Schematic.Operation.OptimizeSignalWireCommand).ExecuteOptimize(commandManager.Library, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -315,7 +315,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id)
             {
-                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("Pan") as SelectAndPanCommand).ApplyOperation(commandManager.Library, id, commandManager.CurrentMode);
+                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("Pan") as SelectAndPanCommand).ApplyOperation(commandManager.Library, id, commandManager.CurrentMode);
                 return CommandResponse.Operated;
             }
             public string GetCommandString(int id)
@@ -324,7 +324,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(string frameRow, string frameColumn)
             {
-                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("Pan") as SelectAndPanCommand).ApplyOperation(commandManager.Library, frameRow, frameColumn, commandManager.CurrentMode);
+                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("Pan") as SelectAndPanCommand).ApplyOperation(commandManager.Library, frameRow, frameColumn, commandManager.CurrentMode);
                 return CommandResponse.Operated;
             }
             public string GetCommandString(string frameRow, string frameColumn)
@@ -333,7 +333,7 @@ namespace Renrano.Command.Schematic
             }
             public CommandResponse Exucecute(long startX, long startY, long endX, long endY)
             {
-                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("Pan") as SelectAndPanCommand).ApplyOperation(commandManager.Library, startX, startY, endX, endY, commandManager.CurrentMode);
+                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("Pan") as SelectAndPanCommand).ApplyOperation(commandManager.Library, startX, startY, endX, endY, commandManager.CurrentMode);
                 return CommandResponse.Operated;
             }
             public string GetCommandString(long startX, long startY, long endX, long endY)
@@ -357,7 +357,7 @@ namespace Renrano.Command.Schematic
             /// </summary>
             public CommandResponse Exucecute(int id)
             {
-                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("PanWide") as FitToObjectCommand).ExecuteFitToObject(commandManager.Library, id, commandManager.CurrentMode);
+                (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("PanWide") as FitToObjectCommand).ExecuteFitToObject(commandManager.Library, id, commandManager.CurrentMode);
                 return CommandResponse.Operated;
             }
             public string GetCommandString(int id)
@@ -383,7 +383,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("ParallelWire") as ParallelSignalWireCommand2).ApplyParallelSignalWireMode(commandManager.Library, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("ParallelWire") as ParallelSignalWireCommand2).ApplyParallelSignalWireMode(commandManager.Library, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -402,7 +402,7 @@ namespace Renrano.Command.Schematic
                     // positions.
                     var command = "ParallelSignalWire(" + lineType?.ToString() + "," + lineColor.ToString() + "," + thickness.ToString() + "," + lineBrokenType?.ToString() + ")";
                     commandManager.Library.Catetaker.EntryCommand(command, Data.Memento.CommandEntryType.ClipBoard);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("ParallelWire") as ParallelSignalWireCommand2).CreateParallelSignalWire(commandManager.Library, lineType, lineColor, thickness, lineBrokenType, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("ParallelWire") as ParallelSignalWireCommand2).CreateParallelSignalWire(commandManager.Library, lineType, lineColor, thickness, lineBrokenType, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -435,7 +435,7 @@ namespace Renrano.Command.Schematic
                     // GetCommandString returns.
                     var command = "Paste";
                     commandManager.Library.Catetaker.EntryCommand(command, Data.Memento.CommandEntryType.ClipBoard);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("Paste") as PasteCommand3).ApplySnapAndRefresh(commandManager.Library, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("Paste") as PasteCommand3).ApplySnapAndRefresh(commandManager.Library, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -464,7 +464,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("InputPCB") as CreatePcbImageCommand2).ExecuteCreatePcbImage(commandManager.Library, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("InputPCB") as CreatePcbImageCommand2).ExecuteCreatePcbImage(commandManager.Library, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -494,7 +494,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("IOPin") as PlacePinCommand).OpenPlacePinDialog(commandManager.Library, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("IOPin") as PlacePinCommand).OpenPlacePinDialog(commandManager.Library, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -512,7 +512,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("IOPin") as PlacePinCommand).CommitPlacePin(commandManager.Library, path, libraryName, pinName, pinNameVisible, PinNo, PinNoVisible, electricType, isNoneCheckConnection, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("IOPin") as PlacePinCommand).CommitPlacePin(commandManager.Library, path, libraryName, pinName, pinNameVisible, PinNo, PinNoVisible, electricType, isNoneCheckConnection, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -534,7 +534,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("IOPin") as PlacePinCommand).CommitSizedPlacePin(commandManager.Library, path, libraryName, pinName, pinNameVisible, PinNo, PinNoVisible, electricType, isNoneCheckConnection, index, dx, dy, increment, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("IOPin") as PlacePinCommand).CommitSizedPlacePin(commandManager.Library, path, libraryName, pinName, pinNameVisible, PinNo, PinNoVisible, electricType, isNoneCheckConnection, index, dx, dy, increment, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -563,7 +563,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("InputPinList") as global::PinListCommand).ExecuteOpenPinList(commandManager.Library, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("InputPinList") as global::PinListCommand).ExecuteOpenPinList(commandManager.Library, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;
@@ -593,7 +593,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb("Graphic") as PolygonCommand3).EnterPolygonMode(commandManager.Library, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create("Graphic") as PolygonCommand3).EnterPolygonMode(commandManager.Library, commandManager.CurrentMode);
                 }
                 else
                     return CommandResponse.UnOperated;

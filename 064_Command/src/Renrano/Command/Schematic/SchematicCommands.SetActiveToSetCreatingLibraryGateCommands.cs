@@ -34,7 +34,7 @@ namespace Renrano.Command.Schematic
 				// split the same way when the line is replayed.
 				string cachedCommand = StringTable.gby(26604) + instanceId + StringTable.gby(26562) + top_active_path + StringTable.gby(26562) + bottom_active_path + StringTable.gby(26574);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Execute);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(26571)) as SetActiveFootprintCommand).ApplyActiveFootprint(commandManager.Library, instanceId, top_active_path, bottom_active_path, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(26571)) as SetActiveFootprintCommand).ApplyActiveFootprint(commandManager.Library, instanceId, top_active_path, bottom_active_path, commandManager.CurrentMode);
 				// The refresh runs only after the handler has changed the library, so the mode
 				// redraws from the updated state.
 				commandManager.CurrentMode.CurrentMode.After();
@@ -91,7 +91,7 @@ namespace Renrano.Command.Schematic
 				// current culture's formatting.
 				string cachedCommand = StringTable.gby(26124) + libraryId + StringTable.gby(26211) + activeGateIndex + StringTable.gby(26221);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Execute);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(26223)) as SetActiveGateIndexCommand).SetActiveGateIndex(commandManager.Library, libraryId, activeGateIndex, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(26223)) as SetActiveGateIndexCommand).SetActiveGateIndex(commandManager.Library, libraryId, activeGateIndex, commandManager.CurrentMode);
 				commandManager.CurrentMode.CurrentMode.After();
 				return CommandResponse.Operated;
 			}
@@ -137,7 +137,7 @@ namespace Renrano.Command.Schematic
 				}
 				string cachedCommand = StringTable.gby(26272) + libraryInstanceID + StringTable.gby(26250) + symbolGroupInstanceID + StringTable.gby(26262);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Execute);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(26259)) as SetActiveSymbolGroupCommand).ApplySymbolGroupToLibrary(commandManager.Library, libraryInstanceID, symbolGroupInstanceID, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(26259)) as SetActiveSymbolGroupCommand).ApplySymbolGroupToLibrary(commandManager.Library, libraryInstanceID, symbolGroupInstanceID, commandManager.CurrentMode);
 				commandManager.CurrentMode.CurrentMode.After();
 				return CommandResponse.Operated;
 			}
@@ -181,7 +181,7 @@ namespace Renrano.Command.Schematic
 				{
 					return CommandResponse.UnOperated;
 				}
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25900)) as ReplaceSymbolFromLibraryCommand).ReplaceSymbolFromLibrary(commandManager.Library, id, activeSymbolPath, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(25900)) as ReplaceSymbolFromLibraryCommand).ReplaceSymbolFromLibrary(commandManager.Library, id, activeSymbolPath, commandManager.CurrentMode);
 				return CommandResponse.Operated;
 			}
 
@@ -223,7 +223,7 @@ namespace Renrano.Command.Schematic
 				// name, or the number if the value is not a defined member.
 				string cachedCommand = StringTable.gby(25965) + id + StringTable.gby(25975) + align + StringTable.gby(25969);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Execute);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25971)) as global::SetAlignCommand).ApplyAlign(commandManager.Library, id, align, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(25971)) as global::SetAlignCommand).ApplyAlign(commandManager.Library, id, align, commandManager.CurrentMode);
 				commandManager.CurrentMode.CurrentMode.After();
 				return CommandResponse.Operated;
 			}
@@ -266,7 +266,7 @@ namespace Renrano.Command.Schematic
 				// recorded line.
 				string cachedCommand = StringTable.gby(25934) + id + StringTable.gby(26018) + path + StringTable.gby(26031);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Execute);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(26024)) as global::Renrano.Command.Schematic.DetailCommand.SetAlternateAxisSymbolPathCommand).SetAlternateAxisSymbolPath(commandManager.Library, id, path, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(26024)) as global::Renrano.Command.Schematic.DetailCommand.SetAlternateAxisSymbolPathCommand).SetAlternateAxisSymbolPath(commandManager.Library, id, path, commandManager.CurrentMode);
 				commandManager.CurrentMode.CurrentMode.After();
 				return CommandResponse.Operated;
 			}
@@ -312,7 +312,7 @@ namespace Renrano.Command.Schematic
 				}
 				string cachedCommand = StringTable.gby(26083) + id + StringTable.gby(26101) + angle + StringTable.gby(26103);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Execute);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(26097)) as global::SetAngleCommand).ApplyAngle(commandManager.Library, id, angle, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(26097)) as global::SetAngleCommand).ApplyAngle(commandManager.Library, id, angle, commandManager.CurrentMode);
 				commandManager.CurrentMode.CurrentMode.After();
 				return CommandResponse.Operated;
 			}
@@ -353,7 +353,7 @@ namespace Renrano.Command.Schematic
 				}
 				string cachedCommand = StringTable.gby(26060) + id + StringTable.gby(26066) + attribute + StringTable.gby(26079);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Execute);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(26072)) as global::SetAttributeCommand).ApplyAttributeValue(commandManager.Library, id, attribute, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(26072)) as global::SetAttributeCommand).ApplyAttributeValue(commandManager.Library, id, attribute, commandManager.CurrentMode);
 				commandManager.CurrentMode.CurrentMode.After();
 				return CommandResponse.Operated;
 			}
@@ -399,7 +399,7 @@ namespace Renrano.Command.Schematic
 				}
 				string cachedCommand = StringTable.gby(25663) + libraryId + StringTable.gby(25619) + attribute + StringTable.gby(25628) + value + StringTable.gby(25624);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Execute);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25701)) as SetSymbolAttributeValueCommand).ApplySymbolAttributeValue(commandManager.Library, libraryId, attribute, value, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(25701)) as SetSymbolAttributeValueCommand).ApplySymbolAttributeValue(commandManager.Library, libraryId, attribute, value, commandManager.CurrentMode);
 				commandManager.CurrentMode.CurrentMode.After();
 				return CommandResponse.Operated;
 			}
@@ -443,7 +443,7 @@ namespace Renrano.Command.Schematic
 				// forms.
 				string cachedCommand = StringTable.gby(25692) + libraryId.ToString() + StringTable.gby(25778) + attribute + StringTable.gby(25791) + visible.ToString() + StringTable.gby(25784);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Execute);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25786)) as SetAttributeVisibilityCommand2).ApplyAttributeVisibility(commandManager.Library, libraryId, attribute, visible, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(25786)) as SetAttributeVisibilityCommand2).ApplyAttributeVisibility(commandManager.Library, libraryId, attribute, visible, commandManager.CurrentMode);
 				commandManager.CurrentMode.CurrentMode.After();
 				return CommandResponse.Operated;
 			}
@@ -488,7 +488,7 @@ namespace Renrano.Command.Schematic
 				{
 					return CommandResponse.UnOperated;
 				}
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25849)) as ToggleAutoRouteModeCommand).ToggleAutoRouteMode(commandManager.Library, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(25849)) as ToggleAutoRouteModeCommand).ToggleAutoRouteMode(commandManager.Library, commandManager.CurrentMode);
 				return CommandResponse.Operated;
 			}
 
@@ -525,7 +525,7 @@ namespace Renrano.Command.Schematic
 				}
 				string cachedCommand = StringTable.gby(25383) + id + StringTable.gby(25390) + bold + StringTable.gby(25384);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Execute);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25386)) as global::Renrano.Command.Schematic.Operation.SetBoldCommand).ApplyBold(commandManager.Library, id, bold, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(25386)) as global::Renrano.Command.Schematic.Operation.SetBoldCommand).ApplyBold(commandManager.Library, id, bold, commandManager.CurrentMode);
 				commandManager.CurrentMode.CurrentMode.After();
 				return CommandResponse.Operated;
 			}
@@ -569,7 +569,7 @@ namespace Renrano.Command.Schematic
 				// follows, unlike the object edits.
 				string cachedCommand = StringTable.gby(25351) + isToBottom + StringTable.gby(25372);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Flash);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25374)) as global::Renrano.Command.Schematic.DetailCommand.SetBusLipperDirectionCommand).SetBusLipperDirection(commandManager.Library, isToBottom, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(25374)) as global::Renrano.Command.Schematic.DetailCommand.SetBusLipperDirectionCommand).SetBusLipperDirection(commandManager.Library, isToBottom, commandManager.CurrentMode);
 				return CommandResponse.Operated;
 			}
 
@@ -612,7 +612,7 @@ namespace Renrano.Command.Schematic
 				}
 				string cachedCommand = StringTable.gby(25423) + step + StringTable.gby(25433);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Flash);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25435)) as global::Renrano.Command.Schematic.DetailCommand.SetBusLipperStepCommand).SetBusLipperStep(commandManager.Library, step, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(25435)) as global::Renrano.Command.Schematic.DetailCommand.SetBusLipperStepCommand).SetBusLipperStep(commandManager.Library, step, commandManager.CurrentMode);
 				return CommandResponse.Operated;
 			}
 
@@ -651,7 +651,7 @@ namespace Renrano.Command.Schematic
 				}
 				string cachedCommand = StringTable.gby(25478) + id + StringTable.gby(25491) + visible + StringTable.gby(25501);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Execute);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25503)) as global::Renrano.Command.Schematic.Operation.SetBusRuleVisibleCommand).ApplyBusRuleVisible(commandManager.Library, id, visible, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(25503)) as global::Renrano.Command.Schematic.Operation.SetBusRuleVisibleCommand).ApplyBusRuleVisible(commandManager.Library, id, visible, commandManager.CurrentMode);
 				commandManager.CurrentMode.CurrentMode.After();
 				return CommandResponse.Operated;
 			}
@@ -692,7 +692,7 @@ namespace Renrano.Command.Schematic
 				}
 				string cachedCommand = StringTable.gby(25540) + id + StringTable.gby(25557) + circleType + StringTable.gby(25559);
 				((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(cachedCommand, CommandEntryType.Execute);
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25553)) as global::Renrano.Command.Schematic.Operation.SetCircleTypeCommand).ApplyCircleType(commandManager.Library, id, circleType, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(25553)) as global::Renrano.Command.Schematic.Operation.SetCircleTypeCommand).ApplyCircleType(commandManager.Library, id, circleType, commandManager.CurrentMode);
 				commandManager.CurrentMode.CurrentMode.After();
 				return CommandResponse.Operated;
 			}
@@ -736,7 +736,7 @@ namespace Renrano.Command.Schematic
 				{
 					return CommandResponse.UnOperated;
 				}
-				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(25142)) as global::SetCreatingLibraryGateCommand).ReplaceSymbolWithGate(commandManager.Library, index, commandManager.CurrentMode);
+				(AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(25142)) as global::SetCreatingLibraryGateCommand).ReplaceSymbolWithGate(commandManager.Library, index, commandManager.CurrentMode);
 				return CommandResponse.Operated;
 			}
 

@@ -32,7 +32,7 @@ namespace Renrano.Command.Schematic
                     // the text GetCommandString returns.
                     string buf = @"SetSelectedObjectsLineType(" + (lineType != null ? lineType.ToString() : null) + ")";
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(buf, CommandEntryType.Command);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(17065)) as LineTypeCommand).ApplyLineType(commandManager.Library, lineType, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(17065)) as LineTypeCommand).ApplyLineType(commandManager.Library, lineType, commandManager.CurrentMode);
                     // Operated means only that the rights check passed and the apply call
                     // returned. It says nothing about whether any object was selected or changed.
                     return CommandResponse.Operated;
@@ -72,7 +72,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(17120)) as PcbImageTypeCommand).ApplyPcbImageType(commandManager.Library, pcb_image_type, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(17120)) as PcbImageTypeCommand).ApplyPcbImageType(commandManager.Library, pcb_image_type, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -108,7 +108,7 @@ namespace Renrano.Command.Schematic
                     // parenthesis shows up in the entry unchanged.
                     string buf = @"SetSelectedObjectsPCBLibraryName(" + name + ")";
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(buf, CommandEntryType.Command);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(16649)) as SetPcbLibraryNameCommand).ApplyPcbLibraryName(commandManager.Library, name, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(16649)) as SetPcbLibraryNameCommand).ApplyPcbLibraryName(commandManager.Library, name, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -143,7 +143,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(16724)) as PcbImageScaleCommand).ApplyPcbImageScale(commandManager.Library, numerator, denominator, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(16724)) as PcbImageScaleCommand).ApplyPcbImageScale(commandManager.Library, numerator, denominator, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -177,7 +177,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(16783)) as SetPinNameCommand2).ApplyPinName(commandManager.Library, pinName, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(16783)) as SetPinNameCommand2).ApplyPinName(commandManager.Library, pinName, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -199,7 +199,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(16836)) as SetPinNameCommand2).ClearPinName(commandManager.Library, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(16836)) as SetPinNameCommand2).ClearPinName(commandManager.Library, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -232,7 +232,7 @@ namespace Renrano.Command.Schematic
                     // GetCommandString uses Escape instead.
                     string buf = @"SetSelectedObjectsPinNameVisible(" + visible.ToString() + @")";
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(buf, CommandEntryType.Command);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(16414)) as SetPinNameVisibleCommand).ApplyPinNameVisible(commandManager.Library, visible, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(16414)) as SetPinNameVisibleCommand).ApplyPinNameVisible(commandManager.Library, visible, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -263,7 +263,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(16549)) as SetPinNumberCommand).ApplyPinNumber(commandManager.Library, pinNo, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(16549)) as SetPinNumberCommand).ApplyPinNumber(commandManager.Library, pinNo, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -284,7 +284,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(16534)) as SetPinNumberCommand).ApplyPinNumber(commandManager.Library, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(16534)) as SetPinNumberCommand).ApplyPinNumber(commandManager.Library, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -314,7 +314,7 @@ namespace Renrano.Command.Schematic
                     // The entry is written before the visibility change is applied.
                     string buf = @"SetSelectedObjectsPinNoVisible(" + visible.ToString() + @")";
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(buf, CommandEntryType.Command);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(20258)) as PinNumberVisibilityCommand).ApplyPinNumberVisibility(commandManager.Library, visible, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(20258)) as PinNumberVisibilityCommand).ApplyPinNumberVisibility(commandManager.Library, visible, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -351,7 +351,7 @@ namespace Renrano.Command.Schematic
                     // values it has.
                     string buf = @"SetSelectedObjectsPoint(" + pointX.ToString() + @","+pointY.ToString()+@")";
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(buf, CommandEntryType.Command);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(20288)) as SetObjectPointCommand).ApplyPoint(commandManager.Library, pointX, pointY, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(20288)) as SetObjectPointCommand).ApplyPoint(commandManager.Library, pointX, pointY, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -376,7 +376,7 @@ namespace Renrano.Command.Schematic
                     // with the index always first.
                     string buf = @"SetSelectedObjectsPoint(" + index.ToString() + @","+pointX.ToString()+@","+pointY.ToString()+@")";
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(buf, CommandEntryType.Command);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(20368)) as SetObjectPointCommand).ApplyPointToObject(commandManager.Library, index, pointX, pointY, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(20368)) as SetObjectPointCommand).ApplyPointToObject(commandManager.Library, index, pointX, pointY, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -406,7 +406,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(20429)) as PortAlignCommand).ApplyPortAlign(commandManager.Library, portAlign, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(20429)) as PortAlignCommand).ApplyPortAlign(commandManager.Library, portAlign, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -442,7 +442,7 @@ namespace Renrano.Command.Schematic
                     // ToString.
                     string buf = @"SetSelectedObjectsPortIOType(" + (portIOType!=null ? portIOType.ToString():null) + ")";
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(buf, CommandEntryType.Command);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(20070)) as PortIoTypeCommand).ApplyPortIoType(commandManager.Library, portIOType, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(20070)) as PortIoTypeCommand).ApplyPortIoType(commandManager.Library, portIOType, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -472,7 +472,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(20133)) as PortAutoFitCommand).ApplyPortAutoFit(commandManager.Library, isAutoFit, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(20133)) as PortAutoFitCommand).ApplyPortAutoFit(commandManager.Library, isAutoFit, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -503,7 +503,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(20198)) as PortAutoFitAlignCommand).ApplyPortAutoFitAlign(commandManager.Library, isAutoFitAlign, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(20198)) as PortAutoFitAlignCommand).ApplyPortAutoFitAlign(commandManager.Library, isAutoFitAlign, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -534,7 +534,7 @@ namespace Renrano.Command.Schematic
             {
                 if (ApplicationRole.LimitState < ApplicationRole.LimitStateType.ViewerLimit)
                 {
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(19765)) as PortLengthCommand).ApplyPortLength(commandManager.Library, portLength, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(19765)) as PortLengthCommand).ApplyPortLength(commandManager.Library, portLength, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -568,7 +568,7 @@ namespace Renrano.Command.Schematic
                     // For r = 500 the entry is "SetSelectedObjectsRadius(500)".
                     string buf = @"SetSelectedObjectsRadius(" + r.ToString() + @")";
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(buf, CommandEntryType.Command);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(19788)) as global::SetRadiusCommand).ApplyRadius(commandManager.Library, r, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(19788)) as global::SetRadiusCommand).ApplyRadius(commandManager.Library, r, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -603,7 +603,7 @@ namespace Renrano.Command.Schematic
                     // "SetSelectedObjectsReference()".
                     string buf = @"SetSelectedObjectsReference(" + reference + ")";
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(buf, CommandEntryType.Command);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(19866)) as ReferenceCommand).ApplyReference(commandManager.Library, reference, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(19866)) as ReferenceCommand).ApplyReference(commandManager.Library, reference, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
@@ -636,7 +636,7 @@ namespace Renrano.Command.Schematic
                     // For startAngle = 90 the entry is "SetSelectedObjectsStartAngle(90)".
                     string buf = @"SetSelectedObjectsStartAngle(" + startAngle.ToString() + @")";
                     ((IDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(buf, CommandEntryType.Command);
-                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].gnb(StringTable.gby(19519)) as global::SetStartAngleCommand).ApplyStartAngle(commandManager.Library, startAngle, commandManager.CurrentMode);
+                    (AbstractDetailCommandMode.GetCommandSets()[commandManager.EditType].Create(StringTable.gby(19519)) as global::SetStartAngleCommand).ApplyStartAngle(commandManager.Library, startAngle, commandManager.CurrentMode);
                     return CommandResponse.Operated;
                 }
                 else
