@@ -26,7 +26,7 @@ internal static class LibraryHelper
 		// When the reference has no suffix beyond its base, a generated suffix is added to it.
 		if (Renrano.Utility.Math.Instance.GetReferenceString(reference) == reference)
 		{
-			reference += TempObjectFixCommand.Instance().fxr(dataCore, reference);
+			reference += TempObjectFixCommand.Instance().GetReferenceAddedSequence(dataCore, reference);
 		}
 		library.Library.SetLibraryHasAttribute(DefinitionedAttribute.Reference, reference, keep, null);
 	}

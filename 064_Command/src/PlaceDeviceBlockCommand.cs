@@ -175,7 +175,7 @@ internal sealed class PlaceDeviceBlockCommand : OperationCommand
 		{
 			// A name that equals its own reference string gets a suffix added, so that the preview
 			// shows a numbered name.
-			dicpair.Type1 += TempObjectFixCommand.Instance().fxr(window, dicpair.Type1);
+			dicpair.Type1 += TempObjectFixCommand.Instance().GetReferenceAddedSequence(window, dicpair.Type1);
 		}
 		var attr = new AttributeText(DefinitionedAttribute.DeviceBlockName.ToString(),
 			dicpair.Type1, attmode.SharedFont, attmode.SharedFontSize, 0, false, false, false, false, true,

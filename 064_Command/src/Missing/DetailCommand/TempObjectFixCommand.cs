@@ -172,8 +172,5 @@ namespace Renrano.Command.Schematic.DetailCommand
             }
             return ids;
         }
-
-        /// <summary>The same as GetReferenceAddedSequence, under the name the device block and library helpers call.</summary>
-        public string fxr(IDataCore window, string prefix) => GetReferenceAddedSequence(window, prefix);
     }
 }
