@@ -25,11 +25,11 @@ internal sealed partial class CreateArrowMode : DetailCommandHandler
     /// <returns><see cref="CreateArrowMode"/> クラスのインスタンス。</returns>
     public static CreateArrowMode GetInstance()
     {
-        if (exq == null)
+        if (instance == null)
         {
-            exq = new CreateArrowMode();
+            instance = new CreateArrowMode();
         }
-        return exq;
+        return instance;
     }
 
     /// <summary>

@@ -40,7 +40,7 @@ partial class PasteCommand { private System.Collections.Generic.Dictionary<Renra
 partial class AutoSignalWireCommand { private static AutoSignalWireCommand instance; private Renrano.Command.Schematic.WireInterpolationUtillity wireInterpolation; private bool snapAdjusted; private long savedSnapStep; } // AutoSignalWireCommand.cs
 partial class ArcCreateCommand { private static ArcCreateCommand instance; } // ArcCreateCommand.cs
 partial class Arc3CreateCommand { private static Arc3CreateCommand instance; } // Arc3CreateCommand.cs
-partial class CreateArrowMode { private static CreateArrowMode exq; } // CreateArrowMode.cs
+partial class CreateArrowMode { private static CreateArrowMode instance; } // CreateArrowMode.cs
 partial class AttributeTextCommand { private static AttributeTextCommand instance; } // AttributeTextCommand.cs
 
 // Adding a gate to the library being edited is not carried out by this version: the command stops in the debugger
