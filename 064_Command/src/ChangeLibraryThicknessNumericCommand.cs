@@ -52,7 +52,7 @@ sealed class ChangeLibraryThicknessNumericCommand : OperationCommand
     /// Changes nothing and always returns Failure, so every numeric thickness request ends as
     /// Failure.
     /// </summary>
-    public OperationResult ApplyNumericThickness(IDataCore gui, long sta, DetailCommandModeManager detailCmd)
+    public OperationResult ApplyNumericThickness(IDataCore gui, long thickness, DetailCommandModeManager detailCmd)
     {
         return OperationResult.Failure;
     }
