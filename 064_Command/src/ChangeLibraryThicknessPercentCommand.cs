@@ -48,7 +48,7 @@ sealed class ChangeLibraryThicknessPercentCommand : OperationCommand
     /// <summary>
     /// Changes nothing and always returns Failure.
     /// </summary>
-    public OperationResult ApplyPercentThickness(IDataCore gui, double sta, DetailCommandModeManager detailCmd)
+    public OperationResult ApplyPercentThickness(IDataCore gui, double percent, DetailCommandModeManager detailCmd)
     {
         return OperationResult.Failure;
     }
