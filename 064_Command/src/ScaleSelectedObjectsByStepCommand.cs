@@ -66,7 +66,7 @@ sealed class ScaleSelectedObjectsByStepCommand : OperationCommand
     /// Turns a step into a per-object ratio from the object's own area, so objects of different
     /// sizes are scaled to a common target span rather than by one shared ratio.
     /// </summary>
-    public OperationResult ScaleSelectedObjects(IDataCore gui, long sta,bool isHorizontalSync,bool isVerticalSync, DetailCommandModeManager detailCmd)
+    public OperationResult ScaleSelectedObjects(IDataCore gui, long step,bool isHorizontalSync,bool isVerticalSync, DetailCommandModeManager detailCmd)
     {
         IDataCore window = gui;
         ClearSelectionExcludeIDs(window);
@@ -82,7 +82,7 @@ sealed class ScaleSelectedObjectsByStepCommand : OperationCommand
             {
                 var get = obj.GetArea(AbstractData.AreaStates.LabelBoth | AbstractData.AreaStates.Selectable);
                 // The target span is twice the absolute step; the sign is reapplied afterwards.
-                long sca = Math.Abs(sta * 2);
+                long sca = Math.Abs(step * 2);
                 // cx divides by Height and cy by Width. Example: step 50 gives span 100; with
                 // height 200 and width 400, cx is 0.5 and cy is 0.25.
                 double cx = (double)sca / get.Height;//倍率
@@ -100,7 +100,7 @@ sealed class ScaleSelectedObjectsByStepCommand : OperationCommand
                 }
 
                 // A negative step gives a negative ratio, which ObjectScaleCommand receives as is.
-                if(sta < 0)
+                if(step < 0)
                     num *= -1;
 
                 ObjectScaleCommand.Instance().ScaleObject(window, obj, num, isHorizontalSync, isVerticalSync);
