@@ -80,7 +80,7 @@ sealed class CreateArc3Command : OperationCommand
 	/// The shape arguments are accepted but not used; the result is the same mode switch as with no
 	/// arguments.
 	/// </summary>
-	public OperationResult EnterArc3ModeWithArgs(IDataCore window, CircleType circleType, FilledType filledType, LineType lineType, uint pix, uint z, long arc3Radius, DetailCommandModeManager mgr)
+	public OperationResult EnterArc3ModeWithArgs(IDataCore window, CircleType circleType, FilledType filledType, LineType lineType, uint filledColor, uint lineColor, long thickness, DetailCommandModeManager mgr)
 	{
 		DetailCommandModeManager mm = mgr;
 		DetailCmdExecuteType dmt = DetailCmdExecuteType.CREATE_ARC3;
