@@ -69,7 +69,7 @@ namespace Renrano.Command.Schematic.Command
           long stPosy,
           long edPosx,
           long edPosy,
-          DetailCommandModeManager mdg)
+          DetailCommandModeManager mgr)
         {
             // A single id is drawn per circle, unlike the bus command, which draws two.
             int id = IDManager.Instance.GetUniqueID();
