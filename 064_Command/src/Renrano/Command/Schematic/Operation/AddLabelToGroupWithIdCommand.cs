@@ -76,18 +76,18 @@ namespace Renrano.Command.Schematic.Operation
             IDataCore core,
             int id,
             int layerTableID,
-            string text,
-            string value,
-            string layerid,
-            long gp,
-            uint colorARGB,
-            bool font,
-            bool bItalic,
-            bool bbold,
+            string netName,
+            string content,
+            string fontName,
+            long size,
+            uint color,
+            bool bold,
+            bool italic,
             bool underline,
+            bool strikeout,
             long x,
             long y,
-            long strike,
+            long angle,
             Align align,
             DetailCommandModeManager mgr)
         {
@@ -111,7 +111,7 @@ namespace Renrano.Command.Schematic.Operation
 
             // Adding through History makes the label removable by undo; values are stored as
             // given, already in internal units.
-            layer.SharedInnerObjects.Add(new Label(id, text, value, layerid, gp, colorARGB, font, bItalic, bbold, underline, x, y, strike, align), core.History);
+            layer.SharedInnerObjects.Add(new Label(id, netName, content, fontName, size, color, bold, italic, underline, strikeout, x, y, angle, align), core.History);
 
             // The result is PARAMATERROR even when the label was added.
             return OperationResult.PARAMATERROR;
