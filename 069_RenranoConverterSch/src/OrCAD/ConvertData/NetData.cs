@@ -17,11 +17,11 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
     [DataContract(Name = "NetData")]
     public class NetData : AbstractParsecData
     {
-        private NameData abl;
-        private ObservableCollection<FigureData> abm;
-        private ObservableCollection<InstanceData> abn;
-        private ObservableCollection<PortRefData> abo;
-        private ObservableCollection<PropertyData> abp;
+        private NameData netName;
+        private ObservableCollection<FigureData> figureList;
+        private ObservableCollection<InstanceData> juncList;
+        private ObservableCollection<PortRefData> portRefList;
+        private ObservableCollection<PropertyData> propertyList;
 
         /// <summary>
         /// Fills the net from a parsed record. The second property, when it has data, gives a first
@@ -480,30 +480,30 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
         /// </summary>
         public NetData()
         {
-            this.abp = new ObservableCollection<PropertyData>();
+            this.propertyList = new ObservableCollection<PropertyData>();
             this.OnAfterPropertyChanged(ao.ase(9039), this);
-            this.abo = new ObservableCollection<PortRefData>();
+            this.portRefList = new ObservableCollection<PortRefData>();
             this.OnAfterPropertyChanged(ao.ase(9049), this);
-            this.abn = new ObservableCollection<InstanceData>();
+            this.juncList = new ObservableCollection<InstanceData>();
             this.OnAfterPropertyChanged(ao.ase(9066), this);
-            this.abm = new ObservableCollection<FigureData>();
+            this.figureList = new ObservableCollection<FigureData>();
             this.OnAfterPropertyChanged(ao.ase(9080), this);
-            this.abl = new NameData();
+            this.netName = new NameData();
             this.OnAfterPropertyChanged(ao.ase(9096), this);
         }
 
         [DataMember]
         public NameData NetName
         {
-            get => this.abl;
+            get => this.netName;
             // Assigns and raises events only when the value differs, or when the field is still
             // null. Setting an equal value is silent.
             set
             {
-                if (this.abl == null || this.abl.Equals(value) == false)
+                if (this.netName == null || this.netName.Equals(value) == false)
                 {
                     this.OnBeforePropertyChanged(ao.ase(9117), this);
-                    this.abl = value;
+                    this.netName = value;
                     this.OnAfterPropertyChanged(ao.ase(9117), this);
                 }
             }
@@ -512,13 +512,13 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
         [DataMember]
         public ObservableCollection<FigureData> FigureList
         {
-            get => this.abm;
+            get => this.figureList;
             set
             {
-                if (this.abm == null || this.abm.Equals(value) == false)
+                if (this.figureList == null || this.figureList.Equals(value) == false)
                 {
                     this.OnBeforePropertyChanged(ao.ase(9125), this);
-                    this.abm = value;
+                    this.figureList = value;
                     this.OnAfterPropertyChanged(ao.ase(9125), this);
                 }
             }
@@ -527,13 +527,13 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
         [DataMember]
         public ObservableCollection<InstanceData> JuncList
         {
-            get => this.abn;
+            get => this.juncList;
             set
             {
-                if (this.abn == null || this.abn.Equals(value) == false)
+                if (this.juncList == null || this.juncList.Equals(value) == false)
                 {
                     this.OnBeforePropertyChanged(ao.ase(9128), this);
-                    this.abn = value;
+                    this.juncList = value;
                     this.OnAfterPropertyChanged(ao.ase(9128), this);
                 }
             }
@@ -542,13 +542,13 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
         [DataMember]
         public ObservableCollection<PortRefData> PortRefList
         {
-            get => this.abo;
+            get => this.portRefList;
             set
             {
-                if (this.abo == null || this.abo.Equals(value) == false)
+                if (this.portRefList == null || this.portRefList.Equals(value) == false)
                 {
                     this.OnBeforePropertyChanged(ao.ase(9137), this);
-                    this.abo = value;
+                    this.portRefList = value;
                     this.OnAfterPropertyChanged(ao.ase(9137), this);
                 }
             }
@@ -557,13 +557,13 @@ namespace Renrano.Converter.Sch.OrCAD.ConvertData
         [DataMember]
         public ObservableCollection<PropertyData> PropertyList
         {
-            get => this.abp;
+            get => this.propertyList;
             set
             {
-                if (this.abp == null || this.abp.Equals(value) == false)
+                if (this.propertyList == null || this.propertyList.Equals(value) == false)
                 {
                     this.OnBeforePropertyChanged(ao.ase(9157), this);
-                    this.abp = value;
+                    this.propertyList = value;
                     this.OnAfterPropertyChanged(ao.ase(9157), this);
                 }
             }
