@@ -20,69 +20,69 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         /// <summary>
         /// 文字列で参照すべきフォントのコード
         /// </summary>
-        private string mw;
+        private string fontID;
 
         /// <summary>
         /// 描画する文字列
         /// </summary>
-        private string mz;
+        private string content;
 
         /// <summary>
         /// 線の色
         /// </summary>
-        private uint na;
+        private uint color;
 
         /// <summary>
         /// 塗りつぶしの色
         /// </summary>
-        private uint nb;
+        private uint filledColor;
 
         /// <summary>
         /// 文字列の色
         /// </summary>
-        private uint nd;
+        private uint textColor;
 
         /// <summary>
         /// 線幅
         /// </summary>
-        private double ne;
+        private double lineWidth;
 
         /// <summary>
         /// 塗りつぶすかどうか
         /// </summary>
-        private bool nf;
+        private bool filled;
 
         /// <summary>
         /// 文字列の角度
         /// </summary>
-        private uint ng;
+        private uint angle;
 
         /// <summary>
         /// 配置
         /// </summary>
-        private int nh;
+        private int align;
 
-        private bool ni;
+        private bool mirrored;
 
         /// <summary>
         /// 枠を表示するかどうか
         /// </summary>
-        private bool nj;
+        private bool showBorder;
 
         /// <summary>
         /// 文字列の位置
         /// </summary>
-        private PointData nk;
+        private PointData textLocation;
 
         /// <summary>
         /// 文字列の始点の絶対座標
         /// </summary>
-        private PointData nl;
+        private PointData location;
 
         /// <summary>
         /// 枠の終点
         /// </summary>
-        private PointData nm;
+        private PointData corner;
 
         #endregion-----メンバ変数-----
 
@@ -386,11 +386,11 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             // The points are created up front so SetDatas can assign their X and Y parts without
             // null checks.
-            nm = new PointData();
+            corner = new PointData();
             OnAfterPropertyChanged("Corner", this);
-            nl = new PointData();
+            location = new PointData();
             OnAfterPropertyChanged("Location", this);
-            nk = new PointData();
+            textLocation = new PointData();
             OnAfterPropertyChanged("TextLocation", this);
         }
 
@@ -406,15 +406,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             get
             {
-                return mw;
+                return fontID;
             }
             set
             {
-                if (mw == null || !mw.Equals(value))
+                if (fontID == null || !fontID.Equals(value))
                 {
 #pragma warning disable 0618
                     OnBeforePropertyChanged("FontID", this);
-                    mw = value;
+                    fontID = value;
                     OnAfterPropertyChanged("FontID", this);
 #pragma warning restore 0618
                 }
@@ -429,15 +429,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             get
             {
-                return mz;
+                return content;
             }
             set
             {
-                if (mz == null || !mz.Equals(value))
+                if (content == null || !content.Equals(value))
                 {
 #pragma warning disable 0618
                     OnBeforePropertyChanged("Content", this);
-                    mz = value;
+                    content = value;
                     OnAfterPropertyChanged("Content", this);
 #pragma warning restore 0618
                 }
@@ -452,15 +452,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             get
             {
-                return na;
+                return color;
             }
             set
             {
-                if (!na.Equals(value))
+                if (!color.Equals(value))
                 {
 #pragma warning disable 0618
                     OnBeforePropertyChanged("Color", this);
-                    na = value;
+                    color = value;
                     OnAfterPropertyChanged("Color", this);
 #pragma warning restore 0618
                 }
@@ -475,15 +475,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             get
             {
-                return nb;
+                return filledColor;
             }
             set
             {
-                if (!nb.Equals(value))
+                if (!filledColor.Equals(value))
                 {
 #pragma warning disable 0618
                     OnBeforePropertyChanged("FilledColor", this);
-                    nb = value;
+                    filledColor = value;
                     OnAfterPropertyChanged("FilledColor", this);
 #pragma warning restore 0618
                 }
@@ -498,15 +498,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             get
             {
-                return nd;
+                return textColor;
             }
             set
             {
-                if (!nd.Equals(value))
+                if (!textColor.Equals(value))
                 {
 #pragma warning disable 0618
                     OnBeforePropertyChanged("TextColor", this);
-                    nd = value;
+                    textColor = value;
                     OnAfterPropertyChanged("TextColor", this);
 #pragma warning restore 0618
                 }
@@ -521,15 +521,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             get
             {
-                return ne;
+                return lineWidth;
             }
             set
             {
-                if (!ne.Equals(value))
+                if (!lineWidth.Equals(value))
                 {
 #pragma warning disable 0618
                     OnBeforePropertyChanged("LineWidth", this);
-                    ne = value;
+                    lineWidth = value;
                     OnAfterPropertyChanged("LineWidth", this);
 #pragma warning restore 0618
                 }
@@ -544,15 +544,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             get
             {
-                return nf;
+                return filled;
             }
             set
             {
-                if (!nf.Equals(value))
+                if (!filled.Equals(value))
                 {
 #pragma warning disable 0618
                     OnBeforePropertyChanged("Filled", this);
-                    nf = value;
+                    filled = value;
                     OnAfterPropertyChanged("Filled", this);
 #pragma warning restore 0618
                 }
@@ -567,15 +567,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             get
             {
-                return ng;
+                return angle;
             }
             set
             {
-                if (!ng.Equals(value))
+                if (!angle.Equals(value))
                 {
 #pragma warning disable 0618
                     OnBeforePropertyChanged("Angle", this);
-                    ng = value;
+                    angle = value;
                     OnAfterPropertyChanged("Angle", this);
 #pragma warning restore 0618
                 }
@@ -590,15 +590,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             get
             {
-                return nh; 
+                return align; 
             }
             set
             {
-                if (!nh.Equals(value))
+                if (!align.Equals(value))
                 {
 #pragma warning disable 0618
                     OnBeforePropertyChanged("Align", this);
-                    nh = value;
+                    align = value;
                     OnAfterPropertyChanged("Align", this);
 #pragma warning restore 0618
                 }
@@ -610,15 +610,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             get
             {
-                return ni;
+                return mirrored;
             }
             set
             {
-                if (!ni.Equals(value))
+                if (!mirrored.Equals(value))
                 {
 #pragma warning disable 0618
                     OnBeforePropertyChanged("Mirrored", this);
-                    ni = value;
+                    mirrored = value;
                     OnAfterPropertyChanged("Mirrored", this);
 #pragma warning restore 0618
                 }
@@ -633,15 +633,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             get
             {
-                return nj;
+                return showBorder;
             }
             set
             {
-                if (!nj.Equals(value))
+                if (!showBorder.Equals(value))
                 {
 #pragma warning disable 0618
                     OnBeforePropertyChanged("ShowBorder", this);
-                    nj = value;
+                    showBorder = value;
                     OnAfterPropertyChanged("ShowBorder", this);
 #pragma warning restore 0618
                 }
@@ -656,15 +656,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             get
             {
-                return nk;
+                return textLocation;
             }
             set
             {
-                if (nk == null || !nk.Equals(value))
+                if (textLocation == null || !textLocation.Equals(value))
                 {
 #pragma warning disable 0618
                     OnBeforePropertyChanged("TextLocation", this);
-                    nk = value;
+                    textLocation = value;
                     OnAfterPropertyChanged("TextLocation", this);
 #pragma warning restore 0618
                 }
@@ -679,15 +679,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             get
             {
-                return nl;
+                return location;
             }
             set
             {
-                if (nl == null || !nl.Equals(value))
+                if (location == null || !location.Equals(value))
                 {
 #pragma warning disable 0618
                     OnBeforePropertyChanged("Location", this);
-                    nl = value;
+                    location = value;
                     OnAfterPropertyChanged("Location", this);
 #pragma warning restore 0618
                 }
@@ -702,15 +702,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             get
             {
-                return nm;
+                return corner;
             }
             set
             {
-                if (nm == null || !nm.Equals(value))
+                if (corner == null || !corner.Equals(value))
                 {
 #pragma warning disable 0618
                     OnBeforePropertyChanged("Corner", this);
-                    nm = value;
+                    corner = value;
                     OnAfterPropertyChanged("Corner", this);
 #pragma warning restore 0618
                 }
