@@ -19,17 +19,17 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         /// <summary>
         /// ファイル名
         /// </summary>
-        private string nn;
+        private string fileName;
 
         /// <summary>
         /// 入れ子フレーム
         /// </summary>
-        private ObservableCollection<TitleBoxData> no;
+        private ObservableCollection<TitleBoxData> titleBoxList;
 
         /// <summary>
         /// フレームに含まれるオブジェクト
         /// </summary>
-        private ObservableCollection<AbstractGeometryData> np;
+        private ObservableCollection<AbstractGeometryData> geometryList;
 
         #endregion-----メンバ変数-----
 
@@ -144,10 +144,10 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         /// </summary>
         public TitleBoxData()
         {
-            np = new ObservableCollection<AbstractGeometryData>();
+            geometryList = new ObservableCollection<AbstractGeometryData>();
             OnAfterPropertyChanged("GeometryList", this);
 
-            no = new ObservableCollection<TitleBoxData>();
+            titleBoxList = new ObservableCollection<TitleBoxData>();
             OnAfterPropertyChanged("TitleBoxList", this);
         }
 
@@ -163,15 +163,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             get
             {
-                return nn;
+                return fileName;
             }
             set
             {
-                if (nn == null || !nn.Equals(value))
+                if (fileName == null || !fileName.Equals(value))
                 {
 #pragma warning disable 0618
                     OnBeforePropertyChanged("FileName", this);
-                    nn = value;
+                    fileName = value;
                     OnAfterPropertyChanged("FileName", this);
 #pragma warning restore 0618
                 }
@@ -186,15 +186,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             get
             {
-                return no;
+                return titleBoxList;
             }
             set
             {
-                if (no == null || !no.Equals(value))
+                if (titleBoxList == null || !titleBoxList.Equals(value))
                 {
 #pragma warning disable 0618
                     OnBeforePropertyChanged("TitleBoxList", this);
-                    no = value;
+                    titleBoxList = value;
                     OnAfterPropertyChanged("TitleBoxList", this);
 #pragma warning restore 0618
                 }
@@ -209,15 +209,15 @@ namespace Renrano.Converter.Sch.Protel.ConvertData
         {
             get
             {
-                return np;
+                return geometryList;
             }
             set
             {
-                if(np == null || !np.Equals(value))
+                if(geometryList == null || !geometryList.Equals(value))
                 {
 #pragma warning disable 0618
                     OnBeforePropertyChanged("GeometryList", this);
-                    np = value;
+                    geometryList = value;
                     OnAfterPropertyChanged("GeometryList", this);
 #pragma warning restore 0618
                 }
