@@ -15,162 +15,162 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
         /// While the field is still null they fire on every assignment, including an assignment of
         /// null.
         /// </summary>
-        private string arf;
+        private string ruleAreaDesignRule;
         /// <summary>
         /// エリアルールの名前です
         /// </summary>
         [DataMember]
         public string RuleAreaDesignRule
         {
-            get => arf;
+            get => ruleAreaDesignRule;
             set
             {
                 // The field is the receiver of Equals, so a null field takes the first branch and
                 // never calls Equals on null.
-                if (arf == null || !arf.Equals(value))
+                if (ruleAreaDesignRule == null || !ruleAreaDesignRule.Equals(value))
                 {
                     OnBeforePropertyChanged("RuleAreaDesignRule",this);
-                    arf = value;
+                    ruleAreaDesignRule = value;
                     OnAfterPropertyChanged("RuleAreaDesignRule",this);
                 }
             }
         }
 
-        private string arg;
+        private string ruleAreaTraceRule;
         /// <summary>
         /// トレースのルール名です
         /// </summary>
         [DataMember]
         public string RuleAreaTraceRule
         {
-            get => arg;
+            get => ruleAreaTraceRule;
             set
             {
-                if (arg == null || !arg.Equals(value))
+                if (ruleAreaTraceRule == null || !ruleAreaTraceRule.Equals(value))
                 {
                     OnBeforePropertyChanged("RuleAreaTraceRule",this);
-                    arg = value;
+                    ruleAreaTraceRule = value;
                     OnAfterPropertyChanged("RuleAreaTraceRule",this);
                 }
             }
         }
 
-        private string arh;
+        private string ruleAreaDefaultPadstack;
         /// <summary>
         /// ビア穴が設定されていない場合に使用するビア名です
         /// </summary>
         [DataMember]
         public string RuleAreaDefaultPadstack
         {
-            get => arh;
+            get => ruleAreaDefaultPadstack;
             set
             {
-                if (arh == null || !arh.Equals(value))
+                if (ruleAreaDefaultPadstack == null || !ruleAreaDefaultPadstack.Equals(value))
                 {
                     OnBeforePropertyChanged("RuleAreaDefaultPadstack",this);
-                    arh = value;
+                    ruleAreaDefaultPadstack = value;
                     OnAfterPropertyChanged("RuleAreaDefaultPadstack",this);
                 }
             }
         }
 
-        private InterstitialViaData ari;
+        private InterstitialViaData ruleAreaInterstitialVia;
         /// <summary>
         /// エリアルールに紐付く中継ビアトンネルの設定です
         /// </summary>
         [DataMember]
         public InterstitialViaData RuleAreaInterstitialVia
         {
-            get => ari;
+            get => ruleAreaInterstitialVia;
             set
             {
                 // Equals here may be reference equality, so assigning a different instance with
                 // the same contents still raises both notifications.
-                if (ari == null || !ari.Equals(value))
+                if (ruleAreaInterstitialVia == null || !ruleAreaInterstitialVia.Equals(value))
                 {
                     OnBeforePropertyChanged("RuleAreaInterstitialVia",this);
-                    ari = value;
+                    ruleAreaInterstitialVia = value;
                     OnAfterPropertyChanged("RuleAreaInterstitialVia",this);
                 }
             }
         }
 
-        private bool arj;
+        private bool ruleAreaSingleLayerMode;
         /// <summary>
         /// シングルレイヤーモードについて
         /// </summary>
         [DataMember]
         public bool RuleAreaSingleLayerMode
         {
-            get => arj;
+            get => ruleAreaSingleLayerMode;
             set
             {
                 // The field is a value type and cannot be null, so only the Equals check guards
                 // the notification.
-                if (!arj.Equals(value))
+                if (!ruleAreaSingleLayerMode.Equals(value))
                 {
                     OnBeforePropertyChanged("RuleAreaSingleLayerMode",this);
-                    arj = value;
+                    ruleAreaSingleLayerMode = value;
                     OnAfterPropertyChanged("RuleAreaSingleLayerMode",this);
                 }
             }
         }
 
-        private long ark;
+        private long ruleAreaLayer;
         /// <summary>
         /// シングルレイヤーモードが有効になっている場合のレイヤー
         /// </summary>
         [DataMember]
         public long RuleAreaLayer
         {
-            get => ark;
+            get => ruleAreaLayer;
             set
             {
-                if (!ark.Equals(value))
+                if (!ruleAreaLayer.Equals(value))
                 {
                     OnBeforePropertyChanged("RuleAreaLayer",this);
-                    ark = value;
+                    ruleAreaLayer = value;
                     OnAfterPropertyChanged("RuleAreaLayer",this);
                 }
             }
         }
 
-        private AbstractGeometryData arl;
+        private AbstractGeometryData surfaceGeometry;
         /// <summary>
         /// サーフェース形状データです
         /// </summary>
         [DataMember]
         public AbstractGeometryData SurfaceGeometry
         {
-            get => arl;
+            get => surfaceGeometry;
             set
             {
-                if (arl == null || !arl.Equals(value))
+                if (surfaceGeometry == null || !surfaceGeometry.Equals(value))
                 {
                     OnBeforePropertyChanged("SurfaceGeometry",this);
-                    arl = value;
+                    surfaceGeometry = value;
                     OnAfterPropertyChanged("SurfaceGeometry",this);
                 }
             }
         }
 
-        private System.Collections.ObjectModel.ObservableCollection<PropertyData> arm;
+        private System.Collections.ObjectModel.ObservableCollection<PropertyData> property;
         /// <summary>
         /// 属性リストです
         /// </summary>
         [DataMember]
         public System.Collections.ObjectModel.ObservableCollection<PropertyData> Property
         {
-            get => arm;
+            get => property;
             set
             {
                 // ObservableCollection does not override Equals, so this compares references.
                 // Replacing the list with another instance always notifies, even when its items
                 // are the same.
-                if (arm == null || !arm.Equals(value))
+                if (property == null || !property.Equals(value))
                 {
                     OnBeforePropertyChanged("Property",this);
-                    arm = value;
+                    property = value;
                     OnAfterPropertyChanged("Property",this);
                 }
             }
@@ -184,11 +184,11 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
             // The collection and the sub-objects are created here so that SetDatas can Add to
             // Property and assign parts without null checks. Only the after notification is
             // raised, because there is no earlier state to announce.
-            arm = new System.Collections.ObjectModel.ObservableCollection<PropertyData>();
+            property = new System.Collections.ObjectModel.ObservableCollection<PropertyData>();
             OnAfterPropertyChanged("Property",this);
-            arl = new AbstractGeometryData();
+            surfaceGeometry = new AbstractGeometryData();
             OnAfterPropertyChanged("SurfaceGeometry",this);
-            ari = new InterstitialViaData();
+            ruleAreaInterstitialVia = new InterstitialViaData();
             OnAfterPropertyChanged("RuleAreaInterstitialVia",this);
         }
 
