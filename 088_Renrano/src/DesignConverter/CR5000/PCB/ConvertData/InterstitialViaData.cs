@@ -10,59 +10,59 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
     [DataContract(Name = "InterstitialViaData", Namespace = "http://schema.designconv.example/2011/qconv")]
     public class InterstitialViaData : AbstractParsecData
     {
-        private string arn;
+        private string padstackName;
         /// <summary>
         /// ビア穴名です
         /// </summary>
         [DataMember]
         public string PadstackName
         {
-            get => arn;
+            get => padstackName;
             set
             {
-                if (arn == null || !arn.Equals(value))
+                if (padstackName == null || !padstackName.Equals(value))
                 {
                     OnBeforePropertyChanged("PadstackName",this);
-                    arn = value;
+                    padstackName = value;
                     OnAfterPropertyChanged("PadstackName",this);
                 }
             }
         }
 
-        private long aro;
+        private long fromLayer;
         /// <summary>
         /// 始点のビア穴レイヤーです
         /// </summary>
         [DataMember]
         public long From
         {
-            get => aro;
+            get => fromLayer;
             set
             {
                 // Layer numbers are value types, so Equals alone decides whether to notify.
-                if (!aro.Equals(value))
+                if (!fromLayer.Equals(value))
                 {
                     OnBeforePropertyChanged("From",this);
-                    aro = value;
+                    fromLayer = value;
                     OnAfterPropertyChanged("From",this);
                 }
             }
         }
 
-        private long arp;
+        private long toLayer;
         /// <summary>
         /// 終点のビア穴レイヤーです
         /// </summary>
         [DataMember]
         public long To
         {
-            get => arp;
+            get => toLayer;
             set
             {
-                if (!arp.Equals(value))
+                if (!toLayer.Equals(value))
                 {
                     OnBeforePropertyChanged("To",this);
-                    arp = value;
+                    toLayer = value;
                     OnAfterPropertyChanged("To",this);
                 }
             }
