@@ -11,39 +11,39 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
     public partial class MeshplanePrimData : AbstractPrimitiveData
     {
         
-        private MeshplaneData arq;
+        private MeshplaneData meshplaneGeometry;
         /// <summary>
         /// メッシュプレーン形状データです
         /// </summary>
         [DataMember]
         public MeshplaneData MeshplaneGeometry
         {
-            get => arq;
+            get => meshplaneGeometry;
             set
             {
-                if (arq == null || !arq.Equals(value))
+                if (meshplaneGeometry == null || !meshplaneGeometry.Equals(value))
                 {
                     OnBeforePropertyChanged("MeshplaneGeometry",this);
-                    arq = value;
+                    meshplaneGeometry = value;
                     OnAfterPropertyChanged("MeshplaneGeometry",this);
                 }
             }
         }
 
-        private System.Collections.ObjectModel.ObservableCollection<PropertyData> arr;
+        private System.Collections.ObjectModel.ObservableCollection<PropertyData> property;
         /// <summary>
         /// 属性リストです
         /// </summary>
         [DataMember]
         public System.Collections.ObjectModel.ObservableCollection<PropertyData> Property
         {
-            get => arr;
+            get => property;
             set
             {
-                if (arr == null || !arr.Equals(value))
+                if (property == null || !property.Equals(value))
                 {
                     OnBeforePropertyChanged("Property",this);
-                    arr = value;
+                    property = value;
                     OnAfterPropertyChanged("Property",this);
                 }
             }
@@ -54,9 +54,9 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
         /// </summary>
         public MeshplanePrimData()
         {
-            arr = new System.Collections.ObjectModel.ObservableCollection<PropertyData>();
+            property = new System.Collections.ObjectModel.ObservableCollection<PropertyData>();
             OnAfterPropertyChanged("Property",this);
-            arq = new MeshplaneData();
+            meshplaneGeometry = new MeshplaneData();
             OnAfterPropertyChanged("MeshplaneGeometry",this);
         }
 		/// <summary>
