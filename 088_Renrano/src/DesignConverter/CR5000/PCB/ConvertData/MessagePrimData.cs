@@ -10,153 +10,153 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
     [DataContract(Name = "MessagePrimData", Namespace = "http://schema.designconv.example/2011/qconv")]
     public partial class MessagePrimData : AbstractPrimitiveData
     {
-        private long ars;
+        private long msgTagRef;
         /// <summary>
         /// アイテムのポインタ値です
         /// </summary>
         [DataMember]
         public long MsgTagRef
         {
-            get => ars;
+            get => msgTagRef;
             set
             {
-                if (!ars.Equals(value))
+                if (!msgTagRef.Equals(value))
                 {
                     OnBeforePropertyChanged("MsgTagRef",this);
-                    ars = value;
+                    msgTagRef = value;
                     OnAfterPropertyChanged("MsgTagRef",this);
                 }
             }
         }
 
-        private long art;
+        private long infoRef;
         /// <summary>
         /// 照会番号です
         /// </summary>
         [DataMember]
         public long InfoRef
         {
-            get => art;
+            get => infoRef;
             set
             {
-                if (!art.Equals(value))
+                if (!infoRef.Equals(value))
                 {
                     OnBeforePropertyChanged("InfoRef",this);
-                    art = value;
+                    infoRef = value;
                     OnAfterPropertyChanged("InfoRef",this);
                 }
             }
         }
 
-        private PointVertexData aru;
+        private PointVertexData point;
         /// <summary>
         /// ポイントデータです
         /// </summary>
         [DataMember]
         public PointVertexData Point
         {
-            get => aru;
+            get => point;
             set
             {
-                if (aru == null || !aru.Equals(value))
+                if (point == null || !point.Equals(value))
                 {
                     OnBeforePropertyChanged("Point",this);
-                    aru = value;
+                    point = value;
                     OnAfterPropertyChanged("Point",this);
                 }
             }
         }
 
-        private string arv;
+        private string msgLevel;
         /// <summary>
         /// アイテムのタイプです
         /// </summary>
         [DataMember]
         public string MsgLevel
         {
-            get => arv;
+            get => msgLevel;
             set
             {
-                if (arv == null || !arv.Equals(value))
+                if (msgLevel == null || !msgLevel.Equals(value))
                 {
                     OnBeforePropertyChanged("MsgLevel",this);
-                    arv = value;
+                    msgLevel = value;
                     OnAfterPropertyChanged("MsgLevel",this);
                 }
             }
         }
 
-        private long arw;
+        private long msgAppId;
         /// <summary>
         /// アプリケーション ID です
         /// </summary>
         [DataMember]
         public long MsgAppId
         {
-            get => arw;
+            get => msgAppId;
             set
             {
-                if (!arw.Equals(value))
+                if (!msgAppId.Equals(value))
                 {
                     OnBeforePropertyChanged("MsgAppId",this);
-                    arw = value;
+                    msgAppId = value;
                     OnAfterPropertyChanged("MsgAppId",this);
                 }
             }
         }
 
-        private long arx;
+        private long msgNo;
         /// <summary>
         /// メッセージ番号です
         /// </summary>
         [DataMember]
         public long MsgNo
         {
-            get => arx;
+            get => msgNo;
             set
             {
-                if (!arx.Equals(value))
+                if (!msgNo.Equals(value))
                 {
                     OnBeforePropertyChanged("MsgNo",this);
-                    arx = value;
+                    msgNo = value;
                     OnAfterPropertyChanged("MsgNo",this);
                 }
             }
         }
 
-        private DetailData ary;
+        private DetailData detail;
         /// <summary>
         /// メッセージの詳細です
         /// </summary>
         [DataMember]
         public DetailData Detail
         {
-            get => ary;
+            get => detail;
             set
             {
-                if (ary == null || !ary.Equals(value))
+                if (detail == null || !detail.Equals(value))
                 {
                     OnBeforePropertyChanged("Detail",this);
-                    ary = value;
+                    detail = value;
                     OnAfterPropertyChanged("Detail",this);
                 }
             }
         }
 
-        private System.Collections.ObjectModel.ObservableCollection<PropertyData> arz;
+        private System.Collections.ObjectModel.ObservableCollection<PropertyData> property;
         /// <summary>
         /// 属性リストです
         /// </summary>
         [DataMember]
         public System.Collections.ObjectModel.ObservableCollection<PropertyData> Property
         {
-            get => arz;
+            get => property;
             set
             {
-                if (arz == null || !arz.Equals(value))
+                if (property == null || !property.Equals(value))
                 {
                     OnBeforePropertyChanged("Property",this);
-                    arz = value;
+                    property = value;
                     OnAfterPropertyChanged("Property",this);
                 }
             }
@@ -167,11 +167,11 @@ namespace Renrano.DesignConverter.CR5000.PCB.ConvertData
         /// </summary>
         public MessagePrimData()
         {
-            arz = new System.Collections.ObjectModel.ObservableCollection<PropertyData>();
+            property = new System.Collections.ObjectModel.ObservableCollection<PropertyData>();
             OnAfterPropertyChanged("Property",this);
-            ary = new DetailData();
+            detail = new DetailData();
             OnAfterPropertyChanged("Detail",this);
-            aru = new PointVertexData();
+            point = new PointVertexData();
             OnAfterPropertyChanged("Point",this);
         }
 		/// <summary>
