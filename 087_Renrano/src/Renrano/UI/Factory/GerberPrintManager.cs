@@ -95,11 +95,11 @@ namespace Renrano.UI.Factory
             }
         }
 
-        private IGerberDataCore dcr;
+        private IGerberDataCore dataCore;
         /// <summary>
         /// 対象とするデータコア。
         /// </summary>
-        public IGerberDataCore DataCore { get => dcr; set => dcr = value; }
+        public IGerberDataCore DataCore { get => dataCore; set => dataCore = value; }
 
         /// <summary>
         ///  印刷プレビューと印刷実行メソッド。
