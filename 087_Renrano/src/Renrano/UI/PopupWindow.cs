@@ -30,7 +30,7 @@ namespace Renrano.UI
         /// <summary>
         /// メインフレーム。
         /// </summary>
-        private IRenranoWindow wm;
+        private IRenranoWindow renranoWindow;
 
         /// <summary>
         /// 修飾キーの状態に応じたコマンド一覧を取得する。
@@ -98,7 +98,7 @@ namespace Renrano.UI
         public PopupWindow(IRenranoWindow mainFrame)
         {
             InitializeComponent();
-            wm = mainFrame;
+            renranoWindow = mainFrame;
             items = new ObservableCollection<PopupIcon>();
             someFavourites.DataContext = this;
 
@@ -274,7 +274,7 @@ namespace Renrano.UI
 
             // activeDocument stays null until this event fires at least once. Until then
             // InitializeItems leaves Items unchanged, and commands are not sent.
-            wm.DocumentManager.DocumentService.ActiveDocumentChanged += DocumentService_ActiveDocumentChanged;
+            renranoWindow.DocumentManager.DocumentService.ActiveDocumentChanged += DocumentService_ActiveDocumentChanged;
 
             PreviewMouseMove += PopupWindow_PreviewMouseMove;
             PreviewMouseUp += PopupWindow_PreviewMouseUp;
@@ -792,7 +792,7 @@ namespace Renrano.UI
 
             if (item == null) return;
 
-            IDataCore core = wm.CurrentDataCore;
+            IDataCore core = renranoWindow.CurrentDataCore;
             if (core != null)
             {
                 core.Send(item.Command);
@@ -868,7 +868,7 @@ namespace Renrano.UI
             }
             //表示前にウインドウの位置を調整する
             {
-                var scale = wm.MainWindow.GetDpiScaleFactor();
+                var scale = renranoWindow.MainWindow.GetDpiScaleFactor();
                 // The showPoint is divided by the DPI scale to turn device pixels into WPF units,
                 // then half the 200 by 200 window is subtracted so the window is centred on the
                 // cursor.
@@ -950,7 +950,7 @@ namespace Renrano.UI
         {
             // The event arguments are ignored, and the active document is read again from the
             // manager each time.
-            activeDocument = wm.DocumentManager.ActiveDocument;
+            activeDocument = renranoWindow.DocumentManager.ActiveDocument;
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
