@@ -18,12 +18,12 @@ namespace Renrano.UI.Factory
         /// A single shared factory, created on first use; creation is not guarded against
         /// concurrent first access.
         /// </summary>
-        static DocumentFactory dcs;
+        static DocumentFactory instance;
 
         /// <summary>
         /// インスタンス。
         /// </summary>
-        public static DocumentFactory Instance => dcs ?? (dcs = new DocumentFactory());
+        public static DocumentFactory Instance => instance ?? (instance = new DocumentFactory());
 
         public ISchDrawingDocument CreateFrameDocument(IRenranoWindow parent, IDataCore lm, AbstractHeader header)
         {
