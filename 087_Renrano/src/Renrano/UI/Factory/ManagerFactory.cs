@@ -22,7 +22,7 @@ namespace Renrano.UI.Factory
         /// <summary>
         /// A single shared factory, created on first use through Instance.
         /// </summary>
-        private static ManagerFactory dct;
+        private static ManagerFactory instance;
         /// <summary>
         /// インスタンス。
         /// </summary>
@@ -32,8 +32,8 @@ namespace Renrano.UI.Factory
             {
                 // If several threads make the first call at once, more than one instance can be
                 // created and the last one stored wins.
-                var v = dct ?? (new ManagerFactory());
-                dct = v;
+                var v = instance ?? (new ManagerFactory());
+                instance = v;
                 return v;
             }
         }
