@@ -703,7 +703,7 @@ namespace Renrano.UI.Document.SCHDocuments
         /// When enablePinPoint is false, the cached hit list is bypassed and each pin-point hit is
         /// replaced by the ID of its parent. IDs not found in the data manager, and pin points
         /// without a parent, are left unchanged. The copy made by ToList keeps the cached list in
-        /// tppr from being rewritten.
+        /// cachedPicIDs from being rewritten.
         /// </summary>
         public List<int> GetPicIDs
             ( SchematicEnvironment envs, DataManager dm, TempDataManager tdm
@@ -731,7 +731,7 @@ namespace Renrano.UI.Document.SCHDocuments
         /// <summary>
         /// Hit-tests a single screen pixel by drawing pick objects into a 1x1 active area, after
         /// clearing it with uint.MaxValue. Returns an empty list when the engine is not alive.
-        /// Repeated queries for the same point reuse tppr until a refresh clears it.
+        /// Repeated queries for the same point reuse cachedPicIDs until a refresh clears it.
         /// </summary>
         private List<int> getPicIDs(SchematicEnvironment envs, DataManager dm, TempDataManager tdm, int mouseX, int mouseY, bool useCache = true)
         {
@@ -743,8 +743,8 @@ namespace Renrano.UI.Document.SCHDocuments
             {
                 var point = new Point(mouseX, mouseY);
 
-                if (useCache && tppr != null && tppr.Type1 == point)
-                    return tppr.Type2;
+                if (useCache && cachedPicIDs != null && cachedPicIDs.Type1 == point)
+                    return cachedPicIDs.Type2;
             }
             _drawEngine.BeginPaint();
             _drawEngine.SetPicTarget(mouseX, mouseY);
@@ -761,9 +761,9 @@ namespace Renrano.UI.Document.SCHDocuments
             _drawEngine.EndPaint();
 
             var tmp = _drawEngine.GetPicIDs();
-            // The result is cached for this point. Refresh and CachedRefresh reset tppr, so the
+            // The result is cached for this point. Refresh and CachedRefresh reset cachedPicIDs, so the
             // cache never outlives a redraw.
-            tppr = new Pair<Point, List<int>>(new Point(mouseX, mouseY), tmp);
+            cachedPicIDs = new Pair<Point, List<int>>(new Point(mouseX, mouseY), tmp);
             return tmp;
         }
 
@@ -910,7 +910,7 @@ namespace Renrano.UI.Document.SCHDocuments
             _drawEngine.Clear();
         }
 
-        private Pair<Point, List<int>> tppr;
+        private Pair<Point, List<int>> cachedPicIDs;
         private long offsetX;
         private long offsetY;
         private double scale;
@@ -922,7 +922,7 @@ namespace Renrano.UI.Document.SCHDocuments
         /// </summary>
         public void Refresh(IDataCore core, DataManager dm, TempDataManager tdm)
         {
-            tppr = null;
+            cachedPicIDs = null;
 
             if (_drawEngine.Alive == false)
             {
@@ -976,7 +976,7 @@ namespace Renrano.UI.Document.SCHDocuments
         /// </summary>
         public void CachedRefresh(IDataCore core, DataManager dm, TempDataManager tdm)
         {
-            this.tppr = null;
+            this.cachedPicIDs = null;
 
             double old_scale = this.scale;
             double new_scale = _drawEngine.GetScale();
