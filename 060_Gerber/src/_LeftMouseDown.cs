@@ -33,7 +33,7 @@ internal sealed class LeftMouseDownCommand : OperationCommand
         var exuls = new List<DetailCommandHandler>();
         // Only the selected-object handler is registered, so other modes return Error on a press.
         exuls.Add(SelectedObjectDetailHandler.GetInstance());
-        exuls.ForEach(exu => LeftMouseDownAssembly(exu));
+        exuls.ForEach(handler => LeftMouseDownAssembly(handler));
     }
     public override OperationResult Execute(IGerberDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
     {
@@ -136,8 +136,8 @@ internal sealed class LeftMouseDownCommand : OperationCommand
     /// <summary>
     /// The handler's HandledType is the key that must equal mgr.CurrentType for dispatch.
     /// </summary>
-    private void LeftMouseDownAssembly(DetailCommandHandler exu)
+    private void LeftMouseDownAssembly(DetailCommandHandler handler)
     {
-        leftMouseDownFuncs.Add(exu.HandledType, exu.ExecuteDetail);
+        leftMouseDownFuncs.Add(handler.HandledType, handler.ExecuteDetail);
     }
 }
