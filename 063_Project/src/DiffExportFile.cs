@@ -140,7 +140,7 @@ internal sealed class DiffExportFile : IExportableFile
         return record;
     }
 
-    private BomLibrarySet GetKeywordAttributeMapFromVariationAttributes(IVariationInfos vai)
+    private BomLibrarySet GetKeywordAttributeMapFromVariationAttributes(IVariationInfos variationInfos)
     {
         // Symbols is enumerated again here, which repeats the query and the deduplication.
         var warpLib = Symbols
@@ -148,7 +148,7 @@ internal sealed class DiffExportFile : IExportableFile
                       .ToList();
 
         var varAttDic = new KeyVariationAttributeDictionary();
-        foreach (var val in vai.Variations)
+        foreach (var val in variationInfos.Variations)
         {
             varAttDic[val.VariationName] =
                 val.LibraryInfos
