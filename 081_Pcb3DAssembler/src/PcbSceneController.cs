@@ -307,7 +307,7 @@ internal sealed class PcbSceneController : PcbSceneControllerBase, IFootprintSce
     {
         cancellation_token.ThrowIfCancellationRequested();
 
-        (QualenixVisualizeContext context, VisualLayer[] eb, var addedDic, var missing_body) = await BuildSceneAsyncAux(progress, cancellation_token);
+        (QualenixVisualizeContext context, VisualLayer[] layerVisuals, var addedDic, var missing_body) = await BuildSceneAsyncAux(progress, cancellation_token);
 
         // State is replaced only after the whole build succeeds. If it throws, the previous
         // context and maps stay in place.
@@ -317,10 +317,10 @@ internal sealed class PcbSceneController : PcbSceneControllerBase, IFootprintSce
 
         MissingStepFile3dBodies = missing_body;
 
-        LayerVisuals = eb;
+        LayerVisuals = layerVisuals;
     }
 
-    private async Task<(QualenixVisualizeContext context, VisualLayer[] eb, Dictionary<Body3D, OdTvEntityId> addedDic, Body3D[] missing_bodies)> BuildSceneAsyncAux(IProgress<double>? progress, CancellationToken cancellation_token)
+    private async Task<(QualenixVisualizeContext context, VisualLayer[] layerVisuals, Dictionary<Body3D, OdTvEntityId> addedDic, Body3D[] missing_bodies)> BuildSceneAsyncAux(IProgress<double>? progress, CancellationToken cancellation_token)
     {
         cancellation_token.ThrowIfCancellationRequested();
 
@@ -363,7 +363,7 @@ internal sealed class PcbSceneController : PcbSceneControllerBase, IFootprintSce
             throw;
         }
     }
-    private LayerVisualMap CreateLayerVisualMap(StackLayerInfo[] eb)
+    private LayerVisualMap CreateLayerVisualMap(StackLayerInfo[] stackLayers)
     {
         var l1 = new Pcb3DLayer(1, CsSerializeStaticValue.Setting.SerializeText.Layer_TOP);
 
@@ -374,7 +374,7 @@ internal sealed class PcbSceneController : PcbSceneControllerBase, IFootprintSce
         var l4 = new Pcb3DLayer(-1, CsSerializeStaticValue.Setting.SerializeText.Layer_Slead);
 
         var bl_table = new HashSet<Pcb3DLayer>();
-        foreach (var layer_p in eb)
+        foreach (var layer_p in stackLayers)
         {
             if (layer_p.IsInherited())
             {
