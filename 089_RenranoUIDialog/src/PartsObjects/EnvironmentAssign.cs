@@ -10,17 +10,17 @@ namespace Renrano.UI.Dialog.PartsObjects
     [DataContract(Name = "EnvironmentAssign", Namespace = "http://schema.designtool.example/2011")]
     public class EnvironmentAssign : ListViewItemModel
     {
-        string xjq;
+        string id;
 
-        string xjr;
+        string name;
 
-        string xjs;
+        string type;
 
-        string xjt;
+        string idOrg;
 
-        string xju;
+        string nameOrg;
 
-        string xjv;
+        string typeOrg;
 
         /// <summary>
         /// DataContractSerializer creates instances without running this constructor and fills them
@@ -33,22 +33,22 @@ namespace Renrano.UI.Dialog.PartsObjects
         //プロパティ ID
         [DataMember]
         public virtual string ID {
-            get { return this.xjq; }
+            get { return this.id; }
             // While the field is null, every assignment raises both notifications, even when null
             // is assigned again. Once a value is set, only a value that differs by ordinal Equals
             // raises them, and that includes assigning null.
             set {
-                if ((this.xjq == null)) {
+                if ((this.id == null)) {
                     // Before-handlers run while the old value is still stored. After-handlers see
                     // the new one.
                     this.OnBeforePropertyChanged("ID", this);
-                    this.xjq = value;
+                    this.id = value;
                     OnAfterPropertyChanged("ID", this);
                 }
                 else {
-                    if (this.xjq.Equals(value) == false) {
+                    if (this.id.Equals(value) == false) {
                         this.OnBeforePropertyChanged("ID", this);
-                        this.xjq = value;
+                        this.id = value;
                         OnAfterPropertyChanged("ID", this);
                     }
                 }
@@ -58,17 +58,17 @@ namespace Renrano.UI.Dialog.PartsObjects
         //プロパティ Name
         [DataMember]
         public virtual string Name {
-            get { return this.xjr; }
+            get { return this.name; }
             set {
-                if ((this.xjr == null)) {
+                if ((this.name == null)) {
                     this.OnBeforePropertyChanged("Name", this);
-                    this.xjr = value;
+                    this.name = value;
                     OnAfterPropertyChanged("Name", this);
                 }
                 else {
-                    if (this.xjr.Equals(value) == false) {
+                    if (this.name.Equals(value) == false) {
                         this.OnBeforePropertyChanged("Name", this);
-                        this.xjr = value;
+                        this.name = value;
                         OnAfterPropertyChanged("Name", this);
                     }
                 }
@@ -78,17 +78,17 @@ namespace Renrano.UI.Dialog.PartsObjects
         //プロパティ Type
         [DataMember]
         public virtual string Type {
-            get { return this.xjs; }
+            get { return this.type; }
             set {
-                if ((this.xjs == null)) {
+                if ((this.type == null)) {
                     this.OnBeforePropertyChanged("Type", this);
-                    this.xjs = value;
+                    this.type = value;
                     OnAfterPropertyChanged("Type", this);
                 }
                 else {
-                    if (this.xjs.Equals(value) == false) {
+                    if (this.type.Equals(value) == false) {
                         this.OnBeforePropertyChanged("Type", this);
-                        this.xjs = value;
+                        this.type = value;
                         OnAfterPropertyChanged("Type", this);
                     }
                 }
@@ -98,19 +98,19 @@ namespace Renrano.UI.Dialog.PartsObjects
         //プロパティ ID_org
         [DataMember]
         public virtual string ID_org {
-            get { return this.xjt; }
+            get { return this.idOrg; }
             // The *_org setters follow the same null-then-Equals rule as the current-value
             // setters, so restoring the original value raises the same notifications as an edit.
             set {
-                if ((this.xjt == null)) {
+                if ((this.idOrg == null)) {
                     this.OnBeforePropertyChanged("ID_org", this);
-                    this.xjt = value;
+                    this.idOrg = value;
                     OnAfterPropertyChanged("ID_org", this);
                 }
                 else {
-                    if (this.xjt.Equals(value) == false) {
+                    if (this.idOrg.Equals(value) == false) {
                         this.OnBeforePropertyChanged("ID_org", this);
-                        this.xjt = value;
+                        this.idOrg = value;
                         OnAfterPropertyChanged("ID_org", this);
                     }
                 }
@@ -120,17 +120,17 @@ namespace Renrano.UI.Dialog.PartsObjects
         //プロパティ Name_org
         [DataMember]
         public virtual string Name_org {
-            get { return this.xju; }
+            get { return this.nameOrg; }
             set {
-                if ((this.xju == null)) {
+                if ((this.nameOrg == null)) {
                     this.OnBeforePropertyChanged("Name_org", this);
-                    this.xju = value;
+                    this.nameOrg = value;
                     OnAfterPropertyChanged("Name_org", this);
                 }
                 else {
-                    if (this.xju.Equals(value) == false) {
+                    if (this.nameOrg.Equals(value) == false) {
                         this.OnBeforePropertyChanged("Name_org", this);
-                        this.xju = value;
+                        this.nameOrg = value;
                         OnAfterPropertyChanged("Name_org", this);
                     }
                 }
@@ -140,17 +140,17 @@ namespace Renrano.UI.Dialog.PartsObjects
         //プロパティ Type_org
         [DataMember]
         public virtual string Type_org {
-            get { return this.xjv; }
+            get { return this.typeOrg; }
             set {
-                if ((this.xjv == null)) {
+                if ((this.typeOrg == null)) {
                     this.OnBeforePropertyChanged("Type_org", this);
-                    this.xjv = value;
+                    this.typeOrg = value;
                     OnAfterPropertyChanged("Type_org", this);
                 }
                 else {
-                    if (this.xjv.Equals(value) == false) {
+                    if (this.typeOrg.Equals(value) == false) {
                         this.OnBeforePropertyChanged("Type_org", this);
-                        this.xjv = value;
+                        this.typeOrg = value;
                         OnAfterPropertyChanged("Type_org", this);
                     }
                 }
