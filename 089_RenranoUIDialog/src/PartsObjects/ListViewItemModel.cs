@@ -85,16 +85,16 @@ namespace Renrano.UI.Dialog.PartsObjects
         // lookups use it.
         static public readonly string ActiveBackgroundBrush = "ActiveBackground";
 
-        bool xjw;
+        bool isEditable;
 
-        bool xjx;
+        bool isSelected;
 
         // DataContractSerializer skips this constructor. A deserialized item still starts with
         // IsEditable false, because that is also the bool default, unless the data carries a
         // value.
         public ListViewItemModel()
         {
-            this.xjw = false;
+            this.isEditable = false;
         }
 
 #region プロパティ宣言
@@ -102,14 +102,14 @@ namespace Renrano.UI.Dialog.PartsObjects
         [DataMember]
         public virtual bool IsEditable
         {
-            get { return this.xjw; }
+            get { return this.isEditable; }
             // Value types cannot be null, so only a real change raises the notifications. Setting
             // false on a new item raises nothing.
             set
             {
-                    if (this.xjw.Equals(value) == false) {
+                    if (this.isEditable.Equals(value) == false) {
                         this.OnBeforePropertyChanged("IsEditable", this);
-                        this.xjw = value;
+                        this.isEditable = value;
                         OnAfterPropertyChanged("IsEditable", this);
                     }
             }
@@ -119,14 +119,14 @@ namespace Renrano.UI.Dialog.PartsObjects
         [DataMember]
         public virtual bool IsSelected
         {
-            get { return this.xjx; }
+            get { return this.isSelected; }
             set
             {
                     // Selection toggles from the list view raise notifications only on an actual
                     // flip. Setting true twice notifies once.
-                    if (this.xjx.Equals(value) == false) {
+                    if (this.isSelected.Equals(value) == false) {
                         this.OnBeforePropertyChanged("IsSelected", this);
-                        this.xjx = value;
+                        this.isSelected = value;
                         OnAfterPropertyChanged("IsSelected", this);
                     }
             }
