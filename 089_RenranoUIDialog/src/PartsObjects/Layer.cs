@@ -9,11 +9,11 @@ namespace Renrano.UI.Dialog.PartsObjects
     [DataContract(Name = "Layer", Namespace = "http://schema.designtool.example/2011")]
     public class Layer : ListViewItemModel
     {
-        int xkf;
+        int layerNo;
 
-        string xkg;
+        string layerType;
 
-        string xkh;
+        string viewName;
 
         public Layer() { }
         /// <summary>
@@ -33,14 +33,14 @@ namespace Renrano.UI.Dialog.PartsObjects
         [DataMember]
         public virtual int LayerNo
         {
-            get { return this.xkf; }
+            get { return this.layerNo; }
             set
             {
                     // A value type is compared directly. Assigning the same number raises no
                     // notifications.
-                    if (this.xkf.Equals(value) == false) {
+                    if (this.layerNo.Equals(value) == false) {
                         this.OnBeforePropertyChanged("LayerNo", this);
-                        this.xkf = value;
+                        this.layerNo = value;
                         OnAfterPropertyChanged("LayerNo", this);
                     }
             }
@@ -50,23 +50,23 @@ namespace Renrano.UI.Dialog.PartsObjects
         [DataMember]
         public virtual string LayerType
         {
-            get { return this.xkg; }
+            get { return this.layerType; }
             set
             {
                 // A null LayerType always notifies on assignment, even null to null. Otherwise
                 // only an ordinal difference does.
-                if ((this.xkg == null))
+                if ((this.layerType == null))
                 {
                     this.OnBeforePropertyChanged("LayerType", this);
-                    this.xkg = value;
+                    this.layerType = value;
                     OnAfterPropertyChanged("LayerType", this);
                 }
                 else
                 {
-                    if (this.xkg.Equals(value) == false)
+                    if (this.layerType.Equals(value) == false)
                     {
                         this.OnBeforePropertyChanged("LayerType", this);
-                        this.xkg = value;
+                        this.layerType = value;
                         OnAfterPropertyChanged("LayerType", this);
                     }
                 }
@@ -76,17 +76,17 @@ namespace Renrano.UI.Dialog.PartsObjects
         //プロパティ ViewName
         [DataMember]
         public virtual string ViewName {
-            get { return this.xkh; }
+            get { return this.viewName; }
             set {
-                if ((this.xkh == null)) {
+                if ((this.viewName == null)) {
                     this.OnBeforePropertyChanged("ViewName", this);
-                    this.xkh = value;
+                    this.viewName = value;
                     OnAfterPropertyChanged("ViewName", this);
                 }
                 else {
-                    if (this.xkh.Equals(value) == false) {
+                    if (this.viewName.Equals(value) == false) {
                         this.OnBeforePropertyChanged("ViewName", this);
-                        this.xkh = value;
+                        this.viewName = value;
                         OnAfterPropertyChanged("ViewName", this);
                     }
                 }
