@@ -9,11 +9,11 @@ namespace Renrano.UI.Dialog.PartsObjects
     [DataContract(Name = "QDBNode", Namespace = "http://schema.designtool.example/2011")]
     public class QDBNode : ListViewItemModel
     {
-        string xki;
+        string tag;
 
-        string xkj;
+        string name;
 
-        string xkk;
+        string path;
 
         public QDBNode() { }
 
@@ -21,20 +21,20 @@ namespace Renrano.UI.Dialog.PartsObjects
         //プロパティ Tag
         [DataMember]
         public virtual string Tag {
-            get { return this.xki; }
+            get { return this.tag; }
             set {
                 // The first assignment while the field is null always notifies, whatever the
                 // value. After that, only a value unequal by ordinal Equals notifies, and null
                 // counts as unequal.
-                if ((this.xki == null)) {
+                if ((this.tag == null)) {
                     this.OnBeforePropertyChanged("Tag", this);
-                    this.xki = value;
+                    this.tag = value;
                     OnAfterPropertyChanged("Tag", this);
                 }
                 else {
-                    if (this.xki.Equals(value) == false) {
+                    if (this.tag.Equals(value) == false) {
                         this.OnBeforePropertyChanged("Tag", this);
-                        this.xki = value;
+                        this.tag = value;
                         OnAfterPropertyChanged("Tag", this);
                     }
                 }
@@ -44,17 +44,17 @@ namespace Renrano.UI.Dialog.PartsObjects
         //プロパティ Name
         [DataMember]
         public virtual string Name {
-            get { return this.xkj; }
+            get { return this.name; }
             set {
-                if ((this.xkj == null)) {
+                if ((this.name == null)) {
                     this.OnBeforePropertyChanged("Name", this);
-                    this.xkj = value;
+                    this.name = value;
                     OnAfterPropertyChanged("Name", this);
                 }
                 else {
-                    if (this.xkj.Equals(value) == false) {
+                    if (this.name.Equals(value) == false) {
                         this.OnBeforePropertyChanged("Name", this);
-                        this.xkj = value;
+                        this.name = value;
                         OnAfterPropertyChanged("Name", this);
                     }
                 }
@@ -64,19 +64,19 @@ namespace Renrano.UI.Dialog.PartsObjects
         //プロパティ Path
         [DataMember]
         public virtual string Path {
-            get { return this.xkk; }
+            get { return this.path; }
             set {
                 // Path follows the same rule. Strings that differ only in case or separators count
                 // as a change and raise notifications.
-                if ((this.xkk == null)) {
+                if ((this.path == null)) {
                     this.OnBeforePropertyChanged("Path", this);
-                    this.xkk = value;
+                    this.path = value;
                     OnAfterPropertyChanged("Path", this);
                 }
                 else {
-                    if (this.xkk.Equals(value) == false) {
+                    if (this.path.Equals(value) == false) {
                         this.OnBeforePropertyChanged("Path", this);
-                        this.xkk = value;
+                        this.path = value;
                         OnAfterPropertyChanged("Path", this);
                     }
                 }
