@@ -14,25 +14,25 @@ namespace Renrano.UI.Dialog.PartsObjects
     public class TextModel : VisualBase
     {
 
-        private string xsn;
+        private string text;
 
         [System.Runtime.Serialization.DataMember()]
         public virtual string Text
         {
             get
             {
-                return this.xsn;
+                return this.text;
             }
             set
             {
                 // While the field is null, every assignment passes and raises both notifications,
                 // even assigning null again; afterwards only a value that differs by string Equals
                 // gets through.
-                if ((this.xsn == null) 
-                            || (this.xsn.Equals(value) == false))
+                if ((this.text == null) 
+                            || (this.text.Equals(value) == false))
                 {
                     this.OnBeforePropertyChanged(StringTable.GetString(227060), this);
-                    this.xsn = value;
+                    this.text = value;
                     this.OnAfterPropertyChanged(StringTable.GetString(227060), this);
                 }
             }
