@@ -14,7 +14,7 @@ namespace Renrano.UI.Dialog.PartsObjects
     public class CheckBoxModel : VisualBase
     {
 
-        private System.Nullable<bool> xso;
+        private System.Nullable<bool> isChecked;
         public CheckBoxModel() : 
                 base()
         {
@@ -25,17 +25,17 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             get
             {
-                return this.xso;
+                return this.isChecked;
             }
             set
             {
                 // Whenever no value is held, every assignment notifies, even null again; once a
                 // value is set, only a different value or null passes.
-                if ((this.xso.HasValue == false) 
-                            || (this.xso.Equals(value) == false))
+                if ((this.isChecked.HasValue == false) 
+                            || (this.isChecked.Equals(value) == false))
                 {
                     this.OnBeforePropertyChanged(StringTable.GetString(227057), this);
-                    this.xso = value;
+                    this.isChecked = value;
                     this.OnAfterPropertyChanged(StringTable.GetString(227057), this);
                 }
             }
