@@ -14,24 +14,24 @@ namespace Renrano.UI.Dialog.PartsObjects
     [DataContract(Name="TabItemModel", Namespace="http://schema.vendor.example/2011")]
     public class TabItemModel : VisualBase
     {
-        private bool xsp;
-        private string xsq;
+        private bool isSelected;
+        private string header;
 
         [System.Runtime.Serialization.DataMember()]
         public virtual bool IsSelected
         {
             get
             {
-                return this.xsp;
+                return this.isSelected;
             }
             set
             {
                 // Unlike the reference-typed properties, the bool compare lets only a real change
                 // through, so repeating the same value never notifies.
-                if ((this.xsp.Equals(value) == false))
+                if ((this.isSelected.Equals(value) == false))
                 {
                     this.OnBeforePropertyChanged(StringTable.GetString(226567), this);
-                    this.xsp = value;
+                    this.isSelected = value;
                     this.OnAfterPropertyChanged(StringTable.GetString(226567), this);
                 }
             }
@@ -42,17 +42,17 @@ namespace Renrano.UI.Dialog.PartsObjects
         {
             get
             {
-                return this.xsq;
+                return this.header;
             }
             set
             {
                 // A null header lets any assignment notify, null included; after that only a
                 // different string gets through.
-                if ((this.xsq == null) 
-                            || (this.xsq.Equals(value) == false))
+                if ((this.header == null) 
+                            || (this.header.Equals(value) == false))
                 {
                     this.OnBeforePropertyChanged(StringTable.GetString(226586), this);
-                    this.xsq = value;
+                    this.header = value;
                     this.OnAfterPropertyChanged(StringTable.GetString(226586), this);
                 }
             }
