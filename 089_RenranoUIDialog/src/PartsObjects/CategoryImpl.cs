@@ -14,7 +14,7 @@ namespace Renrano.UI.Dialog.PartsObjects
 {
     [DataContract(Name = "CategoryImpl", Namespace = "http://schema.vendor.example/2011")]
 	public class CategoryImpl : TreeViewItemModel {
-        private ObservableCollection<CategoryItem> xsr;
+        private ObservableCollection<CategoryItem> categories;
 
         [System.Runtime.Serialization.DataMember()]
         public virtual System.Collections.ObjectModel.ObservableCollection<CategoryItem> Categories
@@ -23,22 +23,22 @@ namespace Renrano.UI.Dialog.PartsObjects
             {
                 // The first read creates the collection and notifies under a different
                 // string-table key than the setter uses, so listeners should watch both keys.
-                if ((this.xsr == null))
+                if ((this.categories == null))
                 {
-                    this.xsr = new System.Collections.ObjectModel.ObservableCollection<CategoryItem>();
+                    this.categories = new System.Collections.ObjectModel.ObservableCollection<CategoryItem>();
                     this.OnAfterPropertyChanged(StringTable.GetString(226581), this);
                 }
-                return this.xsr;
+                return this.categories;
             }
             set
             {
                 // Equals on the collection compares references, so only a different instance, or
                 // the first assignment, notifies.
-                if ((this.xsr == null) 
-                            || (this.xsr.Equals(value) == false))
+                if ((this.categories == null) 
+                            || (this.categories.Equals(value) == false))
                 {
                     this.OnBeforePropertyChanged(StringTable.GetString(226597), this);
-                    this.xsr = value;
+                    this.categories = value;
                     this.OnAfterPropertyChanged(StringTable.GetString(226597), this);
                 }
             }
