@@ -19,28 +19,28 @@ namespace Renrano.UI.Dialog.PartsObjects
   [DataContract(Name = nameof (PlacePcbLibraryViewModel), Namespace = "http://schema.example/2011")]
   public class PlacePcbLibraryViewModel : OpenPartsViewModel
   {
-    private string ydb;
-    private bool ydc;
-    private string ydd;
-    private string yde;
+    private string reference;
+    private bool referenceVisible;
+    private string gridLengthColumn1;
+    private string gridLengthColumn2;
 
     /// <summary>
     /// The reference designator is shown by default; LoadUI falls back to the same value.
     /// </summary>
-    public PlacePcbLibraryViewModel() => this.ydc = true;
+    public PlacePcbLibraryViewModel() => this.referenceVisible = true;
 
     [DataMember]
     public virtual string Reference
     {
-      get => this.ydb;
+      get => this.reference;
       set
       {
         // When the stored reference is null, every assignment raises the change notifications,
         // even an assignment of null.
-        if (this.ydb != null && this.ydb.Equals(value))
+        if (this.reference != null && this.reference.Equals(value))
           return;
         this.OnBeforePropertyChanged(nameof (Reference), (EntityBase) this);
-        this.ydb = value;
+        this.reference = value;
         this.OnAfterPropertyChanged(nameof (Reference), (EntityBase) this);
       }
     }
@@ -48,13 +48,13 @@ namespace Renrano.UI.Dialog.PartsObjects
     [DataMember]
     public virtual bool ReferenceVisible
     {
-      get => this.ydc;
+      get => this.referenceVisible;
       set
       {
-        if (this.ydc.Equals(value))
+        if (this.referenceVisible.Equals(value))
           return;
         this.OnBeforePropertyChanged(nameof (ReferenceVisible), (EntityBase) this);
-        this.ydc = value;
+        this.referenceVisible = value;
         this.OnAfterPropertyChanged(nameof (ReferenceVisible), (EntityBase) this);
       }
     }
@@ -62,13 +62,13 @@ namespace Renrano.UI.Dialog.PartsObjects
     [DataMember]
     public virtual string GridLength_column1
     {
-      get => this.ydd;
+      get => this.gridLengthColumn1;
       set
       {
-        if (this.ydd != null && this.ydd.Equals(value))
+        if (this.gridLengthColumn1 != null && this.gridLengthColumn1.Equals(value))
           return;
         this.OnBeforePropertyChanged(nameof (GridLength_column1), (EntityBase) this);
-        this.ydd = value;
+        this.gridLengthColumn1 = value;
         this.OnAfterPropertyChanged(nameof (GridLength_column1), (EntityBase) this);
       }
     }
@@ -76,13 +76,13 @@ namespace Renrano.UI.Dialog.PartsObjects
     [DataMember]
     public virtual string GridLength_column2
     {
-      get => this.yde;
+      get => this.gridLengthColumn2;
       set
       {
-        if (this.yde != null && this.yde.Equals(value))
+        if (this.gridLengthColumn2 != null && this.gridLengthColumn2.Equals(value))
           return;
         this.OnBeforePropertyChanged(nameof (GridLength_column2), (EntityBase) this);
-        this.yde = value;
+        this.gridLengthColumn2 = value;
         this.OnAfterPropertyChanged(nameof (GridLength_column2), (EntityBase) this);
       }
     }
