@@ -8,13 +8,13 @@ using Reactive.Bindings.Extensions;
 
 internal sealed class BottomFootprintViewModel : AbstractReactivePropertyViewModel
 {
- private ReactiveProperty<bool> ueo;
+ private ReactiveProperty<bool> useBottomFootprint;
  internal ReactiveProperty<bool> UseBottomFootprint
  {
   get
-  { return ueo; }
+  { return useBottomFootprint; }
   private set
-  { ueo = value; }
+  { useBottomFootprint = value; }
  }
  internal BottomFootprintViewModel(bool use_bottom_footprint)
  {
