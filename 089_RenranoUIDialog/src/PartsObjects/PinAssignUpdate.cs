@@ -231,36 +231,36 @@ namespace Renrano.UI.Dialog.PartsObjects
     AssignPinNumber = string.Join(",", pin_numbers.ToArray());
    }
   }
-  private string uep;
+  private string assignGate;
   [DataMember]
   public virtual string AssignGate
   {
    get
-   { return uep; }
+   { return assignGate; }
    set
    {
     // A null field always takes the setter path, so assigning null to a null field still raises
     // both events.
-    if (this.uep == null || !this.uep.Equals(value))
+    if (this.assignGate == null || !this.assignGate.Equals(value))
     {
      OnBeforePropertyChanged("AssignGate", this);
-     this.uep = value;
+     this.assignGate = value;
      OnAfterPropertyChanged("AssignGate", this);
     }
    }
   }
-  private string ueq;
+  private string assignPinNumber;
   [DataMember]
   public virtual string AssignPinNumber
   {
    get
-   { return ueq; }
+   { return assignPinNumber; }
    set
    {
-    if (this.ueq == null || !this.ueq.Equals(value))
+    if (this.assignPinNumber == null || !this.assignPinNumber.Equals(value))
     {
      OnBeforePropertyChanged("AssignPinNumber", this);
-     this.ueq = value;
+     this.assignPinNumber = value;
      OnAfterPropertyChanged("AssignPinNumber", this);
     }
    }
