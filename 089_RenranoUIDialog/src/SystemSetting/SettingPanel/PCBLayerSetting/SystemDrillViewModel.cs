@@ -14,21 +14,21 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
     /// </summary>
     public class SystemDrillViewModel : System.ComponentModel.INotifyPropertyChanged, ILayerTypeViewModel
     {
-        private ILayerTreeInfoProvider tld;
-        private SystemPhysicalLayerViewModel tle;
-        private AbstractData tlf;
+        private ILayerTreeInfoProvider _stack;
+        private SystemPhysicalLayerViewModel _parent;
+        private AbstractData _pad;
 
         private SystemPhysicalLayerViewModel Parent
         {
             get
             {
-                return tle;
+                return _parent;
             }
 
 
             set
             {
-                tle = value;
+                _parent = value;
             }
         }
         /// <summary>
@@ -37,7 +37,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
         /// </summary>
         public SystemDrillViewModel(SystemPhysicalLayerViewModel parent, ILayerTreeInfoProvider stack)
         {
-            tld = stack;
+            _stack = stack;
             Parent = parent;
 
             // Each setter skips unchanged values, and no handler can be attached yet, so these
@@ -65,27 +65,27 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
 
         public string ViewName 
         {
-            get { return tld.DrillLayer.ViewName; }
+            get { return _stack.DrillLayer.ViewName; }
         }
 
         public AbstractData Pad
         {
             get
             {
-                return tlf;
+                return _pad;
             }
             // The old pad's handler is detached before the swap so a replaced pad can no longer
             // raise ShapeName here; null is allowed on either side.
             set
             {
-                if(tlf != null)
+                if(_pad != null)
                 {
-                    tlf.PropertyChanged -= _pad_propertychanged;
+                    _pad.PropertyChanged -= _pad_propertychanged;
                 }
-                tlf = value;
-                if (tlf != null)
+                _pad = value;
+                if (_pad != null)
                 {
-                    tlf.PropertyChanged += _pad_propertychanged;
+                    _pad.PropertyChanged += _pad_propertychanged;
                 }
                 _raise_property_changed("Pad");
             }
@@ -106,7 +106,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
         }
 
 
-        private string tlh;
+        private string _shapeName;
         public const string SHAPE_NAME_PROPERTY = "ShapeName";
         /// <summary>
         /// The getter derives the name from Pad and the parent's current unit, and is empty when
@@ -122,23 +122,23 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
             }
             set
             {
-                if (value == tlh)
+                if (value == _shapeName)
                     return;
 
-                tlh = value;
+                _shapeName = value;
                 _raise_property_changed(SHAPE_NAME_PROPERTY);
 
             }
         }
 
 
-        private bool tli = false;
+        private bool _isChecked = false;
         public bool IsChecked
         {
-            get { return tli; }
+            get { return _isChecked; }
             set
             {
-                tli = value;
+                _isChecked = value;
                 _raise_property_changed(nameof(IsChecked));
             }
         }
@@ -153,47 +153,47 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
             set { }
         }
 
-        private bool tlj = false;
+        private bool _isVisible = false;
         public const string IS_VISIBLE_PROPERTY = "IsVisible";
         public bool IsVisible
         {
-            get { return tlj; }
+            get { return _isVisible; }
             set
             {
-                if (value == tlj)
+                if (value == _isVisible)
                     return;
 
-                tlj = value;
+                _isVisible = value;
                 _on_property_changed("IsVisible");
             }
         }
-        private uint tlk;
+        private uint _color;
         public const string COLOR_PROPERTY = "Color";
         public uint Color
         {
-            get { return tlk; }
+            get { return _color; }
             set
             {
-                if (value == tlk)
+                if (value == _color)
                     return;
 
-                tlk = value;
+                _color = value;
                 _on_property_changed("Color");
             }
         }
 
-        private FilledType tll;
+        private FilledType _sharedFilledType;
         public const string SHARED_FILLED_TYPE_PROPERTY = "SharedFilledType";
 
         public FilledType SharedFilledType
         {
-            get { return tll; }
+            get { return _sharedFilledType; }
             set
             {
-                if (value == tll)
+                if (value == _sharedFilledType)
                     return;
 
-                tll = value;
+                _sharedFilledType = value;
                 _on_property_changed("SharedFilledType");
             }
         }
