@@ -14,19 +14,19 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
     /// </summary>
     public class SystemRatViewModel : System.ComponentModel.INotifyPropertyChanged, ILayerTypeViewModel
     {
-        private SystemPhysicalLayerViewModel tlq;
+        private SystemPhysicalLayerViewModel _parent;
 
         private SystemPhysicalLayerViewModel Parent
         {
             get
             {
-                return tlq;
+                return _parent;
             }
 
 
             set
             {
-                tlq = value;
+                _parent = value;
             }
         }
         /// <summary>
@@ -55,17 +55,17 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
             PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(property_name));
         }
 
-        private bool tlr = false;
+        private bool _isChecked = false;
         /// <summary>
         /// Unlike the other entries, this setter raises no change notification, so a binding will
         /// not see changes made in code.
         /// </summary>
         public bool IsChecked
         {
-            get { return tlr; }
+            get { return _isChecked; }
             set
             {
-                tlr = value;
+                _isChecked = value;
             }
         }
 
@@ -79,34 +79,34 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
             set { }
         }
 
-        private bool tls = false;
+        private bool _isVisible = false;
         public const string IS_VISIBLE_PROPERTY = "IsVisible";
         /// <summary>
         /// Unchanged values are skipped, so a repeated assignment raises nothing.
         /// </summary>
         public bool IsVisible
         {
-            get { return tls; }
+            get { return _isVisible; }
             set
             {
-                if (value == tls)
+                if (value == _isVisible)
                     return;
 
-                tls = value;
+                _isVisible = value;
                 _on_property_changed("IsVisible");
             }
         }
-        private uint tlt;
+        private uint _color;
         public const string COLOR_PROPERTY = "Color";
         public uint Color
         {
-            get { return tlt; }
+            get { return _color; }
             set
             {
-                if (value == tlt)
+                if (value == _color)
                     return;
 
-                tlt = value;
+                _color = value;
                 _on_property_changed("Color");
             }
         }
