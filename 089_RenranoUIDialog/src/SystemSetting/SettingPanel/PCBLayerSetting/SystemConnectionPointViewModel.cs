@@ -14,20 +14,20 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
     /// </summary>
     public class SystemConnectionPointViewModel : System.ComponentModel.INotifyPropertyChanged, ILayerTypeViewModel
     {
-        private ILayerTreeInfoProvider tly;
-        private SystemPhysicalLayerViewModel tlz;
+        private ILayerTreeInfoProvider _stack;
+        private SystemPhysicalLayerViewModel _parent;
 
         private SystemPhysicalLayerViewModel Parent
         {
             get
             {
-                return tlz;
+                return _parent;
             }
 
 
             set
             {
-                tlz = value;
+                _parent = value;
             }
         }
         /// <summary>
@@ -35,7 +35,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
         /// </summary>
         public SystemConnectionPointViewModel(SystemPhysicalLayerViewModel parent, ILayerTreeInfoProvider stack)
         {
-            tly = stack;
+            _stack = stack;
             Parent = parent;
 
             this.IsVisible = stack.ConnectionPointLayer.SharedIsVisible;
@@ -57,7 +57,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
 
         public string ViewName 
         {
-            get { return tly.ConnectionPointLayer.ViewName; }
+            get { return _stack.ConnectionPointLayer.ViewName; }
         }
 
         protected void _raise_property_changed(string property_name)
@@ -65,16 +65,16 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
             PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(property_name));
         }
 
-        private bool tma = false;
+        private bool _isChecked = false;
         /// <summary>
         /// Raises a notification on every assignment, even when the value is unchanged.
         /// </summary>
         public bool IsChecked
         {
-            get { return tma; }
+            get { return _isChecked; }
             set
             {
-                tma = value;
+                _isChecked = value;
                 _raise_property_changed(nameof(IsChecked));
             }
         }
@@ -89,34 +89,34 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
             set { }
         }
 
-        private bool tmb = false;
+        private bool _isVisible = false;
         public const string IS_VISIBLE_PROPERTY = "IsVisible";
         /// <summary>
         /// Unchanged values are skipped, so the copy at construction raises nothing to the view.
         /// </summary>
         public bool IsVisible
         {
-            get { return tmb; }
+            get { return _isVisible; }
             set
             {
-                if (value == tmb)
+                if (value == _isVisible)
                     return;
 
-                tmb = value;
+                _isVisible = value;
                 _on_property_changed("IsVisible");
             }
         }
-        private uint tmc;
+        private uint _color;
         public const string COLOR_PROPERTY = "Color";
         public uint Color
         {
-            get { return tmc; }
+            get { return _color; }
             set
             {
-                if (value == tmc)
+                if (value == _color)
                     return;
 
-                tmc = value;
+                _color = value;
                 _on_property_changed("Color");
             }
         }
