@@ -14,20 +14,20 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
     /// </summary>
     public class SystemMountPointViewModel : System.ComponentModel.INotifyPropertyChanged, ILayerTypeViewModel
     {
-        private ILayerTreeInfoProvider tmh;
-        private SystemPhysicalLayerViewModel tmi;
+        private ILayerTreeInfoProvider _stack;
+        private SystemPhysicalLayerViewModel _parent;
 
         private SystemPhysicalLayerViewModel Parent
         {
             get
             {
-                return tmi;
+                return _parent;
             }
 
 
             set
             {
-                tmi = value;
+                _parent = value;
             }
         }
         /// <summary>
@@ -35,7 +35,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
         /// </summary>
         public SystemMountPointViewModel(SystemPhysicalLayerViewModel parent, ILayerTreeInfoProvider stack)
         {
-            tmh = stack;
+            _stack = stack;
             Parent = parent;
 
             this.IsVisible = stack.MountPointLayer.SharedIsVisible;
@@ -57,7 +57,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
 
         public string ViewName 
         {
-            get { return tmh.MountPointLayer.ViewName; }
+            get { return _stack.MountPointLayer.ViewName; }
         }
 
         protected void _raise_property_changed(string property_name)
@@ -65,16 +65,16 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
             PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(property_name));
         }
 
-        private bool tmj = false;
+        private bool _isChecked = false;
         /// <summary>
         /// Raises a notification on every assignment, even when the value is unchanged.
         /// </summary>
         public bool IsChecked
         {
-            get { return tmj; }
+            get { return _isChecked; }
             set
             {
-                tmj = value;
+                _isChecked = value;
                 _raise_property_changed(nameof(IsChecked));
             }
         }
@@ -89,34 +89,34 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
             set { }
         }
 
-        private bool tmk = false;
+        private bool _isVisible = false;
         public const string IS_VISIBLE_PROPERTY = "IsVisible";
         /// <summary>
         /// Unchanged values are skipped, so the copy at construction raises nothing to the view.
         /// </summary>
         public bool IsVisible
         {
-            get { return tmk; }
+            get { return _isVisible; }
             set
             {
-                if (value == tmk)
+                if (value == _isVisible)
                     return;
 
-                tmk = value;
+                _isVisible = value;
                 _on_property_changed("IsVisible");
             }
         }
-        private uint tml;
+        private uint _color;
         public const string COLOR_PROPERTY = "Color";
         public uint Color
         {
-            get { return tml; }
+            get { return _color; }
             set
             {
-                if (value == tml)
+                if (value == _color)
                     return;
 
-                tml = value;
+                _color = value;
                 _on_property_changed("Color");
             }
         }
