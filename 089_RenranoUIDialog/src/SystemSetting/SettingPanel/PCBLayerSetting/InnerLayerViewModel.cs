@@ -10,12 +10,12 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
     /// </summary>
     public class InnerLayerViewModel : BindWrapper<ElectricInnerLayer>, IInnerLayerViewModel
     {
-        private ILayerTypeViewModel tmq;
+        private ILayerTypeViewModel _parentViewModel;
 
         public InnerLayerViewModel(ILayerTypeViewModel parent_viewmodel, ElectricInnerLayer wrapped_obj)
                         :base(wrapped_obj)
         {
-            tmq = parent_viewmodel;
+            _parentViewModel = parent_viewmodel;
         }
 
         public string LayerType
@@ -27,13 +27,13 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
             }
         }
 
-        private bool tmr = false;
+        private bool _isChecked = false;
         public bool IsChecked
         {
-            get { return tmr; }
+            get { return _isChecked; }
             set
             {
-                tmr = value;
+                _isChecked = value;
                 base.RaisePropertyChanged(
                 nameof(IsChecked));
             }
@@ -70,13 +70,13 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
         /// View-side enable state, true by default and separate from BindWrapperIsEnable, which
         /// maps to IsClosed.
         /// </summary>
-        private bool tms = true;
+        private bool _isEnable = true;
         public bool IsEnable
         {
-            get { return tms; }
+            get { return _isEnable; }
             set
             {
-                tms = value;
+                _isEnable = value;
                 base.RaisePropertyChanged(
                 nameof(IsEnable));
             }
@@ -104,7 +104,7 @@ namespace Renrano.UI.Dialog.SystemSetting.SettingPanel.PCBLayerSetting
         {
             get
             {
-                return tmq.LayerType;
+                return _parentViewModel.LayerType;
             }
         }
         
