@@ -15,27 +15,27 @@ namespace Renrano.UI.Dialog;
 /// </summary>
 public partial class AssignBatchFootprintDialog : RenranoWindow, IAssignBatchFootprintDialog, IDialog, IDisposable, IFactoryProduct
 {
-	private AssignBatchFootprintViewModel lgk;
+	private AssignBatchFootprintViewModel _viewModel;
 
-	public string FilePath => lgk.FilePath.Value;
+	public string FilePath => _viewModel.FilePath.Value;
 
-	public bool IsAllCompTarget => lgk.IsAllCompTarget.Value;
+	public bool IsAllCompTarget => _viewModel.IsAllCompTarget.Value;
 
-	public bool IsLocalDBTarget => lgk.IsLocalDBTarget.Value;
+	public bool IsLocalDBTarget => _viewModel.IsLocalDBTarget.Value;
 
-	public bool IsMasterDBTarget => lgk.IsMasterDBTarget.Value;
+	public bool IsMasterDBTarget => _viewModel.IsMasterDBTarget.Value;
 
-	public string CompPathLocal => lgk.CompPathLocal.Value;
+	public string CompPathLocal => _viewModel.CompPathLocal.Value;
 
-	public string CompPathLocalID => lgk.CompPathLocalID.Value;
+	public string CompPathLocalID => _viewModel.CompPathLocalID.Value;
 
-	public string CompPathMaster => lgk.CompPathMaster.Value;
+	public string CompPathMaster => _viewModel.CompPathMaster.Value;
 
-	public string CompPathMasterID => lgk.CompPathMasterID.Value;
+	public string CompPathMasterID => _viewModel.CompPathMasterID.Value;
 
-	public bool IsUseLibraryCaches => lgk.IsUseLibraryCaches.Value;
+	public bool IsUseLibraryCaches => _viewModel.IsUseLibraryCaches.Value;
 
-	public bool IsApprovedLatest => lgk.IsApprovedLatest.Value;
+	public bool IsApprovedLatest => _viewModel.IsApprovedLatest.Value;
 
 	bool? IDialog.DialogResult
 	{
@@ -46,22 +46,22 @@ public partial class AssignBatchFootprintDialog : RenranoWindow, IAssignBatchFoo
 	public AssignBatchFootprintDialog(string path)
 	{
 		InitializeComponent();
-		lgk = new AssignBatchFootprintViewModel(path);
+		_viewModel = new AssignBatchFootprintViewModel(path);
 		// Commands must exist before DataContext is set, so the OK and Cancel button bindings pick
 		// them up on the first binding pass.
 		_add_event_listener();
-		base.DataContext = lgk;
+		base.DataContext = _viewModel;
 	}
 
 	private void _add_event_listener()
 	{
-		lgk.OKCommand = new RoutedCommand("DoOk", typeof(AssignBatchFootprintDialog));
-		lgk.CancelCommand = new RoutedCommand("DoCancel", typeof(AssignBatchFootprintDialog));
-		base.CommandBindings.Add(new CommandBinding(lgk.OKCommand, delegate
+		_viewModel.OKCommand = new RoutedCommand("DoOk", typeof(AssignBatchFootprintDialog));
+		_viewModel.CancelCommand = new RoutedCommand("DoCancel", typeof(AssignBatchFootprintDialog));
+		base.CommandBindings.Add(new CommandBinding(_viewModel.OKCommand, delegate
 		{
 			DoOk();
 		}, _on_can_execute_ok));
-		base.CommandBindings.Add(new CommandBinding(lgk.CancelCommand, delegate
+		base.CommandBindings.Add(new CommandBinding(_viewModel.CancelCommand, delegate
 		{
 			DoCancel();
 		}));
@@ -78,17 +78,17 @@ public partial class AssignBatchFootprintDialog : RenranoWindow, IAssignBatchFoo
 			{
 				return;
 			}
-			lgk.CompPathLocal.Value = directoryDialog.ViewModel.GetDirectoryPath();
+			_viewModel.CompPathLocal.Value = directoryDialog.ViewModel.GetDirectoryPath();
 			// With no selected directory the ID is cleared, so it never keeps the ID of an earlier
 			// pick.
 			Directory selectedDirectory = directoryDialog.ViewModel.DirectoryType.SelectedDirectory;
 			if (selectedDirectory != null)
 			{
-				lgk.CompPathLocalID.Value = selectedDirectory.ID;
+				_viewModel.CompPathLocalID.Value = selectedDirectory.ID;
 			}
 			else
 			{
-				lgk.CompPathLocalID.Value = string.Empty;
+				_viewModel.CompPathLocalID.Value = string.Empty;
 			}
 		}
 		// Runs only when a folder was chosen; a cancelled picker returns before this line.
@@ -106,15 +106,15 @@ public partial class AssignBatchFootprintDialog : RenranoWindow, IAssignBatchFoo
 			{
 				return;
 			}
-			lgk.CompPathMaster.Value = directoryDialog.ViewModel.GetDirectoryPath();
+			_viewModel.CompPathMaster.Value = directoryDialog.ViewModel.GetDirectoryPath();
 			Directory selectedDirectory = directoryDialog.ViewModel.DirectoryType.SelectedDirectory;
 			if (selectedDirectory != null)
 			{
-				lgk.CompPathMasterID.Value = selectedDirectory.ID;
+				_viewModel.CompPathMasterID.Value = selectedDirectory.ID;
 			}
 			else
 			{
-				lgk.CompPathMasterID.Value = string.Empty;
+				_viewModel.CompPathMasterID.Value = string.Empty;
 			}
 		}
 		Focus();
@@ -123,7 +123,7 @@ public partial class AssignBatchFootprintDialog : RenranoWindow, IAssignBatchFoo
 	public override bool DoOk()
 	{
 		// Stores the current choices before the base closes the dialog with a true result.
-		lgk.SaveUI();
+		_viewModel.SaveUI();
 		return base.DoOk();
 	}
 
@@ -134,23 +134,23 @@ public partial class AssignBatchFootprintDialog : RenranoWindow, IAssignBatchFoo
 	private void _on_can_execute_ok(object sender, CanExecuteRoutedEventArgs args)
 	{
 		args.CanExecute = true;
-		if (string.IsNullOrEmpty(lgk.FilePath.Value))
+		if (string.IsNullOrEmpty(_viewModel.FilePath.Value))
 		{
 			args.CanExecute = false;
 		}
-		else if (lgk.IsAllCompTarget.Value)
+		else if (_viewModel.IsAllCompTarget.Value)
 		{
 			args.CanExecute = true;
 		}
-		else if (lgk.IsLocalDBTarget.Value)
+		else if (_viewModel.IsLocalDBTarget.Value)
 		{
 			// Only the path text is checked, so a typed path with an empty CompPathLocalID still
 			// enables OK.
-			args.CanExecute = !string.IsNullOrEmpty(lgk.CompPathLocal.Value);
+			args.CanExecute = !string.IsNullOrEmpty(_viewModel.CompPathLocal.Value);
 		}
-		else if (lgk.IsMasterDBTarget.Value)
+		else if (_viewModel.IsMasterDBTarget.Value)
 		{
-			args.CanExecute = !string.IsNullOrEmpty(lgk.CompPathMaster.Value);
+			args.CanExecute = !string.IsNullOrEmpty(_viewModel.CompPathMaster.Value);
 		}
 	}
 
@@ -158,8 +158,8 @@ public partial class AssignBatchFootprintDialog : RenranoWindow, IAssignBatchFoo
 	{
 		// Dropping the DataContext first detaches the bindings before the view model is disposed.
 		base.DataContext = null;
-		lgk.SafeDispose(false);
-		lgk = null;
+		_viewModel.SafeDispose(false);
+		_viewModel = null;
 		this.DeepDispose();
 	}
 }
