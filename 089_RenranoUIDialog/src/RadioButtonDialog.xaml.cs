@@ -19,10 +19,10 @@ namespace Renrano.UI.Dialog
 	public partial class RadioButtonDialog: RenranoWindow, System.IDisposable, IRadioButtonDialog
 	{
 		/// <summary>
-		/// Returns null once the dialog has been disposed, because fov is cleared there.
+		/// Returns null once the dialog has been disposed, because _viewModel is cleared there.
 		/// </summary>
-		public RadioButton RadioButton => this.fov?.PreviewItem;
-		private RadioButtonDialogViewModel fov;
+		public RadioButton RadioButton => this._viewModel?.PreviewItem;
+		private RadioButtonDialogViewModel _viewModel;
 		public RadioButtonDialog(IDataCore core): this(core,null){}
 		public RadioButtonDialog(IDataCore core, RadioButton obj)
 		{
@@ -47,14 +47,14 @@ namespace Renrano.UI.Dialog
 				// The dialog edits a clone, and PreviewItem is that clone.
 				default_rb = obj.Clone(false) as RadioButton;
 			}
-			fov = new RadioButtonDialogViewModel(existing_names, default_rb);
+			_viewModel = new RadioButtonDialogViewModel(existing_names, default_rb);
 
 			this.ctlOutsideColor.AutomaticColor = 0u.ToColor();
 			this.ctlInsideColor.AutomaticColor = 0u.ToColor();
 			this.ctlOutsideColor.DefaultColor = mode_setting.SharedOutsideColor;
 			this.ctlInsideColor.DefaultColor = mode_setting.SharedInsideColor;
 
-			this.DataContext = this.fov;
+			this.DataContext = this._viewModel;
 			this._initialize_preview(core, obj == null);
 			this._initialize_event();
 		}
@@ -83,15 +83,15 @@ namespace Renrano.UI.Dialog
 		public override bool DoOk()
 		{
 			// The UI values are saved to the view model before the base class closes the dialog.
-			this.fov.SaveUI();
+			this._viewModel.SaveUI();
 			return base.DoOk();
 		}
 		void System.IDisposable.Dispose()
 		{
 			this.ctlPreview?.SafeDispose();
 			this.ctlPreview = null;
-			this.fov.SafeDispose();
-			this.fov = null;
+			this._viewModel.SafeDispose();
+			this._viewModel = null;
 
 			this.DeepDispose();
 		}
@@ -99,10 +99,10 @@ namespace Renrano.UI.Dialog
 		{
 			this.ctlPreview.Environments = core.SchematicEnvironment;
 			this.ctlPreview.DataManager.Objects.Clear();
-			this.ctlPreview.DataManager.Objects.Add(this.fov.PreviewItem);
+			this.ctlPreview.DataManager.Objects.Add(this._viewModel.PreviewItem);
 			this.InsideThicknessComboBox.CurrentUnit = this.OutsideThicknessComboBox.CurrentUnit = core.SchematicEnvironment.Unit;
 			this.ctlPreview.SetPreviewIcon(is_place_mode ? Type.PreviewIconType.none : Type.PreviewIconType.placed);
-			this.ctlPreview.OriginPoint = new PointL(this.fov.PreviewItem.PointX, this.fov.PreviewItem.PointY);
+			this.ctlPreview.OriginPoint = new PointL(this._viewModel.PreviewItem.PointX, this._viewModel.PreviewItem.PointY);
 		}
 		private void _initialize_event()
 		{
@@ -110,7 +110,7 @@ namespace Renrano.UI.Dialog
 			{
 				// OK is enabled only while the preview item is valid, and this is rechecked on
 				// every drawing change.
-				this.OkButton.IsEnabled = this.fov.PreviewItem.IsValidateObject();
+				this.OkButton.IsEnabled = this._viewModel.PreviewItem.IsValidateObject();
 				this.ctlPreview.Fit();
 				this.ctlPreview.Fit();
 			};
@@ -122,8 +122,8 @@ namespace Renrano.UI.Dialog
 			{
 				this.DoCancel();
 			};
-			this.fov.PreviewItem.VisualDrawingChanged += (sender, e)=>{
-				this.OkButton.IsEnabled = this.fov.PreviewItem.IsValidateObject();
+			this._viewModel.PreviewItem.VisualDrawingChanged += (sender, e)=>{
+				this.OkButton.IsEnabled = this._viewModel.PreviewItem.IsValidateObject();
 				this.ctlPreview.Fit();
 				this.ctlPreview.Fit();
 			};
