@@ -17,8 +17,8 @@ namespace Renrano.UI.Dialog
     /// </summary>
     public partial class SearchInfoDialog : UserControlLibrary.Resources.CustomWindow.RenranoWindow, ISearchInfoDialog
     {
-        SearchInfoViewModel nxp;
-        internal SearchInfoViewModel ViewModel => this.nxp;
+        SearchInfoViewModel _viewModel;
+        internal SearchInfoViewModel ViewModel => this._viewModel;
 
         protected override bool IsSaveWindowSize => false;
 
@@ -31,7 +31,7 @@ namespace Renrano.UI.Dialog
         {
             // The view model is built before InitializeComponent so it exists when the window is
             // set up.
-            this.nxp = SearchInfoViewModel.LoadView(header, search, storageStyle, io);
+            this._viewModel = SearchInfoViewModel.LoadView(header, search, storageStyle, io);
 
             this.InitializeComponent();
 
@@ -45,7 +45,7 @@ namespace Renrano.UI.Dialog
 
             // With attributes visible the dialog is taller and resizable; otherwise it is a fixed
             // 388 x 198 modal message dialog.
-            if (this.nxp.AttributeVisibility == Visibility.Visible)
+            if (this._viewModel.AttributeVisibility == Visibility.Visible)
             {
                 this.Width = this.MinWidth = 388;
                 this.Height = this.MinHeight = 406;
@@ -61,7 +61,7 @@ namespace Renrano.UI.Dialog
             }
 
             this.DataContextChanged += window_DataContextChanged;
-            this.DataContext = this.nxp;
+            this.DataContext = this._viewModel;
         }
 
         void IDisposable.Dispose()
@@ -71,14 +71,14 @@ namespace Renrano.UI.Dialog
             this.DataContext = null;
             this.DataContextChanged -= window_DataContextChanged;
 
-            this.nxp.SafeDispose();
-            this.nxp = null;
+            this._viewModel.SafeDispose();
+            this._viewModel = null;
         }
 
         protected override void OnClosed(EventArgs e)
         {
             // The view model saves its UI state before the base close logic runs.
-            this.nxp.SaveUI();
+            this._viewModel.SaveUI();
             base.OnClosed(e);
         }
 
@@ -95,67 +95,67 @@ namespace Renrano.UI.Dialog
 
         private void Any_GotFocus(object sender, RoutedEventArgs e)
         {
-            if (this.nxp == null) { return; }
+            if (this._viewModel == null) { return; }
 
             // Prev is compared only when it is a SearchInfoViewModel; any other Prev type falls
             // through to Breath unless the query is unchanged or empty.
-            var texts = this.nxp.Prev as SearchInfoViewModel;
+            var texts = this._viewModel.Prev as SearchInfoViewModel;
             if (texts != null)
             {
                 // Breath is skipped when the query text matches the previous snapshot, so
                 // refocusing without an edit adds no further undo step.
-                if (this.nxp.Search == texts.Search) { return; }
+                if (this._viewModel.Search == texts.Search) { return; }
             }
-            else if (this.nxp.Search.IsEmpty()) { return; }
+            else if (this._viewModel.Search.IsEmpty()) { return; }
 
-            this.nxp.Breath();
+            this._viewModel.Breath();
         }
 
         //--------------------
 
         private void CommandBinding_CanAdd(object sender, CanExecuteRoutedEventArgs e)
         {
-            if (this.nxp == null) { return; }
+            if (this._viewModel == null) { return; }
 
             e.CanExecute = true;
         }
 
         private void CommandBinding_DoAdd(object sender, ExecutedRoutedEventArgs e)
         {
-            if (this.nxp == null) { return; }
+            if (this._viewModel == null) { return; }
 
             // An existing row with an empty name is reused and selected instead of adding another,
             // so Add never stacks several blank rows.
-            foreach (SearchInfoViewModelSearchedAttributes item in this.nxp.SearchedAttributes)
+            foreach (SearchInfoViewModelSearchedAttributes item in this._viewModel.SearchedAttributes)
             {
                 if (item.Name.IsEmpty())
                 {
-                    this.nxp.SelectedSearchedAttribute = item;
+                    this._viewModel.SelectedSearchedAttribute = item;
                     return;
                 }
             }
 
             // Adding the row and selecting it happen in one section, so both changes are grouped
             // together.
-            using (this.nxp.CreateSection_Breathes())
+            using (this._viewModel.CreateSection_Breathes())
             {
                 var one = new SearchInfoViewModelSearchedAttributes();
-                this.nxp.SearchedAttributes.Add(one);
-                this.nxp.SelectedSearchedAttribute = one;
+                this._viewModel.SearchedAttributes.Add(one);
+                this._viewModel.SelectedSearchedAttribute = one;
             }
         }
 
 
         private void CommandBinding_CanDel(object sender, CanExecuteRoutedEventArgs e)
         {
-            if (this.nxp == null) { return; }
+            if (this._viewModel == null) { return; }
 
             e.CanExecute = true;
         }
 
         private void CommandBinding_DoDel(object sender, ExecutedRoutedEventArgs e)
         {
-            if (this.nxp == null) { return; }
+            if (this._viewModel == null) { return; }
 
             var selecteds = this.ctlAttributes.SelectedItems;
             if (selecteds != null)
@@ -166,7 +166,7 @@ namespace Renrano.UI.Dialog
                 var items = this.ctlAttributes.SelectedItems.OfType<SearchInfoViewModelSearchedAttributes>().ToArray();
                 foreach (var item in items)
                 {
-                    this.nxp.SearchedAttributes.Remove(item);
+                    this._viewModel.SearchedAttributes.Remove(item);
                 }
 
                 // The selection stays at the same index when rows remain there; otherwise it moves
@@ -184,31 +184,31 @@ namespace Renrano.UI.Dialog
 
         private void CommandBinding_CanEditDirectory(object sender, CanExecuteRoutedEventArgs e)
         {
-            if (this.nxp == null) { return; }
+            if (this._viewModel == null) { return; }
 
             e.CanExecute = true;
         }
 
         private void CommandBinding_DoEditDirectory(object sender, ExecutedRoutedEventArgs e)
         {
-            if (this.nxp == null) { return; }
+            if (this._viewModel == null) { return; }
 
             var dialog = new DirectoryDialog(false);
-            var header = Header.Create(this.nxp.Directory.DirectoryPath);
+            var header = Header.Create(this._viewModel.Directory.DirectoryPath);
             if (dialog.ShowDialog() != true) { return; }
-            using (this.nxp.CreateSection_Breathes())
+            using (this._viewModel.CreateSection_Breathes())
             {
-                this.nxp.Directory = DirectoryType.LoadView(header, this.nxp, null);
+                this._viewModel.Directory = DirectoryType.LoadView(header, this._viewModel, null);
             }
         }
 
 
         private void CommandBinding_CanOK(object sender, CanExecuteRoutedEventArgs e)
         {
-            if (this.nxp == null) { return; }
+            if (this._viewModel == null) { return; }
 
             // OK stays disabled while the query is null or empty.
-            if (string.IsNullOrEmpty(this.nxp.Search))
+            if (string.IsNullOrEmpty(this._viewModel.Search))
             {
                 e.CanExecute = false;
                 return;
@@ -249,56 +249,56 @@ namespace Renrano.UI.Dialog
 
         private void CommandBinding_CanRedo(object sender, CanExecuteRoutedEventArgs e)
         {
-            if (this.nxp == null) { return; }
+            if (this._viewModel == null) { return; }
 
             // Redo is enabled only when a following snapshot exists.
-            e.CanExecute = this.nxp.Next == null ? false : true;
+            e.CanExecute = this._viewModel.Next == null ? false : true;
         }
 
         private void CommandBinding_CanUndo(object sender, CanExecuteRoutedEventArgs e)
         {
-            if (this.nxp == null) { return; }
+            if (this._viewModel == null) { return; }
 
             // Undo is enabled only when a previous snapshot exists.
-            e.CanExecute = this.nxp.Prev == null ? false : true;
+            e.CanExecute = this._viewModel.Prev == null ? false : true;
         }
 
         private void CommandBinding_DoUndo(object sender, ExecutedRoutedEventArgs e)
         {
-            if (this.nxp == null) { return; }
+            if (this._viewModel == null) { return; }
 
-            var vm = this.nxp.Prev as SearchInfoViewModel;
+            var vm = this._viewModel.Prev as SearchInfoViewModel;
             if (vm != null)
             {
                 // Both the current and the target view model are inside change sections while the
                 // window switches between them.
-                using (this.nxp.Changing.CreateSection_Change(true))
+                using (this._viewModel.Changing.CreateSection_Change(true))
                 using (vm.Changing.CreateSection_Change(true))
                 {
                     vm.Directory.ReSetting();
 
                     // The field is updated before DataContext, so handlers raised by the
                     // DataContext change already see the new view model.
-                    this.nxp = vm;
-                    this.DataContext = this.nxp;
+                    this._viewModel = vm;
+                    this.DataContext = this._viewModel;
                 }
             }
         }
 
         private void CommandBinding_DoRedo(object sender, ExecutedRoutedEventArgs e)
         {
-            if (this.nxp == null) { return; }
+            if (this._viewModel == null) { return; }
 
-            var vm = this.nxp.Next as SearchInfoViewModel;
+            var vm = this._viewModel.Next as SearchInfoViewModel;
             if (vm != null)
             {
-                using (this.nxp.Changing.CreateSection_Change(true))
+                using (this._viewModel.Changing.CreateSection_Change(true))
                 using (vm.Changing.CreateSection_Change(true))
                 {
                     vm.Directory.ReSetting();
 
-                    this.nxp = vm;
-                    this.DataContext = this.nxp;
+                    this._viewModel = vm;
+                    this.DataContext = this._viewModel;
                 }
             }
         }
@@ -332,7 +332,7 @@ namespace Renrano.UI.Dialog
             var vals = sender as TreeView;
             if (vals == null) { return; }
             var item = vals.SelectedItem as Directory;
-            nxp.Directory.SelectedDirectory = item;
+            _viewModel.Directory.SelectedDirectory = item;
         }
 
 
