@@ -14,7 +14,7 @@ namespace Renrano.UI.Dialog
   public partial class PcbSettingRuleCheckDialog : RenranoWindow, IDisposable, IPcbSettingRuleCheckDialog
   {
     private IPCBDataCore core;
-    private PcbRuleCheckViewModel2 vmo;
+    private PcbRuleCheckViewModel2 viewModel;
     private Messenger msg;
     private PcbEnvironmentRuleCheck ruleCheck;
 
@@ -32,12 +32,12 @@ namespace Renrano.UI.Dialog
       // Several dialogs can share message types, so the listener acts only on messages sent by
       // this dialog's own view model.
       this.msg.Register<MessageBase>((object) this, true, new Action<MessageBase>(this._messenger_listener));
-      this.DataContext = (object) (this.vmo = new PcbRuleCheckViewModel2(this.core.Environment.DesignRule.RuleCheck, this.msg));
+      this.DataContext = (object) (this.viewModel = new PcbRuleCheckViewModel2(this.core.Environment.DesignRule.RuleCheck, this.msg));
     }
 
     public void Dispose()
     {
-      this.vmo.SafeDispose();
+      this.viewModel.SafeDispose();
     }
 
     private void _messenger_listener(MessageBase msg)
@@ -118,17 +118,17 @@ namespace Renrano.UI.Dialog
     /// </summary>
     private void _view_to_setting()
     {
-      if (!this.vmo.IsLimitedNormal.Value)
+      if (!this.viewModel.IsLimitedNormal.Value)
       {
-        this.ruleCheck.EnableDRC = this.vmo.IsCheckedDRC.Value;
-        this.ruleCheck.EnableMRC = this.vmo.IsCheckedMRC.Value;
+        this.ruleCheck.EnableDRC = this.viewModel.IsCheckedDRC.Value;
+        this.ruleCheck.EnableMRC = this.viewModel.IsCheckedMRC.Value;
       }
-      if (this.vmo.IsLimitedForce.Value)
+      if (this.viewModel.IsLimitedForce.Value)
         return;
-      this.ruleCheck.EnableFRC = this.vmo.IsCheckedFRC.Value;
+      this.ruleCheck.EnableFRC = this.viewModel.IsCheckedFRC.Value;
     }
 
-    private void _setting_to_view() => this.vmo.UpdateSetting(this.ruleCheck);
+    private void _setting_to_view() => this.viewModel.UpdateSetting(this.ruleCheck);
 
     bool? IDialog.DialogResult
     {
