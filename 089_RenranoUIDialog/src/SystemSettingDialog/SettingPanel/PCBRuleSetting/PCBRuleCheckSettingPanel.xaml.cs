@@ -13,7 +13,7 @@ namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel.PCBRuleSetting
     /// </summary>
     public partial class PCBRuleCheckSettingPanel : AbstractDRSettingPanel, IDisposable
     {
-        private RuleCheckViewModel psyvm;
+        private RuleCheckViewModel _viewModel;
         /// <summary>
         /// ã‚¤ãƒ³ã‚¹ã‚¿ãƒ³ã‚¹ã‚’åˆæœŸåŒ–
         /// </summary>
@@ -27,15 +27,15 @@ namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel.PCBRuleSetting
 
             // The view model is built from the rule-check section of the design rule, and nothing
             // is written back until DoOK.
-            psyvm = new RuleCheckViewModel(pcb.Environment.DesignRule.RuleCheck);
+            _viewModel = new RuleCheckViewModel(pcb.Environment.DesignRule.RuleCheck);
 
             _add_eventlisner();
-            DataContext = psyvm;
+            DataContext = _viewModel;
         }
         private void _add_eventlisner()
         {
             // Changes in the view model are passed on as this panel's own PropertyChanged.
-            psyvm.PropertyChanged += _vm_propertychanged;
+            _viewModel.PropertyChanged += _vm_propertychanged;
         }
 
         void _vm_propertychanged(object sender, PropertyChangedEventArgs e)
@@ -50,10 +50,10 @@ namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel.PCBRuleSetting
         private void _fix_to_setting()
         {
             var rule = _pcb.Environment.DesignRule.RuleCheck;
-            rule.EnableDRC = psyvm.IsCheckedDRC.Value;
-            rule.EnableMRC = psyvm.IsCheckedMRC.Value;
-            rule.EnableFRC = psyvm.IsCheckedFRC.Value;
-            rule.OnlineDRCType = psyvm.OnlineDRCType.Value;
+            rule.EnableDRC = _viewModel.IsCheckedDRC.Value;
+            rule.EnableMRC = _viewModel.IsCheckedMRC.Value;
+            rule.EnableFRC = _viewModel.IsCheckedFRC.Value;
+            rule.OnlineDRCType = _viewModel.OnlineDRCType.Value;
         }
         /// <summary>
         /// ã‚»ãƒ«ãƒ•è¨­å®šãƒ‘ãƒãƒ«ã®éš”é›¢ã•ã‚ŒãŸåå‰ã‚’å–å¾—
@@ -92,8 +92,8 @@ namespace Renrano.UI.Dialog.SystemSettingDialog.SettingPanel.PCBRuleSetting
         {
             // The handler is removed before disposing, so the panel no longer takes events from
             // the view model.
-            psyvm.PropertyChanged -= _vm_propertychanged;
-            psyvm.SafeDispose(false);
+            _viewModel.PropertyChanged -= _vm_propertychanged;
+            _viewModel.SafeDispose(false);
         }
     }
 }
