@@ -14,17 +14,17 @@ namespace Renrano.UI.Dialog
     /// </summary>
     public class BomListSort : IComparer, IComparer<BOMData>
     {
-        private ListSortDirection osr;
+        private ListSortDirection _direction;
         public System.ComponentModel.ListSortDirection Direction
         {
-            get { return osr; }
-            set { osr = value; }
+            get { return _direction; }
+            set { _direction = value; }
         }
-        private string oss;
+        private string _sortingAttribute;
         public string SortingAttribute
         {
-            get { return oss; }
-            set { oss = value; }
+            get { return _sortingAttribute; }
+            set { _sortingAttribute = value; }
         }
 
         public BomListSort()
