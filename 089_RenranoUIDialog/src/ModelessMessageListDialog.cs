@@ -159,7 +159,7 @@ namespace Renrano.UI.Dialog
             if (this.ListMessages.Any(m => m.CaptionType != MessageCaptionType.None) == false)
             {
                 // A zero width hides the caption type column without removing it.
-                this.mpw.Width = 0;
+                this.ctlCaptionTypeColumn.Width = 0;
             }
 
             // Hide HyperLink
