@@ -29,7 +29,7 @@ namespace Renrano.UserControlLibrary {
         /// View model for this list; the settings methods here always return false, so nothing is
         /// ever stored or restored.
         /// </summary>
-        class ui : ObservableObject {
+        class PanelViewModel : ObservableObject {
             public const string SitesPropertyName = "Sites";
             public ObservableCollection<RSSite> Sites { get { return _sites; } set { this.Set(hd.bxh(23605), ref _sites, value); } }
 
@@ -57,7 +57,7 @@ namespace Renrano.UserControlLibrary {
             /// <summary>
             /// Fills a single site with its flag URI built under the chipone image folder.
             /// </summary>
-            public ui() {
+            public PanelViewModel() {
                 var datas = new[] {
                     new { country = hd.bxh(23622), code = hd.bxh(23616), currency = hd.bxh(23677), name = hd.bxh(23673), flag = hd.bxh(23661) },
                 };
@@ -83,7 +83,7 @@ namespace Renrano.UserControlLibrary {
             }
         }
 
-        ui vm;
+        PanelViewModel vm;
 
         /// <summary>
         /// Defaults to true, yet saving has no effect here because SaveToSetting always returns
@@ -117,7 +117,7 @@ namespace Renrano.UserControlLibrary {
 
         public ChipOneSiteSelectComboBox() {
             InitializeComponent();
-            this.panel.DataContext = this.vm = new ui();
+            this.panel.DataContext = this.vm = new PanelViewModel();
             this.cmb.SelectionChanged += new System.Windows.Controls.SelectionChangedEventHandler(cmb_SelectionChanged);
 
             // Removing before adding keeps the Loaded handler from being attached twice.
