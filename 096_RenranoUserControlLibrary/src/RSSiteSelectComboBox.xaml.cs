@@ -29,7 +29,7 @@ namespace Renrano.UserControlLibrary {
         /// View model bound as DataContext of the inner panel; it owns the site list, the selected
         /// site and that site's flag icon.
         /// </summary>
-        class ui : ObservableObject {
+        class PanelViewModel : ObservableObject {
             public const string SitesPropertyName = "Sites";
             public ObservableCollection<RSSite> Sites { get { return _sites; } set { this.Set(hd.bxh(22219), ref _sites, value); } }
 
@@ -54,7 +54,7 @@ namespace Renrano.UserControlLibrary {
             }
 
             ObservableCollection<RSSite> _sites = new ObservableCollection<RSSite>();
-            public ui() {
+            public PanelViewModel() {
                 var datas = new[] {
                     new { country = hd.bxh(22044), code = hd.bxh(22036), currency = hd.bxh(22033), name = hd.bxh(22029), flag = hd.bxh(22077) },
                     new { country = hd.bxh(22055), code = hd.bxh(22109), currency = hd.bxh(22102), name = hd.bxh(22098), flag = hd.bxh(22084) },
@@ -134,7 +134,7 @@ namespace Renrano.UserControlLibrary {
             }
         }
 
-        ui vm;
+        PanelViewModel vm;
 
         /// <summary>
         /// When true, which is the default, every user selection is written to the settings.
@@ -172,7 +172,7 @@ namespace Renrano.UserControlLibrary {
             InitializeComponent();
             // The view model is created here, so the saved site is picked before the control is
             // ever loaded.
-            this.panel.DataContext = this.vm = new ui();
+            this.panel.DataContext = this.vm = new PanelViewModel();
             this.cmb.SelectionChanged += new System.Windows.Controls.SelectionChangedEventHandler(cmb_SelectionChanged);
 
             // Removing before adding keeps the Loaded handler from being attached twice.
