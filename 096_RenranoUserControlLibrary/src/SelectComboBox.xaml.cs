@@ -264,7 +264,7 @@ namespace Renrano.UserControlLibrary
 
         }
 
-        private PanelViewModel rc;
+        private PanelViewModel vm;
 
         /// <summary>
         /// The cart address is set here and again on Loaded because the constructor value can be
@@ -275,12 +275,12 @@ namespace Renrano.UserControlLibrary
             InitializeComponent();
             // The view model is the grid's DataContext, not the UserControl's, so bindings set on
             // this control from outside still resolve against the outer context.
-            this.panel.DataContext = this.rc = new PanelViewModel();
+            this.panel.DataContext = this.vm = new PanelViewModel();
             this.cmb.SelectionChanged += this.cmb_SelectionChanged;
 
-            if(this.rc.SelectedSite != null)
+            if(this.vm.SelectedSite != null)
             {
-                this.SelectedDigiKeyCartUri = this.rc.SelectedSite.site;
+                this.SelectedDigiKeyCartUri = this.vm.SelectedSite.site;
             }
             // Removing before adding keeps a single subscription.
             this.Loaded -= this.DigiKeySiteSelectComboBox_Loaded;
@@ -292,9 +292,9 @@ namespace Renrano.UserControlLibrary
             // Unsubscribes at once so later reloads, such as re-entering the visual tree, do not
             // overwrite a cart address the user has changed since.
             this.Loaded -= this.DigiKeySiteSelectComboBox_Loaded;
-            if (this.rc.SelectedSite != null)
+            if (this.vm.SelectedSite != null)
             {
-                this.SelectedDigiKeyCartUri = this.rc.SelectedSite.site;
+                this.SelectedDigiKeyCartUri = this.vm.SelectedSite.site;
             }
             else
             {
@@ -352,14 +352,14 @@ namespace Renrano.UserControlLibrary
 
             if (this.SelectionChangeToSave)
             {
-                this.rc.SaveToSetting();
+                this.vm.SaveToSetting();
             }
             this.SelectionChangedCommand?.Execute(null);
 
 
-            if (this.rc.SelectedSite != null)
+            if (this.vm.SelectedSite != null)
             {
-                this.SelectedDigiKeyCartUri = this.rc.SelectedSite.site;
+                this.SelectedDigiKeyCartUri = this.vm.SelectedSite.site;
             }
             else
             {
