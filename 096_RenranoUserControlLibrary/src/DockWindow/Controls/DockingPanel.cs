@@ -224,7 +224,7 @@ namespace Renrano.UserControlLibrary.DockWindow.Controls
 				// toolbar thickness.
 				if (hasToolbar && 1 < dataContext.VisibleChildren.Count)
 				{
-					if (dataContext.DockedWidth.Value == bth)
+					if (dataContext.DockedWidth.Value == toolbarThickness)
 					{
 						setwidth(dataContext, totalWidth);
 					}
@@ -276,8 +276,8 @@ namespace Renrano.UserControlLibrary.DockWindow.Controls
 		/// <summary>
 		/// Fixed toolbar thickness in pixels; remaining space is shared in star units.
 		/// </summary>
-		int bth = 28;
-		GridUnitType bti = GridUnitType.Star;
+		int toolbarThickness = 28;
+		GridUnitType contentUnitType = GridUnitType.Star;
 		/// <summary>
 		/// Counts visible toolbars at any depth whose orientation matches this panel; nested groups
 		/// are counted recursively and not themselves.
@@ -328,7 +328,7 @@ namespace Renrano.UserControlLibrary.DockWindow.Controls
 					var x = this.ActualWidth / toolcount;
 					for (int i = 0; i < ColumnDefinitions.Count; i++)
 					{
-						ColumnDefinitions[i].Width = new GridLength(bth, GridUnitType.Pixel);
+						ColumnDefinitions[i].Width = new GridLength(toolbarThickness, GridUnitType.Pixel);
 					}
 					return;
 				}
@@ -337,7 +337,7 @@ namespace Renrano.UserControlLibrary.DockWindow.Controls
 					// Space left after toolbars, split over non-toolbar columns; e.g. 500 wide, 5
 					// columns, 2 toolbars gives (500-56)/3 = 148, a star weight. The divisor is at
 					// least 1.
-					var x = (this.ActualWidth - (bth * toolcount)) / ((ColumnDefinitions.Count - toolcount) > 0 ? (ColumnDefinitions.Count - toolcount) : 1);
+					var x = (this.ActualWidth - (toolbarThickness * toolcount)) / ((ColumnDefinitions.Count - toolcount) > 0 ? (ColumnDefinitions.Count - toolcount) : 1);
 					if (x < 0)  //本来起きないはず Clear中とか，loaded downloadとか
 					{
 						x = 1;
@@ -346,7 +346,7 @@ namespace Renrano.UserControlLibrary.DockWindow.Controls
 					{
 						if (((ViewGroup)this.DataContext).VisibleChildren[i] is DocumentView)
 						{
-							ColumnDefinitions[i].Width = new GridLength(x, bti);
+							ColumnDefinitions[i].Width = new GridLength(x, contentUnitType);
 						}
 						else  //document以外
 						{
@@ -354,11 +354,11 @@ namespace Renrano.UserControlLibrary.DockWindow.Controls
 							bool isTool = ((ViewGroup)this.DataContext).VisibleChildren[i].IsToolBar;
 							if (toolc > 0 && isTool != false)//子にツールがいればFixedのやつがあるはず
 							{
-								ColumnDefinitions[i].Width = new GridLength(bth, GridUnitType.Pixel);
+								ColumnDefinitions[i].Width = new GridLength(toolbarThickness, GridUnitType.Pixel);
 							}
 							else
 							{
-								ColumnDefinitions[i].Width = new GridLength(x, bti);
+								ColumnDefinitions[i].Width = new GridLength(x, contentUnitType);
 							}
 
 						}
@@ -375,7 +375,7 @@ namespace Renrano.UserControlLibrary.DockWindow.Controls
 					var x = this.ActualHeight / toolcount;
 					for (int i = 0; i < RowDefinitions.Count; i++)
 					{
-						RowDefinitions[i].Height = new GridLength(x, bti);
+						RowDefinitions[i].Height = new GridLength(x, contentUnitType);
 					}
 					return;
 				}
@@ -383,14 +383,14 @@ namespace Renrano.UserControlLibrary.DockWindow.Controls
 				{
 					// Divides by all rows, toolbar rows included; rows are only touched when the
 					// result is positive.
-					var x = (this.ActualHeight - (bth * toolcount)) / (RowDefinitions.Count);
+					var x = (this.ActualHeight - (toolbarThickness * toolcount)) / (RowDefinitions.Count);
 					if (x > 0)
 					{
 						for (int i = 0; i < RowDefinitions.Count; i++)
 						{
 							if (((ViewGroup)this.DataContext).VisibleChildren[i] is DocumentView)
 							{
-								RowDefinitions[i].Height = new GridLength(x, bti);
+								RowDefinitions[i].Height = new GridLength(x, contentUnitType);
 							}
 							else  //document以外
 							{
@@ -398,11 +398,11 @@ namespace Renrano.UserControlLibrary.DockWindow.Controls
 								bool isTool = ((ViewGroup)this.DataContext).VisibleChildren[i].IsToolBar;
 								if (toolc > 0 && isTool != false)//子にツールがいればFixedのやつがあるはず
 								{
-									RowDefinitions[i].Height = new GridLength(bth, GridUnitType.Pixel);
+									RowDefinitions[i].Height = new GridLength(toolbarThickness, GridUnitType.Pixel);
 								}
 								else if (toolc > 0 && isTool == false)
 								{
-									RowDefinitions[i].Height = new GridLength(x, bti);
+									RowDefinitions[i].Height = new GridLength(x, contentUnitType);
 								}
 							}
 						}
