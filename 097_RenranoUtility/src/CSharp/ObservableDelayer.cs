@@ -45,17 +45,17 @@ namespace Renrano.Utility.CSharp {
         static public readonly ObservableDelayer Current = ApplicationFinalizer.Touch(new ObservableDelayer(Observer.Current));
 
         /// <summary>
-        /// root_lock guards bridges, bridges_conduct and prcx.
+        /// root_lock guards bridges, bridges_conduct and is_dispatch_queued.
         /// </summary>
         readonly object root_lock = new object();
         private List<varbrigde> bridges = new List<varbrigde>();
         private List<varbrigde> bridges_conduct = new List<varbrigde>();
         Observer observer;
         /// <summary>
-        /// prcx is true while a callback_dispatcher call is queued on the UI dispatcher and has not
+        /// is_dispatch_queued is true while a callback_dispatcher call is queued on the UI dispatcher and has not
         /// yet taken the list. This keeps more than one from being queued.
         /// </summary>
-        bool prcx;
+        bool is_dispatch_queued;
 
         /// <summary>
         /// interval is copied from args at registration, so later changes to args.interval have no
@@ -161,10 +161,10 @@ namespace Renrano.Utility.CSharp {
                 // Only one dispatch is queued at a time. Items added before it runs are taken by
                 // that same call. Without Application.Current, the items wait for a later tick
                 // that queues a dispatch.
-                if(0<callbacked.Count && !this.prcx) {
+                if(0<callbacked.Count && !this.is_dispatch_queued) {
                     var app = Application.Current;
                     if(app != null) {
-                        prcx = true;
+                        is_dispatch_queued = true;
                         app.Dispatcher.BeginInvoke((Action)this.callback_dispatcher, DispatcherPriority.Normal);
                     }
                 }
@@ -184,9 +184,9 @@ namespace Renrano.Utility.CSharp {
                     //死んでた
                     return;
                 }
-                // prcx is cleared and the list is swapped under the lock, so anything added after
+                // is_dispatch_queued is cleared and the list is swapped under the lock, so anything added after
                 // this point queues a new dispatch.
-                prcx = false;
+                is_dispatch_queued = false;
                 events = this.bridges_conduct;
                 this.bridges_conduct = new List<varbrigde>();
             }
