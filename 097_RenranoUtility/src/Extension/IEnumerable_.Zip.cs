@@ -7,17 +7,17 @@ namespace Renrano.Utility.Extension
 		/// <summary>
 		/// Zipに値の個数が対応した物。Tupleと違って全部の値が必須
 		/// </summary>
-		public static IEnumerable<Pair<T0, T1, T2, T3, T4>> Zip<T0, T1, T2, T3, T4>(this IEnumerable<T0> ba, IEnumerable<T1> bb, IEnumerable<T2> bc, IEnumerable<T3> bd, IEnumerable<T4> be)
+		public static IEnumerable<Pair<T0, T1, T2, T3, T4>> Zip<T0, T1, T2, T3, T4>(this IEnumerable<T0> source0, IEnumerable<T1> source1, IEnumerable<T2> source2, IEnumerable<T3> source3, IEnumerable<T4> source4)
 		{
 			// Any null sequence yields an empty result rather than throwing.
-			if (ba == null || bb == null || bc == null || bd == null || be == null)
+			if (source0 == null || source1 == null || source2 == null || source3 == null || source4 == null)
 				yield break;
 
-			using (var bf = ba.GetEnumerator())
-			using (var bg = bb.GetEnumerator())
-			using (var bh = bc.GetEnumerator())
-			using (var bi = bd.GetEnumerator())
-			using (var bj = be.GetEnumerator())
+			using (var bf = source0.GetEnumerator())
+			using (var bg = source1.GetEnumerator())
+			using (var bh = source2.GetEnumerator())
+			using (var bi = source3.GetEnumerator())
+			using (var bj = source4.GetEnumerator())
 			{
 				// Non-short-circuit & advances all five enumerators every round, so the loop stops
 				// at the shortest sequence, unlike the padding overloads.
@@ -29,26 +29,26 @@ namespace Renrano.Utility.Extension
 		/// <summary>
 		/// Zipに値の個数が対応した物。Tupleと違って全部の値が必須
 		/// </summary>
-		public static IEnumerable<Pair<T0>> Zip<T0>(this IEnumerable<T0> ba)
+		public static IEnumerable<Pair<T0>> Zip<T0>(this IEnumerable<T0> source0)
 		{
-			if (ba == null)
+			if (source0 == null)
 				yield break;
 
 			// Wraps each item alone; a null source yields nothing.
-			foreach (var bd in ba)
+			foreach (var bd in source0)
 				yield return Pair.New(bd);
 		}
 
 		/// <summary>
 		/// Zipに値の個数が対応した物。Tupleと違って全部の値が必須
 		/// </summary>
-		public static IEnumerable<Pair<T0, T1>> Zip<T0, T1>(this IEnumerable<T0> ba, IEnumerable<T1> bb)
+		public static IEnumerable<Pair<T0, T1>> Zip<T0, T1>(this IEnumerable<T0> source0, IEnumerable<T1> source1)
 		{
-			if (ba == null || bb == null)
+			if (source0 == null || source1 == null)
 				yield break;
 
-			using (var bd = ba.GetEnumerator())
-			using (var be = bb.GetEnumerator())
+			using (var bd = source0.GetEnumerator())
+			using (var be = source1.GetEnumerator())
 			{
 				bool bf, bg;
 				// Non-short-circuit | advances both enumerators every round; || would skip the
@@ -61,14 +61,14 @@ namespace Renrano.Utility.Extension
 		/// <summary>
 		/// Zipに値の個数が対応した物。Tupleと違って全部の値が必須
 		/// </summary>
-		public static IEnumerable<Pair<T0, T1, T2>> Zip<T0, T1, T2>(this IEnumerable<T0> ba, IEnumerable<T1> bb, IEnumerable<T2> bc)
+		public static IEnumerable<Pair<T0, T1, T2>> Zip<T0, T1, T2>(this IEnumerable<T0> source0, IEnumerable<T1> source1, IEnumerable<T2> source2)
 		{
-			if (ba == null || bb == null || bc == null)
+			if (source0 == null || source1 == null || source2 == null)
 				yield break;
 
-			using (var bd = ba.GetEnumerator())
-			using (var be = bb.GetEnumerator())
-			using (var bf = bc.GetEnumerator())
+			using (var bd = source0.GetEnumerator())
+			using (var be = source1.GetEnumerator())
+			using (var bf = source2.GetEnumerator())
 			{
 				bool bg, bh, bi;
 				// Runs until all three are exhausted; each flag records whether its Current is
@@ -81,15 +81,15 @@ namespace Renrano.Utility.Extension
 		/// <summary>
 		/// Zipに値の個数が対応した物。Tupleと違って全部の値が必須
 		/// </summary>
-		public static IEnumerable<Pair<T0, T1, T2, T3>> Zip<T0, T1, T2, T3>(this IEnumerable<T0> ba, IEnumerable<T1> bb, IEnumerable<T2> bc, IEnumerable<T3> bd)
+		public static IEnumerable<Pair<T0, T1, T2, T3>> Zip<T0, T1, T2, T3>(this IEnumerable<T0> source0, IEnumerable<T1> source1, IEnumerable<T2> source2, IEnumerable<T3> source3)
 		{
-			if (ba == null || bb == null || bc == null || bd == null)
+			if (source0 == null || source1 == null || source2 == null || source3 == null)
 				yield break;
 
-			using (var be = ba.GetEnumerator())
-			using (var bf = bb.GetEnumerator())
-			using (var bg = bc.GetEnumerator())
-			using (var bh = bd.GetEnumerator())
+			using (var be = source0.GetEnumerator())
+			using (var bf = source1.GetEnumerator())
+			using (var bg = source2.GetEnumerator())
+			using (var bh = source3.GetEnumerator())
 			{
 				bool bi, bj, bk, bl;
 				// Lengths 2, 0, 4, 1 yield 4 tuples, padded with defaults where a sequence has
