@@ -11,7 +11,7 @@ namespace Renrano.Utility.Extension.SQLite {
 	public static class extension_sqlite_ {
 		static private bool ems;
 
-		static private void emt(SQLiteCommand command) {
+		static private void _before_execute(SQLiteCommand command) {
 		}
 
 
@@ -27,7 +27,7 @@ namespace Renrano.Utility.Extension.SQLite {
 
 				foreach (var p in parameter) command.Parameters.Add(p);
 
-				emt(command);
+				_before_execute(command);
 
 				return command.ExecuteNonQuery();
 			}
@@ -39,7 +39,7 @@ namespace Renrano.Utility.Extension.SQLite {
 		public static int ExecuteScalarInt32(this SQLiteCommand command) {
 			if (command != null) {
 				using (var reader = command.ExecuteReader()) {
-					emt(command);
+					_before_execute(command);
 
 					while (reader.Read()) {
 						return reader.GetInt32(0);
@@ -57,7 +57,7 @@ namespace Renrano.Utility.Extension.SQLite {
 				command.Parameters.Clear();
 				foreach (var p in parameter) command.Parameters.Add(p);
 
-				emt(command);
+				_before_execute(command);
 
 				using (var reader = command.ExecuteReader()) {
 					while (reader.Read()) {
@@ -76,7 +76,7 @@ namespace Renrano.Utility.Extension.SQLite {
 				command.Parameters.Clear();
 				foreach (var p in parameter) command.Parameters.Add(p);
 
-				emt(command);
+				_before_execute(command);
 
 				return command.ExecuteScalar();
 			}
@@ -93,7 +93,7 @@ namespace Renrano.Utility.Extension.SQLite {
 				command.Parameters.Clear();
 				foreach (var p in parameter) command.Parameters.Add(p);
 
-				emt(command);
+				_before_execute(command);
 
 				using (var reader = command.ExecuteReader()) {
 					while (reader.Read()) {
@@ -115,7 +115,7 @@ namespace Renrano.Utility.Extension.SQLite {
 				command.Parameters.Clear();
 				foreach (var p in parameter) command.Parameters.Add(p);
 
-				emt(command);
+				_before_execute(command);
 
 				using (var reader = command.ExecuteReader()) {
 					if (reader.Read()) {
@@ -151,7 +151,7 @@ namespace Renrano.Utility.Extension.SQLite {
 				command.Parameters.Clear();
 				foreach (var p in parameter) command.Parameters.Add(p);
 
-				emt(command);
+				_before_execute(command);
 
 				using (var reader = command.ExecuteReader()) {
 					if (reader.Read()) {
