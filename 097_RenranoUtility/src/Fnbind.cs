@@ -10,36 +10,36 @@ namespace Renrano.Utility
         /// Entries run in the order they were added. Each is either an Action or a
         /// Func&lt;object&gt;, and duplicates are kept and run as many times as they were added.
         /// </summary>
-        private List<object> alw = new List<object>();
+        private List<object> functions = new List<object>();
         public FnBind()
         {
         }
         #region FnBind
-        public FnBind Add(Action fn) { alw.Add(fn); return this; }
+        public FnBind Add(Action fn) { functions.Add(fn); return this; }
         /// <summary>
         /// Arguments are bound when Add is called, not when Exec runs. Each overload returns this
         /// so calls can be chained, e.g. new FnBind().Add(f, 1).Add(g, 2, 3).Exec().
         /// </summary>
-        public FnBind Add<A>(Action<A> fn, A a) { alw.Add(a<A>(fn, a)); return this; }
-        public FnBind Add<A, B>(Action<A, B> fn, A a, B b) { alw.Add(ab(fn, a, b)); return this; }
-        public FnBind Add<A, B, C>(Action<A, B, C> fn, A a, B b, C c) { alw.Add(abc(fn, a, b, c)); return this; }
-        public FnBind Add<A, B, C, D>(Action<A, B, C, D> fn, A a, B b, C c, D d) { alw.Add(abcd(fn, a, b, c, d)); return this; }
+        public FnBind Add<A>(Action<A> fn, A a) { functions.Add(a<A>(fn, a)); return this; }
+        public FnBind Add<A, B>(Action<A, B> fn, A a, B b) { functions.Add(ab(fn, a, b)); return this; }
+        public FnBind Add<A, B, C>(Action<A, B, C> fn, A a, B b, C c) { functions.Add(abc(fn, a, b, c)); return this; }
+        public FnBind Add<A, B, C, D>(Action<A, B, C, D> fn, A a, B b, C c, D d) { functions.Add(abcd(fn, a, b, c, d)); return this; }
         /// <summary>
         /// Func overloads are wrapped into Func&lt;object&gt; so ExecChain can yield any result
         /// type through one list. Value-type results are boxed. The arguments are evaluated once,
         /// here, and the same values are passed on every run.
         /// </summary>
-        public FnBind Add<TResult>(Func<TResult> fn) { alw.Add(new Func<object>(() => { return fn(); })); return this; }
-        public FnBind Add<A, TResult>(Func<A, TResult> fn, A a) { alw.Add(new Func<object>(() => { return fn(a); })); return this; }
-        public FnBind Add<A, B, TResult>(Func<A, B, TResult> fn, A a, B b) { alw.Add(new Func<object>(() => { return fn(a, b); })); return this; }
-        public FnBind Add<A, B, C, TResult>(Func<A, B, C, TResult> fn, A a, B b, C c) { alw.Add(new Func<object>(() => { return fn(a, b, c); })); return this; }
-        public FnBind Add<A, B, C, D, TResult>(Func<A, B, C, D, TResult> fn, A a, B b, C c, D d) { alw.Add(new Func<object>(() => { return fn(a, b, c, d); })); return this; }
+        public FnBind Add<TResult>(Func<TResult> fn) { functions.Add(new Func<object>(() => { return fn(); })); return this; }
+        public FnBind Add<A, TResult>(Func<A, TResult> fn, A a) { functions.Add(new Func<object>(() => { return fn(a); })); return this; }
+        public FnBind Add<A, B, TResult>(Func<A, B, TResult> fn, A a, B b) { functions.Add(new Func<object>(() => { return fn(a, b); })); return this; }
+        public FnBind Add<A, B, C, TResult>(Func<A, B, C, TResult> fn, A a, B b, C c) { functions.Add(new Func<object>(() => { return fn(a, b, c); })); return this; }
+        public FnBind Add<A, B, C, D, TResult>(Func<A, B, C, D, TResult> fn, A a, B b, C c, D d) { functions.Add(new Func<object>(() => { return fn(a, b, c, d); })); return this; }
 
         /// <summary>
         /// Drops all queued entries. Values bound into them are no longer referenced by this
         /// instance.
         /// </summary>
-        public void Clear() { alw.Clear(); }
+        public void Clear() { functions.Clear(); }
         public void Exec()
         {
             // Drains ExecChain so every entry runs in order. Results of Func entries are thrown
@@ -57,7 +57,7 @@ namespace Renrano.Utility
         /// </summary>
         public IEnumerable<object> ExecChain()
         {
-            foreach (var i in alw)
+            foreach (var i in functions)
             {
                 // Only entries of exactly Action or Func<object> are recognised. The Add overloads
                 // store nothing else, so the last branch is reached only if the list holds some
@@ -76,7 +76,7 @@ namespace Renrano.Utility
         /// </summary>
         public int Count()
         {
-            return alw.Count();
+            return functions.Count();
         }
         /// <summary>
         /// After disposal the list reference is null, so any further Add, Clear, Exec, ExecChain or
@@ -85,8 +85,8 @@ namespace Renrano.Utility
         /// </summary>
         void IDisposable.Dispose()
         {
-            alw.Clear();
-            this.alw = null;
+            functions.Clear();
+            this.functions = null;
         }
         /// <summary>
         /// Adapts a parameterless Action to a one-argument delegate type by ignoring the argument,
