@@ -20,7 +20,7 @@ namespace Renrano.Utility.IO
 		/// <summary>
 		/// ChipOneのBOMデータをセットする領域
 		/// </summary>
-		private List<List<object>> cbt = new List<List<object>>();
+		private List<List<object>> _lines = new List<List<object>>();
 
 		/// <summary>
 		/// アイテムを追加する
@@ -35,14 +35,14 @@ namespace Renrano.Utility.IO
 			// the order AddItem is called. The purchase count stays an int rather than formatted
 			// text.
 			List<object> _Line = new List<object>() {
-				( cbt.Count + 1 ).ToString(),
+				( _lines.Count + 1 ).ToString(),
 				manufacturerPartNumber,
 				manufacturerName,
 				numPurchas,
 				chipOneNumber
 			};
 
-			cbt.Add(_Line);
+			_lines.Add(_Line);
 		}
 
 		public bool Write(string filePath) => Write(filePath, Encoding.UTF8);
@@ -82,7 +82,7 @@ namespace Renrano.Utility.IO
 			writer.WriteLine(prop);
 			writer.WriteLine(head);
 
-			foreach (List<object> _Line in this.cbt)
+			foreach (List<object> _Line in this._lines)
 			{
 				writer.WriteLine(_Line);
 			}
