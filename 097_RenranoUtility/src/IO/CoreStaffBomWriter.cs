@@ -20,7 +20,7 @@ namespace Renrano.Utility.IO
 		/// <summary>
 		/// CoreStaffのBOMデータをセットする領域
 		/// </summary>
-		private List<List<string>> cby = new List<List<string>>();
+		private List<List<string>> _lines = new List<List<string>>();
 
 		/// <summary>
 		/// アイテムを追加する
@@ -44,7 +44,7 @@ namespace Renrano.Utility.IO
 				String.Empty
 			};
 
-			this.cby.Add(_Line);
+			this._lines.Add(_Line);
 		}
 
 
@@ -82,7 +82,7 @@ namespace Renrano.Utility.IO
 
 				writer.WriteLine(prop);
 
-				foreach (List<string> _Line in this.cby) {
+				foreach (List<string> _Line in this._lines) {
 					writer.WriteLine(_Line);
 				}
 
