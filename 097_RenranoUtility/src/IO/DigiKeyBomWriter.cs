@@ -19,7 +19,7 @@ namespace Renrano.Utility.IO
 		/// <summary>
 		/// DigiKeyのBOMデータをセットする領域
 		/// </summary>
-		private List<List<string>> cbu = new List<List<string>>();
+		private List<List<string>> _lines = new List<List<string>>();
 
 		/// <summary>
 		/// アイテムを追加する
@@ -40,7 +40,7 @@ namespace Renrano.Utility.IO
 				manufacturer
 			};
 
-			this.cbu.Add(_Line);
+			this._lines.Add(_Line);
 		}
 			/// <summary>
 		/// DigiKeyのBOMファイルを書き出す
@@ -72,7 +72,7 @@ namespace Renrano.Utility.IO
 
 				writer.WriteLine(head);
 
-				foreach (List<string> _Line in this.cbu) {
+				foreach (List<string> _Line in this._lines) {
 					writer.WriteLine(_Line);
 				}
 
