@@ -17,7 +17,7 @@ namespace Renrano.Utility.IO
 		/// <summary>
 		/// RSのBOMデータをセットする領域
 		/// </summary>
-		private List<List<object>> cbz = new List<List<object>>();
+		private List<List<object>> _lines = new List<List<object>>();
 		
 		/// <summary>
 		/// アイテムを追加する
@@ -35,7 +35,7 @@ namespace Renrano.Utility.IO
 			_Line.Add(reference);
 			_Line.Add(numPurchas);
 			_Line.Add(manufacturerPartNumber);
-			this.cbz.Add(_Line);
+			this._lines.Add(_Line);
 		}
 
 		public bool Write(string filePath) => Write(filePath, Encoding.UTF8);
@@ -61,7 +61,7 @@ namespace Renrano.Utility.IO
 			prop.Add(LM.GetResource(LM.String.Str_ManufacturerPartNumber));
 			writer.WriteLine(prop);
 
-			foreach (List<object> _Line in this.cbz)
+			foreach (List<object> _Line in this._lines)
 			{
 				writer.WriteLine(_Line);
 			}
