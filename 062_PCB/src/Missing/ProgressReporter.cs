@@ -4,8 +4,8 @@ using System.Collections.Generic;
 namespace Renrano.Command.PCB.DetailCommand
 {
     /// <summary>
-    /// The progress of a job made of stages, reported to its observers as a share from 0 to 1. bxy(share, count)
-    /// opens a stage that takes the given share of the whole job in count steps; bxy() completes one step of it.
+    /// The progress of a job made of stages, reported to its observers as a share from 0 to 1. BeginStage(share, count)
+    /// opens a stage that takes the given share of the whole job in count steps; CompleteStep() completes one step of it.
     /// Steps are counted under a lock, so parallel workers may report them.
     /// </summary>
     internal sealed class ProgressReporter : IObservable<double>
@@ -16,7 +16,7 @@ namespace Renrano.Command.PCB.DetailCommand
         private double stageShare;
         private int stageCount;
 
-        public void bxy(double share, int count)
+        public void BeginStage(double share, int count)
         {
             lock (sync)
             {
@@ -32,7 +32,7 @@ namespace Renrano.Command.PCB.DetailCommand
             Report();
         }
 
-        public void bxy()
+        public void CompleteStep()
         {
             lock (sync)
             {

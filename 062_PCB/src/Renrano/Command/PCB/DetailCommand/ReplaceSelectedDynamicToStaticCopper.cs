@@ -30,7 +30,7 @@ namespace Renrano.Command.PCB.DetailCommand
             if(copperArray.IsEmpty())return;
             // Progress is split into phases weighted 0.6, 0.2 and 0.2, which add up to the whole
             // run; this first phase counts one step per source copper.
-            progress.bxy(0.6,copperArray.Length);
+            progress.BeginStage(0.6,copperArray.Length);
             object counterLock=new object();
             object copperLock=new object ();
             List<DynamicCopper> staticCopperList= new List<DynamicCopper>();
@@ -42,12 +42,12 @@ namespace Renrano.Command.PCB.DetailCommand
                 {
                     lock(copperLock)staticCopperList.Add(item);
                 }
-                lock (counterLock) progress.bxy();
+                lock (counterLock) progress.CompleteStep();
             }
             );
 
             // The second phase counts one step per created copper, not per source copper.
-            progress.bxy(0.2,staticCopperList.Count);
+            progress.BeginStage(0.2,staticCopperList.Count);
 
             List<int> fixedIds= new List<int>();
 
@@ -59,13 +59,13 @@ namespace Renrano.Command.PCB.DetailCommand
                 // Only non-negative ids are kept; a negative result leaves the created copper out
                 // of the clearance phase.
                 if (fixedId >= 0) fixedIds.Add(fixedId);
-                progress.bxy();
+                progress.CompleteStep();
             }
             // The originals are deleted only after all new copper has been added, and the call
             // runs on the UI dispatcher.
             Application.Current.Dispatcher.Invoke(()=> ((IPCBCommandsExpansion)pcbData.CommandManager.Commands).DeleteObjects.Exucecute(true,copperArray.Select(p=>p.ID).ToArray()));
 
-            progress.bxy(0.2,fixedIds.Count);
+            progress.BeginStage(0.2,fixedIds.Count);
 
             using (var disposable=ProgressNavigator.CreateSection_EmptyServer())
             {
@@ -74,7 +74,7 @@ namespace Renrano.Command.PCB.DetailCommand
                     // Clearance is recalculated one object at a time on the dispatcher, with
                     // progress advancing after each.
                     Application.Current.Dispatcher.Invoke(() => pcbData.CommandManager.Commands.CalcClearance.Exucecute(item2));
-                    progress.bxy();
+                    progress.CompleteStep();
                 }
             }
         }
