@@ -397,9 +397,9 @@ internal sealed class BatchTrimmingCommand2 : Renrano.Command.PCB.Operation.Oper
     {
         // Deletions run first. The remaining objects that still exist get their start or end point
         // updated in place, and the new ones are staged in temp objects and then fixed.
-        int[] deleteIds = result.__n2ea3194cddcc1440ce9a69e7().ToArray();
+        int[] deleteIds = result.GetRemovedObjectIds().ToArray();
         ((IPCBCommandsExpansion)dataCore.CommandManager.Commands).DeleteObjects.Exucecute(true, deleteIds);
-        AbstractData[] objects = result.__nf5f5dfa21fe4b9119a22ef64().ToArray();
+        AbstractData[] objects = result.GetTargetObjects().ToArray();
         foreach (AbstractData data in objects)
         {
             if (dataCore.DataManager.Objects.ContainsKey(data.ID))
@@ -428,7 +428,7 @@ internal sealed class BatchTrimmingCommand2 : Renrano.Command.PCB.Operation.Oper
 
     private void ApplyCandidateArc(IPCBDataCore dataCore, CandidateArc candidateArc)
     {
-        AbstractVoid target = candidateArc.__nf5f5dfa21fe4b9119a22ef64().First() as AbstractVoid;
+        AbstractVoid target = candidateArc.GetTargetObjects().First() as AbstractVoid;
         FootPrint footPrint = new FootPrint();
         // The footprint parent is captured before the path is cleared and rebuilt. It is assigned
         // back afterwards if the parent is still a footprint.
@@ -460,7 +460,7 @@ internal sealed class BatchTrimmingCommand2 : Renrano.Command.PCB.Operation.Oper
 
     private void ApplyPathSegment(IPCBDataCore dataCore, PathSegment pathSegment)
     {
-        AbstractData target = pathSegment.__nf5f5dfa21fe4b9119a22ef64().First();
+        AbstractData target = pathSegment.GetTargetObjects().First();
         // The object is deleted and re-added through temp objects, so the fix step recreates it
         // from its edited geometry.
         dataCore.CommandManager.Commands.DeleteObject.Exucecute(target.ID);

@@ -21,10 +21,6 @@ internal abstract class CandidateVertex
 
     /// <summary>The ids of existing objects the trim deletes.</summary>
     public virtual IEnumerable<int> GetRemovedObjectIds() => Enumerable.Empty<int>();
-
-    public IEnumerable<AbstractData> __nf5f5dfa21fe4b9119a22ef64() => GetTargetObjects();
-
-    public IEnumerable<int> __n2ea3194cddcc1440ce9a69e7() => GetRemovedObjectIds();
 }
 
 /// <summary>The candidates of one pick, in their order, with the one the user has chosen.</summary>
