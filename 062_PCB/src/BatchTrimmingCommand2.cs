@@ -77,8 +77,8 @@ internal sealed class BatchTrimmingCommand2 : Renrano.Command.PCB.Operation.Oper
             {
                 RouteSegmentInfo first = segments.First();
                 RouteSegmentInfo last = segments.Last();
-                ArcBuildResult firstArc = first.GetSegment().qlz as ArcBuildResult;
-                ArcBuildResult lastArc = last.GetSegment().qlz as ArcBuildResult;
+                ArcBuildResult firstArc = first.GetSegment().Current as ArcBuildResult;
+                ArcBuildResult lastArc = last.GetSegment().Current as ArcBuildResult;
                 if (!this.IsArcPairAligned(firstArc, lastArc, pair.Key))
                 {
                     yield return new SegmentRequest(SegmentRequest.SegmentMode.ConnectionCheck, new Vertex[] { first.GetVertex() });
@@ -622,7 +622,7 @@ internal sealed class BatchTrimmingCommand2 : Renrano.Command.PCB.Operation.Oper
                     // gathered into the list but are not passed to ApplyTrimming.
                     foreach (var segment in results.OfType<RouteSegmentInfo>())
                     {
-                        this.ApplyTrimming(dataCore, segment.GetSegment().qlz);
+                        this.ApplyTrimming(dataCore, segment.GetSegment().Current);
                     }
 
                     dataCore.RaiseGeneralNormalEvent(LanguageMessages.GetResource(LanguageMessages.Message.TrimmingCompleted));

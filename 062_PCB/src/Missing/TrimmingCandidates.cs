@@ -1,7 +1,7 @@
 // The trimming candidates the route builders (RouteCalculator, ClearanceRouter, RouteClearanceResolver) hand to the
 // trimming mode and the batch trimming command; their classes are in no file of the first commit. Written from the
 // callers: each candidate names the objects it edits (shown as previews, then fixed), the objects it removes, and its
-// order among the candidates of one pick. Some callers name the members by other (generated) names; those hand on.
+// order among the candidates of one pick.
 using System.Collections.Generic;
 using System.Linq;
 using Renrano.Data.PCB;
@@ -35,8 +35,6 @@ internal sealed class CandidateCollection
     }
 
     public CandidateVertex Current => items.Count == 0 ? null : items[index];
-
-    public CandidateVertex qlz => Current;
 
     public bool HasMultiple() => items.Count > 1;
 
