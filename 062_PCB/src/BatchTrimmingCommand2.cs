@@ -368,7 +368,7 @@ internal sealed class BatchTrimmingCommand2 : Renrano.Command.PCB.Operation.Oper
             if (candidateArc != null)
             {
                 this.ApplyCandidateArc(dataCore, candidateArc);
-                var highlighted = candidateArc.bzd().ToArray();
+                var highlighted = candidateArc.GetAllPieces().ToArray();
                 if (highlighted.Any())
                 {
                     foreach (var data in highlighted)

@@ -101,7 +101,7 @@ internal sealed class CandidateArc : CandidateVertex
         if (joinLine != null) yield return ToData(joinLine);
     }
 
-    public IEnumerable<AbstractData> bzd() => GetFirstPieces().Concat(GetSecondPieces());
+    public IEnumerable<AbstractData> GetAllPieces() => GetFirstPieces().Concat(GetSecondPieces());
 
     private AbstractData ToData(AbstractVector v)
     {
