@@ -123,30 +123,30 @@ internal sealed class BatchTrimmingCommand2 : Renrano.Command.PCB.Operation.Oper
 
     private bool IsArcPairAligned(ArcBuildResult first, ArcBuildResult second, int targetId)
     {
-        ArcBuildResult.ArcBuildItem firstItem = first.bym(targetId);
-        ArcBuildResult.ArcBuildItem secondItem = second.bym(targetId);
+        ArcBuildResult.ArcBuildItem firstItem = first.FindItem(targetId);
+        ArcBuildResult.ArcBuildItem secondItem = second.FindItem(targetId);
         // If either arc has no item for this target, the pair is treated as not aligned.
         if (firstItem == null || secondItem == null)
             return false;
         // Two edits of the same kind (both StartPoint or both EndPoint) on one target cannot form
         // an aligned pair.
-        if (firstItem.byq() == secondItem.byq())
+        if (firstItem.GetEditKind() == secondItem.GetEditKind())
             return false;
 
         long angle;
         // The argument order follows the edit kind, so the angle is always measured from the
         // StartPoint item toward the other one. The pair counts as aligned only when this angle
-        // equals the line angle of the first item's qzv exactly.
-        if (firstItem.byq() == ArcBuildResult.EditKind.StartPoint)
+        // equals the line angle of the first item's route exactly.
+        if (firstItem.GetEditKind() == ArcBuildResult.EditKind.StartPoint)
         {
-            angle = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(firstItem.qzw(), secondItem.qzw());
+            angle = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(firstItem.GetPoint(), secondItem.GetPoint());
         }
         else
         {
-            angle = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(secondItem.qzw(), firstItem.qzw());
+            angle = Renrano.Utility.Math.Instance.GetAngleOfRightAngledTriangle(secondItem.GetPoint(), firstItem.GetPoint());
         }
 
-        return angle == firstItem.qzv().GetLineAngle();
+        return angle == firstItem.GetData().GetLineAngle();
     }
 
     private (IEnumerable<SegmentRequest> requests, Dictionary<int, List<RouteSegmentInfo>> segmentsByTarget) TrimRouteVertices(TrimmingObjectCommand trimmingCommand, Dictionary<PointL, List<PadStack>> padStacks, NonPolygonVertex[] vertices)
@@ -404,7 +404,7 @@ internal sealed class BatchTrimmingCommand2 : Renrano.Command.PCB.Operation.Oper
         {
             if (dataCore.DataManager.Objects.ContainsKey(data.ID))
             {
-                switch (result.bym(data.ID).byq())
+                switch (result.FindItem(data.ID).GetEditKind())
                 {
                     case ArcBuildResult.EditKind.StartPoint:
                         dataCore.CommandManager.Commands.SetStartPoint.Exucecute(data.ID, data.SharedStartPointX, data.SharedStartPointY);

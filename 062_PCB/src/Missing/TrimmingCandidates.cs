@@ -141,11 +141,11 @@ internal sealed class ArcBuildResult : CandidateVertex
             this.point = point;
         }
 
-        public AbstractData qzv() => data;
+        public AbstractData GetData() => data;
 
-        public EditKind byq() => kind;
+        public EditKind GetEditKind() => kind;
 
-        public PointL qzw() => point;
+        public PointL GetPoint() => point;
 
         /// <summary>A copy of the route with the moved end.</summary>
         public AbstractData CreateEdited()
@@ -172,7 +172,7 @@ internal sealed class ArcBuildResult : CandidateVertex
     }
 
     /// <summary>The item that edits the object of this id, or null.</summary>
-    public ArcBuildItem bym(int id) => items.FirstOrDefault(p => p.qzv().ID == id);
+    public ArcBuildItem FindItem(int id) => items.FirstOrDefault(p => p.GetData().ID == id);
 
     public override IEnumerable<AbstractData> GetTargetObjects()
     {
