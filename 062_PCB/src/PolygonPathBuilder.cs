@@ -23,8 +23,8 @@ internal sealed class PolygonPathBuilder
 
 	public void AddVertex(CrossPointResult crossPoint)
 	{
-		int startIndex = segments.IndexOf(new VectorPathSegment(crossPoint.mvu().mvy()));
-		int endIndex = segments.IndexOf(new VectorPathSegment(crossPoint.mvv().mvy()));
+		int startIndex = segments.IndexOf(new VectorPathSegment(crossPoint.mvu().GetVector()));
+		int endIndex = segments.IndexOf(new VectorPathSegment(crossPoint.mvv().GetVector()));
 		int maxIndex = System.Math.Max(startIndex, endIndex);
 		int minIndex = System.Math.Min(startIndex, endIndex);
 		bool wrapAround = IsWrapAround(maxIndex, minIndex);
@@ -150,16 +150,16 @@ internal sealed class PolygonPathBuilder
 
 	private bool IsConnected(VectorPathSegment segment, CrossPointResult crossPoint)
 	{
-		if (segment.Vector2.Equals(crossPoint.mvu().mvy()))
+		if (segment.Vector2.Equals(crossPoint.mvu().GetVector()))
 		{
-			return segment.TryExtend(crossPoint.qml, crossPoint.mvu().rks());
+			return segment.TryExtend(crossPoint.qml, crossPoint.mvu().IsAtStart());
 		}
-		return segment.TryExtend(crossPoint.qmm, crossPoint.mvv().rks());
+		return segment.TryExtend(crossPoint.qmm, crossPoint.mvv().IsAtStart());
 	}
 
 	private Renrano.Data.PCB.PolygonVertex CreateVertex(CrossPointResult crossPoint)
 	{
-		Renrano.Data.PCB.PolygonVertex vertex = new Renrano.Data.PCB.PolygonVertex(crossPoint.mvu().mvy(), crossPoint.mvv().mvy(), polygonVoid);
+		Renrano.Data.PCB.PolygonVertex vertex = new Renrano.Data.PCB.PolygonVertex(crossPoint.mvu().GetVector(), crossPoint.mvv().GetVector(), polygonVoid);
 		return vertex;
 	}
 

@@ -200,9 +200,9 @@ internal sealed class CrossEndpoint
         this.atStart = atStart;
     }
 
-    public AbstractVector mvy() => vector;
+    public AbstractVector GetVector() => vector;
 
-    public bool rks() => atStart;
+    public bool IsAtStart() => atStart;
 }
 
 /// <summary>The new edge that joins two outline edges at a cross point, as a segment of the rebuilt outline.</summary>
