@@ -23,8 +23,8 @@ internal sealed class PolygonPathBuilder
 
 	public void AddVertex(CrossPointResult crossPoint)
 	{
-		int startIndex = segments.IndexOf(new VectorPathSegment(crossPoint.mvu().GetVector()));
-		int endIndex = segments.IndexOf(new VectorPathSegment(crossPoint.mvv().GetVector()));
+		int startIndex = segments.IndexOf(new VectorPathSegment(crossPoint.GetFirstEndpoint().GetVector()));
+		int endIndex = segments.IndexOf(new VectorPathSegment(crossPoint.GetSecondEndpoint().GetVector()));
 		int maxIndex = System.Math.Max(startIndex, endIndex);
 		int minIndex = System.Math.Min(startIndex, endIndex);
 		bool wrapAround = IsWrapAround(maxIndex, minIndex);
@@ -70,7 +70,7 @@ internal sealed class PolygonPathBuilder
 	public System.Collections.Generic.IEnumerable<Renrano.Data.PCB.AbstractVector> GetVectors()
 	{
 		return from p in segments.OfType<CrossPointResult>()
-			select p.qmk;
+			select p.Vector;
 	}
 
 	/// <summary>
@@ -79,8 +79,8 @@ internal sealed class PolygonPathBuilder
 	/// </summary>
 	private CrossPointResult Reverse(CrossPointResult crossPoint)
 	{
-		crossPoint.qmk.Reverse();
-		crossPoint = new CrossPointResult(crossPoint.qmk, crossPoint.mvv(), crossPoint.mvu());
+		crossPoint.Vector.Reverse();
+		crossPoint = new CrossPointResult(crossPoint.Vector, crossPoint.GetSecondEndpoint(), crossPoint.GetFirstEndpoint());
 		return crossPoint;
 	}
 
@@ -150,16 +150,16 @@ internal sealed class PolygonPathBuilder
 
 	private bool IsConnected(VectorPathSegment segment, CrossPointResult crossPoint)
 	{
-		if (segment.Vector2.Equals(crossPoint.mvu().GetVector()))
+		if (segment.Vector2.Equals(crossPoint.GetFirstEndpoint().GetVector()))
 		{
-			return segment.TryExtend(crossPoint.qml, crossPoint.mvu().IsAtStart());
+			return segment.TryExtend(crossPoint.StartPoint, crossPoint.GetFirstEndpoint().IsAtStart());
 		}
-		return segment.TryExtend(crossPoint.qmm, crossPoint.mvv().IsAtStart());
+		return segment.TryExtend(crossPoint.EndPoint, crossPoint.GetSecondEndpoint().IsAtStart());
 	}
 
 	private Renrano.Data.PCB.PolygonVertex CreateVertex(CrossPointResult crossPoint)
 	{
-		Renrano.Data.PCB.PolygonVertex vertex = new Renrano.Data.PCB.PolygonVertex(crossPoint.mvu().GetVector(), crossPoint.mvv().GetVector(), polygonVoid);
+		Renrano.Data.PCB.PolygonVertex vertex = new Renrano.Data.PCB.PolygonVertex(crossPoint.GetFirstEndpoint().GetVector(), crossPoint.GetSecondEndpoint().GetVector(), polygonVoid);
 		return vertex;
 	}
 

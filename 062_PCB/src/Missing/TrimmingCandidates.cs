@@ -208,37 +208,37 @@ internal sealed class CrossEndpoint
 /// <summary>The new edge that joins two outline edges at a cross point, as a segment of the rebuilt outline.</summary>
 internal sealed class CrossPointResult : IPathSegment
 {
-    public readonly AbstractVector qmk;
-    public readonly PointL qml;
-    public readonly PointL qmm;
+    public readonly AbstractVector Vector;
+    public readonly PointL StartPoint;
+    public readonly PointL EndPoint;
     private readonly CrossEndpoint first;
     private readonly CrossEndpoint second;
 
     public CrossPointResult(AbstractVector vector, CrossEndpoint first, CrossEndpoint second)
     {
-        qmk = vector;
-        qml = vector.StartPoint();
-        qmm = vector.EndPoint();
+        Vector = vector;
+        StartPoint = vector.StartPoint();
+        EndPoint = vector.EndPoint();
         this.first = first;
         this.second = second;
     }
 
-    public CrossEndpoint mvu() => first;
+    public CrossEndpoint GetFirstEndpoint() => first;
 
-    public CrossEndpoint mvv() => second;
+    public CrossEndpoint GetSecondEndpoint() => second;
 
-    AbstractVector IPathSegment.Vector => qmk;
+    AbstractVector IPathSegment.Vector => Vector;
 
-    PointL IPathSegment.StartPoint => qml;
+    PointL IPathSegment.StartPoint => StartPoint;
 
-    PointL IPathSegment.EndPoint => qmm;
+    PointL IPathSegment.EndPoint => EndPoint;
 
     public AbstractPathVertex GetPathVertex()
     {
-        if (qml == qmm)
+        if (StartPoint == EndPoint)
             return null;
-        if (qmk.IsLine)
-            return new LinePathVertex(qml.X, qml.Y);
-        return new ArcPathVertex(qmk.SharedPointX, qmk.SharedPointY, qmk.SharedRadius, qml.X, qml.Y, qmm.X, qmm.Y, qmk.SharedIsClockwise);
+        if (Vector.IsLine)
+            return new LinePathVertex(StartPoint.X, StartPoint.Y);
+        return new ArcPathVertex(Vector.SharedPointX, Vector.SharedPointY, Vector.SharedRadius, StartPoint.X, StartPoint.Y, EndPoint.X, EndPoint.Y, Vector.SharedIsClockwise);
     }
 }
