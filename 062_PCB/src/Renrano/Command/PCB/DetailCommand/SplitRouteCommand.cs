@@ -16,7 +16,7 @@ namespace Renrano.Command.PCB.DetailCommand
     /// </summary>
     public class SplitRouteCommand
     {
-        private static SplitRouteCommand nif;
+        private static SplitRouteCommand instance;
         private SplitRouteCommand()
         {
         }
@@ -24,11 +24,11 @@ namespace Renrano.Command.PCB.DetailCommand
         {
             get
             {
-                if (SplitRouteCommand.nif == null)
+                if (SplitRouteCommand.instance == null)
                 {
-                    SplitRouteCommand.nif = new SplitRouteCommand();
+                    SplitRouteCommand.instance = new SplitRouteCommand();
                 }
-                return SplitRouteCommand.nif;
+                return SplitRouteCommand.instance;
             }
         }
         /// <summary>
