@@ -103,7 +103,7 @@ namespace Renrano.Command.PCB.DetailCommand
 
         #endregion Enumとイベント引数
 
-        private static CreateDimensionNavigaterCommand lzz;
+        private static CreateDimensionNavigaterCommand instance;
         protected CreateDimensionNavigaterCommand()
         {
         }
@@ -111,12 +111,12 @@ namespace Renrano.Command.PCB.DetailCommand
         {
             get
             {
-                if (lzz == null)
+                if (instance == null)
                 {
-                    lzz = new CreateDimensionNavigaterCommand();
+                    instance = new CreateDimensionNavigaterCommand();
                 }
 
-                return lzz;
+                return instance;
             }
         }
 
