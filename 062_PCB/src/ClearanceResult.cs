@@ -20,18 +20,18 @@ internal sealed class ClearanceResult : ClearanceMeasure
     {
         return sh1;
     }
-    internal void SetFirstObject(AbstractData poo)
+    internal void SetFirstObject(AbstractData firstObject)
     {
-        sh1 = poo;
+        sh1 = firstObject;
     }
 
     internal AbstractData GetSecondObject()
     {
         return sh2;
     }
-    internal void SetSecondObject(AbstractData lki)
+    internal void SetSecondObject(AbstractData secondObject)
     {
-        sh2 = lki;
+        sh2 = secondObject;
     }
 
     internal long GetGap()
@@ -41,8 +41,8 @@ internal sealed class ClearanceResult : ClearanceMeasure
     /// <summary>
     /// The checker sets this to the base clearance of the pair.
     /// </summary>
-    internal void SetGap(long iko)
+    internal void SetGap(long gap)
     {
-        w = iko;
+        w = gap;
     }
 }
