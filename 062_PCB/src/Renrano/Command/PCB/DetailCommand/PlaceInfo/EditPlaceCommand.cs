@@ -161,19 +161,19 @@ namespace Renrano.Command.PCB.DetailCommand.PlaceInfo
 			/// </summary>
 			/// <param name="info">情報</param>
 			/// <returns>動かす必要がある配置対象、動かす必要がないならnull</returns>
-			public static PlaceTarget TryCreate(PlaceInfo info, FootPrint foo)
+			public static PlaceTarget TryCreate(PlaceInfo info, FootPrint footPrint)
 			{
 				// Compares the file values with PointX/PointY, but the move itself is computed
 				// from SharedPointX/SharedPointY.
-				bool isMoved = info.GetPointX() != foo.PointX || info.GetPointY() != foo.PointY;
-				bool isRotated = info.GetAngle() != foo.Angle;
+				bool isMoved = info.GetPointX() != footPrint.PointX || info.GetPointY() != footPrint.PointY;
+				bool isRotated = info.GetAngle() != footPrint.Angle;
 				// Any difference in layer number counts as a side change, and the part is then
 				// mirrored.
-				bool isMirrored = info.GetLayerNum() != foo.Layer;
+				bool isMirrored = info.GetLayerNum() != footPrint.Layer;
 
 				//動かす必要がある場合は配置対象を作って返す、そうでないならnullを返す
 				if (isMoved || isRotated || isMirrored)
-					return new PlaceTarget(info, foo, isMoved, isRotated, isMirrored);
+					return new PlaceTarget(info, footPrint, isMoved, isRotated, isMirrored);
 
 				return null;
 			}
