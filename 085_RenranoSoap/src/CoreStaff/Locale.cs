@@ -3,12 +3,12 @@ namespace Renrano.Soap.CoreStaff
     // システムの地域
     public class Locale
     {
-        private string ada;
-        private string adb;
-        private string adc;
-        public string Language { get => ada; set => ada = value; }
-        public string Country { get => adb; set => adb = value; }
-        public string Currency { get => adc; set => adc = value; }
+        private string _language;
+        private string _country;
+        private string _currency;
+        public string Language { get => _language; set => _language = value; }
+        public string Country { get => _country; set => _country = value; }
+        public string Currency { get => _currency; set => _currency = value; }
 
         /// <summary>
         /// Each field falls back to an empty string when the host application is not an
