@@ -39,60 +39,60 @@ namespace Renrano.Soap.CCM
             // stay null even if the source carries values.
             if (Type == CustomAttributeType.List)
             {
-                ctn=attribute.ListSource?.Values
+                _listValues=attribute.ListSource?.Values
                     .Select(a => new Ccm2AttributeListValue(a)).ToList();
 
                 // A missing ListSource leaves both collections null, which GetListSource and
                 // ContainsListValue treat as empty.
-                if (ctn != null)
+                if (_listValues != null)
                 {
                     // Duplicate values collapse in the set, though the ordered list keeps them.
-                    cto = new HashSet<Ccm2AttributeListValue>();
-                    cto.UnionWith(ctn);
+                    _listValueSet = new HashSet<Ccm2AttributeListValue>();
+                    _listValueSet.UnionWith(_listValues);
                 }
             }
         }
         #endregion
 
-        private int? cti;
+        private int? _id;
         public int? Id
         {
-            get => cti;
-            set => cti = value;
+            get => _id;
+            set => _id = value;
         }
 
-        private string ctj;
+        private string _name;
         public string Name
         {
-            get => ctj;
-            set => ctj = value;
+            get => _name;
+            set => _name = value;
         }
 
         /// <summary>
         /// 属性タイプ
         /// </summary>
-        private CustomAttributeType ctk;
+        private CustomAttributeType _type;
         public CustomAttributeType Type
         {
-            get => ctk;
-            set => ctk = value;
+            get => _type;
+            set => _type = value;
         }
 
-        private bool ctl;
+        private bool _isSecret;
         public bool IsSecret
         {
-            get => ctl;
-            set => ctl = value;
+            get => _isSecret;
+            set => _isSecret = value;
         }
 
-        private bool ctm;
+        private bool _isLinkKey;
         public bool IsLinkKey
         {
-            get => ctm;
-            set => ctm = value;
+            get => _isLinkKey;
+            set => _isLinkKey = value;
         }
 
-        private List<Ccm2AttributeListValue> ctn;
+        private List<Ccm2AttributeListValue> _listValues;
 
         /// <summary>
         /// 属性リスト項目
@@ -100,13 +100,13 @@ namespace Renrano.Soap.CCM
         public IEnumerable<Ccm2AttributeListValue> GetListSource()
         {
             // Yields nothing rather than failing when the attribute has no choice values.
-            if (ctn is null) yield break;
+            if (_listValues is null) yield break;
 
-            foreach (var item in ctn)
+            foreach (var item in _listValues)
                 yield return item;
         }
 
-        private HashSet<Ccm2AttributeListValue> cto;
+        private HashSet<Ccm2AttributeListValue> _listValueSet;
 
         /// <summary>
         /// 指定したリスト項目が存在するかどうかを判定します
@@ -116,9 +116,9 @@ namespace Renrano.Soap.CCM
         public bool ContainsListValue(Ccm2AttributeListValue value)
         {
             // Returns false for non-list attributes and for lists without a source.
-            if (cto is null) return false;
+            if (_listValueSet is null) return false;
 
-            return cto.Contains(value);
+            return _listValueSet.Contains(value);
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace Renrano.Soap.CCM
                 case CustomAttributeType.List:
                     // The first choice in source order is the default; an empty or missing list
                     // falls through to an empty string.
-                    var firstItem = ctn?.FirstOrDefault();
+                    var firstItem = _listValues?.FirstOrDefault();
 
                     if (firstItem != null)
                     {
