@@ -7,11 +7,11 @@ namespace Renrano.Soap.CCM
             Value = value;
         }
 
-        private string cty;
+        private string _value;
         public string Value
         {
-            get => cty;
-            set => cty = value;
+            get => _value;
+            set => _value = value;
         }
 
         /// <summary>
