@@ -7,7 +7,7 @@ namespace Renrano.Soap.CCM
     /// </summary>
     public class Ccm2Environment
     {
-        internal Ccm2StdAttributes cvi;
+        internal Ccm2StdAttributes StdAttributes;
         public string AppURL;
         public Ccm2Attributes Attributes;
         public Ccm2Categories Categories;
@@ -15,7 +15,7 @@ namespace Renrano.Soap.CCM
         public Ccm2SpatialOption SpatialOption;
 
         /// <summary>
-        /// Members whose source data is null stay null, except cvi, which is always created.
+        /// Members whose source data is null stay null, except StdAttributes, which is always created.
         /// </summary>
         public Ccm2Environment(Environment environment)
         {
@@ -27,22 +27,22 @@ namespace Renrano.Soap.CCM
                 this.Attributes = new Ccm2Attributes(environment.Attributes);
             if (environment.StdAttributes != null)
             {
-                // Both branches pass the current and all workspace IDs and save, so cvi is
+                // Both branches pass the current and all workspace IDs and save, so StdAttributes is
                 // built the same way whether or not the server sent standard attributes.
-                this.cvi = new Ccm2StdAttributes(
+                this.StdAttributes = new Ccm2StdAttributes(
                     environment.StdAttributes,
                     Helper.Workspace.GetCurrentWorkspaceID(),
                     Helper.Workspace.GetAllWorkspaceIDs()
                 );
-                this.cvi.Save();
+                this.StdAttributes.Save();
             }
             else
             {
-                this.cvi = new Ccm2StdAttributes(
+                this.StdAttributes = new Ccm2StdAttributes(
                     Helper.Workspace.GetCurrentWorkspaceID(),
                     Helper.Workspace.GetAllWorkspaceIDs()
                 );
-                this.cvi.Save();
+                this.StdAttributes.Save();
             }
             if (environment.Categories != null)
                 this.Categories = new Ccm2Categories(environment.Categories);

@@ -113,7 +113,7 @@ namespace Renrano.Soap.CCM
         /// <summary>
         /// The standard attribute of that key, or null.
         /// </summary>
-        public static IStdAttribute GetStdAttribute(string key) => key is null ? null : _environment?.cvi?.GetCacheAttribute(key);
+        public static IStdAttribute GetStdAttribute(string key) => key is null ? null : _environment?.StdAttributes?.GetCacheAttribute(key);
 
         /// <summary>
         /// The attributes that link a design to a CCM object (the three built-in kinds when no
@@ -192,7 +192,7 @@ namespace Renrano.Soap.CCM
             /// <summary>
             /// The standard attributes of the current workspace; null while no environment was read.
             /// </summary>
-            public Ccm2StdAttributes GetCurrentExtAttrCategory() => _environment?.cvi;
+            public Ccm2StdAttributes GetCurrentExtAttrCategory() => _environment?.StdAttributes;
 
             public Ccm2Category GetCategoryByID(int id) => _environment?.Categories?.GetCategory(id);
         }
@@ -235,7 +235,7 @@ namespace Renrano.Soap.CCM
         /// <summary>
         /// The standard attributes of the current workspace (none while no environment was read).
         /// </summary>
-        public static IEnumerable<IStdAttribute> GetDisplayStdAttributes() => _environment?.cvi?.EnumerateStdAttributes() ?? Enumerable.Empty<IStdAttribute>();
+        public static IEnumerable<IStdAttribute> GetDisplayStdAttributes() => _environment?.StdAttributes?.EnumerateStdAttributes() ?? Enumerable.Empty<IStdAttribute>();
 
         /// <summary>
         /// Every alert rule of the environment.
