@@ -39,7 +39,7 @@ namespace Renrano.Soap.CCM {
 		public CcmQFilesErrorInfo[] Parts;
 		public CcmQFilesErrorInfo[] Symbols;
 		public CcmQFilesErrorInfo[] Footprints;
-		Dictionary<string, CcmQFilesErrorInfo> dco;
+		Dictionary<string, CcmQFilesErrorInfo> errorsByQid;
 		public CcmQFilesErrorQids(IEnumerable<CcmQFilesErrorInfo> parts, IEnumerable<CcmQFilesErrorInfo> symbols, IEnumerable<CcmQFilesErrorInfo> footprints) {
 			if(parts != null) {
 				Parts = parts.ToArray();
@@ -52,13 +52,13 @@ namespace Renrano.Soap.CCM {
 			}
 			// Keyed by Qid; when a Qid repeats, the last one in enumeration order wins, so
 			// footprints override symbols, which override parts.
-			dco = this.GroupBy(a => a.Qid).ToDictionary(a => a.Key, a => a.LastOrDefault());
+			errorsByQid = this.GroupBy(a => a.Qid).ToDictionary(a => a.Key, a => a.LastOrDefault());
 		}
 		/// <summary>
 		/// Lookup goes through the At extension for a Qid that has no entry.
 		/// </summary>
 		public CcmQFilesErrorInfo At(string qid) {
-			return dco.At(qid);
+			return errorsByQid.At(qid);
 		}
 		/// <summary>
 		/// Enumerates parts, then symbols, then footprints; null arrays are skipped, so all null
