@@ -28,7 +28,7 @@ namespace Renrano.Soap.CCM
 
 		/// <summary>
 		/// This is the only serialized lookup. The ID maps below are not data members, so they hold
-		/// only entries added through cjb on this instance.
+		/// only entries added through Add on this instance.
 		/// </summary>
 		[DataMember]
 		private Dictionary<string, Ccm2Qid> _dictionary
@@ -98,7 +98,7 @@ namespace Renrano.Soap.CCM
 		/// an ID map only when it has an ID and its type is Part, Symbol or Footprint. A duplicate
 		/// key replaces the earlier entry.
 		/// </summary>
-		internal void cjb(Ccm2Qid qid)
+		internal void Add(Ccm2Qid qid)
 		{
 			if (qid == null)
 			{
@@ -126,7 +126,7 @@ namespace Renrano.Soap.CCM
 			}
 		}
 
-		internal Ccm2Qid cjb(string a)
+		internal Ccm2Qid FindByQid(string a)
 		{
 			return _dictionary.At(a);
 		}
@@ -134,7 +134,7 @@ namespace Renrano.Soap.CCM
 		/// <summary>
 		/// Any type other than Part, Symbol or Footprint returns null without a lookup.
 		/// </summary>
-		internal Ccm2Qid cjb(int qid, ObjectType a)
+		internal Ccm2Qid FindById(int qid, ObjectType a)
 		{
 			switch (a)
 			{
