@@ -60,7 +60,7 @@ namespace Renrano.Soap.DigiKey.DkApiSolutionsv3
             {
                 // Rewrites the request's keywords in place, so the caller's object loses the
                 // command tokens once this returns.
-                if (search_input.Keywords != DigikeyAPI.dxr(search_input.Keywords)) search_input.Keywords = DigikeyAPI.dxr(search_input.Keywords);
+                if (search_input.Keywords != DigikeyAPI.ApplyCacheCommands(search_input.Keywords)) search_input.Keywords = DigikeyAPI.ApplyCacheCommands(search_input.Keywords);
             }
 
             return decachedSearch(search_input, forceSearch: false);
@@ -195,7 +195,7 @@ namespace Renrano.Soap.DigiKey.DkApiSolutionsv3
         /// The remaining tokens, minus empty ones and any starting with "zxxxr", are joined with
         /// spaces; "a,zxxxr,b" gives "a b" and clears everything.
         /// </summary>
-        internal static string dxr(string DigiKeyEncoded_OrgString)
+        internal static string ApplyCacheCommands(string DigiKeyEncoded_OrgString)
         {
             initialize_CacheManager();
             if (string.IsNullOrEmpty(DigiKeyEncoded_OrgString)) return DigiKeyEncoded_OrgString;
