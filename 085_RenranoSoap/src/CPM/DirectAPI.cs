@@ -61,7 +61,7 @@ public static class DirectAPI
 	internal static Renrano.Soap.CPM.CadItems.InfoResponse Execute(Renrano.Soap.CPM.CadItems.InfoRequest request)
 	{
 		DebugLog.Out(gf.dub(858));
-		Renrano.Soap.CPM.CadItems.InfoResponse response = new Renrano.Soap.CPM.CadItems.InfoResponse(request.I());
+		Renrano.Soap.CPM.CadItems.InfoResponse response = new Renrano.Soap.CPM.CadItems.InfoResponse(request.GetProjectFileId());
 		request.Force = (gi.due(1) != 0);
 		request.GET(response);
 		DebugLog.Out(gf.dub(933));

@@ -92,10 +92,10 @@ namespace Renrano.Soap.CPM.CadItems
     internal sealed class InfoRequest : CpmRequest
     {
         private readonly IForceCpmCadProjectFileId _source;
-        internal IForceCpmCadProjectFileId I() => this._source;
+        internal IForceCpmCadProjectFileId GetProjectFileId() => this._source;
 
         public override string ToUri() =>
-            String.Format(@"{0}&cpm_cad_project_file_id={1}", out_cpmbusiness_cadiff(), this.I().Id);
+            String.Format(@"{0}&cpm_cad_project_file_id={1}", out_cpmbusiness_cadiff(), this.GetProjectFileId().Id);
 
         internal InfoRequest(IForceCpmCadProjectFileId id) =>
             this._source = id;
