@@ -103,11 +103,11 @@ namespace Renrano.Soap.CPM.CadItems
     internal sealed class InfoResponse : CpmResponse
     {
         private readonly IForceCpmCadProjectFileId _source;
-        internal IForceCpmCadProjectFileId I() => this._source;
+        internal IForceCpmCadProjectFileId GetProjectFileId() => this._source;
 
         private Composition _result;
-        internal Composition J() => this._result;
-        private void J(Composition val) => this._result = val;
+        internal Composition GetComposition() => this._result;
+        private void SetComposition(Composition val) => this._result = val;
 
         internal InfoResponse(IForceCpmCadProjectFileId id) => this._source = id;
 
@@ -115,7 +115,7 @@ namespace Renrano.Soap.CPM.CadItems
         {
             // Base fields are read before the composition is taken from the same body.
             base._from_json(body);
-            this.J(Composition.FromJson(body));
+            this.SetComposition(Composition.FromJson(body));
         }
     }
 }
