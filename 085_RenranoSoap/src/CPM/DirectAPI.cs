@@ -91,7 +91,7 @@ public static class DirectAPI
 	internal static Renrano.Soap.CPM.CadItems.DownloadResponse Execute(Renrano.Soap.CPM.CadItems.DownloadRequest request)
 	{
 		DebugLog.Out(gf.dub(518));
-		Renrano.Soap.CPM.CadItems.DownloadResponse response = new Renrano.Soap.CPM.CadItems.DownloadResponse(request.I());
+		Renrano.Soap.CPM.CadItems.DownloadResponse response = new Renrano.Soap.CPM.CadItems.DownloadResponse(request.GetFileIds());
 		request.Force = (gi.due(1) != 0);
 		request.GET(response);
 		DebugLog.Out(gf.dub(608));

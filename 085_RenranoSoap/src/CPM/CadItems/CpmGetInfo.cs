@@ -125,15 +125,15 @@ namespace Renrano.Soap.CPM.CadItems
     internal sealed class DownloadRequest : CpmRequest
     {
         private readonly IForceCpmFileId[] _source;
-        internal IForceCpmFileId[] I() => this._source;
+        internal IForceCpmFileId[] GetFileIds() => this._source;
 
         public override string ToUri() {
             var aggregate = out_cpmbusiness_cadiff();
             {
                 var each = string.Empty;
-                for(var i = 0; i < this.I().Length; ++i)
+                for(var i = 0; i < this.GetFileIds().Length; ++i)
                 {
-                    var item = this.I()[i];
+                    var item = this.GetFileIds()[i];
                     // The first id is written without a leading separator and later ones are
                     // prefixed with "&", e.g. ids 5 and 9 give cpm_file_id=5&cpm_file_id=9.
                     each = each.IsEmpty()
@@ -152,7 +152,7 @@ namespace Renrano.Soap.CPM.CadItems
             this._source = ids.ToArray();
             // An empty id set is rejected here, so ToUri always has at least one cpm_file_id to
             // append.
-            if (this.I().Length < 1) throw new ArgumentException("一つ以上のファイルを指定する必要があります");
+            if (this.GetFileIds().Length < 1) throw new ArgumentException("一つ以上のファイルを指定する必要があります");
         }
     }
 }
