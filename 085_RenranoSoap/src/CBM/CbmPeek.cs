@@ -78,7 +78,7 @@ namespace Renrano.Soap.CBM {
         public CbmPeekCache() : base()
         {
         }
-        public CbmPeekCache(string aa1) : base(aa1)
+        public CbmPeekCache(string path) : base(path)
         {
         }
         public DateTime? GetBomUpdatedAt()
@@ -102,13 +102,13 @@ namespace Renrano.Soap.CBM {
 		/// <summary>
 		/// A response without a peek leaves the previous model and the loaded flag unchanged.
 		/// </summary>
-		protected override void on_syncked(PeekResponse ab)
+		protected override void on_syncked(PeekResponse response)
 		{
-			if ((ab.Peek) == null)
+			if ((response.Peek) == null)
 			{
 				return;
 			}
-			Model = new CbmPeek(ab.Peek);
+			Model = new CbmPeek(response.Peek);
 			Loaded = true;
 		}
 		protected override string cache_data_folder()
