@@ -47,15 +47,15 @@ namespace Renrano.Soap.CBM {
 		/// A later entry with the same ID or CBM ID replaces the earlier one. Entries with CBM ID
 		/// zero or below are indexed only by string ID.
 		/// </summary>
-		internal void Add(CbmProjectId pj2)
+		internal void Add(CbmProjectId projectId)
 		{
-			if ((pj2 != null) && ((pj2.ID != null)))
+			if ((projectId != null) && ((projectId.ID != null)))
 			{
-				Dicitonary[pj2.ID] = pj2;
+				Dicitonary[projectId.ID] = projectId;
 			}
-			if (pj2.CbmID > 0)
+			if (projectId.CbmID > 0)
 			{
-				GetCbmIdDictionary()[pj2.CbmID] = pj2;
+				GetCbmIdDictionary()[projectId.CbmID] = projectId;
 			}
 		}
 		/// <summary>
