@@ -139,11 +139,11 @@ namespace Renrano.Soap.CBM {
 		public CbmProjectId() : base()
 		{
 		}
-		internal CbmProjectId(CbmProjectId pj2)
+		internal CbmProjectId(CbmProjectId source)
 		{
-			ID = pj2.ID;
-			UpdatedAt = pj2.UpdatedAt;
-			CbmID = pj2.CbmID;
+			ID = source.ID;
+			UpdatedAt = source.UpdatedAt;
+			CbmID = source.CbmID;
 		}
 		static readonly string[] KnownModels = {
 			"CbmProjectId"
