@@ -149,9 +149,9 @@ public class Domainmodel_CompositeOrderedSetOfUnit : Domainmodel_CompositeSetOfU
   /// </summary>
   public Domainmodel_CompositeOrderedSetOfUnit() : this(DOMAINMODEL_GlobalsPINVOKE.new_Domainmodel_CompositeOrderedSetOfUnit(), true) {
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    // Connects directors only when the runtime type is exactly this class. A subclass constructor
-    // would see its own type here and skip the call.
-    if (GetType() == typeof(Domainmodel_CompositeOrderedSetOfUnit))
+    // Connects directors only for a subclass: the exact class overrides nothing, so it has
+    // nothing to connect.
+    if (GetType() != typeof(Domainmodel_CompositeOrderedSetOfUnit))
       SwigDirectorConnect();
     // The delegates created in SwigDirectorConnect are handed to a holder so they stay reachable.
     // If they were collected, native callbacks would jump into freed thunks.

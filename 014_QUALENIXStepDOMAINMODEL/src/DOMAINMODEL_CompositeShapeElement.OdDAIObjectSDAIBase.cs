@@ -123,9 +123,9 @@ public class Domainmodel_CompositeShapeElement : QUALENIX.Sdai.sdai.OdDAI_OdDAIO
   /// </summary>
   public Domainmodel_CompositeShapeElement() : this(DOMAINMODEL_GlobalsPINVOKE.new_Domainmodel_CompositeShapeElement(), true) {
     if (DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Pending) throw DOMAINMODEL_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    // Only the exact type connects here. A subclass type skips this call, and
-    // Domainmodel_CompositeUnitShapeElement connects its own directors.
-    if (GetType() == typeof(Domainmodel_CompositeShapeElement))
+    // Only a subclass connects here; the exact type overrides nothing. Domainmodel_CompositeUnitShapeElement
+    // does not come through this constructor and connects its own directors.
+    if (GetType() != typeof(Domainmodel_CompositeShapeElement))
       SwigDirectorConnect();
     // Keeps the director delegates reachable, so native callbacks never target collected
     // delegates.

@@ -43,10 +43,10 @@ public class OdTvIterator : IDisposable {
   }
 
   /// <summary>
-  /// The result code is passed to native code as its integer value.
+  /// Native code writes the result code into arg0.
   /// </summary>
-  public virtual bool done(OdTvResult arg0) {
-    bool ret = TV_Visualize_GlobalsPINVOKE.OdTvIterator_done__SWIG_0(swigCPtr, (int)arg0);
+  public virtual bool done(ref OdTvResult arg0) {
+    bool ret = TV_Visualize_GlobalsPINVOKE.OdTvIterator_done__SWIG_0(swigCPtr, ref arg0);
     if (TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Pending) throw TV_Visualize_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

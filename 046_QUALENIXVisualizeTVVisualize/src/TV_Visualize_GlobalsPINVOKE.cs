@@ -8964,7 +8964,7 @@ partial class TV_Visualize_GlobalsPINVOKE {
   public static extern void delete_OdTvIterator(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvIterator_done__SWIG_0")]
-  public static extern bool OdTvIterator_done__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+  public static extern bool OdTvIterator_done__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, ref global::QUALENIX.Visualize.TV_Visualize.OdTvResult jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("OdSwig_TV_Visualize_Mgd", EntryPoint="CSharp_OdTvIterator_done__SWIG_1")]
   public static extern bool OdTvIterator_done__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
