@@ -53,7 +53,7 @@ namespace Renrano.QFileCreator
             public SevenZipCompressConfiguration Configuration {get; set;}
             public bool PreserveDirectoryRoot {get; set;}
             public string TargetFileName {get; set;}
-	        public string CompressFileName {get; set;}
+	        public string[] CompressFileName {get; set;}
         }
 
         [Serializable]
@@ -154,7 +154,7 @@ namespace Renrano.QFileCreator
         {
             Type = EventType.EventType7ZipCompressFile;
             Arg7ZipCompressFiles = new Argument7ZipCompressFiles()
-                {Configuration = configuration, PreserveDirectoryRoot = preserve_directory_root, CompressFileName = compress_file_names.FirstOrDefault() ,TargetFileName = target_file_name};
+                {Configuration = configuration, PreserveDirectoryRoot = preserve_directory_root, CompressFileName = compress_file_names ,TargetFileName = target_file_name};
 
             CurrentThreadID=System.Threading.Thread.CurrentThread.ManagedThreadId;
 	    }

@@ -138,7 +138,7 @@ namespace Renrano.QFileCreator
             _wrapper.CompressFile(new QFileEventArg.Argument7ZipCompressFiles
             {
                 Configuration = GetZipCompressConfiguration(),
-                CompressFileName = compress_file_name,
+                CompressFileName = new string[] { compress_file_name },
                 TargetFileName = _target_file_name,
                 PreserveDirectoryRoot = _preserve_directory_root
             });

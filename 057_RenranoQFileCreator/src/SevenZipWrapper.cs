@@ -257,15 +257,14 @@ namespace Renrano.QFileCreator
 
                     source_stream.Seek(0, SeekOrigin.Begin);
 
-                    // Replaces the extractor without disposing the earlier one, and later
-                    // file-based calls will read this in-memory archive instead of a file.
-                    _keep_extractor = new SevenZipExtractor(source_stream);
-
+                    // The in-memory archive gets an extractor of its own, released with its stream
+                    // here; the kept extractor stays for later file-based calls.
+                    using (var stream_extractor = new SevenZipExtractor(source_stream))
                     using (var target_stream = new MemoryStream())
                     {
                         // Only the first entry, index 0, is extracted; any further entries in the
                         // archive are ignored.
-                        _keep_extractor.ExtractFile(0, target_stream);
+                        stream_extractor.ExtractFile(0, target_stream);
 
                         // 出力するファイルを開く
                         var write_memo = MemoryMappedFile.CreateNew(arg.PipeName, target_stream.Length);

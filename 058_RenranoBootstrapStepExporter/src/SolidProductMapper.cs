@@ -127,10 +127,10 @@ namespace Renrano.Bootstrap.StepExporter
             foreach (var source_part in source_parts)
             {
                 // Reverses clockwise outlines in place, so the caller's model data is changed too;
-                // this runs before the null check below, so a null AssemblyAreaData throws here.
-                foreach (var assembly_area in source_part.AssemblyAreaData)
+                // a missing area list or outline is skipped, as the conversion below skips it.
+                foreach (var assembly_area in source_part.AssemblyAreaData ?? [])
                 {
-                    if (StepBoardSolidBuilder.IsClockwise(assembly_area.Outline))
+                    if (assembly_area.Outline != null && StepBoardSolidBuilder.IsClockwise(assembly_area.Outline))
                     {
                         Array.Reverse(assembly_area.Outline);
                     }

@@ -375,7 +375,7 @@ internal sealed class GerberDocumentCommand : CommandBase
             quadceptWindow.DocumentManager.AddDocument(document, title);
             break;
         }
-        return MainFrameOprationResult.Error;
+        return MainFrameOprationResult.OK;
     }
 
     public override string ToString()

@@ -123,6 +123,7 @@ class InitializePcbSolidCommand : CommandBase
             // Completion is reported only through the callback, so this method returns before the
             // document exists.
             manager.RunInitializationWithProgressDialog( completed, null );
+            return MainFrameOprationResult.OK;
         }
         catch( Exception exception )
         {

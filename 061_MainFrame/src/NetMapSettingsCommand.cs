@@ -34,9 +34,8 @@ internal sealed class NetMapSettingsCommand : CommandBase
     public MainFrameOprationResult OpenNetMapSettings(IRenranoWindow renranoWindow)
     {
         Renrano.Interface.RenranoModule.UIDialog.NetMapSettingsDialog_DoOpen(renranoWindow);
-        // Returns Error after the dialog has opened, so the result does not reflect the dialog
-        // outcome.
-        return MainFrameOprationResult.Error;
+        // OK once the dialog has opened; the result does not reflect the dialog outcome.
+        return MainFrameOprationResult.OK;
     }
 
     public override string ToString() { return ResourceStrings.LookupString(19723); }

@@ -76,7 +76,7 @@ sealed class AddRoundPadToPadStackCommand : OperationCommand
                 }
                 // Runs after the section so that dimension targets see the final pad set.
                 Renrano.Command.PCB.DetailCommand.FixDimensionTargetsCommand.Execute(p, padStack);
-                return OperationResult.InvalidFormat;
+                return OperationResult.Success;
             }
             else
                 return OperationResult.InvalidFormat;

@@ -65,7 +65,7 @@ internal sealed class AddSlotDrillCommand : OperationCommand
         // drill.
         Renrano.Command.PCB.DetailCommand.FixDimensionTargetsCommand.Execute(data, pa);
 
-        return OperationResult.Failed;
+        return OperationResult.Success;
     }
 
     public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)

@@ -74,7 +74,7 @@ internal sealed class ComponentRestrictionCommand : OperationCommand
 
         // A single refresh after the section closes avoids redrawing for each object.
         core.CommandManager.Commands.Refresh.Exucecute();
-        return OperationResult.ERROR_INVALID;
+        return OperationResult.Success;
 
     }
 

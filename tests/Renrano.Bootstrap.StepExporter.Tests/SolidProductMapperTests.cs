@@ -72,6 +72,18 @@ namespace Renrano.Bootstrap.StepExporter.Tests
         }
 
         [Fact]
+        public void A_part_without_areas_or_an_area_without_outline_is_exported_without_them()
+        {
+            // A model file that leaves the lists out reads them back as null.
+            var model = Model();
+            model.ComponentParts[0].AssemblyAreaData[0].Outline = null;
+            Assert.Empty(Assert.Single(new SolidProductMapper(model).ConvertToProducts().Item2).AssemblyAreaData[0].Outline);
+
+            model.ComponentParts[0].AssemblyAreaData = null;
+            Assert.Empty(Assert.Single(new SolidProductMapper(model).ConvertToProducts().Item2).AssemblyAreaData);
+        }
+
+        [Fact]
         public void No_outline_gives_no_board_and_a_single_outline_point_a_board_without_solids()
         {
             var model = Model();

@@ -141,6 +141,16 @@ namespace Renrano.QFileCreator.Tests
                     Assert.Equal(0, host.Code);
                     host.Ask(new QFileEventArg(QFileEventArg.EventType.EventType7ZipEnd));
                     Assert.Equal(new[] { Path.Combine(single, inner_b) }, Directory.GetFiles(single, "*", SearchOption.AllDirectories));
+
+                    // Several files named in one request all go into the archive.
+                    var files = Path.Combine(root, "files.qcom");
+                    host.Ask(new QFileEventArg(Deflate, false, new[] { Path.Combine(source, "a.txt"), Path.Combine(source, inner_b) }, files));
+                    Assert.Equal(0, host.Code);
+                    host.Ask(new QFileEventArg(QFileEventArg.EventType.EventType7ZipEnd));
+                    using (var zip = Ionic.Zip.ZipFile.Read(files))
+                    {
+                        Assert.Equal(new[] { "a.txt", "sub/b.bin" }, zip.Entries.Select(e => e.FileName).OrderBy(n => n).ToArray());
+                    }
                 }
             }
             finally

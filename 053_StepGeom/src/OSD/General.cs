@@ -54,7 +54,7 @@ namespace OSD
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		private static extern bool OSD_RealToCString_8(
 			double aReal, 
-			[MarshalAs(UnmanagedType.LPStr)] string aString);
+			[MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder aString);
 		
 		
 		[DllImport("OCasToDotNet.dll")]
@@ -173,7 +173,7 @@ namespace OSD
 			}
 		}
 		
-		public static bool RealToCString(double aReal, string aString) {
+		public static bool RealToCString(double aReal, System.Text.StringBuilder aString) {
 			try {
 				bool __ret = OSD_RealToCString_8(aReal, aString);
 				return __ret;

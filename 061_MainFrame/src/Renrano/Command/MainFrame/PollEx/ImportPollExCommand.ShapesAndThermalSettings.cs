@@ -115,10 +115,10 @@ namespace Renrano.Command.MainFrame.PollEx
                                 aa.PathVertexes.Add(v23);
                                 break;
                             case TURRETTYPE.TURRETTYPE_SQR:
-                                var v14 = new LinePathVertex(-size1 / 2, -size1 / 2);
-                                var v24 = new LinePathVertex(size1 / 2, -size1 / 2);
-                                var v34 = new LinePathVertex(size1 / 2, size1 / 2);
-                                var v44 = new LinePathVertex(-size1 / 2, size1 / 2);
+                                var v14 = new LinePathVertex(-size1, -size1);
+                                var v24 = new LinePathVertex(size1, -size1);
+                                var v34 = new LinePathVertex(size1, size1);
+                                var v44 = new LinePathVertex(-size1, size1);
                                 aa.PathVertexes.Add(v14);
                                 aa.PathVertexes.Add(v24);
                                 aa.PathVertexes.Add(v34);
