@@ -81,7 +81,7 @@ sealed class AddRestrictedAreaCommand2 : OperationCommand
                     patternAreaEnable,
                     viaAreaEnable,
                     prohibitionAreaEnable,
-                    UnitConverterD.SomeUnit2Du(UnitType.mm, draw2LXCanvas),
+                    UnitConverterD.SomeUnit2Du(window.Environment.Unit, draw2LXCanvas),
                     UnitConverterD.SomeUnit2Du(window.Environment.Unit, draw2LYCanvas),
                     Collision,
                     Priority,

@@ -90,5 +90,17 @@ namespace Renrano.UI.Tests
             var error = Assert.Single(DrcErrors(DRCCheckType.RestrictedAreaHeightLimit));
             Assert.Equal((5 * mm, 3 * mm), (error.MeasuredValue, error.SettingValueFrom));
         }
+
+        [Fact]
+        public void AKeepOutAddedByItsIdFirstScriptInInchesTakesItsHeightLimitAndClearanceInInches()
+        {
+            // The id-first restricted area script in the user's unit (inch), sent as the command line sends it: a 1 inch
+            // height limit and a 2 inch supplemental clearance.
+            _board.Environment.Unit = UnitType.inch.ToString();
+            _board.CommandManager.SendAtUnitConsideration("RestrictedAreaCommand(" + Renrano.Utility.Command.CommandAnalyzer.Escape(-1, true, false, false, 1, 2, false, 1, FilledType.Fill) + ")");
+
+            var area = Assert.Single(_board.DataManager.DataDictionary.Objects.OfType<OldRestrictedArea>());
+            Assert.Equal((254 * mm / 10, 508 * mm / 10), (area.HeightLimit, area.SupplementalClearance));
+        }
     }
 }
