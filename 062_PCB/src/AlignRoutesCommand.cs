@@ -310,15 +310,16 @@ internal sealed class AlignRoutesCommand : OperationCommand
             {
                 // For slanted traces, the perpendicular offset is turned into a pure vertical
                 // shift that puts the line in the same place.
-                Renrano.Utility.Calc.CrossTest.Instance.LineToLine(target.SharedStartPointX, target.SharedStartPointY,
-                target.SharedStartPointX, target.SharedStartPointY + 1000000000,
-                target.SharedStartPointX + x.X, target.SharedStartPointY + x.Y,
-                target.SharedEndPointX + x.X, target.SharedEndPointY + x.Y,
+                var line = GetPinPoint(target);
+                Renrano.Utility.Calc.CrossTest.Instance.LineToLine(line.Type1, line.Type2,
+                line.Type1, line.Type2 + 1000000000,
+                line.Type1 + x.X, line.Type2 + x.Y,
+                line.Type3 + x.X, line.Type4 + x.Y,
                 Renrano.Utility.Calc.HiAccuracyCrossTest.CheckOnLineType.All,
                 out long mix, out long miy);
 
                 x.X = 0;
-                x.Y = miy - target.SharedStartPointY;
+                x.Y = miy - line.Type2;
             }
 
 
