@@ -70,7 +70,7 @@ internal sealed class AlignRoutesCommand : OperationCommand
             1000000000, targetAngle.AsAngle().Add90(), false);
 
         Renrano.Utility.Calc.CrossTest.Instance.LineToLine(fa.Type1, fa.Type2, fa.Type3, fa.Type4,
-            sa.Type1, sa.Type2, center.X, center.Y, Renrano.Utility.Calc.HiAccuracyCrossTest.CheckOnLineType.All,
+            sa.Type1, sa.Type2, center.X, center.Y, Renrano.Utility.Calc.HiAccuracyCrossTest.CheckOnLineType.LineToLine,
             out long mix, out long miy);
 
         return Math.Instance.Diagonal(sa.Type1, sa.Type2, mix, miy, true);
@@ -315,7 +315,7 @@ internal sealed class AlignRoutesCommand : OperationCommand
                 line.Type1, line.Type2 + 1000000000,
                 line.Type1 + x.X, line.Type2 + x.Y,
                 line.Type3 + x.X, line.Type4 + x.Y,
-                Renrano.Utility.Calc.HiAccuracyCrossTest.CheckOnLineType.All,
+                Renrano.Utility.Calc.HiAccuracyCrossTest.CheckOnLineType.LineToLine,
                 out long mix, out long miy);
 
                 x.X = 0;

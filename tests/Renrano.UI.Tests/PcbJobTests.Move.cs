@@ -5,7 +5,9 @@ using Moq;
 using Renrano.Command.PCB.DetailCommand;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
+using Renrano.Interface;
 using Renrano.Interface.Command;
+using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Document;
 using Renrano.Type;
 using Xunit;
@@ -19,8 +21,7 @@ namespace Renrano.UI.Tests
     /// </summary>
     public partial class PcbJobTests
     {
-        [Fact]
-        public void ATrackSelectedAndMovedWithTheMouseEndsAtItsNewPlace()
+        private void FakeTheDocument()
         {
             // The point conversion reads the drawing settings, whose constructors read the Windows user's registry,
             // which Mono lacks; they are made here without it (as the footprint pad tests do).
@@ -32,6 +33,12 @@ namespace Renrano.UI.Tests
             document.SetupGet(d => d.Environment).Returns(_board.Environment);
             document.SetupGet(d => d.CommandManager).Returns(_board.CommandManager);
             Mock.Get(_board.ParentWindow.DocumentManager).Setup(d => d.GetDocument(It.IsAny<string>())).Returns(document.Object);
+        }
+
+        [Fact]
+        public void ATrackSelectedAndMovedWithTheMouseEndsAtItsNewPlace()
+        {
+            FakeTheDocument();
             var commands = _board.CommandManager.Commands;
             var track = _board.DataManager.DataDictionary.Objects.OfType<Route>().Single(r => r.SharedNetName == "N2");
             ((IPCBCommandsExpansion)commands).SelectObjects.Exucecute(false, true, false, track.ID);
@@ -44,6 +51,32 @@ namespace Renrano.UI.Tests
 
             var moved = _board.DataManager.DataDictionary.Objects.OfType<Route>().Single(r => r.SharedNetName == "N2");
             Assert.Equal(10 * mm + 3 * mm / 10 + 2 * mm, moved.SharedEndPointY);
+        }
+
+        [Fact]
+        public void AligningTwo45DegreeTracks7mmApartPutsTheSecondAtThePitch()
+        {
+            // Two 45° tracks whose lines are 7 mm apart vertically (about 4.9 mm across), aligned towards the origin
+            // at a 0.5 mm pitch: the lower one stays, the upper one comes down to 0.5 mm across from it.
+            FakeTheDocument();
+            var commands = _board.CommandManager.Commands;
+            commands.AddRoute.Exucecute(-1, "N3", 40 * mm, 0, 50 * mm, 10 * mm, mm / 5, LineCapType.Circle, 1);
+            commands.AddRoute.Exucecute(-1, "N4", 40 * mm, 7 * mm, 50 * mm, 17 * mm, mm / 5, LineCapType.Circle, 1);
+            Route Track(string net) => _board.DataManager.DataDictionary.Objects.OfType<Route>().Single(r => r.SharedNetName == net);
+            ((IPCBCommandsExpansion)commands).SelectObjects.Exucecute(false, true, false, Track("N3").ID, Track("N4").ID);
+            var dialog = new Mock<IAlignRoutesDialog>();
+            dialog.Setup(d => d.ShowDialog()).Returns(true);
+            dialog.SetupGet(d => d.Pitch).Returns(mm / 2);
+            dialog.SetupGet(d => d.Align).Returns(AlignRoutesDialogConfig.AlignType.TowardsOrigin);
+            Mock.Get(RenranoModule.UIDialog).Setup(f => f.CreateAlignRoutesDialog(_board)).Returns(dialog.Object);
+
+            commands.AlignSelectedRoutes.Exucecute();
+
+            Route lower = Track("N3"), upper = Track("N4");
+            Assert.Equal((40 * mm, 0L), (lower.SharedStartPointX, lower.SharedStartPointY));
+            // Across 45° lines, the distance is the vertical gap over √2.
+            var across = (upper.SharedStartPointY - lower.SharedStartPointY - (upper.SharedStartPointX - lower.SharedStartPointX)) / System.Math.Sqrt(2);
+            Assert.InRange(across, mm / 2 - 1000, mm / 2 + 1000);
         }
 
         [Fact]
