@@ -76,7 +76,7 @@ internal sealed class CopperAssignPadCommand : OperationCommand
             }
 
         // No refresh is issued here, unlike the sibling commands.
-        return OperationResult.ERROR_INVALID;
+        return OperationResult.Success;
 
     }
 

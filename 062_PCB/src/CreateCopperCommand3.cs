@@ -71,8 +71,7 @@ internal sealed class CreateCopperCommand3 : OperationCommand
 
         window.CommandManager.Commands.Refresh.Exucecute();
 
-        // Returns FAILED although the mode was entered, so the result does not report success.
-        return OperationResult.FAILED;
+        return OperationResult.Success;
     }
     /// <summary>
     /// 銅箔生成
@@ -85,7 +84,7 @@ internal sealed class CreateCopperCommand3 : OperationCommand
 
         window.CommandManager.Commands.Refresh.Exucecute();
 
-        return OperationResult.FAILED;
+        return OperationResult.Success;
     }
     /// <summary>
     /// 入力を要求すべきかを判断する

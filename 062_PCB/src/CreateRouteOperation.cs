@@ -61,7 +61,7 @@ internal sealed class CreateRouteOperation : OperationCommand
         //色変えを戻して描画
         window.CommandManager.Commands.Refresh.Exucecute();
 
-        return OperationResult.Error;
+        return OperationResult.Success;
     }
 
     /// <summary>
@@ -76,8 +76,7 @@ internal sealed class CreateRouteOperation : OperationCommand
         //色変えを戻して描画
         window.CommandManager.Commands.Refresh.Exucecute();
 
-        // Error is returned even though the mode was set.
-        return OperationResult.Error;
+        return OperationResult.Success;
     }
 
     public sealed override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal,

@@ -117,7 +117,7 @@ internal sealed class CutoutCommand3 : OperationCommand
         // The view is refreshed only after a mode was set. Cancelled paths return earlier and skip
         // the refresh.
         core.CommandManager.Commands.Refresh.Exucecute();
-        return OperationResult.Failure_InputCanseled;
+        return OperationResult.Success;
     }
     /// <summary>
     /// Enters cutout mode directly, with no selection checks and no target set.
@@ -126,7 +126,7 @@ internal sealed class CutoutCommand3 : OperationCommand
     {
         mgr.SetCommandMode(PCBDetailCmdExecuteType.CREATE_CUTOUT);
         core.CommandManager.Commands.Refresh.Exucecute();
-        return OperationResult.Failure_InputCanseled;
+        return OperationResult.Success;
     }
     public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
     {

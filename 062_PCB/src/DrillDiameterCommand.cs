@@ -88,7 +88,7 @@ internal sealed class DrillDiameterCommand : OperationCommand
         }
 
         core.CommandManager.Commands.Refresh.Exucecute();
-        return OperationResult.ERROR_INVALID;
+        return OperationResult.Success;
 
     }
 

@@ -39,8 +39,7 @@ internal sealed class ExportGerberCommand : OperationCommand
         window.ParentWindow.Commands.CreateGerber.Exucecute();
 
         IGerberDataCore gerber = window.ParentWindow.CurrentGerberDataCore;
-        // Files are added only when a Gerber data core exists. The fit calls after this block run
-        // without that check.
+        // Files are added and fitted only when a Gerber data core exists.
         if (gerber != null)
         {
             foreach (string file in files)
@@ -49,8 +48,8 @@ internal sealed class ExportGerberCommand : OperationCommand
             }
         }
 
-        gerber.CommandManager.Commands.Fit.Exucecute();
-        gerber.ParentWindow.PreviewWindow.Fit();
+        gerber?.CommandManager.Commands.Fit.Exucecute();
+        gerber?.ParentWindow.PreviewWindow.Fit();
     }
 
     /// <summary>
@@ -152,6 +151,7 @@ internal sealed class ExportGerberCommand : OperationCommand
 
                 Show(data, paths);
             });
+            return OperationResult.Succeeded;
         }
         catch (Exception e)
         {
@@ -164,14 +164,13 @@ internal sealed class ExportGerberCommand : OperationCommand
             GCs.RunGC();
         }
 
-        // Reached after a successful export as well, so this overload never returns Succeeded.
+        // Reached only after a failed export.
         return OperationResult.InvalidCommandString;
     }
 
     /// <summary>
     /// Exports to the given name with the environment's Gerber settings and no dialog. Unlike the
-    /// dialog path, no success message is shown, and Succeeded is returned even when an exception
-    /// was caught.
+    /// dialog path, no success message is shown.
     /// </summary>
     public OperationResult ExportGerber(IPCBDataCore data, string outputName, bool isOpenExplorer, DetailCommandModeManager mgr)
     {
@@ -193,6 +192,7 @@ internal sealed class ExportGerberCommand : OperationCommand
         {
             ExceptionTool.Trap_ShowMessage(e);
             RenranoModule.UIDialog.MessageDialog_Show(LanguageMessages.GetResource(LanguageMessages.Message.Output_Gerber_Failed), MessageDialog_CaptionType.Failed);
+            return OperationResult.InvalidCommandString;
         }
 
         return OperationResult.Succeeded;
@@ -200,10 +200,7 @@ internal sealed class ExportGerberCommand : OperationCommand
 
     public OperationResult ExportGerber(IPCBDataCore data, DetailCommandModeManager mgr)
     {
-        // The dialog overload's result is discarded, so cancel and failure are also reported as
-        // Succeeded.
-        ExportGerber(data, true, mgr);
-        return OperationResult.Succeeded;
+        return ExportGerber(data, true, mgr);
     }
 
     /// <summary>

@@ -158,7 +158,7 @@ sealed class FitAllPartsCommand : OperationCommand
         }
 
         window.CommandManager.Commands.Refresh.Exucecute();
-        return OperationResult.Execute_Failed;
+        return OperationResult.Success;
     }
     public override bool ExecuteAtUnitConsideration(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
     {
@@ -181,7 +181,7 @@ sealed class FitAllPartsCommand : OperationCommand
     {
         FitAreaToView(window, includeOrigin);
         window.CommandManager.Commands.Refresh.Exucecute();
-        return OperationResult.Execute_Error_Cancel;
+        return OperationResult.Success;
     }
 
 

@@ -117,7 +117,7 @@ internal sealed class GroupSwapCommand : OperationCommand
             }
         }
 
-        return OperationResult.Error;
+        return OperationResult.Success;
     }
     
     public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)

@@ -87,7 +87,7 @@ sealed class InputPointCommand : OperationCommand
         // The dialog does the point entry itself; this command only opens it.
         RenranoModule.UIDialog.InputPointDialog_DoOpen(window);
 
-        return OperationResult.Fail;
+        return OperationResult.Success;
     }
 
     /// <summary>
@@ -216,6 +216,7 @@ sealed class InsertPathPointCommand : OperationCommand
             // X and Y are inserted at the same index so the two lists stay the same length.
             data.SharedPointXs.Insert(index, x);
             data.SharedPointYs.Insert(index, y);
+            return OperationResult.Success;
         }
         else
         {
@@ -228,6 +229,7 @@ sealed class InsertPathPointCommand : OperationCommand
                 data.BeginMemorizing(window, window.History, false);
 
                 data.SharedPathVertexes.Insert(index, new LinePathVertex(x, y));
+                return OperationResult.Success;
             }
         }
 

@@ -47,6 +47,7 @@ internal sealed class MirrorSelectedObjectsVerticalCommand : OperationCommand
 	{
         // Unlike the horizontal version, the try block wraps the section, so Undo runs only after
         // the section has been closed.
+        var result = OperationResult.Success;
         try
         {
             using (window.CreateSection_SheetMultiEntryCommand())
@@ -77,12 +78,12 @@ internal sealed class MirrorSelectedObjectsVerticalCommand : OperationCommand
         {
             ExceptionTool.Trap_ShowMessage(ex);
             window.CommandManager.Commands.Undo.Exucecute();
+            result = OperationResult.Failed;
         }
 
 		window.CommandManager.Commands.Refresh.Exucecute();
 
-		// Failed is returned on success too.
-		return OperationResult.Failed;
+		return result;
 	}
 
     //コマンド入力履歴残す？

@@ -169,7 +169,7 @@ internal sealed class MoveObjectCommand2 : OperationCommand
 
 
         data.CommandManager.Commands.Refresh.Exucecute();
-        return OperationResult.FAILED;
+        return OperationResult.Success;
     }
 
     public override CommandEntryType IsEntryCatetaker(IPCBDataCore window,CommandAnalyzer anal, DetailCommandModeManager mgr)

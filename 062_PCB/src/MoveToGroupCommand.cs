@@ -88,8 +88,7 @@ internal sealed class MoveToGroupCommand : OperationCommand
         parent.Remove(target.ID, data.History);
         newParent.Add(target, data.History);
 
-        // FAILED is returned even when the move succeeded.
-        return OperationResult.FAILED;
+        return OperationResult.Success;
     }
 
     public override CommandEntryType IsEntryCatetaker(IPCBDataCore window,CommandAnalyzer anal, DetailCommandModeManager mgr)

@@ -77,6 +77,6 @@ internal sealed class NetPairCommand : OperationCommand
 		// Snap is set to FIXED when the mode starts, replacing the user's current snap mode.
 		window.Environment.SnapMode = PCBEnvironment.PCBSnapMode.FIXED;
 		window.CommandManager.Commands.Refresh.Exucecute();
-		return OperationResult.COM_ERROR;
+		return OperationResult.Success;
 	}
 }

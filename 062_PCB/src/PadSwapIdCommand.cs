@@ -83,7 +83,7 @@ sealed class PadSwapIdCommand : OperationCommand
         }
         cont.CommandManager.Commands.Refresh.Exucecute();
 
-        return OperationResult.ERROR;
+        return OperationResult.Success;
     }
 
     /// <summary>

@@ -41,8 +41,7 @@ internal sealed class PcbNetCountCommand : OperationCommand
         {
             ipcbnetCountDialog.ShowDialog();
         }
-        // Returns PARAMETER_ERROR even after the dialog was shown and closed normally.
-        return OperationResult.PARAMETER_ERROR;
+        return OperationResult.Success;
     }
 
     public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)

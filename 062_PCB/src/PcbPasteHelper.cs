@@ -228,7 +228,7 @@ internal sealed class PcbPasteHelper
 
 		private IEnumerable<PCBItemType.BitType> GetUnsupportedBitTypes(IEnumerable<AbstractData> objects)
 		{
-			var layerObjects = GetSharedLayerObjects(objects).ToArray();
+			var layerObjects = new AbstractData[0];
 			var editObjects = new AbstractData[0];
 			if (dataCore.EditType.Equals(EditType.FootPrint))
 			{
@@ -241,6 +241,11 @@ internal sealed class PcbPasteHelper
 			else if (dataCore.EditType.Equals(EditType.Panel))
 			{
 				editObjects = GetUnsupportedForPanel(objects).ToArray();
+			}
+			else
+			{
+				// Boards, footprints and panels carry silk; the editors without a list of their own refuse it.
+				layerObjects = GetSharedLayerObjects(objects).ToArray();
 			}
 			// The result is a set of distinct item types, used only to decide whether to refuse
 			// the paste.

@@ -5,6 +5,7 @@ using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
 using Renrano.Interface.Command;
 using Renrano.Interface.UI.Document;
+using Renrano.Type;
 using Xunit;
 
 namespace Renrano.UI.Tests
@@ -41,6 +42,24 @@ namespace Renrano.UI.Tests
 
             var tracks = _board.DataManager.DataDictionary.Objects.OfType<Route>().Where(r => r.SharedNetName == "N2").OrderBy(r => r.SharedStartPointY).ToList();
             Assert.Equal(new[] { 10 * mm + 3 * mm / 10, 102 * mm }, tracks.Select(r => r.SharedStartPointY));
+        }
+
+        // A silk line (as a footprint's outline or a board's marking) is pasted on the board like a track.
+        [Fact]
+        public void ASilkLineCopiedAndPastedOnTheBoardIsPlacedToo()
+        {
+            FakeTheDocument();
+            var commands = _board.CommandManager.Commands;
+            commands.AddLine.Exucecute(-1, 20 * mm, 50 * mm, 60 * mm, 50 * mm, LineType.Solid, mm / 5, 1, PCBLayerType.Silk);
+            var line = _board.DataManager.DataDictionary.Objects.OfType<Line>().Single();
+            ((IPCBCommandsExpansion)commands).SelectObjects.Exucecute(false, true, false, line.ID);
+
+            commands.Copy.Exucecute();
+            commands.Paste.Exucecute();
+            commands.MouseMove.Exucecute(0, -2);
+            commands.LeftMouseDown.Exucecute(0, -2);
+
+            Assert.Equal(new[] { 50 * mm, 102 * mm }, _board.DataManager.DataDictionary.Objects.OfType<Line>().Select(l => l.SharedStartPointY).OrderBy(y => y));
         }
     }
 }

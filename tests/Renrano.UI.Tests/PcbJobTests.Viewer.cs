@@ -1,12 +1,18 @@
+using System;
 using System.IO;
 using System.Linq;
 using Moq;
+using Prism.Ioc;
+using Prism.Modularity;
 using Renrano.Command.MainFrame;
 using Renrano.Data.Gerber;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
+using Renrano.Interface;
 using Renrano.Interface.Factory;
 using Renrano.Interface.Manager;
+using Renrano.Interface.UI.Dialog;
+using Renrano.Interface.UI.Dialog.Type;
 using Renrano.Interface.UI.Document;
 using Renrano.Interface.UI.Window;
 using Renrano.UI.Factory;
@@ -48,6 +54,27 @@ namespace Renrano.UI.Tests
             Assert.Equal(new[] { 0, 10 * mm, 10 * mm, 10 * mm }, new[] { track.GetStartPoint().X, track.GetStartPoint().Y, track.GetEndPoint().X, track.GetEndPoint().Y });
             var pad = Assert.IsType<Polygon>(shapes[1]).GetArea();
             Assert.Equal(new[] { 9 * mm / 2, 19 * mm / 4, mm, mm / 2 }, new[] { pad.X, pad.Y, pad.Width, pad.Height });
+        }
+
+        // The user asks to see the exported files but no Gerber view came up (the main frame made none): the export has
+        // still succeeded, so no failure is reported. The viewer question's answer, WPF's MessageBoxResult (a type the
+        // tests are not built against), is Yes (6) by reflection.
+        [Fact]
+        public void TheGerberExportAskedToShowTheFilesWithoutAGerberViewReportsNoFailure()
+        {
+            Directory.CreateDirectory(_dir);
+            var dialogs = new Mock<IFactory> { DefaultValue = DefaultValue.Mock };
+            var container = new Mock<IContainerProvider> { DefaultValue = DefaultValue.Mock };
+            container.Setup(c => c.Resolve<ICommonServiceFactory>()).Returns(new CommonServiceFactory());
+            container.Setup(c => c.Resolve<IFactory>()).Returns(dialogs.Object);
+            ((IModule)new RenranoModule()).OnInitialized(container.Object);
+            var answer = typeof(IFactory).GetMethod(nameof(IFactory.MessageDialog_Show), new[] { typeof(string), typeof(MessageDialog_CaptionType) }).ReturnType;
+            typeof(Mock).GetMethod(nameof(Mock.SetReturnsDefault)).MakeGenericMethod(answer).Invoke(dialogs, new[] { Enum.ToObject(answer, 6) });
+            Mock.Get(_board.ParentWindow).SetupGet(w => w.CurrentGerberDataCore).Returns((IGerberDataCore)null);
+
+            Assert.True(_board.CommandManager.Commands.ExportGerber.Exucecute(_dir, true).IsOprated);
+
+            Assert.DoesNotContain(dialogs.Invocations, i => i.Method.Name == "MessageDialog_Show" && i.Arguments.Contains(MessageDialog_CaptionType.Failed));
         }
     }
 }
