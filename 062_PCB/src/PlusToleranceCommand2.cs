@@ -88,7 +88,7 @@ sealed class PlusToleranceCommand2 : OperationCommand
         }
         cont.CommandManager.Commands.Refresh.Exucecute();
 
-        return OperationResult.ERROR;
+        return OperationResult.Success;
     }
 
     /// <summary>

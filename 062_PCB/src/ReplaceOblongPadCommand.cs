@@ -67,7 +67,7 @@ internal sealed class ReplaceOblongPadCommand : OperationCommand
         // This is called once the section has closed, so it sees the replaced pad.
         Renrano.Command.PCB.DetailCommand.FixDimensionTargetsCommand.Execute(data, pa);
 
-        return OperationResult.Failed;
+        return OperationResult.Success;
     }
 
     public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)

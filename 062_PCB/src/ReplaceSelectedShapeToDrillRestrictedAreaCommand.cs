@@ -45,10 +45,10 @@ internal sealed class ReplaceSelectedShapeToDrillRestrictedAreaCommand : Operati
         var area = new DrillRestrictedArea();
 
         // 編集履歴登録 //
-        new BasicReplaceSelectedShapeToAbstractVoidCommand(window).Execute(area);
-        // The result of the replacement is ignored, so this method reports Failed_Other whether or
-        // not an area was made.
-        return OperationResult.Failed_Other;
+        if (new BasicReplaceSelectedShapeToAbstractVoidCommand(window).Execute(area))
+            return OperationResult.Complete;
+        else
+            return OperationResult.Failed_Other;
     }
 
     public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, Renrano.Command.PCB.CommandMode.DetailCommandModeManager mgr)

@@ -115,7 +115,7 @@ internal sealed class RouteUndoCommand
         }
 
         // The previous node's last segment is cloned so editing starts from a copy; the clones are
-        // added to the temp objects twice.
+        // added to the temp objects once.
         List<AbstractData> list = new List<AbstractData>();
         foreach (AbstractData data in previousNode.Segments[previousNode.Segments.Count - 1])
         {
@@ -129,10 +129,6 @@ internal sealed class RouteUndoCommand
         }
 
         previousNode.Segments.Add(clonedSegment);
-        foreach (AbstractData data in clonedSegment)
-        {
-            dataCore.TempDataManager.Objects.Add(data);
-        }
 
         // The original last segment and its clone both move into editing, in that order.
         PCBTempDataManager.RouteSegment secondLastSegment = previousNode.Segments[previousNode.Segments.Count - 2];

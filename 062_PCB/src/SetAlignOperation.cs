@@ -106,9 +106,7 @@ internal sealed class SetAlignOperation : OperationCommand
 
         window.CommandManager.Commands.Refresh.Exucecute();
 
-        // Error is returned on success as well, so callers cannot tell an applied change from a
-        // rejected one by this value.
-        return OperationResult.Error;
+        return OperationResult.Success;
     }
 
     public override CommandEntryType

@@ -65,7 +65,7 @@ sealed class SetCircleDimensionTypeCommand2 : OperationCommand
 
             p.CommandManager.Commands.Refresh.Exucecute();
 
-            return OperationResult.InvalidFormat;
+            return OperationResult.Success;
         }
         else
             return OperationResult.InvalidFormat;

@@ -67,8 +67,7 @@ internal sealed class SetDimensionZeroSuppressionCommand : OperationCommand
 		abstractData.BeginMemorizing(window, window.History, false);
 		abstractData.SharedDimensionZeroSuppressionType = dimensionZeroSuppressionType;
 		window.CommandManager.Commands.Refresh.Exucecute();
-		// Error is returned even after the value has been set.
-		return OperationResult.Error;
+		return OperationResult.Success;
 	}
 	public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
 	{

@@ -79,7 +79,7 @@ internal sealed class SetItalicCommand3 : OperationCommand
 
         // Refreshes once, after the section has been disposed and every object has been updated.
         window.CommandManager.Commands.Refresh.Exucecute();
-        return OperationResult.Cancel_InputParameterInvalid;
+        return OperationResult.Success;
     }
 
     /// <summary>

@@ -77,13 +77,15 @@ internal sealed class SetKeepAliveCommand : OperationCommand
 
         // The display refresh follows the closed section, after all flags are set.
         window.CommandManager.Commands.Refresh.Exucecute();
-        return OperationResult.Cancel_InputParameterInvalid;
+        return OperationResult.Success;
     }
 
     public override Renrano.Data.Memento.CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)
     {
         switch (anal.Parameters.Count)
         {
+            case 1:
+                return Renrano.Data.Memento.CommandEntryType.NormalOperation;
             default:
                 return Renrano.Data.Memento.CommandEntryType.Cancel;
         }

@@ -56,5 +56,26 @@ namespace Renrano.UI.Tests
                 new[] { dimension.SharedStartPointX, dimension.SharedStartPointY, dimension.SharedEndPointX, dimension.SharedEndPointY, dimension.SharedPointX, dimension.SharedPointY });
             Assert.Equal("40.00", Assert.Single(dimension.GetDrawObjects(true).OfType<Text>()).Content);
         }
+
+        // A dimension's zero suppression set by its own command is a change to save, as its other settings are.
+        [Fact]
+        public void AZeroSuppressionSetOnADimensionLeavesTheBoardToBeSaved()
+        {
+            DrawOnAFakeDocument();
+            var commands = _board.CommandManager.Commands;
+            commands.FreeDimension.Exucecute();
+            commands.SetCreatingObjectsDimensionZeroSuppression.Exucecute(DimensionZeroSuppressionType.None);
+            Click(20, 50);
+            Click(60, 50);
+            Click(40, 30);
+            var dimension = Assert.Single(_board.DataManager.DataDictionary.Objects.OfType<FreeDimension>());
+            var board = (Renrano.UI.Manager.PCBDataCore)_board;
+            board.Saved();
+
+            commands.SetDimensionZeroSuppressionType.Exucecute(dimension.ID, DimensionZeroSuppressionType.Trailing);
+
+            Assert.Equal("40", Assert.Single(dimension.GetDrawObjects(true).OfType<Text>()).Content);
+            Assert.True(board.IsDirty);
+        }
     }
 }

@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using Moq;
 using Renrano.Data.PCB;
 using Renrano.Data.Serialize.Config;
+using Renrano.Interface.UI.Dialog;
 using Renrano.Interface.UI.Document;
 using Renrano.Type;
 using Xunit;
@@ -85,6 +86,30 @@ namespace Renrano.UI.Tests
 
             var start = _board.TempDataManager.RouteNodes.SelectMany(n => n.Routes).First();
             Assert.Equal((60 * mm, 50 * mm), (start.SharedStartPointX, start.SharedStartPointY));
+        }
+
+        [Fact]
+        public void TheRouteToolTakenBackOverItsLayerChangeReopensItsLastTrackOnce()
+        {
+            // A track from 40 to 60 mm, then a change to the other side through the first via that the via dialog (a
+            // screen, faked) offers, then the via taken back: the track is drawn again from its start.
+            DrawOnAFakeDocument();
+            var via = new Mock<ISelectViaStackDialog>();
+            via.Setup(d => d.ShowDialog()).Returns(true);
+            PlaceDialogs().Setup(f => f.CreateSelectViaStackDialog(_board, It.IsAny<List<ViaStack>>(), It.IsAny<string>())).Returns(via.Object);
+            var commands = _board.CommandManager.Commands;
+            commands.Route.Exucecute();
+            Click(40, 50);
+            Click(60, 50);
+            commands.SetCurrentLayer.Exucecute(2, false, false);
+            Assert.Equal(2, _board.TempDataManager.RouteNodes.Count);
+
+            commands.PushBack.Exucecute();
+
+            var node = Assert.Single(_board.TempDataManager.RouteNodes);
+            var temp = _board.TempDataManager.Objects.Objects.ToList();
+            Assert.Equal(temp.Count, temp.Distinct().Count());
+            Assert.All(node.EditingSegments.SelectMany(s => s), r => Assert.Contains(r, temp));
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Linq;
 using Moq;
 using Renrano.Data.PCB;
+using Renrano.Interface.Command;
 using Renrano.Type;
 using Xunit;
 
@@ -99,6 +100,35 @@ namespace Renrano.UI.Tests
             Assert.Equal(2, tracks.Count);
             Assert.Equal((0L, 10 * mm), (tracks[0].SharedStartPointX, tracks[0].SharedEndPointX));
             Assert.Equal((2 * mm, 12 * mm, 8 * mm, 12 * mm), (tracks[1].SharedStartPointX, tracks[1].SharedStartPointY, tracks[1].SharedEndPointX, tracks[1].SharedEndPointY));
+        }
+
+        [Fact]
+        public void TwoSquaresOfSidesWithGapsAtTheCornersReplacedByPolygonsBridgeEachGapToTheNearestEnd()
+        {
+            // Two 20 mm squares on the silk side by side, their sides each stopping 1 mm short of the corners, selected
+            // together and replaced.
+            FakeTheDocument();
+            var commands = _board.CommandManager.Commands;
+            foreach (var x in new[] { 20, 60 })
+            {
+                foreach (var (x1, y1, x2, y2) in new[] { (1, 0, 19, 0), (20, 1, 20, 19), (19, 20, 1, 20), (0, 19, 0, 1) })
+                    commands.AddLine.Exucecute(-1, (x + x1) * mm, (40 + y1) * mm, (x + x2) * mm, (40 + y2) * mm, LineType.Solid, mm / 5, 1, PCBLayerType.Silk);
+            }
+            var ids = _board.DataManager.DataDictionary.Objects.OfType<Line>().Select(l => l.ID).ToArray();
+            ((IPCBCommandsExpansion)commands).SelectObjects.Exucecute(false, true, false, ids);
+
+            commands.ReplaceSelectedShapeToPolygon.Exucecute();
+
+            // Each square's outline runs along its sides and across its corners' gaps, in one turn round the square.
+            var outlines = _board.DataManager.DataDictionary.Objects.OfType<Polygon>()
+                .Select(p => p.SharedPathVertexes.Select(v => (v.SharedPointX / mm, v.SharedPointY / mm)).ToList()).OrderBy(o => o[0].Item1).ToList();
+            Assert.Equal(2, outlines.Count);
+            foreach (var (outline, x) in outlines.Zip(new[] { 20L, 60L }, (o, x) => (o, x)))
+            {
+                var turn = new[] { (1L, 0L), (19L, 0L), (20L, 1L), (20L, 19L), (19L, 20L), (1L, 20L), (0L, 19L), (0L, 1L) }.Select(p => (x + p.Item1, 40 + p.Item2)).ToList();
+                var start = turn.IndexOf(outline[0]);
+                Assert.Equal(turn.Skip(start).Concat(turn.Take(start)), outline);
+            }
         }
     }
 }

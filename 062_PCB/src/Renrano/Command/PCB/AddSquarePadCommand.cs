@@ -92,7 +92,7 @@ namespace Renrano.Command.PCB
 			// Runs after the section closes, so dimensions attached to the pad stack are refitted
 			// to the new pad.
 			DetailCommand.FixDimensionTargetsCommand.Execute(window, padStack);
-			return OperationResult.Cancel;
+			return OperationResult.Success;
 		}
 
 		public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)

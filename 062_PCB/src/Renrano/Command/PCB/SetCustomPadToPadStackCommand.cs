@@ -502,9 +502,10 @@ namespace Renrano.Command.PCB
                     dimensionZeroSuppressionTarget = AbstractDetailCommandMode.GetEditTypeSettings()[commandManager.EditType].GetMode(StringTable.GetString(21182)) as SetDimensionZeroSuppressionCommand;
                 }
 
-                // This command adds no history entry and does not call After() on the current
-                // mode, unlike the commands around it.
                 dimensionZeroSuppressionTarget.ApplyDimensionZeroSuppression(commandManager.Library, id, zeroSuppression, commandManager.CurrentMode);
+                ((IPCBDataCoreInfo)commandManager.Library).Catetaker.EntryCommand(GetCommandString(id, zeroSuppression), CommandEntryType.EditCommand);
+
+                commandManager.CurrentMode.CurrentMode.After();
 
                 // Operated is returned once the apply call comes back; no other result is checked.
                 return CommandResponse.Operated;

@@ -61,7 +61,7 @@ namespace Renrano.Command.PCB
 			abstractData.BeginMemorizing(window, window.History, false);
 			abstractData.SharedStartAngle = startAngle;
 			window.CommandManager.Commands.Refresh.Exucecute();
-			return OperationResult.Cancel;
+			return OperationResult.Success;
 		}
 
 		public override CommandEntryType IsEntryCatetaker(IPCBDataCore window, CommandAnalyzer anal, DetailCommandModeManager mgr)

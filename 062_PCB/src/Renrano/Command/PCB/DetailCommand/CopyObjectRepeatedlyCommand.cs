@@ -300,6 +300,8 @@ namespace Renrano.Command.PCB.DetailCommand
                 switch (helper.GetCurrentState())
                 {
                     case CopyObjectRepeatedlyMode.CopyObjectRepeatedlyState.CopyObjectRepeatedlyStateSelectOrigin:
+                        helper.SetOriginSnap();
+                        break;
                     // PasteFix and object selection leave the snap unchanged.
                     case CopyObjectRepeatedlyMode.CopyObjectRepeatedlyState.CopyObjectRepeatedlyStatePaste:
                         helper.SetPlacementSnap();
@@ -1215,6 +1217,11 @@ namespace Renrano.Command.PCB.DetailCommand
             public void SetPlacementSnap()
             {
                 _SetPlacementSnap();
+            }
+
+            public void SetOriginSnap()
+            {
+                _SetOriginSnap();
             }
 
             private void _SetOriginSnap()

@@ -444,10 +444,7 @@ namespace Renrano.Command.PCB.DetailCommand
                         continue;
                     }
                     long p_distance = GetDistance.PointToPoint(p1.X, p1.Y, p2.X, p2.Y);
-                    // The link is overwritten here before the nearest-distance check, so the check
-                    // below always compares against p2 itself and the last pair visited wins, not
-                    // the closest one.
-                    filter.GetPointLinks()[p1] = p2;
+                    // Each point keeps its link to the nearest other endpoint seen so far.
                     PointL pp;
                     if (!filter.GetPointLinks().TryGetValue(p1, out pp) || p_distance < GetDistance.PointToPoint(p1.X, p1.Y, pp.X, pp.Y))
                     {

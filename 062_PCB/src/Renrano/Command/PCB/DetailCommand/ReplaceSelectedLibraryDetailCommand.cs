@@ -73,10 +73,10 @@ namespace Renrano.Command.PCB.DetailCommand {
                 replaced_footprints.Add(replaced_footprint);
             }
 
-            // The dialog appears only when pins were dropped; Cancel leaves the design unchanged
-            // because nothing is fixed yet.
+            // The dialog appears only when pins were dropped; any answer but Yes leaves the design
+            // unchanged because nothing is fixed yet.
             if (message.IsValidListMessages) {
-                if (message.ShowDialog() == System.Windows.MessageBoxResult.Cancel) {
+                if (message.ShowDialog() != System.Windows.MessageBoxResult.Yes) {
                     return false;
                 }
             }
